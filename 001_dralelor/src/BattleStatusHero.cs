@@ -1,0 +1,37 @@
+using System;
+using ProtoBuf;
+namespace dralelor {
+  /// <summary>
+  /// Pairs a hero sn with its Stat; it has the same shape as BattleStatusMonster but a different
+  /// contract name.
+  /// </summary>
+  [Serializable, ProtoContract(Name=@"BattleStatusHero")]
+  public class BattleStatusHero : IExtensible
+  {
+
+    private long _sn;
+    private Stat _stat;
+    private IExtension extensionObject;
+
+    public BattleStatusHero() {}
+    [ProtoMember(1, IsRequired = true, Name=@"sn", DataFormat = DataFormat.TwosComplement)]
+    public long sn
+    {
+      get { return _sn; }
+      set { _sn = value; }
+    }
+    /// <summary>
+    /// Required, so a null stat makes writing fail.
+    /// </summary>
+    [ProtoMember(2, IsRequired = true, Name=@"stat", DataFormat = DataFormat.Default)]
+    public Stat stat
+    {
+      get { return _stat; }
+      set { _stat = value; }
+    }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+}

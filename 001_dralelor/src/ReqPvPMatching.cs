@@ -1,0 +1,34 @@
+using System;
+using ProtoBuf;
+namespace dralelor
+{
+    /// <summary>
+    /// PvP matching request with only the single temp field.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqPvPMatching")]
+    public class ReqPvPMatching : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// Required, so it is written even at 0, and the body is never empty.
+        /// </summary>
+        private int _temp;
+        private global::ProtoBuf.IExtension extensionObject;
+
+        public ReqPvPMatching() {}
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"temp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int temp
+        {
+            get { return _temp; }
+            set { _temp = value; }
+        }
+
+        /// <summary>
+        /// Holds unrecognized fields so they survive a round trip.
+        /// </summary>
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using ProtoBuf;
+namespace dralelor {
+  /// <summary>
+  /// Only field 1 is sent and it is required. The request names no shop or filter.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqShopList")]
+  public class ReqShopList : global::ProtoBuf.IExtensible
+  {
+    
+    private int _temp;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"temp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int temp
+    {
+      get { return _temp; }
+      set { _temp = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

@@ -1,0 +1,912 @@
+public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Each eUserSkillType member maps to a fixed wire code from 0 to 78, carried in field 1 as a
+    /// varint.
+    /// </summary>
+    private static void Write(global::dralelor.eUserSkillType obj, global::ProtoBuf.ProtoWriter dest)
+    {
+        // The field header goes out before the value is matched. If the value is unknown and the
+        // throw below happens, the stream already ends in a header for field 1 with no value after
+        // it.
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        if (obj == global::dralelor.eUserSkillType.NONE)
+        {
+            // Each number in this chain is the wire code for its member. Stored data and peers
+            // decode by these numbers, so an existing code must never be renumbered or reused. A
+            // new member needs a fresh code here and the same code in the matching branch of Read.
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.ATTACK)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.SLOW)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.STUN)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.CHARM)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.SILENCE)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.DODGE)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.R_DAMAGE)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.STUN_EFF_UP)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.SKILL_SPD_UP)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.SLOW_EFF_UP)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.WIND)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.GUARD)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.BLIND)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.CRITICAL)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.ATTACK_SPD_UP)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.FIRE_DOT)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.T_DEFEND)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.HOLD)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.INST_HEAL)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.CHANGE_ATK)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.CHARM_EFF_UP)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.BLIND_EFF_UP)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.ATTACK_SPD_DOWN)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.LAND)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.ICE_DOT)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.SLOW_EFF_DOWN)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.PHYSIC_DEF_UP)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.ATTACK_SPD_COND_UP)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.DAMAGE_COND_UP)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.DOT_HEAL)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.BLACK_DOT)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.SACRIFICE_ATK)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.SACRIFICE_CRT)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.CRITICAL_DMG_UP)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.MORE_TURN)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.CAL_ATK_UP)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.SLOW_EFF_COND_UP)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.HOLD_EFF_UP)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.GURAD_COND_UP)
+        {
+            // GURAD_COND_UP takes code 39 and SACRIFICE_GURAD takes code 40. The member names
+            // stand as declared, and renaming them does not change the wire codes.
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.SACRIFICE_GURAD)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.LINK_ATK)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.CHANGE_CRT)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.DEBUFF_EFF_DOWN)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.WAIT_DOT)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.BURN)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.DOUBLE_ATK_UP)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.DOUBLE_CRT_UP)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.CONTINUE_HEAL)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.SKILLCOOLDOWN)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)49, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.HOLDBLOCK)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)50, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.RECOVERYBLOCK)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)51, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.N_SKILLCOOLDOWN)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)52, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.TIMECASTINGSKILL)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)53, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.PROB_SKILLCOOLDOWN)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)54, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.N_TIMECASTINGSKILL)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)55, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.DOUBLE_RESURRECTION)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)56, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.REVERSE_AFFINITY)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)57, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.BREAK)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)58, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.ALL_PIERCING)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)59, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.RESURRECTION)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)60, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.PROB_USE_SKILL_UP)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)61, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.UNABLE_N_KILL)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)62, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.MAGIC_BARRIOR)
+        {
+            // MAGIC_BARRIOR takes code 63 and MAGIC_BARRIOR_REINFORCE takes code 64.
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)63, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.MAGIC_BARRIOR_REINFORCE)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)64, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.DEBUFF_COND_UP)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)65, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.CHANGE_AFFINITY)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)66, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.DEF_CRITICAL_DMG_DOWN)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)67, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.PROB_RESURRECTION)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)68, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.GET_ABS_DAMAGE)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)69, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.ADD_RECOVERY)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)70, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.SPECIFIC_UNIT_DAMAGE)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)71, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.SPECIFIC_UNIT_DEFEND)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)72, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.N_GET_ABS_DAMAGE)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)73, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.ADD_TARGETS)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)74, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.UNIT_ATTACK_DMG_UP)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)75, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.DYING_MOMENT)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)76, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.NOT_ACTION_FURY)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)77, dest);
+        }
+        else if (obj == global::dralelor.eUserSkillType.RANDOM_DMG_RATE)
+        {
+            // RANDOM_DMG_RATE, code 78, is the highest code. The next new member would take 79 in
+            // both Write and Read.
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)78, dest);
+        }
+        else
+        {
+            // Any value with no branch above ends up here, including a number cast into the enum
+            // that matches no declared member. Serialization stops with an exception rather than
+            // writing an undefined code.
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+        }
+    }
+    /// <summary>
+    /// The obj parameter is not used inside this method. The value comes only from the code read
+    /// from the stream.
+    /// </summary>
+    private static global::dralelor.eUserSkillType Read(global::dralelor.eUserSkillType obj, global::ProtoBuf.ProtoReader source)
+    {
+        // The default is returned only when a branch matches. On an unknown code,
+        // ThrowEnumException raises an exception, so this value is never handed back for bad
+        // input.
+        global::dralelor.eUserSkillType result = default(global::dralelor.eUserSkillType);
+        // The code arrives as a varint. Negative or out-of-range numbers are read without error
+        // and fall through to the exception at the end of the chain.
+        int num = source.ReadInt32();
+        if (num == (int)0)
+        {
+            result = global::dralelor.eUserSkillType.NONE;
+        }
+        else if (num == (int)1)
+        {
+            result = global::dralelor.eUserSkillType.ATTACK;
+        }
+        else if (num == (int)2)
+        {
+            result = global::dralelor.eUserSkillType.SLOW;
+        }
+        else if (num == (int)3)
+        {
+            result = global::dralelor.eUserSkillType.STUN;
+        }
+        else if (num == (int)4)
+        {
+            result = global::dralelor.eUserSkillType.CHARM;
+        }
+        else if (num == (int)5)
+        {
+            result = global::dralelor.eUserSkillType.SILENCE;
+        }
+        else if (num == (int)6)
+        {
+            result = global::dralelor.eUserSkillType.DODGE;
+        }
+        else if (num == (int)7)
+        {
+            result = global::dralelor.eUserSkillType.R_DAMAGE;
+        }
+        else if (num == (int)8)
+        {
+            result = global::dralelor.eUserSkillType.STUN_EFF_UP;
+        }
+        else if (num == (int)9)
+        {
+            result = global::dralelor.eUserSkillType.SKILL_SPD_UP;
+        }
+        else if (num == (int)10)
+        {
+            result = global::dralelor.eUserSkillType.SLOW_EFF_UP;
+        }
+        else if (num == (int)11)
+        {
+            result = global::dralelor.eUserSkillType.WIND;
+        }
+        else if (num == (int)12)
+        {
+            result = global::dralelor.eUserSkillType.GUARD;
+        }
+        else if (num == (int)13)
+        {
+            result = global::dralelor.eUserSkillType.BLIND;
+        }
+        else if (num == (int)14)
+        {
+            result = global::dralelor.eUserSkillType.CRITICAL;
+        }
+        else if (num == (int)15)
+        {
+            result = global::dralelor.eUserSkillType.ATTACK_SPD_UP;
+        }
+        else if (num == (int)16)
+        {
+            result = global::dralelor.eUserSkillType.FIRE_DOT;
+        }
+        else if (num == (int)17)
+        {
+            result = global::dralelor.eUserSkillType.T_DEFEND;
+        }
+        else if (num == (int)18)
+        {
+            result = global::dralelor.eUserSkillType.HOLD;
+        }
+        else if (num == (int)19)
+        {
+            result = global::dralelor.eUserSkillType.INST_HEAL;
+        }
+        else if (num == (int)20)
+        {
+            result = global::dralelor.eUserSkillType.CHANGE_ATK;
+        }
+        else if (num == (int)21)
+        {
+            result = global::dralelor.eUserSkillType.CHARM_EFF_UP;
+        }
+        else if (num == (int)22)
+        {
+            result = global::dralelor.eUserSkillType.BLIND_EFF_UP;
+        }
+        else if (num == (int)23)
+        {
+            result = global::dralelor.eUserSkillType.ATTACK_SPD_DOWN;
+        }
+        else if (num == (int)24)
+        {
+            result = global::dralelor.eUserSkillType.LAND;
+        }
+        else if (num == (int)25)
+        {
+            result = global::dralelor.eUserSkillType.ICE_DOT;
+        }
+        else if (num == (int)26)
+        {
+            result = global::dralelor.eUserSkillType.SLOW_EFF_DOWN;
+        }
+        else if (num == (int)27)
+        {
+            result = global::dralelor.eUserSkillType.PHYSIC_DEF_UP;
+        }
+        else if (num == (int)28)
+        {
+            result = global::dralelor.eUserSkillType.ATTACK_SPD_COND_UP;
+        }
+        else if (num == (int)29)
+        {
+            result = global::dralelor.eUserSkillType.DAMAGE_COND_UP;
+        }
+        else if (num == (int)30)
+        {
+            result = global::dralelor.eUserSkillType.DOT_HEAL;
+        }
+        else if (num == (int)31)
+        {
+            result = global::dralelor.eUserSkillType.BLACK_DOT;
+        }
+        else if (num == (int)32)
+        {
+            result = global::dralelor.eUserSkillType.SACRIFICE_ATK;
+        }
+        else if (num == (int)33)
+        {
+            result = global::dralelor.eUserSkillType.SACRIFICE_CRT;
+        }
+        else if (num == (int)34)
+        {
+            result = global::dralelor.eUserSkillType.CRITICAL_DMG_UP;
+        }
+        else if (num == (int)35)
+        {
+            result = global::dralelor.eUserSkillType.MORE_TURN;
+        }
+        else if (num == (int)36)
+        {
+            result = global::dralelor.eUserSkillType.CAL_ATK_UP;
+        }
+        else if (num == (int)37)
+        {
+            result = global::dralelor.eUserSkillType.SLOW_EFF_COND_UP;
+        }
+        else if (num == (int)38)
+        {
+            result = global::dralelor.eUserSkillType.HOLD_EFF_UP;
+        }
+        else if (num == (int)39)
+        {
+            result = global::dralelor.eUserSkillType.GURAD_COND_UP;
+        }
+        else if (num == (int)40)
+        {
+            result = global::dralelor.eUserSkillType.SACRIFICE_GURAD;
+        }
+        else if (num == (int)41)
+        {
+            result = global::dralelor.eUserSkillType.LINK_ATK;
+        }
+        else if (num == (int)42)
+        {
+            result = global::dralelor.eUserSkillType.CHANGE_CRT;
+        }
+        else if (num == (int)43)
+        {
+            result = global::dralelor.eUserSkillType.DEBUFF_EFF_DOWN;
+        }
+        else if (num == (int)44)
+        {
+            result = global::dralelor.eUserSkillType.WAIT_DOT;
+        }
+        else if (num == (int)45)
+        {
+            result = global::dralelor.eUserSkillType.BURN;
+        }
+        else if (num == (int)46)
+        {
+            result = global::dralelor.eUserSkillType.DOUBLE_ATK_UP;
+        }
+        else if (num == (int)47)
+        {
+            result = global::dralelor.eUserSkillType.DOUBLE_CRT_UP;
+        }
+        else if (num == (int)48)
+        {
+            result = global::dralelor.eUserSkillType.CONTINUE_HEAL;
+        }
+        else if (num == (int)49)
+        {
+            result = global::dralelor.eUserSkillType.SKILLCOOLDOWN;
+        }
+        else if (num == (int)50)
+        {
+            result = global::dralelor.eUserSkillType.HOLDBLOCK;
+        }
+        else if (num == (int)51)
+        {
+            result = global::dralelor.eUserSkillType.RECOVERYBLOCK;
+        }
+        else if (num == (int)52)
+        {
+            result = global::dralelor.eUserSkillType.N_SKILLCOOLDOWN;
+        }
+        else if (num == (int)53)
+        {
+            result = global::dralelor.eUserSkillType.TIMECASTINGSKILL;
+        }
+        else if (num == (int)54)
+        {
+            result = global::dralelor.eUserSkillType.PROB_SKILLCOOLDOWN;
+        }
+        else if (num == (int)55)
+        {
+            result = global::dralelor.eUserSkillType.N_TIMECASTINGSKILL;
+        }
+        else if (num == (int)56)
+        {
+            result = global::dralelor.eUserSkillType.DOUBLE_RESURRECTION;
+        }
+        else if (num == (int)57)
+        {
+            result = global::dralelor.eUserSkillType.REVERSE_AFFINITY;
+        }
+        else if (num == (int)58)
+        {
+            result = global::dralelor.eUserSkillType.BREAK;
+        }
+        else if (num == (int)59)
+        {
+            result = global::dralelor.eUserSkillType.ALL_PIERCING;
+        }
+        else if (num == (int)60)
+        {
+            result = global::dralelor.eUserSkillType.RESURRECTION;
+        }
+        else if (num == (int)61)
+        {
+            result = global::dralelor.eUserSkillType.PROB_USE_SKILL_UP;
+        }
+        else if (num == (int)62)
+        {
+            result = global::dralelor.eUserSkillType.UNABLE_N_KILL;
+        }
+        else if (num == (int)63)
+        {
+            result = global::dralelor.eUserSkillType.MAGIC_BARRIOR;
+        }
+        else if (num == (int)64)
+        {
+            result = global::dralelor.eUserSkillType.MAGIC_BARRIOR_REINFORCE;
+        }
+        else if (num == (int)65)
+        {
+            result = global::dralelor.eUserSkillType.DEBUFF_COND_UP;
+        }
+        else if (num == (int)66)
+        {
+            result = global::dralelor.eUserSkillType.CHANGE_AFFINITY;
+        }
+        else if (num == (int)67)
+        {
+            result = global::dralelor.eUserSkillType.DEF_CRITICAL_DMG_DOWN;
+        }
+        else if (num == (int)68)
+        {
+            result = global::dralelor.eUserSkillType.PROB_RESURRECTION;
+        }
+        else if (num == (int)69)
+        {
+            result = global::dralelor.eUserSkillType.GET_ABS_DAMAGE;
+        }
+        else if (num == (int)70)
+        {
+            result = global::dralelor.eUserSkillType.ADD_RECOVERY;
+        }
+        else if (num == (int)71)
+        {
+            result = global::dralelor.eUserSkillType.SPECIFIC_UNIT_DAMAGE;
+        }
+        else if (num == (int)72)
+        {
+            result = global::dralelor.eUserSkillType.SPECIFIC_UNIT_DEFEND;
+        }
+        else if (num == (int)73)
+        {
+            result = global::dralelor.eUserSkillType.N_GET_ABS_DAMAGE;
+        }
+        else if (num == (int)74)
+        {
+            result = global::dralelor.eUserSkillType.ADD_TARGETS;
+        }
+        else if (num == (int)75)
+        {
+            result = global::dralelor.eUserSkillType.UNIT_ATTACK_DMG_UP;
+        }
+        else if (num == (int)76)
+        {
+            result = global::dralelor.eUserSkillType.DYING_MOMENT;
+        }
+        else if (num == (int)77)
+        {
+            result = global::dralelor.eUserSkillType.NOT_ACTION_FURY;
+        }
+        else if (num == (int)78)
+        {
+            // This is the last accepted code, matching code 78 in Write.
+            result = global::dralelor.eUserSkillType.RANDOM_DMG_RATE;
+        }
+        else
+        {
+            // Reading rejects every code outside 0 to 78, so data written with a newer member list
+            // fails here instead of loading as a wrong effect kind.
+            source.ThrowEnumException(typeof(global::dralelor.eUserSkillType), num);
+        }
+        return result;
+    }
+    /// <summary>
+    /// Each account state maps to a wire code from 0 to 2 in field 1.
+    /// </summary>
+    private static void Write(global::dralelor.eUserState obj, global::ProtoBuf.ProtoWriter dest)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        // Code 0 is NOT_OPEN_CONTENTS, not NORMAL. A zero or absent value therefore reads back as
+        // NOT_OPEN_CONTENTS, and NORMAL is 1.
+        if (obj == global::dralelor.eUserState.NOT_OPEN_CONTENTS)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+        }
+        else if (obj == global::dralelor.eUserState.NORMAL)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+        }
+        else if (obj == global::dralelor.eUserState.BAN)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+        }
+        else
+        {
+            // Only NOT_OPEN_CONTENTS, NORMAL and BAN are accepted. Any other value stops
+            // serialization with an exception.
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+        }
+    }
+    /// <summary>
+    /// This method decodes the same three codes that the Write above produces, from the same
+    /// varint.
+    /// </summary>
+    private static global::dralelor.eUserState Read(global::dralelor.eUserState obj, global::ProtoBuf.ProtoReader source)
+    {
+        global::dralelor.eUserState result = default(global::dralelor.eUserState);
+        int num = source.ReadInt32();
+        if (num == (int)0)
+        {
+            result = global::dralelor.eUserState.NOT_OPEN_CONTENTS;
+        }
+        else if (num == (int)1)
+        {
+            result = global::dralelor.eUserState.NORMAL;
+        }
+        else if (num == (int)2)
+        {
+            result = global::dralelor.eUserState.BAN;
+        }
+        else
+        {
+            // Codes other than 0, 1 and 2 are rejected when reading, so an unknown account state
+            // never loads silently.
+            source.ThrowEnumException(typeof(global::dralelor.eUserState), num);
+        }
+        return result;
+    }
+    /// <summary>
+    /// Each account kind maps to a wire code from 0 to 4 in field 1.
+    /// </summary>
+    private static void Write(global::dralelor.eUserType obj, global::ProtoBuf.ProtoWriter dest)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        // In this enum NORMAL is code 0, while eUserState.NORMAL is code 1. The two members share
+        // a name but not a wire value, so the codes must not be copied between the two maps.
+        if (obj == global::dralelor.eUserType.NORMAL)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+        }
+        else if (obj == global::dralelor.eUserType.TRAINING)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+        }
+        else if (obj == global::dralelor.eUserType.CHOICE)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+        }
+        else if (obj == global::dralelor.eUserType.TUTORIAL)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+        }
+        else if (obj == global::dralelor.eUserType.INSPECTION)
+        {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+        }
+        else
+        {
+            // Only the five listed kinds have codes 0 to 4. Anything else throws before a value is
+            // written.
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+        }
+    }
+    /// <summary>
+    /// This method mirrors the eUserType Write above, code for code.
+    /// </summary>
+    private static global::dralelor.eUserType Read(global::dralelor.eUserType obj, global::ProtoBuf.ProtoReader source)
+    {
+        global::dralelor.eUserType result = default(global::dralelor.eUserType);
+        int num = source.ReadInt32();
+        if (num == (int)0)
+        {
+            result = global::dralelor.eUserType.NORMAL;
+        }
+        else if (num == (int)1)
+        {
+            result = global::dralelor.eUserType.TRAINING;
+        }
+        else if (num == (int)2)
+        {
+            result = global::dralelor.eUserType.CHOICE;
+        }
+        else if (num == (int)3)
+        {
+            result = global::dralelor.eUserType.TUTORIAL;
+        }
+        else if (num == (int)4)
+        {
+            result = global::dralelor.eUserType.INSPECTION;
+        }
+        else
+        {
+            // Codes other than 0 to 4 raise an exception instead of mapping to a default kind.
+            source.ThrowEnumException(typeof(global::dralelor.eUserType), num);
+        }
+        return result;
+    }
+    /// <summary>
+    /// This method writes the giant boss settings in field order 1 to 16, then appends any
+    /// extension data.
+    /// </summary>
+    private static void Write(global::dralelor.EventDungeonGiantBossInfo obj, global::ProtoBuf.ProtoWriter dest)
+    {
+        // Only the exact type is accepted. A derived instance is rejected here, because this
+        // writer knows only the fields declared on EventDungeonGiantBossInfo and would silently
+        // drop anything a subclass adds.
+        if (obj.GetType() != typeof(global::dralelor.EventDungeonGiantBossInfo))
+        {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.EventDungeonGiantBossInfo), obj.GetType());
+        }
+        // A null list writes nothing, and so does an empty one. Both read back the same way, so
+        // null and empty cannot be told apart after a round trip.
+        global::System.Collections.Generic.List<int> list2 = obj.boss_setup_index_list;
+        if (list2 != null)
+        {
+            global::System.Collections.Generic.List<int>.Enumerator en3 = list2.GetEnumerator();
+            while (en3.MoveNext())
+            {
+                // The list is written unpacked, with one header for field 1 before every element.
+                // Three indexes such as 4, 7 and 9 become three separate header and value pairs.
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                System.Int32 value4 = (System.Int32)((System.Int32)(en3.Current));
+                global::ProtoBuf.ProtoWriter.WriteInt32(value4, dest);
+            }
+        }
+        // From here on, scalars are written every time, even when they are zero, with no check for
+        // a default value. Each one always costs at least two bytes.
+        System.Int32 value5 = (System.Int32)obj.boss_start_level;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        // WriteInt32 writes negative values as a sign-extended varint, so a negative level takes
+        // ten bytes instead of one.
+        global::ProtoBuf.ProtoWriter.WriteInt32(value5, dest);
+        System.Int32 value6 = (System.Int32)obj.boss_max_level;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(value6, dest);
+        System.Int32 value7 = (System.Int32)obj.need_bp1;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(value7, dest);
+        System.Int32 value8 = (System.Int32)obj.need_bp2;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(value8, dest);
+        // The two damage rates pair with need_bp1 and need_bp2 in fields 4 to 7. Their field
+        // numbers are part of the wire contract and must not change.
+        System.Int32 value9 = (System.Int32)obj.bp1_damage_rate;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(value9, dest);
+        System.Int32 value10 = (System.Int32)obj.bp2_damage_rate;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(value10, dest);
+        System.Int32 value11 = (System.Int32)obj.boss_enchant;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(value11, dest);
+        // expire_time is carried as a 32-bit signed int. Whatever it holds must fit that range
+        // once it has been cast.
+        System.Int32 value12 = (System.Int32)obj.expire_time;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(value12, dest);
+        System.Int32 value13 = (System.Int32)obj.limit_battle_turn;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(value13, dest);
+        System.Int32 value14 = (System.Int32)obj.reward_gold;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(value14, dest);
+        System.Int32 value15 = (System.Int32)obj.reward_hero_exp;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(value15, dest);
+        System.Int32 value16 = (System.Int32)obj.reward_user_exp;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(value16, dest);
+        System.Int32 value17 = (System.Int32)obj.reward_box_count;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(value17, dest);
+        // Each reward is a length-delimited submessage under field 15. A null list writes no
+        // rewards, which matches an empty list.
+        global::System.Collections.Generic.List<global::dralelor.EventDungeonRewardInfo> list18 = obj.rewards;
+        if (list18 != null)
+        {
+            global::System.Collections.Generic.List<global::dralelor.EventDungeonRewardInfo>.Enumerator en19 = list18.GetEnumerator();
+            while (en19.MoveNext())
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, dest);
+                global::dralelor.EventDungeonRewardInfo subValue20 = (global::dralelor.EventDungeonRewardInfo)en19.Current;
+                // StartSubItem reserves room for the length prefix, and EndSubItem fills it in
+                // once the nested Write has run. The two calls must stay paired around exactly one
+                // nested Write call.
+                global::ProtoBuf.SubItemToken token21 = global::ProtoBuf.ProtoWriter.StartSubItem(subValue20, dest);
+                // This resolves to the overload for EventDungeonRewardInfo, whose body sits
+                // elsewhere in this class.
+                Write(subValue20, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token21, dest);
+            }
+        }
+        // Field 16 is written after the repeated field 15. Protobuf readers accept fields in any
+        // order, so this position does not change the decoded result.
+        System.Int32 value22 = (System.Int32)obj.boss_base_level;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(value22, dest);
+        // Unknown fields kept from an earlier read are written back at the end, so data from a
+        // newer schema survives a round trip through this code. The cast requires
+        // EventDungeonGiantBossInfo to implement IExtensible, or it throws at run time.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+}

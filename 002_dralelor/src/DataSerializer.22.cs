@@ -1,0 +1,1241 @@
+    using System;
+    using ProtoBuf;
+    using ProtoBuf.Meta;
+
+
+    public sealed partial class DataSerializer : TypeModel
+    {
+        private static void Write(dralelor.MemberExp a, ProtoWriter b)
+        {
+            // Only the exact type is accepted. A subclass would carry members that this fixed
+            // field layout cannot write, so it throws instead of silently dropping them.
+            if(((object) a).GetType() != typeof(dralelor.MemberExp))
+                ThrowUnexpectedSubtype(typeof(dralelor.MemberExp), ((object) a).GetType());
+
+            
+            {
+                // Every scalar is written even when it is zero, so the output always contains
+                // fields 1 to 3, including for a freshly constructed object.
+                long val = a.member_sn;
+                // Field numbers form the wire contract with the reader below and with the client.
+                // Changing one breaks decoding of both stored and in-flight data.
+                ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                ProtoWriter.WriteInt64(val, b);
+            }
+            {
+                int val = a.gain_exp;
+                ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                ProtoWriter.WriteInt32(val, b);
+            }
+            {
+                int val = a.current_exp;
+                ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+                ProtoWriter.WriteInt32(val, b);
+            }
+            // Fields this build did not recognise on read are written back here, so a message
+            // passes through without losing data.
+            ProtoWriter.AppendExtensionData(a, b);
+        }
+
+        /// <summary>
+        /// Merges into `a` when it is supplied and creates a new object only when needed. Fields
+        /// absent from the input keep their current values.
+        /// </summary>
+        private static dralelor.MemberExp Read(dralelor.MemberExp a, ProtoReader b)
+        {
+            int num;
+            // A header of 0 means the end of the stream or of the enclosing length-delimited
+            // sub-item, so the loop stops exactly at the message boundary.
+            while ((num = b.ReadFieldHeader()) > 0)
+                switch(num != 1 ? (num != 2 ? (num != 3 ? 0 : 3) : 2) : 1)
+                {
+                    case 1:
+                    {
+                        
+                        {
+                            // The target is created on the first field rather than up front, so a
+                            // caller-supplied instance is filled in place.
+                            if(a == null)
+                            {
+                                dralelor.MemberExp value = new dralelor.MemberExp();
+                                // The new object is registered with the reader before any field is
+                                // read, which keeps reference tracking consistent if the model
+                                // uses it.
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            // If the same field occurs more than once, the last occurrence wins
+                            // because each read overwrites the property.
+                            long val = b.ReadInt64();
+                            a.member_sn = val;
+                        }
+                        continue;
+                    }
+                    case 2:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.MemberExp value = new dralelor.MemberExp();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            int val = b.ReadInt32();
+                            a.gain_exp = val;
+                        }
+                        continue;
+                    }
+                    case 3:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.MemberExp value = new dralelor.MemberExp();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            int val = b.ReadInt32();
+                            a.current_exp = val;
+                        }
+                        continue;
+                    }
+                    // Unknown field numbers are not skipped. They are kept on the object so that
+                    // the matching Write can emit them again.
+                    default:
+                    {
+                        if(a == null)
+                        {
+                            dralelor.MemberExp value = new dralelor.MemberExp();
+                            ProtoReader.NoteObject(value, b);
+                            a = value;
+                        }
+                        // The raw bytes of the unknown field are stored, which relies on the type
+                        // supporting extension data.
+                        b.AppendExtensionData(a);
+                        continue;
+                    }
+                }
+            // An input with no fields at all still yields a non-null object with default values.
+            if(a == null)
+            {
+                dralelor.MemberExp value = new dralelor.MemberExp();
+                ProtoReader.NoteObject(value, b);
+                a = value;
+            }
+            return a;
+        }
+
+        /// <summary>
+        /// Field order here follows the numbering from 1 to 15. Readers accept any order, but
+        /// keeping this order keeps the output stable.
+        /// </summary>
+        private static void Write(dralelor.Monster a, ProtoWriter b)
+        {
+            if(((object) a).GetType() != typeof(dralelor.Monster))
+                ThrowUnexpectedSubtype(typeof(dralelor.Monster), ((object) a).GetType());
+
+            
+            {
+                int val = a.sn;
+                ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                ProtoWriter.WriteInt32(val, b);
+            }
+            {
+                int val = a.code;
+                ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                ProtoWriter.WriteInt32(val, b);
+            }
+            {
+                int val = a.level;
+                ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+                ProtoWriter.WriteInt32(val, b);
+            }
+            {
+                int val = a.grade;
+                ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+                ProtoWriter.WriteInt32(val, b);
+            }
+
+            {
+                dralelor.Stat val = a.stat;
+                // A null stat writes nothing for field 5. On read, the absence of field 5 leaves
+                // the existing stat untouched.
+                if(val != null)
+                {
+                    // The nested stat is length-prefixed. StartSubItem and EndSubItem must stay
+                    // paired or the prefix and the following fields are corrupted.
+                    ProtoWriter.WriteFieldHeader(5, WireType.String, b);
+                    var token = ProtoWriter.StartSubItem(val, b);
+                    Write(val, b);
+                    ProtoWriter.EndSubItem(token, b);
+                }
+            }
+            {
+                // The enum value is written as its number. Only 0 to 7 are accepted, so a value
+                // cast from an unlisted integer throws instead of reaching the wire.
+                dralelor.eElement val = a.element;
+                ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+                switch(val)
+                {
+                    case (dralelor.eElement) 0:
+                    {
+                        ProtoWriter.WriteInt32(0, b);
+                        break;
+                    }
+                    case (dralelor.eElement) 1:
+                    {
+                        ProtoWriter.WriteInt32(1, b);
+                        break;
+                    }
+                    case (dralelor.eElement) 2:
+                    {
+                        ProtoWriter.WriteInt32(2, b);
+                        break;
+                    }
+                    case (dralelor.eElement) 3:
+                    {
+                        ProtoWriter.WriteInt32(3, b);
+                        break;
+                    }
+                    case (dralelor.eElement) 4:
+                    {
+                        ProtoWriter.WriteInt32(4, b);
+                        break;
+                    }
+                    case (dralelor.eElement) 5:
+                    {
+                        ProtoWriter.WriteInt32(5, b);
+                        break;
+                    }
+                    case (dralelor.eElement) 6:
+                    {
+                        ProtoWriter.WriteInt32(6, b);
+                        break;
+                    }
+                    case (dralelor.eElement) 7:
+                    {
+                        ProtoWriter.WriteInt32(7, b);
+                        break;
+                    }
+                    default:
+                    {
+                        // An undefined element value stops serialization rather than emitting a
+                        // number the reader would reject.
+                        ProtoWriter.ThrowEnumException(b, val);
+                        break;
+                    }
+                }
+
+            }
+            {
+                int val = a.element_level;
+                ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+                ProtoWriter.WriteInt32(val, b);
+            }
+            {
+                int val = a.skill1;
+                ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+                ProtoWriter.WriteInt32(val, b);
+            }
+            {
+                int val = a.skill2;
+                ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+                ProtoWriter.WriteInt32(val, b);
+            }
+            {
+                int val = a.table_seq;
+                ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+                ProtoWriter.WriteInt32(val, b);
+            }
+            {
+                bool val = a.is_leader;
+                ProtoWriter.WriteFieldHeader(11, WireType.Varint, b);
+                ProtoWriter.WriteBoolean(val, b);
+            }
+            {
+                int val = a.stat_index;
+                ProtoWriter.WriteFieldHeader(12, WireType.Varint, b);
+                ProtoWriter.WriteInt32(val, b);
+            }
+            {
+                int val = a.propensity_index;
+                ProtoWriter.WriteFieldHeader(13, WireType.Varint, b);
+                ProtoWriter.WriteInt32(val, b);
+            }
+            {
+                dralelor.ePartyFormation val = a.formation;
+                ProtoWriter.WriteFieldHeader(14, WireType.Varint, b);
+                // Formation accepts only 0 to 3, mirroring the read side. Adding an enum member
+                // requires a new case in both places.
+                switch(val)
+                {
+                    case (dralelor.ePartyFormation) 0:
+                    {
+                        ProtoWriter.WriteInt32(0, b);
+                        break;
+                    }
+                    case (dralelor.ePartyFormation) 1:
+                    {
+                        ProtoWriter.WriteInt32(1, b);
+                        break;
+                    }
+                    case (dralelor.ePartyFormation) 2:
+                    {
+                        ProtoWriter.WriteInt32(2, b);
+                        break;
+                    }
+                    case (dralelor.ePartyFormation) 3:
+                    {
+                        ProtoWriter.WriteInt32(3, b);
+                        break;
+                    }
+                    default:
+                    {
+                        ProtoWriter.ThrowEnumException(b, val);
+                        break;
+                    }
+                }
+
+            }
+            {
+                int val = a.enchant_level;
+                ProtoWriter.WriteFieldHeader(15, WireType.Varint, b);
+                ProtoWriter.WriteInt32(val, b);
+            }
+            // Unknown fields are appended after the known ones, so they always follow field 15 in
+            // the output.
+            ProtoWriter.AppendExtensionData(a, b);
+        }
+
+        /// <summary>
+        /// The locals for the enum values are declared outside the loop. Each switch assigns them
+        /// on every path before use.
+        /// </summary>
+        private static dralelor.Monster Read(dralelor.Monster a, ProtoReader b)
+        {
+            dralelor.eElement eElement_;
+            dralelor.ePartyFormation ePartyFormation_;
+            int num;
+            // Fields may arrive in any order and may repeat, and each case simply overwrites its
+            // property.
+            while ((num = b.ReadFieldHeader()) > 0)
+                switch(num != 1 ? (num != 2 ? (num != 3 ? (num != 4 ? (num != 5 ? (num != 6 ? (num != 7 ? (num != 8 ? (num != 9 ? (num != 10 ? (num != 11 ? (num != 12 ? (num != 13 ? (num != 14 ? (num != 15 ? 0 : 15) : 14) : 13) : 12) : 11) : 10) : 9) : 8) : 7) : 6) : 5) : 4) : 3) : 2) : 1)
+                {
+                    case 1:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.Monster value = new dralelor.Monster();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            int val = b.ReadInt32();
+                            a.sn = val;
+                        }
+                        continue;
+                    }
+                    case 2:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.Monster value = new dralelor.Monster();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            int val = b.ReadInt32();
+                            a.code = val;
+                        }
+                        continue;
+                    }
+                    case 3:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.Monster value = new dralelor.Monster();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            int val = b.ReadInt32();
+                            a.level = val;
+                        }
+                        continue;
+                    }
+                    case 4:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.Monster value = new dralelor.Monster();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            int val = b.ReadInt32();
+                            a.grade = val;
+                        }
+                        continue;
+                    }
+                    case 5:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.Monster value = new dralelor.Monster();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            // The existing stat is passed in so that a second occurrence of field
+                            // 5 merges into it instead of replacing it, as protobuf requires for
+                            // embedded messages.
+                            dralelor.Stat val = a.stat;
+                            // The sub-item token bounds the nested read. Read for Stat stops at
+                            // the length limit, and EndSubItem checks that it was consumed
+                            // exactly.
+                            var token1 = ProtoReader.StartSubItem(b);
+                            dralelor.Stat val3 = Read(val, b);
+                            ProtoReader.EndSubItem(token1, b);
+                            dralelor.Stat val4 = val3;
+                            // The nested Read always returns an object, so this guard only keeps a
+                            // null result from clearing a stat already present.
+                            if(val4 != null)
+                                a.stat = val4;
+                        }
+                        continue;
+                    }
+                    case 6:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.Monster value = new dralelor.Monster();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            int val = b.ReadInt32();
+                            // The number read off the wire is checked against the known element
+                            // values. Anything outside 0 to 7 is rejected rather than cast
+                            // blindly.
+                            switch(val)
+                            {
+                                case 0:
+                                {
+                                    eElement_ = (dralelor.eElement) 0;
+                                    break;
+                                }
+                                case 1:
+                                {
+                                    eElement_ = (dralelor.eElement) 1;
+                                    break;
+                                }
+                                case 2:
+                                {
+                                    eElement_ = (dralelor.eElement) 2;
+                                    break;
+                                }
+                                case 3:
+                                {
+                                    eElement_ = (dralelor.eElement) 3;
+                                    break;
+                                }
+                                case 4:
+                                {
+                                    eElement_ = (dralelor.eElement) 4;
+                                    break;
+                                }
+                                case 5:
+                                {
+                                    eElement_ = (dralelor.eElement) 5;
+                                    break;
+                                }
+                                case 6:
+                                {
+                                    eElement_ = (dralelor.eElement) 6;
+                                    break;
+                                }
+                                case 7:
+                                {
+                                    eElement_ = (dralelor.eElement) 7;
+                                    break;
+                                }
+                                default:
+                                {
+                                    // This throws for an unknown element. The assignment after it
+                                    // exists only to satisfy definite assignment and is never
+                                    // reached with a meaningful value.
+                                    b.ThrowEnumException(typeof(dralelor.eElement), val);
+                                    eElement_ = default(dralelor.eElement);
+                                    break;
+                                }
+                            }
+
+                            a.element = eElement_;
+                        }
+                        continue;
+                    }
+                    case 7:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.Monster value = new dralelor.Monster();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            int val = b.ReadInt32();
+                            a.element_level = val;
+                        }
+                        continue;
+                    }
+                    case 8:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.Monster value = new dralelor.Monster();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            int val = b.ReadInt32();
+                            a.skill1 = val;
+                        }
+                        continue;
+                    }
+                    case 9:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.Monster value = new dralelor.Monster();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            int val = b.ReadInt32();
+                            a.skill2 = val;
+                        }
+                        continue;
+                    }
+                    case 10:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.Monster value = new dralelor.Monster();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            int val = b.ReadInt32();
+                            a.table_seq = val;
+                        }
+                        continue;
+                    }
+                    case 11:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.Monster value = new dralelor.Monster();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            // Booleans are read as varints, so any non-zero value becomes true.
+                            bool val = b.ReadBoolean();
+                            a.is_leader = val;
+                        }
+                        continue;
+                    }
+                    case 12:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.Monster value = new dralelor.Monster();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            int val = b.ReadInt32();
+                            a.stat_index = val;
+                        }
+                        continue;
+                    }
+                    case 13:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.Monster value = new dralelor.Monster();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            int val = b.ReadInt32();
+                            a.propensity_index = val;
+                        }
+                        continue;
+                    }
+                    case 14:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.Monster value = new dralelor.Monster();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            int val = b.ReadInt32();
+                            switch(val)
+                            {
+                                case 0:
+                                {
+                                    ePartyFormation_ = (dralelor.ePartyFormation) 0;
+                                    break;
+                                }
+                                case 1:
+                                {
+                                    ePartyFormation_ = (dralelor.ePartyFormation) 1;
+                                    break;
+                                }
+                                case 2:
+                                {
+                                    ePartyFormation_ = (dralelor.ePartyFormation) 2;
+                                    break;
+                                }
+                                case 3:
+                                {
+                                    ePartyFormation_ = (dralelor.ePartyFormation) 3;
+                                    break;
+                                }
+                                default:
+                                {
+                                    // This is the same rule as for element: an unknown formation
+                                    // number aborts the read instead of storing an undefined enum
+                                    // value.
+                                    b.ThrowEnumException(typeof(dralelor.ePartyFormation), val);
+                                    ePartyFormation_ = default(dralelor.ePartyFormation);
+                                    break;
+                                }
+                            }
+
+                            a.formation = ePartyFormation_;
+                        }
+                        continue;
+                    }
+                    case 15:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.Monster value = new dralelor.Monster();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            int val = b.ReadInt32();
+                            a.enchant_level = val;
+                        }
+                        continue;
+                    }
+                    default:
+                    {
+                        if(a == null)
+                        {
+                            dralelor.Monster value = new dralelor.Monster();
+                            ProtoReader.NoteObject(value, b);
+                            a = value;
+                        }
+                        b.AppendExtensionData(a);
+                        continue;
+                    }
+                }
+            if(a == null)
+            {
+                dralelor.Monster value = new dralelor.Monster();
+                ProtoReader.NoteObject(value, b);
+                a = value;
+            }
+            return a;
+        }
+
+        /// <summary>
+        /// The repeated integer fields 4 and 5 are written unpacked, with one header per element.
+        /// The reader below accepts both the packed and the unpacked form.
+        /// </summary>
+        private static void Write(dralelor.MonsterBlock a, ProtoWriter b)
+        {
+            if(((object) a).GetType() != typeof(dralelor.MonsterBlock))
+                ThrowUnexpectedSubtype(typeof(dralelor.MonsterBlock), ((object) a).GetType());
+
+            
+            {
+                int val = a.block_no;
+                ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                ProtoWriter.WriteInt32(val, b);
+            }
+
+            {
+                int val = a.leader_monster;
+                ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                ProtoWriter.WriteInt32(val, b);
+            }
+
+            {
+                int val = a.leader_monster_table_seq;
+                ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+                ProtoWriter.WriteInt32(val, b);
+            }
+
+            {
+                System.Collections.Generic.List<int> list = a.sub_monsters;
+                // A null list writes nothing, and so does an empty one. The reader cannot tell
+                // null from empty.
+                if(list != null)
+                {
+                    var e1 = list.GetEnumerator();
+                    while(e1.MoveNext())
+                    {
+                        int elem = e1.Current;
+                        // One header is emitted per element. For example, three sub monsters
+                        // produce three separate field-4 entries, in list order.
+                        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+                        ProtoWriter.WriteInt32(elem, b);
+                    }
+                }
+            }
+
+            {
+                // Field 5 is written independently of field 4. Nothing here checks that the two
+                // lists have the same length.
+                System.Collections.Generic.List<int> list = a.sub_monsters_table_seq;
+                if(list != null)
+                {
+                    var e1 = list.GetEnumerator();
+                    while(e1.MoveNext())
+                    {
+                        int elem = e1.Current;
+                        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+                        ProtoWriter.WriteInt32(elem, b);
+                    }
+                }
+            }
+            ProtoWriter.AppendExtensionData(a, b);
+        }
+
+        private static dralelor.MonsterBlock Read(dralelor.MonsterBlock a, ProtoReader b)
+        {
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0)
+                switch(num != 1 ? (num != 2 ? (num != 3 ? (num != 4 ? (num != 5 ? 0 : 5) : 4) : 3) : 2) : 1)
+                {
+                    case 1:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.MonsterBlock value = new dralelor.MonsterBlock();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            int val = b.ReadInt32();
+                            a.block_no = val;
+                        }
+                        continue;
+                    }
+                    case 2:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.MonsterBlock value = new dralelor.MonsterBlock();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            int val = b.ReadInt32();
+                            a.leader_monster = val;
+                        }
+                        continue;
+                    }
+                    case 3:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.MonsterBlock value = new dralelor.MonsterBlock();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            int val = b.ReadInt32();
+                            a.leader_monster_table_seq = val;
+                        }
+                        continue;
+                    }
+                    case 4:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.MonsterBlock value = new dralelor.MonsterBlock();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            System.Collections.Generic.List<int> list = a.sub_monsters;
+                            if(list == null)
+                                list = new System.Collections.Generic.List<int>();
+                            // A length-delimited field 4 means the packed encoding: a single
+                            // length prefix followed by consecutive varints, all read until the
+                            // sub-item ends.
+                            if (b.WireType == WireType.String)
+                            {
+                                var token = ProtoReader.StartSubItem(b);
+                                // HasSubValue returns false at the end of the packed block, so an
+                                // empty packed block adds nothing.
+                                while (ProtoReader.HasSubValue(WireType.Varint, b))
+                                    list.Add(b.ReadInt32());
+                                ProtoReader.EndSubItem(token, b);
+                            }
+                            else
+                            {
+                                // In unpacked form, the remaining consecutive headers with the
+                                // same field number are consumed here. This avoids a round trip
+                                // through the outer switch for every element.
+                                var field = b.FieldNumber;
+                                do
+                                {
+                                    list.Add(b.ReadInt32());
+                                    continue;
+                                }
+                                while (b.TryReadFieldHeader(field));
+                            }
+                        }
+                        continue;
+                    }
+                    case 5:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.MonsterBlock value = new dralelor.MonsterBlock();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            System.Collections.Generic.List<int> list = a.sub_monsters_table_seq;
+                            if(list == null)
+                                list = new System.Collections.Generic.List<int>();
+                            // The packed and unpacked handling is the same as for field 4. Both
+                            // forms may be mixed within one message, and elements are appended in
+                            // arrival order.
+                            if (b.WireType == WireType.String)
+                            {
+                                var token = ProtoReader.StartSubItem(b);
+                                while (ProtoReader.HasSubValue(WireType.Varint, b))
+                                    list.Add(b.ReadInt32());
+                                ProtoReader.EndSubItem(token, b);
+                            }
+                            else
+                            {
+                                var field = b.FieldNumber;
+                                do
+                                {
+                                    list.Add(b.ReadInt32());
+                                    continue;
+                                }
+                                while (b.TryReadFieldHeader(field));
+                            }
+                        }
+                        continue;
+                    }
+                    default:
+                    {
+                        if(a == null)
+                        {
+                            dralelor.MonsterBlock value = new dralelor.MonsterBlock();
+                            ProtoReader.NoteObject(value, b);
+                            a = value;
+                        }
+                        b.AppendExtensionData(a);
+                        continue;
+                    }
+                }
+            if(a == null)
+            {
+                dralelor.MonsterBlock value = new dralelor.MonsterBlock();
+                ProtoReader.NoteObject(value, b);
+                a = value;
+            }
+            return a;
+        }
+
+        /// <summary>
+        /// Each list element becomes its own length-delimited field-1 entry, followed by the
+        /// current roulette serial number as field 2.
+        /// </summary>
+        private static void Write(dralelor.OnlyEventSummonRouletteInfo a, ProtoWriter b)
+        {
+            if(((object) a).GetType() != typeof(dralelor.OnlyEventSummonRouletteInfo))
+                ThrowUnexpectedSubtype(typeof(dralelor.OnlyEventSummonRouletteInfo), ((object) a).GetType());
+
+            
+            {
+                System.Collections.Generic.List<dralelor.EventSummonRouletteInfo> list = a.roulette_list;
+                if(list != null)
+                {
+                    var e1 = list.GetEnumerator();
+                    while(e1.MoveNext())
+                    {
+                        dralelor.EventSummonRouletteInfo elem = e1.Current;
+                        // Elements use the String wire type because embedded messages are
+                        // length-delimited. A null element would reach the nested Write and its
+                        // subtype check.
+                        ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+                        var token = ProtoWriter.StartSubItem(elem, b);
+                        Write(elem, b);
+                        ProtoWriter.EndSubItem(token, b);
+                    }
+                }
+            }
+            {
+                long val = a.current_roulette_sn;
+                ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                ProtoWriter.WriteInt64(val, b);
+            }
+            ProtoWriter.AppendExtensionData(a, b);
+        }
+
+        private static dralelor.OnlyEventSummonRouletteInfo Read(dralelor.OnlyEventSummonRouletteInfo a, ProtoReader b)
+        {
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0)
+                switch(num != 1 ? (num != 2 ? 0 : 2) : 1)
+                {
+                    case 1:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.OnlyEventSummonRouletteInfo value = new dralelor.OnlyEventSummonRouletteInfo();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            System.Collections.Generic.List<dralelor.EventSummonRouletteInfo> list = a.roulette_list;
+                            if(list == null)
+                                list = new System.Collections.Generic.List<dralelor.EventSummonRouletteInfo>();
+                            // Consecutive field-1 entries are read in one loop. Entries
+                            // interleaved with other fields come back through the outer switch and
+                            // are appended as well.
+                            var field = b.FieldNumber;
+                            do
+                            {
+                                System.Collections.Generic.List<dralelor.EventSummonRouletteInfo> list6 = list;
+                                var token2 = ProtoReader.StartSubItem(b);
+                                // Each entry is read into a fresh object by passing null, so
+                                // entries never merge with one another.
+                                dralelor.EventSummonRouletteInfo val5 = Read((dralelor.EventSummonRouletteInfo) null, b);
+                                ProtoReader.EndSubItem(token2, b);
+                                // Elements are appended rather than replacing the list, so
+                                // repeated entries accumulate in wire order.
+                                list6.Add(val5);
+                                continue;
+                            }
+                            while (b.TryReadFieldHeader(field));
+                        }
+                        continue;
+                    }
+                    case 2:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.OnlyEventSummonRouletteInfo value = new dralelor.OnlyEventSummonRouletteInfo();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            long val = b.ReadInt64();
+                            a.current_roulette_sn = val;
+                        }
+                        continue;
+                    }
+                    default:
+                    {
+                        if(a == null)
+                        {
+                            dralelor.OnlyEventSummonRouletteInfo value = new dralelor.OnlyEventSummonRouletteInfo();
+                            ProtoReader.NoteObject(value, b);
+                            a = value;
+                        }
+                        b.AppendExtensionData(a);
+                        continue;
+                    }
+                }
+            if(a == null)
+            {
+                dralelor.OnlyEventSummonRouletteInfo value = new dralelor.OnlyEventSummonRouletteInfo();
+                ProtoReader.NoteObject(value, b);
+                a = value;
+            }
+            return a;
+        }
+
+        /// <summary>
+        /// The layout matches the roulette message: repeated step-up entries as field 1 and the
+        /// current step as field 2.
+        /// </summary>
+        private static void Write(dralelor.OnlyEventSummonStepUpInfo a, ProtoWriter b)
+        {
+            if(((object) a).GetType() != typeof(dralelor.OnlyEventSummonStepUpInfo))
+                ThrowUnexpectedSubtype(typeof(dralelor.OnlyEventSummonStepUpInfo), ((object) a).GetType());
+
+            
+            {
+                System.Collections.Generic.List<dralelor.EventSummonStepUpInfo> list = a.info_list;
+                if(list != null)
+                {
+                    var e1 = list.GetEnumerator();
+                    while(e1.MoveNext())
+                    {
+                        dralelor.EventSummonStepUpInfo elem = e1.Current;
+                        ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+                        var token = ProtoWriter.StartSubItem(elem, b);
+                        Write(elem, b);
+                        ProtoWriter.EndSubItem(token, b);
+                    }
+                }
+            }
+            {
+                int val = a.current_step;
+                ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                ProtoWriter.WriteInt32(val, b);
+            }
+            ProtoWriter.AppendExtensionData(a, b);
+        }
+
+        private static dralelor.OnlyEventSummonStepUpInfo Read(dralelor.OnlyEventSummonStepUpInfo a, ProtoReader b)
+        {
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0)
+                switch(num != 1 ? (num != 2 ? 0 : 2) : 1)
+                {
+                    case 1:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.OnlyEventSummonStepUpInfo value = new dralelor.OnlyEventSummonStepUpInfo();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            System.Collections.Generic.List<dralelor.EventSummonStepUpInfo> list = a.info_list;
+                            if(list == null)
+                                list = new System.Collections.Generic.List<dralelor.EventSummonStepUpInfo>();
+                            // As with the roulette list, consecutive field-1 entries are consumed
+                            // together. Each entry is an independent object created from null.
+                            var field = b.FieldNumber;
+                            do
+                            {
+                                System.Collections.Generic.List<dralelor.EventSummonStepUpInfo> list6 = list;
+                                var token2 = ProtoReader.StartSubItem(b);
+                                dralelor.EventSummonStepUpInfo val5 = Read((dralelor.EventSummonStepUpInfo) null, b);
+                                ProtoReader.EndSubItem(token2, b);
+                                list6.Add(val5);
+                                continue;
+                            }
+                            while (b.TryReadFieldHeader(field));
+                        }
+                        continue;
+                    }
+                    case 2:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.OnlyEventSummonStepUpInfo value = new dralelor.OnlyEventSummonStepUpInfo();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            int val = b.ReadInt32();
+                            a.current_step = val;
+                        }
+                        continue;
+                    }
+                    default:
+                    {
+                        if(a == null)
+                        {
+                            dralelor.OnlyEventSummonStepUpInfo value = new dralelor.OnlyEventSummonStepUpInfo();
+                            ProtoReader.NoteObject(value, b);
+                            a = value;
+                        }
+                        b.AppendExtensionData(a);
+                        continue;
+                    }
+                }
+            if(a == null)
+            {
+                dralelor.OnlyEventSummonStepUpInfo value = new dralelor.OnlyEventSummonStepUpInfo();
+                ProtoReader.NoteObject(value, b);
+                a = value;
+            }
+            return a;
+        }
+
+        /// <summary>
+        /// Both strings are optional. A null string is omitted entirely, while an empty string is
+        /// still written with a zero length.
+        /// </summary>
+        private static void Write(dralelor.OnlyJapanJalmeVik a, ProtoWriter b)
+        {
+            if(((object) a).GetType() != typeof(dralelor.OnlyJapanJalmeVik))
+                ThrowUnexpectedSubtype(typeof(dralelor.OnlyJapanJalmeVik), ((object) a).GetType());
+
+            
+            {
+                string val = a.device_uuid;
+                // Skipping null avoids writing a field the reader would have to treat as an empty
+                // string. Null therefore survives a round trip as absent.
+                if(val != null)
+                {
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+                    ProtoWriter.WriteString(val, b);
+                }
+            }
+            {
+                string val = a.user_no;
+                if(val != null)
+                {
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+                    ProtoWriter.WriteString(val, b);
+                }
+            }
+            ProtoWriter.AppendExtensionData(a, b);
+        }
+
+        private static dralelor.OnlyJapanJalmeVik Read(dralelor.OnlyJapanJalmeVik a, ProtoReader b)
+        {
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0)
+                switch(num != 1 ? (num != 2 ? 0 : 2) : 1)
+                {
+                    case 1:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.OnlyJapanJalmeVik value = new dralelor.OnlyJapanJalmeVik();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            // A string field that is present replaces the current value. A field
+                            // that is absent leaves the existing value untouched.
+                            string val = b.ReadString();
+                            if(val != null)
+                                a.device_uuid = val;
+                        }
+                        continue;
+                    }
+                    case 2:
+                    {
+                        
+                        {
+                            if(a == null)
+                            {
+                                dralelor.OnlyJapanJalmeVik value = new dralelor.OnlyJapanJalmeVik();
+                                ProtoReader.NoteObject(value, b);
+                                a = value;
+                            }
+                            string val = b.ReadString();
+                            if(val != null)
+                                a.user_no = val;
+                        }
+                        continue;
+                    }
+                    default:
+                    {
+                        if(a == null)
+                        {
+                            dralelor.OnlyJapanJalmeVik value = new dralelor.OnlyJapanJalmeVik();
+                            ProtoReader.NoteObject(value, b);
+                            a = value;
+                        }
+                        b.AppendExtensionData(a);
+                        continue;
+                    }
+                }
+            if(a == null)
+            {
+                dralelor.OnlyJapanJalmeVik value = new dralelor.OnlyJapanJalmeVik();
+                ProtoReader.NoteObject(value, b);
+                a = value;
+            }
+            return a;
+        }
+
+        /// <summary>
+        /// All four strings follow the same rule: null means the field is omitted, and field
+        /// numbers 1 to 4 are fixed.
+        /// </summary>
+        private static void Write(dralelor.OnlyKakaoLoginInfo a, ProtoWriter b)
+        {
+            if(((object) a).GetType() != typeof(dralelor.OnlyKakaoLoginInfo))
+                ThrowUnexpectedSubtype(typeof(dralelor.OnlyKakaoLoginInfo), ((object) a).GetType());
+
+            
+            {
+                string val = a.access_token;
+                if(val != null)
+                {
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+                    ProtoWriter.WriteString(val, b);
+                }
+            }
+            {
+                string val = a.user_id;
+                if(val != null)
+                {
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+                    ProtoWriter.WriteString(val, b);
+                }
+            }
+            {
+                string val = a.client_id;
+                if(val != null)
+                {
+                    ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+                    ProtoWriter.WriteString(val, b);
+                }
+            }
+            {
+                string val = a.sdkver;
+                if(val != null)
+                {
+                    ProtoWriter.WriteFieldHeader(4, WireType.String, b);
+                    ProtoWriter.WriteString(val, b);
+                }
+            }
+            // As in the other writers, preserved unknown fields follow the known ones.
+            ProtoWriter.AppendExtensionData(a, b);
+        }
+    }

@@ -1,0 +1,557 @@
+using ProtoBuf.Meta;
+using ProtoBuf;
+
+#pragma warning disable CS1591
+
+public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel
+{
+	#region Read/Write Methods
+
+	/// <summary>
+	/// Serializes a ReqGuildEventPvPStart with the fields in ascending number order. Both scalars
+	/// are written even when they hold 0 or false, so a reader always sees them on the wire.
+	/// </summary>
+	private static void Write(global::dralelor.ReqGuildEventPvPStart r, ProtoBuf.ProtoWriter w)
+	{
+		// Only the exact type is accepted. A derived instance would carry members this method
+		// never writes, so it throws rather than silently dropping them.
+		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildEventPvPStart))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventPvPStart), r.GetType());
+		long val = r.time;
+		// Field 1 with varint wire type makes the tag byte (1 << 3) | 0 = 0x08.
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
+		ProtoBuf.ProtoWriter.WriteInt64(val, w);
+		bool is_double_power = r.is_double_power;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, w);
+		ProtoBuf.ProtoWriter.WriteBoolean(is_double_power, w);
+
+		// Unknown fields kept from an earlier Read are written back here. A message can then pass
+		// through this code without losing fields it does not know about.
+		IExtensible extensionObj = r as IExtensible;
+		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
+	}
+	/// <summary>
+	/// Reads fields until ReadFieldHeader returns 0, which marks the end of the message or
+	/// sub-message. Fields may arrive in any order, and a repeated scalar field overwrites the
+	/// earlier value. A non-null instance passed in is merged into rather than replaced.
+	/// </summary>
+	private static global::dralelor.ReqGuildEventPvPStart Read(global::dralelor.ReqGuildEventPvPStart instance, ProtoBuf.ProtoReader r)
+	{
+		int num;
+		while ((num = r.ReadFieldHeader()) > 0)
+			switch(num)
+			{
+			case 1:
+				// The instance is created on the first field that needs it and registered with
+				// NoteObject so the reader can track the object. Every case repeats this guard
+				// because any field may come first.
+				if(instance == null){instance = new global::dralelor.ReqGuildEventPvPStart();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				instance.time =r.ReadInt64();
+				break;
+			case 2:
+				if(instance == null){instance = new global::dralelor.ReqGuildEventPvPStart();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				instance.is_double_power = r.ReadBoolean();
+				break;
+			default:
+				if(instance == null){instance = new global::dralelor.ReqGuildEventPvPStart();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				// Unknown field numbers are stored on the instance rather than skipped, which
+				// keeps them for the round trip in Write.
+				r.AppendExtensionData(instance);
+				break;
+			}
+		// An empty payload still yields a fresh default instance, never null.
+		if(instance == null){instance = new global::dralelor.ReqGuildEventPvPStart();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+		return instance;
+	}
+
+	private static void Write(global::dralelor.ReqGuildEventPvPStatus r, ProtoBuf.ProtoWriter w)
+	{
+		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildEventPvPStatus))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventPvPStatus), r.GetType());
+		// A null info writes nothing at all, so on reading the field stays at whatever the
+		// instance already holds.
+		global::dralelor.ReqPvPBattleStatus val = r.info;
+		if(val != null)
+		{
+			// Sub-messages use the length-delimited wire type. Field 1 then has tag (1 << 3) | 2 =
+			// 0x12, followed by the byte length of the nested message.
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, w);
+			// StartSubItem and EndSubItem must bracket the nested Write exactly. The token is what
+			// lets the writer fill in the length prefix once the nested bytes are known.
+			var token = ProtoBuf.ProtoWriter.StartSubItem(val, w);
+			Write(val, w);
+			ProtoBuf.ProtoWriter.EndSubItem(token, w);
+		}
+
+		IExtensible extensionObj = r as IExtensible;
+		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
+	}
+	private static global::dralelor.ReqGuildEventPvPStatus Read(global::dralelor.ReqGuildEventPvPStatus instance, ProtoBuf.ProtoReader r)
+	{
+		int num;
+		while ((num = r.ReadFieldHeader()) > 0)
+			switch(num)
+			{
+			case 1:
+				if(instance == null){instance = new global::dralelor.ReqGuildEventPvPStatus();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				var info_token = ProtoBuf.ProtoReader.StartSubItem(r);
+				// The existing instance.info is passed in, so a second occurrence of field 1
+				// merges into the first rather than replacing it.
+				var info_value = Read(instance.info, r);
+				ProtoBuf.ProtoReader.EndSubItem(info_token, r);
+				// The assignment happens only when the nested Read returned an object. A null
+				// result never clears a value already present.
+				if(info_value != null)instance.info = info_value;
+				break;
+			default:
+				if(instance == null){instance = new global::dralelor.ReqGuildEventPvPStatus();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				r.AppendExtensionData(instance);
+				break;
+			}
+		if(instance == null){instance = new global::dralelor.ReqGuildEventPvPStatus();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+		return instance;
+	}
+
+	private static void Write(global::dralelor.ReqGuildEventPvPTimeResult r, ProtoBuf.ProtoWriter w)
+	{
+		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildEventPvPTimeResult))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventPvPTimeResult), r.GetType());
+		// The three int64 fields are written as varints. Small positive values stay short: 150 is
+		// encoded as 0x96 0x01. A negative value always takes 10 bytes.
+		long val = r.guild_event_sn;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
+		ProtoBuf.ProtoWriter.WriteInt64(val, w);
+		long guild_event_time_sn = r.guild_event_time_sn;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, w);
+		ProtoBuf.ProtoWriter.WriteInt64(guild_event_time_sn, w);
+		long time = r.time;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, w);
+		ProtoBuf.ProtoWriter.WriteInt64(time, w);
+
+		IExtensible extensionObj = r as IExtensible;
+		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
+	}
+	private static global::dralelor.ReqGuildEventPvPTimeResult Read(global::dralelor.ReqGuildEventPvPTimeResult instance, ProtoBuf.ProtoReader r)
+	{
+		int num;
+		while ((num = r.ReadFieldHeader()) > 0)
+			switch(num)
+			{
+			case 1:
+				if(instance == null){instance = new global::dralelor.ReqGuildEventPvPTimeResult();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				instance.guild_event_sn =r.ReadInt64();
+				break;
+			case 2:
+				if(instance == null){instance = new global::dralelor.ReqGuildEventPvPTimeResult();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				instance.guild_event_time_sn =r.ReadInt64();
+				break;
+			case 3:
+				if(instance == null){instance = new global::dralelor.ReqGuildEventPvPTimeResult();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				instance.time =r.ReadInt64();
+				break;
+			default:
+				if(instance == null){instance = new global::dralelor.ReqGuildEventPvPTimeResult();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				r.AppendExtensionData(instance);
+				break;
+			}
+		if(instance == null){instance = new global::dralelor.ReqGuildEventPvPTimeResult();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+		return instance;
+	}
+
+	private static void Write(global::dralelor.ReqGuildEventRankList r, ProtoBuf.ProtoWriter w)
+	{
+		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildEventRankList))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventRankList), r.GetType());
+		long val = r.guild_event_sn;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
+		ProtoBuf.ProtoWriter.WriteInt64(val, w);
+		bool is_guild = r.is_guild;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, w);
+		ProtoBuf.ProtoWriter.WriteBoolean(is_guild, w);
+		// The page and league ints are sent as int32 varints. A negative int32 is sign-extended to
+		// 64 bits, so page = -1 costs 10 bytes. A value of 300 costs two bytes, 0xAC 0x02.
+		int page = r.page;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, w);
+		ProtoBuf.ProtoWriter.WriteInt32(page, w);
+		int league = r.league;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, w);
+		ProtoBuf.ProtoWriter.WriteInt32(league, w);
+
+		IExtensible extensionObj = r as IExtensible;
+		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
+	}
+	private static global::dralelor.ReqGuildEventRankList Read(global::dralelor.ReqGuildEventRankList instance, ProtoBuf.ProtoReader r)
+	{
+		int num;
+		while ((num = r.ReadFieldHeader()) > 0)
+			switch(num)
+			{
+			case 1:
+				if(instance == null){instance = new global::dralelor.ReqGuildEventRankList();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				instance.guild_event_sn =r.ReadInt64();
+				break;
+			case 2:
+				if(instance == null){instance = new global::dralelor.ReqGuildEventRankList();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				instance.is_guild = r.ReadBoolean();
+				break;
+			case 3:
+				if(instance == null){instance = new global::dralelor.ReqGuildEventRankList();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				instance.page = r.ReadInt32();
+				break;
+			case 4:
+				if(instance == null){instance = new global::dralelor.ReqGuildEventRankList();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				instance.league = r.ReadInt32();
+				break;
+			default:
+				if(instance == null){instance = new global::dralelor.ReqGuildEventRankList();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				r.AppendExtensionData(instance);
+				break;
+			}
+		if(instance == null){instance = new global::dralelor.ReqGuildEventRankList();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+		return instance;
+	}
+
+	private static void Write(global::dralelor.ReqGuildEventRewardInfo r, ProtoBuf.ProtoWriter w)
+	{
+		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildEventRewardInfo))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventRewardInfo), r.GetType());
+		long val = r.guild_event_sn;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
+		ProtoBuf.ProtoWriter.WriteInt64(val, w);
+
+		IExtensible extensionObj = r as IExtensible;
+		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
+	}
+	private static global::dralelor.ReqGuildEventRewardInfo Read(global::dralelor.ReqGuildEventRewardInfo instance, ProtoBuf.ProtoReader r)
+	{
+		int num;
+		while ((num = r.ReadFieldHeader()) > 0)
+			switch(num)
+			{
+			case 1:
+				if(instance == null){instance = new global::dralelor.ReqGuildEventRewardInfo();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				instance.guild_event_sn =r.ReadInt64();
+				break;
+			default:
+				if(instance == null){instance = new global::dralelor.ReqGuildEventRewardInfo();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				r.AppendExtensionData(instance);
+				break;
+			}
+		if(instance == null){instance = new global::dralelor.ReqGuildEventRewardInfo();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+		return instance;
+	}
+
+	private static void Write(global::dralelor.ReqGuildEventSetParty r, ProtoBuf.ProtoWriter w)
+	{
+		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildEventSetParty))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventSetParty), r.GetType());
+		long val = r.guild_event_sn;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
+		ProtoBuf.ProtoWriter.WriteInt64(val, w);
+		// A null list and an empty list look the same on the wire: neither writes any field 2
+		// entry.
+		var list = r.info;
+		if(list != null)
+		{
+			foreach (var item in list)
+			{
+					// Each list element gets its own field 2 header and length prefix. The
+					// elements are not packed, because a sub-message cannot be packed.
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, w);
+				var subItemToken = ProtoBuf.ProtoWriter.StartSubItem(item, w);
+					Write(item,w);
+				ProtoBuf.ProtoWriter.EndSubItem(subItemToken, w);
+			}
+		}
+
+		IExtensible extensionObj = r as IExtensible;
+		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
+	}
+	private static global::dralelor.ReqGuildEventSetParty Read(global::dralelor.ReqGuildEventSetParty instance, ProtoBuf.ProtoReader r)
+	{
+		int num;
+		while ((num = r.ReadFieldHeader()) > 0)
+			switch(num)
+			{
+			case 1:
+				if(instance == null){instance = new global::dralelor.ReqGuildEventSetParty();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				instance.guild_event_sn =r.ReadInt64();
+				break;
+			case 2:
+				if(instance == null){instance = new global::dralelor.ReqGuildEventSetParty();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				// An existing list on the instance is appended to, so repeated field 2 runs
+				// accumulate rather than reset.
+				var info_list = instance.info;
+				if(info_list == null)info_list = new System.Collections.Generic.List<global::dralelor.HeroSimpleParty>();
+
+				// The field number is kept so the loop below can test whether the next header
+				// repeats it.
+				var fieldNumber = r.FieldNumber;
+				do {
+					// Every element is read into a new object through default(HeroSimpleParty).
+					// Elements never merge into earlier list entries.
+					var info_subItem = ProtoBuf.ProtoReader.StartSubItem( r );
+					var info_item = Read(default(global::dralelor.HeroSimpleParty), r);
+					ProtoBuf.ProtoReader.EndSubItem( info_subItem, r );
+					info_list.Add(info_item);
+				}
+				while ( r.TryReadFieldHeader(fieldNumber) );
+				break;
+			default:
+				if(instance == null){instance = new global::dralelor.ReqGuildEventSetParty();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				r.AppendExtensionData(instance);
+				break;
+			}
+		if(instance == null){instance = new global::dralelor.ReqGuildEventSetParty();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+		return instance;
+	}
+
+	private static void Write(global::dralelor.ReqGuildForwardMaster r, ProtoBuf.ProtoWriter w)
+	{
+		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildForwardMaster))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildForwardMaster), r.GetType());
+		long val = r.new_master_user_sn;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
+		ProtoBuf.ProtoWriter.WriteInt64(val, w);
+
+		IExtensible extensionObj = r as IExtensible;
+		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
+	}
+	private static global::dralelor.ReqGuildForwardMaster Read(global::dralelor.ReqGuildForwardMaster instance, ProtoBuf.ProtoReader r)
+	{
+		int num;
+		while ((num = r.ReadFieldHeader()) > 0)
+			switch(num)
+			{
+			case 1:
+				if(instance == null){instance = new global::dralelor.ReqGuildForwardMaster();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				instance.new_master_user_sn =r.ReadInt64();
+				break;
+			default:
+				if(instance == null){instance = new global::dralelor.ReqGuildForwardMaster();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				r.AppendExtensionData(instance);
+				break;
+			}
+		if(instance == null){instance = new global::dralelor.ReqGuildForwardMaster();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+		return instance;
+	}
+
+	private static void Write(global::dralelor.ReqGuildInfo r, ProtoBuf.ProtoWriter w)
+	{
+		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildInfo))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInfo), r.GetType());
+		long val = r.guild_sn;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
+		ProtoBuf.ProtoWriter.WriteInt64(val, w);
+
+		IExtensible extensionObj = r as IExtensible;
+		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
+	}
+	private static global::dralelor.ReqGuildInfo Read(global::dralelor.ReqGuildInfo instance, ProtoBuf.ProtoReader r)
+	{
+		int num;
+		while ((num = r.ReadFieldHeader()) > 0)
+			switch(num)
+			{
+			case 1:
+				if(instance == null){instance = new global::dralelor.ReqGuildInfo();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				instance.guild_sn =r.ReadInt64();
+				break;
+			default:
+				if(instance == null){instance = new global::dralelor.ReqGuildInfo();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				r.AppendExtensionData(instance);
+				break;
+			}
+		if(instance == null){instance = new global::dralelor.ReqGuildInfo();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+		return instance;
+	}
+
+	private static void Write(global::dralelor.ReqGuildInfoModify r, ProtoBuf.ProtoWriter w)
+	{
+		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildInfoModify))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInfoModify), r.GetType());
+		// Field 1 is omitted when info is null, but is_change_name below is always written, even
+		// when it is false.
+		global::dralelor.GuildInfo val = r.info;
+		if(val != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, w);
+			var token = ProtoBuf.ProtoWriter.StartSubItem(val, w);
+			Write(val, w);
+			ProtoBuf.ProtoWriter.EndSubItem(token, w);
+		}
+		bool is_change_name = r.is_change_name;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, w);
+		ProtoBuf.ProtoWriter.WriteBoolean(is_change_name, w);
+
+		IExtensible extensionObj = r as IExtensible;
+		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
+	}
+	private static global::dralelor.ReqGuildInfoModify Read(global::dralelor.ReqGuildInfoModify instance, ProtoBuf.ProtoReader r)
+	{
+		int num;
+		while ((num = r.ReadFieldHeader()) > 0)
+			switch(num)
+			{
+			case 1:
+				if(instance == null){instance = new global::dralelor.ReqGuildInfoModify();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				var info_token = ProtoBuf.ProtoReader.StartSubItem(r);
+				// As with the other sub-messages, a repeated field 1 merges into the GuildInfo
+				// already held.
+				var info_value = Read(instance.info, r);
+				ProtoBuf.ProtoReader.EndSubItem(info_token, r);
+				if(info_value != null)instance.info = info_value;
+				break;
+			case 2:
+				if(instance == null){instance = new global::dralelor.ReqGuildInfoModify();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				instance.is_change_name =r.ReadBoolean();
+				break;
+			default:
+				if(instance == null){instance = new global::dralelor.ReqGuildInfoModify();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				r.AppendExtensionData(instance);
+				break;
+			}
+		if(instance == null){instance = new global::dralelor.ReqGuildInfoModify();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+		return instance;
+	}
+
+	private static void Write(global::dralelor.ReqGuildInvite r, ProtoBuf.ProtoWriter w)
+	{
+		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildInvite))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInvite), r.GetType());
+		long val = r.invite_user_sn;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
+		ProtoBuf.ProtoWriter.WriteInt64(val, w);
+
+		IExtensible extensionObj = r as IExtensible;
+		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
+	}
+	private static global::dralelor.ReqGuildInvite Read(global::dralelor.ReqGuildInvite instance, ProtoBuf.ProtoReader r)
+	{
+		int num;
+		while ((num = r.ReadFieldHeader()) > 0)
+			switch(num)
+			{
+			case 1:
+				if(instance == null){instance = new global::dralelor.ReqGuildInvite();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				instance.invite_user_sn =r.ReadInt64();
+				break;
+			default:
+				if(instance == null){instance = new global::dralelor.ReqGuildInvite();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				r.AppendExtensionData(instance);
+				break;
+			}
+		if(instance == null){instance = new global::dralelor.ReqGuildInvite();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+		return instance;
+	}
+
+	private static void Write(global::dralelor.ReqGuildInviteAccept r, ProtoBuf.ProtoWriter w)
+	{
+		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildInviteAccept))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInviteAccept), r.GetType());
+		long val = r.guild_sn;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
+		ProtoBuf.ProtoWriter.WriteInt64(val, w);
+
+		IExtensible extensionObj = r as IExtensible;
+		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
+	}
+	private static global::dralelor.ReqGuildInviteAccept Read(global::dralelor.ReqGuildInviteAccept instance, ProtoBuf.ProtoReader r)
+	{
+		int num;
+		while ((num = r.ReadFieldHeader()) > 0)
+			switch(num)
+			{
+			case 1:
+				if(instance == null){instance = new global::dralelor.ReqGuildInviteAccept();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				instance.guild_sn =r.ReadInt64();
+				break;
+			default:
+				if(instance == null){instance = new global::dralelor.ReqGuildInviteAccept();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				r.AppendExtensionData(instance);
+				break;
+			}
+		if(instance == null){instance = new global::dralelor.ReqGuildInviteAccept();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+		return instance;
+	}
+
+	private static void Write(global::dralelor.ReqGuildInviteCount r, ProtoBuf.ProtoWriter w)
+	{
+		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildInviteCount))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInviteCount), r.GetType());
+		// The temp field is always sent, even when it is 0. The message body is therefore never
+		// empty; with temp = 0 it is the two bytes 0x08 0x00.
+		int val = r.temp;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
+		ProtoBuf.ProtoWriter.WriteInt32(val, w);
+
+		IExtensible extensionObj = r as IExtensible;
+		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
+	}
+	private static global::dralelor.ReqGuildInviteCount Read(global::dralelor.ReqGuildInviteCount instance, ProtoBuf.ProtoReader r)
+	{
+		int num;
+		while ((num = r.ReadFieldHeader()) > 0)
+			switch(num)
+			{
+			case 1:
+				if(instance == null){instance = new global::dralelor.ReqGuildInviteCount();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				instance.temp =r.ReadInt32();
+				break;
+			default:
+				if(instance == null){instance = new global::dralelor.ReqGuildInviteCount();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				r.AppendExtensionData(instance);
+				break;
+			}
+		if(instance == null){instance = new global::dralelor.ReqGuildInviteCount();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+		return instance;
+	}
+
+	private static void Write(global::dralelor.ReqGuildInviteList r, ProtoBuf.ProtoWriter w)
+	{
+		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildInviteList))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInviteList), r.GetType());
+		int val = r.temp;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
+		ProtoBuf.ProtoWriter.WriteInt32(val, w);
+
+		IExtensible extensionObj = r as IExtensible;
+		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
+	}
+	private static global::dralelor.ReqGuildInviteList Read(global::dralelor.ReqGuildInviteList instance, ProtoBuf.ProtoReader r)
+	{
+		int num;
+		while ((num = r.ReadFieldHeader()) > 0)
+			switch(num)
+			{
+			case 1:
+				if(instance == null){instance = new global::dralelor.ReqGuildInviteList();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				instance.temp =r.ReadInt32();
+				break;
+			default:
+				if(instance == null){instance = new global::dralelor.ReqGuildInviteList();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				r.AppendExtensionData(instance);
+				break;
+			}
+		if(instance == null){instance = new global::dralelor.ReqGuildInviteList();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+		return instance;
+	}
+
+	private static void Write(global::dralelor.ReqGuildInviteReject r, ProtoBuf.ProtoWriter w)
+	{
+		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildInviteReject))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInviteReject), r.GetType());
+		long val = r.guild_sn;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
+		ProtoBuf.ProtoWriter.WriteInt64(val, w);
+
+		IExtensible extensionObj = r as IExtensible;
+		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
+	}
+	private static global::dralelor.ReqGuildInviteReject Read(global::dralelor.ReqGuildInviteReject instance, ProtoBuf.ProtoReader r)
+	{
+		int num;
+		while ((num = r.ReadFieldHeader()) > 0)
+			switch(num)
+			{
+			case 1:
+				if(instance == null){instance = new global::dralelor.ReqGuildInviteReject();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				instance.guild_sn =r.ReadInt64();
+				break;
+			default:
+				if(instance == null){instance = new global::dralelor.ReqGuildInviteReject();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+				r.AppendExtensionData(instance);
+				break;
+			}
+		if(instance == null){instance = new global::dralelor.ReqGuildInviteReject();ProtoBuf.ProtoReader.NoteObject(instance, r);}
+		return instance;
+	}
+	#endregion
+}
+#pragma warning restore CS1591

@@ -1,0 +1,510 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+public sealed partial class DataSerializer : TypeModel
+{
+    static void Write(global::dralelor.ResAssistList obj, ProtoWriter writer)
+    {
+        // Only the exact ResAssistList type is accepted, because this writer emits just the fields
+        // of ResAssistList and would silently drop members added by a subclass.
+        if(obj.GetType() != typeof(global::dralelor.ResAssistList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResAssistList), obj.GetType());
+        {
+            global::dralelor.ResAssistList.ResultCode val = obj.result;
+            // The result code is always written, even when it holds the enum's default, so field 1
+            // is present in every ResAssistList message this method produces.
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            switch(val)
+            {
+                case global::dralelor.ResAssistList.ResultCode.ULTRASUCCESS:
+                    ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.ULTRASUCCESS, writer);
+                    break;
+                case global::dralelor.ResAssistList.ResultCode.SUCCESS:
+                    ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.SUCCESS, writer);
+                    break;
+                case global::dralelor.ResAssistList.ResultCode.INVALIDREQUEST:
+                    ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.INVALIDREQUEST, writer);
+                    break;
+                default:
+                    // A result value outside the three listed codes throws instead of writing an
+                    // integer the reader would reject later; the reader's switch mirrors these
+                    // same three codes.
+                    ProtoWriter.ThrowEnumException(writer, val);
+                    break;
+            }
+        }
+        // A null assist list writes nothing, so on reading it comes back as null rather than as an
+        // empty list; an empty list also writes nothing and reads back as null.
+        if(obj.assist != null) {
+            List<global::dralelor.AssistSimple> list = obj.assist;
+            {
+                foreach(global::dralelor.AssistSimple subItem in list)
+                {
+                    // Each entry gets its own field 2 header with a length-delimited body, so the
+                    // list is written as repeated, unpacked sub-messages in list order.
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                    // The token from StartSubItem must be passed to the matching EndSubItem after
+                    // the entry is written, because the length prefix of the sub-message depends
+                    // on it.
+                    SubItemToken token = ProtoWriter.StartSubItem(subItem, writer);
+                    Write(subItem, writer);
+                    ProtoWriter.EndSubItem(token, writer);
+                }
+            }
+        }
+        // Fields that an earlier read kept as unknown are written back after the known ones, so a
+        // reply read from a newer peer round-trips without losing data.
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    /// <summary>
+    /// Fields are handled in whatever order they arrive; a field that appears twice overwrites
+    /// scalar values, while repeated entries append to the existing list.
+    /// </summary>
+    static global::dralelor.ResAssistList Read(global::dralelor.ResAssistList obj, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) switch(field)
+        {
+            case 1:
+                // The object is created lazily at its first field and registered with NoteObject
+                // before any nested read, so the reader's object tracking sees it in the right
+                // position.
+                if(obj==null) ProtoReader.NoteObject(obj = new global::dralelor.ResAssistList(), reader);
+                int enumValue = reader.ReadInt32();
+                switch(enumValue)
+                {
+                    case (int)global::dralelor.ResAssistList.ResultCode.ULTRASUCCESS: 
+                        obj.result = global::dralelor.ResAssistList.ResultCode.ULTRASUCCESS;
+                        break;
+                    case (int)global::dralelor.ResAssistList.ResultCode.SUCCESS: 
+                        obj.result = global::dralelor.ResAssistList.ResultCode.SUCCESS;
+                        break;
+                    case (int)global::dralelor.ResAssistList.ResultCode.INVALIDREQUEST: 
+                        obj.result = global::dralelor.ResAssistList.ResultCode.INVALIDREQUEST;
+                        break;
+                    // An unknown result number throws rather than being stored, so a newer peer
+                    // that sends an extra code cannot be read with this set of cases.
+                    default: reader.ThrowEnumException(typeof(global::dralelor.ResAssistList.ResultCode), enumValue); break;
+                }
+                break;
+            case 2:
+                if(obj==null) ProtoReader.NoteObject(obj = new global::dralelor.ResAssistList(), reader);
+                // An existing list is reused and appended to, so reading into a pre-filled object
+                // adds entries instead of replacing them.
+                if(obj.assist == null) obj.assist = new List<global::dralelor.AssistSimple>();
+                // The field number is saved so that the loop can keep consuming consecutive field
+                // 2 entries without going back through the outer switch.
+                int field2 = reader.FieldNumber;
+                do
+                {
+                    List<global::dralelor.AssistSimple> list3 = obj.assist;
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    // Each entry is read into a fresh object because null is passed; no existing
+                    // element is reused.
+                    global::dralelor.AssistSimple item = Read((global::dralelor.AssistSimple)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    list3.Add(item);
+                } while (reader.TryReadFieldHeader(field2));
+                break;
+            default:
+                if(obj==null) ProtoReader.NoteObject(obj = new global::dralelor.ResAssistList(), reader);
+                // Any field number this reader does not know is kept as extension data on the
+                // object, so a later Write can emit it again.
+                reader.AppendExtensionData(obj);
+                break;
+        }
+        // An empty message (zero fields) still produces a new, registered object, so this method
+        // never returns null when passed null.
+        if(obj==null) ProtoReader.NoteObject(obj = new global::dralelor.ResAssistList(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// This writes a bare result code as field 1; unlike the message writer it checks nothing but
+    /// the enum value.
+    /// </summary>
+    static void Write(global::dralelor.ResAssistList.ResultCode obj, ProtoWriter ignore)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, ignore);
+        switch(obj)
+        {
+            case global::dralelor.ResAssistList.ResultCode.ULTRASUCCESS:
+                ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.ULTRASUCCESS, ignore);
+                break;
+            case global::dralelor.ResAssistList.ResultCode.SUCCESS:
+                ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.SUCCESS, ignore);
+                break;
+            case global::dralelor.ResAssistList.ResultCode.INVALIDREQUEST:
+                ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.INVALIDREQUEST, ignore);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(ignore, obj);
+                break;
+        }
+    }
+    /// <summary>
+    /// The value is read without a field header, so the caller must already have consumed the
+    /// header for this field.
+    /// </summary>
+    static global::dralelor.ResAssistList.ResultCode Read(global::dralelor.ResAssistList.ResultCode obj, ProtoReader ignore)
+    {
+        int value = ignore.ReadInt32();
+        switch(value)
+        {
+            case (int)global::dralelor.ResAssistList.ResultCode.ULTRASUCCESS: 
+                return global::dralelor.ResAssistList.ResultCode.ULTRASUCCESS;
+            case (int)global::dralelor.ResAssistList.ResultCode.SUCCESS: 
+                return global::dralelor.ResAssistList.ResultCode.SUCCESS;
+            case (int)global::dralelor.ResAssistList.ResultCode.INVALIDREQUEST: 
+                return global::dralelor.ResAssistList.ResultCode.INVALIDREQUEST;
+            // The return after ThrowEnumException exists only to satisfy the compiler, because the
+            // throw always ends the method first.
+            default: ignore.ThrowEnumException(typeof(global::dralelor.ResAssistList.ResultCode), value); return default(global::dralelor.ResAssistList.ResultCode);
+        }
+    }
+    static void Write(global::dralelor.ResAttendanceList obj, ProtoWriter writer)
+    {
+        // The same exact-type rule applies here: a subclass of ResAttendanceList is rejected
+        // rather than written as its base.
+        if(obj.GetType() != typeof(global::dralelor.ResAttendanceList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResAttendanceList), obj.GetType());
+        {
+            global::dralelor.ResAttendanceList.ResultCode val = obj.result;
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            switch(val)
+            {
+                case global::dralelor.ResAttendanceList.ResultCode.ULTRASUCCESS:
+                    ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.ULTRASUCCESS, writer);
+                    break;
+                case global::dralelor.ResAttendanceList.ResultCode.SUCCESS:
+                    ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.SUCCESS, writer);
+                    break;
+                case global::dralelor.ResAttendanceList.ResultCode.INVALIDREQUEST:
+                    ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.INVALIDREQUEST, writer);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(writer, val);
+                    break;
+            }
+        }
+        {
+            // is_receive_reward is written even when false, so field 2 is always present and a
+            // reader cannot tell "false" apart from "explicitly sent".
+            bool val = obj.is_receive_reward;
+            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteBoolean(val, writer);
+        }
+        {
+            // attendance_count is written as a plain varint Int32, so a negative count costs ten
+            // bytes on the wire; zero is written too.
+            int val = obj.attendance_count;
+            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteInt32(val, writer);
+        }
+        // As with the assist list, null and empty logs lists produce the same bytes and both read
+        // back as null.
+        if(obj.logs != null) {
+            List<global::dralelor.AttendanceLogSimple> list = obj.logs;
+            {
+                foreach(global::dralelor.AttendanceLogSimple subItem in list)
+                {
+                    ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(subItem, writer);
+                    Write(subItem, writer);
+                    ProtoWriter.EndSubItem(token, writer);
+                }
+            }
+        }
+        {
+            // daily_spend_dp comes after the logs on the wire; field numbers, not this order,
+            // decide where a value lands when read back.
+            int val = obj.daily_spend_dp;
+            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteInt32(val, writer);
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    /// <summary>
+    /// Reading accepts fields 2, 3 and 5 in any order, and a later copy of the same field replaces
+    /// the earlier value.
+    /// </summary>
+    static global::dralelor.ResAttendanceList Read(global::dralelor.ResAttendanceList obj, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) switch(field)
+        {
+            case 1:
+                if(obj==null) ProtoReader.NoteObject(obj = new global::dralelor.ResAttendanceList(), reader);
+                int enumValue = reader.ReadInt32();
+                switch(enumValue)
+                {
+                    case (int)global::dralelor.ResAttendanceList.ResultCode.ULTRASUCCESS: 
+                        obj.result = global::dralelor.ResAttendanceList.ResultCode.ULTRASUCCESS;
+                        break;
+                    case (int)global::dralelor.ResAttendanceList.ResultCode.SUCCESS: 
+                        obj.result = global::dralelor.ResAttendanceList.ResultCode.SUCCESS;
+                        break;
+                    case (int)global::dralelor.ResAttendanceList.ResultCode.INVALIDREQUEST: 
+                        obj.result = global::dralelor.ResAttendanceList.ResultCode.INVALIDREQUEST;
+                        break;
+                    default: reader.ThrowEnumException(typeof(global::dralelor.ResAttendanceList.ResultCode), enumValue); break;
+                }
+                break;
+            case 2:
+                if(obj==null) ProtoReader.NoteObject(obj = new global::dralelor.ResAttendanceList(), reader);
+                obj.is_receive_reward = reader.ReadBoolean();
+                break;
+            case 3:
+                if(obj==null) ProtoReader.NoteObject(obj = new global::dralelor.ResAttendanceList(), reader);
+                obj.attendance_count = reader.ReadInt32();
+                break;
+            case 4:
+                if(obj==null) ProtoReader.NoteObject(obj = new global::dralelor.ResAttendanceList(), reader);
+                // Logs read from the wire are appended to a list that may already hold entries
+                // when an existing object is passed in.
+                if(obj.logs == null) obj.logs = new List<global::dralelor.AttendanceLogSimple>();
+                int field2 = reader.FieldNumber;
+                do
+                {
+                    List<global::dralelor.AttendanceLogSimple> list3 = obj.logs;
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    global::dralelor.AttendanceLogSimple item = Read((global::dralelor.AttendanceLogSimple)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    list3.Add(item);
+                } while (reader.TryReadFieldHeader(field2));
+                break;
+            case 5:
+                if(obj==null) ProtoReader.NoteObject(obj = new global::dralelor.ResAttendanceList(), reader);
+                obj.daily_spend_dp = reader.ReadInt32();
+                break;
+            default:
+                if(obj==null) ProtoReader.NoteObject(obj = new global::dralelor.ResAttendanceList(), reader);
+                reader.AppendExtensionData(obj);
+                break;
+        }
+        // With no fields present, a default ResAttendanceList is returned in which the counts are
+        // zero and the flag is false.
+        if(obj==null) ProtoReader.NoteObject(obj = new global::dralelor.ResAttendanceList(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// This result-code writer carries the same three-value rule as the one inside the message
+    /// writer above.
+    /// </summary>
+    static void Write(global::dralelor.ResAttendanceList.ResultCode obj, ProtoWriter ignore)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, ignore);
+        switch(obj)
+        {
+            case global::dralelor.ResAttendanceList.ResultCode.ULTRASUCCESS:
+                ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.ULTRASUCCESS, ignore);
+                break;
+            case global::dralelor.ResAttendanceList.ResultCode.SUCCESS:
+                ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.SUCCESS, ignore);
+                break;
+            case global::dralelor.ResAttendanceList.ResultCode.INVALIDREQUEST:
+                ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.INVALIDREQUEST, ignore);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(ignore, obj);
+                break;
+        }
+    }
+    /// <summary>
+    /// A bare result code is read with no field header; as for the assist codes, the caller must
+    /// already have read the header.
+    /// </summary>
+    static global::dralelor.ResAttendanceList.ResultCode Read(global::dralelor.ResAttendanceList.ResultCode obj, ProtoReader ignore)
+    {
+        int value = ignore.ReadInt32();
+        switch(value)
+        {
+            case (int)global::dralelor.ResAttendanceList.ResultCode.ULTRASUCCESS: 
+                return global::dralelor.ResAttendanceList.ResultCode.ULTRASUCCESS;
+            case (int)global::dralelor.ResAttendanceList.ResultCode.SUCCESS: 
+                return global::dralelor.ResAttendanceList.ResultCode.SUCCESS;
+            case (int)global::dralelor.ResAttendanceList.ResultCode.INVALIDREQUEST: 
+                return global::dralelor.ResAttendanceList.ResultCode.INVALIDREQUEST;
+            default: ignore.ThrowEnumException(typeof(global::dralelor.ResAttendanceList.ResultCode), value); return default(global::dralelor.ResAttendanceList.ResultCode);
+        }
+    }
+    /// <summary>
+    /// ResBaseTable carries a result, a table type, and the table's raw bytes in field 3.
+    /// </summary>
+    static void Write(global::dralelor.ResBaseTable obj, ProtoWriter writer)
+    {
+        // A subclass is rejected here for the same reason, because only ResBaseTable's own fields
+        // would be written.
+        if(obj.GetType() != typeof(global::dralelor.ResBaseTable)) TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResBaseTable), obj.GetType());
+        {
+            global::dralelor.ResBaseTable.ResultCode val = obj.result;
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            switch(val)
+            {
+                case global::dralelor.ResBaseTable.ResultCode.ULTRASUCCESS:
+                    ProtoWriter.WriteInt32((int)global::dralelor.ResBaseTable.ResultCode.ULTRASUCCESS, writer);
+                    break;
+                case global::dralelor.ResBaseTable.ResultCode.SUCCESS:
+                    ProtoWriter.WriteInt32((int)global::dralelor.ResBaseTable.ResultCode.SUCCESS, writer);
+                    break;
+                case global::dralelor.ResBaseTable.ResultCode.INVALIDREQUEST:
+                    ProtoWriter.WriteInt32((int)global::dralelor.ResBaseTable.ResultCode.INVALIDREQUEST, writer);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(writer, val);
+                    break;
+            }
+        }
+        {
+            // The table type is always written, as field 2, even when it holds the enum's default
+            // value.
+            global::dralelor.eBaseTableType val = obj.type;
+            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            switch(val)
+            {
+                case global::dralelor.eBaseTableType.User:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.User, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserName:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserName, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserChallenge:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserChallenge, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserEvent:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserEvent, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserEscape:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserEscape, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserEquipeedItem:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserEquipeedItem, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserFriend:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserFriend, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserGacha:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserGacha, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserItem:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserItem, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserItemChara:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserItemChara, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserItemBook:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserItemBook, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserItemMaterial:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserItemMaterial, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserCountSkill:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserCountSkill, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserLottery:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserLottery, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserLotteryItem:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserLotteryItem, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserMission:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserMission, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserMissionCounter:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserMissionCounter, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserMoveBackground:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserMoveBackground, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserMoveLog:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserMoveLog, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserParam:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserParam, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserPickup:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserPickup, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserPosition:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserPosition, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserReward:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserReward, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserRoom:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserRoom, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserRoomLog:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserRoomLog, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserRouletteCounter:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserRouletteCounter, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserSaveData:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSaveData, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserSerialLog:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSerialLog, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserSkill:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSkill, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserSkillLog:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSkillLog, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserSoeveEvent:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSoeveEvent, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserTutorial:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserTutorial, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserCountViewUrl:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserCountViewUrl, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserPurchase:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserPurchase, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserGachaSpecial:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserGachaSpecial, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserExchangeCountSkill:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserExchangeCountSkill, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserSoeveEventItem:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSoeveEventItem, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserSpecialEventFlag:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSpecialEventFlag, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserSpecialEventOpen:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSpecialEventOpen, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserSpecialEventRadio:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSpecialEventRadio, writer);
+                    break;
+                case global::dralelor.eBaseTableType.UserSpecialEventDaily:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSpecialEventDaily, writer);
+                    break;
+                default:
+                    // Members of eBaseTableType that have no case above still reach the wire if
+                    // the enum defines them, so adding a new table type does not need a new case
+                    // here; only values outside the enum throw.
+                    if(Enum.IsDefined(typeof(global::dralelor.eBaseTableType), val))
+                        ProtoWriter.WriteInt32((int)val, writer);
+                    else
+                        ProtoWriter.ThrowEnumException(writer, val);
+                    break;
+            }
+        }
+        // A null data array omits field 3 entirely, while an empty array writes the header with a
+        // zero length, so the two can be told apart on the wire.
+        if(obj.data != null) {
+            byte[] val = obj.data;
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                ProtoWriter.WriteBytes(val, writer);
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+}

@@ -1,0 +1,673 @@
+/// <summary>
+/// A protobuf-net TypeModel that gives each message type its own static Write and Read. Enums are
+/// converted by explicit switches, so the wire numbers come from these case labels and not from the
+/// enums' underlying values. A new enum member needs a case added in every reader and writer for
+/// that type.
+/// </summary>
+public sealed class DataSerializer : global::ProtoBuf.Meta.TypeModel {
+    /// <summary>
+    /// Loops until ReadFieldHeader returns 0, at the end of the message or of the current sub-item.
+    /// The instance is created at the first field seen, so a caller-supplied instance is filled in
+    /// place rather than replaced.
+    /// </summary>
+    private static global::dralelor.ResBaseTable Read(global::dralelor.ResBaseTable instance, global::ProtoBuf.ProtoReader source) {
+        // This local only seeds the switch. instance.result is assigned only when field 1 arrives,
+        // so a message without field 1 keeps whatever value the instance already had.
+        global::dralelor.ResBaseTable.ResultCode __vx_result = default(global::dralelor.ResBaseTable.ResultCode);
+        global::dralelor.eBaseTableType __vx_type = default(global::dralelor.eBaseTableType);
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1:
+                    // NoteObject registers the new object with the reader as soon as it exists,
+                    // before any of its fields are read, as protobuf-net's reference tracking
+                    // expects.
+                    if(instance == null) { instance = new dralelor.ResBaseTable(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                    int resultValue = source.ReadInt32();
+                    switch (resultValue) {
+                        case 0:
+                            __vx_result = global::dralelor.ResBaseTable.ResultCode.SUCCESS;
+                            break;
+                        case 1:
+                            __vx_result = global::dralelor.ResBaseTable.ResultCode.END_DATE;
+                            break;
+                        case 2:
+                            __vx_result = global::dralelor.ResBaseTable.ResultCode.OTHER_ERROR;
+                            break;
+                        default:
+                            // A result code outside 0–2 throws instead of falling back to a
+                            // default. A response carrying a newer code fails to deserialize until
+                            // a case is added here, in the overload at 225 and in the matching
+                            // Write.
+                            source.ThrowEnumException(typeof(global::dralelor.ResBaseTable.ResultCode), resultValue); break;
+                    }
+                    instance.result =  __vx_result;
+                    break;
+                case 2:
+                    if(instance == null) { instance = new dralelor.ResBaseTable(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                    int typeValue = source.ReadInt32();
+                    switch (typeValue) {
+                        case 0:
+                            __vx_type = global::dralelor.eBaseTableType.HERO_INFO;
+                            break;
+                        case 1:
+                            __vx_type = global::dralelor.eBaseTableType.GACHA_INFO;
+                            break;
+                        case 2:
+                            __vx_type = global::dralelor.eBaseTableType.WEAPON_INFO;
+                            break;
+                        case 3:
+                            __vx_type = global::dralelor.eBaseTableType.EVOLUTION_WEAPON_MAT;
+                            break;
+                        case 4:
+                            __vx_type = global::dralelor.eBaseTableType.EVOLUTION_WEAPON_PROBABILITIY;
+                            break;
+                        case 5:
+                            __vx_type = global::dralelor.eBaseTableType.ENEMY;
+                            break;
+                        case 6:
+                            __vx_type = global::dralelor.eBaseTableType.STAGE_EQUIP;
+                            break;
+                        case 7:
+                            __vx_type = global::dralelor.eBaseTableType.STAGE;
+                            break;
+                        case 8:
+                            __vx_type = global::dralelor.eBaseTableType.STATUS_UP;
+                            break;
+                        case 9:
+                            __vx_type = global::dralelor.eBaseTableType.STATUS_UP_TYPE;
+                            break;
+                        case 10:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_UP;
+                            break;
+                        case 11:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_STAGE_TYPE;
+                            break;
+                        case 12:
+                            __vx_type = global::dralelor.eBaseTableType.DATA_VERSION;
+                            break;
+                        case 13:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_UNIT_TYPE;
+                            break;
+                        case 14:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_SKILL_TYPE;
+                            break;
+                        case 15:
+                            __vx_type = global::dralelor.eBaseTableType.DEVICE_TYPE;
+                            break;
+                        case 16:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_UNIT_STATUS_TYPE;
+                            break;
+                        case 17:
+                            __vx_type = global::dralelor.eBaseTableType.UNIT_INFO;
+                            break;
+                        case 18:
+                            __vx_type = global::dralelor.eBaseTableType.UNIT;
+                            break;
+                        case 19:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_TYPE_TEMPLATE;
+                            break;
+                        case 20:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_UNIT_ACTION_TYPE;
+                            break;
+                        case 21:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_UNIT_ACTION_REQUIRED_TYPE;
+                            break;
+                        case 22:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_UNIT_ACTION_DETAIL_TYPE;
+                            break;
+                        case 23:
+                            __vx_type = global::dralelor.eBaseTableType.ASSIST_HERO;
+                            break;
+                        case 24:
+                            __vx_type = global::dralelor.eBaseTableType.SKILL_DETAIL_TYPE;
+                            break;
+                        case 25:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_DEAD_EFFECT_TYPE;
+                            break;
+                        case 26:
+                            __vx_type = global::dralelor.eBaseTableType.LEADER_SKILL;
+                            break;
+                        case 27:
+                            __vx_type = global::dralelor.eBaseTableType.STATUS_UP_DETAIL_TYPE;
+                            break;
+                        case 28:
+                            __vx_type = global::dralelor.eBaseTableType.FILTER_DETAIL_TYPE;
+                            break;
+                        case 29:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_SMOOTHING_CURVE_TYPE;
+                            break;
+                        case 30:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_LEADER_SKILL_STATUS_TYPE;
+                            break;
+                        case 31:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_AOE_REFERENCES_TYPE;
+                            break;
+                        case 32:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_EXTEND_ABILITY_TYPE;
+                            break;
+                        case 33:
+                            __vx_type = global::dralelor.eBaseTableType.ACTION_CONDITION;
+                            break;
+                        case 34:
+                            __vx_type = global::dralelor.eBaseTableType.STANDBY_ACTION_CONDITION;
+                            break;
+                        case 35:
+                            __vx_type = global::dralelor.eBaseTableType.STANDBY_ACTION_CONDITION_GROUP;
+                            break;
+                        case 36:
+                            __vx_type = global::dralelor.eBaseTableType.STANDBY_ACTION_CONDITION_GROUP_TYPE;
+                            break;
+                        case 37:
+                            __vx_type = global::dralelor.eBaseTableType.LEADER_SKILL_EFFECT;
+                            break;
+                        case 38:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_SIEGE_TYPE;
+                            break;
+                        case 39:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_SIEGE_TARGET;
+                            break;
+                        case 40:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_HORMING_TYPE;
+                            break;
+                        case 41:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_HORMING_NARROWING;
+                            break;
+                        case 42:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_SPREAD_ATTACK_TYPE;
+                            break;
+                        case 43:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_JIGONG_RANGE;
+                            break;
+                        case 44:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_JIGONG_RANGE_TYPE;
+                            break;
+                        case 45:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_ENEMY_OBJECT;
+                            break;
+                        case 46:
+                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_COUNTER_DETAIL_TYPE;
+                            break;
+                        case 47:
+                            __vx_type = global::dralelor.eBaseTableType.STANDBY_ACTION_CONDITION_CONSTANTS;
+                            break;
+                        case 48:
+                            __vx_type = global::dralelor.eBaseTableType.DAMAGE_REDUCE;
+                            break;
+                        case 49:
+                            __vx_type = global::dralelor.eBaseTableType.MONSTER_HOUSE_LIST;
+                            break;
+                        case 50:
+                            __vx_type = global::dralelor.eBaseTableType.MONSTER_HOUSE_EVENT;
+                            break;
+                        case 51:
+                            __vx_type = global::dralelor.eBaseTableType.MONSTER_HOUSE_BATTLE_ENEMY_LIST;
+                            break;
+                        case 52:
+                            __vx_type = global::dralelor.eBaseTableType.BOSS_BATTLE;
+                            break;
+                        default:
+                            // Only 0 to 52 are accepted. A table type missing from this list
+                            // throws rather than being stored as a raw number, so each new type
+                            // needs a case with its exact wire number.
+                            source.ThrowEnumException(typeof(global::dralelor.eBaseTableType), typeValue); break;
+                    }
+                    instance.type =  __vx_type;
+                    break;
+                case 3:
+                    if(instance == null) { instance = new dralelor.ResBaseTable(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                    // AppendBytes appends to any data already present. If field 3 occurs twice,
+                    // the payloads join in arrival order; for example, 10 bytes then 6 bytes leave
+                    // 16. The null check keeps the existing array when nothing is returned.
+                    byte[] tmpbytes = global::ProtoBuf.ProtoReader.AppendBytes(instance.data, source); if(tmpbytes != null) instance.data = tmpbytes;
+                    break;
+                default:
+                    if(instance == null) { instance = new dralelor.ResBaseTable(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                    // Unrecognised field numbers are kept on the instance as extension data rather
+                    // than dropped, and the writers append them back after the known fields.
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    break;
+            }
+        }
+        // A message with no fields still yields a new instance, so this method never returns null.
+        if (instance == null) { instance = new dralelor.ResBaseTable(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes the field-1 header as well as the value, so it fits only where the result code sits
+    /// in field 1. For a varint that tag byte is (1 &lt;&lt; 3) | 0 = 8.
+    /// </summary>
+    private static void Write(global::dralelor.ResBaseTable.ResultCode obj, global::ProtoBuf.ProtoWriter dest) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        switch (obj) {
+            case (global::dralelor.ResBaseTable.ResultCode.SUCCESS):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case (global::dralelor.ResBaseTable.ResultCode.END_DATE):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case (global::dralelor.ResBaseTable.ResultCode.OTHER_ERROR):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            default:
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
+        }
+    }
+    /// <summary>
+    /// Reads only the varint value, so the caller must already have taken the field header. The
+    /// matching Write emits its own header for field 1. The obj argument only selects this overload
+    /// and is never read.
+    /// </summary>
+    private static global::dralelor.ResBaseTable.ResultCode Read(global::dralelor.ResBaseTable.ResultCode obj, global::ProtoBuf.ProtoReader source) {
+        global::dralelor.ResBaseTable.ResultCode result = default(global::dralelor.ResBaseTable.ResultCode);
+        int value = source.ReadInt32();
+        switch (value) {
+            case 0:
+                result = global::dralelor.ResBaseTable.ResultCode.SUCCESS;
+                break;
+            case 1:
+                result = global::dralelor.ResBaseTable.ResultCode.END_DATE;
+                break;
+            case 2:
+                result = global::dralelor.ResBaseTable.ResultCode.OTHER_ERROR;
+                break;
+            default:
+                source.ThrowEnumException(typeof(global::dralelor.ResBaseTable.ResultCode), value); break;
+        }
+        return result;
+    }
+    private static void Write(global::dralelor.ResBossList obj, global::ProtoBuf.ProtoWriter dest) {
+        // Only the exact type is accepted. This writer knows only the fields of ResBossList, so a
+        // subclass's extra members would otherwise never reach the wire.
+        if(((object)obj).GetType() != typeof(dralelor.ResBossList)) ThrowUnexpectedSubtype(typeof(dralelor.ResBossList), ((object)obj).GetType());
+        global::dralelor.ResBossList.ResultCode __vx_result = obj.result;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        // The result code is written even when it is SUCCESS (0); this writer never skips default
+        // values.
+        switch ( __vx_result) {
+            case (global::dralelor.ResBossList.ResultCode.SUCCESS):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case (global::dralelor.ResBossList.ResultCode.END_DATE):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case (global::dralelor.ResBossList.ResultCode.OTHER_ERROR):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            default:
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest,  __vx_result); break;
+        }
+        // A null floor list writes no field 2, and so does an empty one. A reader cannot tell the
+        // two apart.
+        if (obj.floor != null) {
+            System.Collections.Generic.List<global::dralelor.BossFloor> __vx_floor = obj.floor;
+            foreach (global::dralelor.BossFloor floorItem in __vx_floor)
+            {
+                // Each floor goes out as its own field-2 entry with wire type String
+                // (length-delimited), tag byte (2 << 3) | 2 = 18. Entries are not packed together.
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+                // StartSubItem reserves the length prefix and EndSubItem fills it in once the
+                // floor's bytes are known. The two calls must stay paired around the nested Write.
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(floorItem, dest);
+                Write(floorItem, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        int __vx_current_boss_key = obj.current_boss_key;
+        // Written unconditionally, so a key of 0 still costs two bytes: tag 24, which is (3 << 3)
+        // | 0, plus a one-byte zero.
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(__vx_current_boss_key, dest);
+        // Extension data goes after all known fields, so unknown fields captured on read are
+        // written back out.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static global::dralelor.ResBossList Read(global::dralelor.ResBossList instance, global::ProtoBuf.ProtoReader source) {
+        global::dralelor.ResBossList.ResultCode __vx_result = default(global::dralelor.ResBossList.ResultCode);
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1:
+                    if(instance == null) { instance = new dralelor.ResBossList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                    int resultValue = source.ReadInt32();
+                    switch (resultValue) {
+                        case 0:
+                            __vx_result = global::dralelor.ResBossList.ResultCode.SUCCESS;
+                            break;
+                        case 1:
+                            __vx_result = global::dralelor.ResBossList.ResultCode.END_DATE;
+                            break;
+                        case 2:
+                            __vx_result = global::dralelor.ResBossList.ResultCode.OTHER_ERROR;
+                            break;
+                        default:
+                            source.ThrowEnumException(typeof(global::dralelor.ResBossList.ResultCode), resultValue); break;
+                    }
+                    instance.result =  __vx_result;
+                    break;
+                case 2:
+                    if(instance == null) { instance = new dralelor.ResBossList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                    // When the instance already holds a list, floors are added to it, so reading
+                    // into an existing object appends entries rather than replacing them.
+                    System.Collections.Generic.List<global::dralelor.BossFloor> tmpList = instance.floor; if (tmpList == null){ tmpList = new global::System.Collections.Generic.List<global::dralelor.BossFloor>(); }
+                    // Captured once so that every pass of the inner loop matches the same field
+                    // number.
+                    int fieldNumber = source.FieldNumber;
+                    do {
+                        // Each floor is its own length-delimited sub-message. Passing null makes
+                        // DataSerializer.Read build a fresh BossFloor for every entry.
+                        // StartSubItem/EndSubItem bound the reader to that entry's declared
+                        // length, so one floor cannot read into the next field.
+                        System.Collections.Generic.List<global::dralelor.BossFloor> __vx_floor = tmpList; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); global::dralelor.BossFloor floorItem = DataSerializer.Read((global::dralelor.BossFloor)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); __vx_floor.Add(floorItem);
+                    } while (source.TryReadFieldHeader(fieldNumber));
+                    break;
+                case 3:
+                    if(instance == null) { instance = new dralelor.ResBossList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                    int current_boss_key = source.ReadInt32();
+                    instance.current_boss_key =  current_boss_key;
+                    break;
+                default:
+                    if(instance == null) { instance = new dralelor.ResBossList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    break;
+            }
+        }
+        if (instance == null) { instance = new dralelor.ResBossList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
+    }
+
+    private static void Write(global::dralelor.ResBossList.ResultCode obj, global::ProtoBuf.ProtoWriter dest) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        switch (obj) {
+            case (global::dralelor.ResBossList.ResultCode.SUCCESS):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case (global::dralelor.ResBossList.ResultCode.END_DATE):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case (global::dralelor.ResBossList.ResultCode.OTHER_ERROR):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            default:
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
+        }
+    }
+    private static global::dralelor.ResBossList.ResultCode Read(global::dralelor.ResBossList.ResultCode obj, global::ProtoBuf.ProtoReader source) {
+        global::dralelor.ResBossList.ResultCode result = default(global::dralelor.ResBossList.ResultCode);
+        int value = source.ReadInt32();
+        switch (value) {
+            case 0:
+                result = global::dralelor.ResBossList.ResultCode.SUCCESS;
+                break;
+            case 1:
+                result = global::dralelor.ResBossList.ResultCode.END_DATE;
+                break;
+            case 2:
+                result = global::dralelor.ResBossList.ResultCode.OTHER_ERROR;
+                break;
+            default:
+                source.ThrowEnumException(typeof(global::dralelor.ResBossList.ResultCode), value); break;
+        }
+        return result;
+    }
+    private static void Write(global::dralelor.ResBpUp obj, global::ProtoBuf.ProtoWriter dest) {
+        if(((object)obj).GetType() != typeof(dralelor.ResBpUp)) ThrowUnexpectedSubtype(typeof(dralelor.ResBpUp), ((object)obj).GetType());
+        global::dralelor.ResBpUp.ResultCode __vx_result = obj.result;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        switch ( __vx_result) {
+            case (global::dralelor.ResBpUp.ResultCode.SUCCESS):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case (global::dralelor.ResBpUp.ResultCode.END_DATE):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case (global::dralelor.ResBpUp.ResultCode.OTHER_ERROR):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            // Codes 3 and 4 exist only in ResBpUp's own ResultCode. Each message has its own
+            // nested enum, so the shared values 0–2 are still listed separately per type.
+            case (global::dralelor.ResBpUp.ResultCode.OVER_MAX_BP_SIZE):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+            case (global::dralelor.ResBpUp.ResultCode.BP_UP_LIMIT):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+            default:
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest,  __vx_result); break;
+        }
+        // add_bp and current_bp are int32 varints. The value 300 takes two bytes, while a negative
+        // value such as -1 is sign-extended to ten bytes.
+        int __vx_add_bp = obj.add_bp;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(__vx_add_bp, dest);
+        int __vx_current_bp = obj.current_bp;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(__vx_current_bp, dest);
+        // Both timestamps go out as int64 varints and the matching Read uses ReadInt64 for fields
+        // 4 and 5. Any change of type must be made on both sides together.
+        long __vx_bp_up_time = obj.bp_up_time;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(__vx_bp_up_time, dest);
+        long __vx_server_time = obj.server_time;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(__vx_server_time, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static global::dralelor.ResBpUp Read(global::dralelor.ResBpUp instance, global::ProtoBuf.ProtoReader source) {
+        // As in the other readers, result is assigned only when field 1 is present.
+        global::dralelor.ResBpUp.ResultCode __vx_result = default(global::dralelor.ResBpUp.ResultCode);
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1:
+                    if(instance == null) { instance = new dralelor.ResBpUp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                    int resultValue = source.ReadInt32();
+                    switch (resultValue) {
+                        case 0:
+                            __vx_result = global::dralelor.ResBpUp.ResultCode.SUCCESS;
+                            break;
+                        case 1:
+                            __vx_result = global::dralelor.ResBpUp.ResultCode.END_DATE;
+                            break;
+                        case 2:
+                            __vx_result = global::dralelor.ResBpUp.ResultCode.OTHER_ERROR;
+                            break;
+                        case 3:
+                            __vx_result = global::dralelor.ResBpUp.ResultCode.OVER_MAX_BP_SIZE;
+                            break;
+                        case 4:
+                            __vx_result = global::dralelor.ResBpUp.ResultCode.BP_UP_LIMIT;
+                            break;
+                        default:
+                            source.ThrowEnumException(typeof(global::dralelor.ResBpUp.ResultCode), resultValue); break;
+                    }
+                    instance.result =  __vx_result;
+                    break;
+                case 2:
+                    if(instance == null) { instance = new dralelor.ResBpUp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                    int add_bp = source.ReadInt32();
+                    instance.add_bp =  add_bp;
+                    break;
+                case 3:
+                    if(instance == null) { instance = new dralelor.ResBpUp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                    int current_bp = source.ReadInt32();
+                    instance.current_bp =  current_bp;
+                    break;
+                case 4:
+                    if(instance == null) { instance = new dralelor.ResBpUp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                    long bp_up_time = source.ReadInt64();
+                    instance.bp_up_time =  bp_up_time;
+                    break;
+                case 5:
+                    if(instance == null) { instance = new dralelor.ResBpUp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                    long server_time = source.ReadInt64();
+                    instance.server_time =  server_time;
+                    break;
+                default:
+                    if(instance == null) { instance = new dralelor.ResBpUp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    break;
+            }
+        }
+        if (instance == null) { instance = new dralelor.ResBpUp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
+    }
+
+    /// <summary>
+    /// Same layout as the ResultCode writer at 212, extended with codes 3 and 4.
+    /// </summary>
+    private static void Write(global::dralelor.ResBpUp.ResultCode obj, global::ProtoBuf.ProtoWriter dest) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        switch (obj) {
+            case (global::dralelor.ResBpUp.ResultCode.SUCCESS):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case (global::dralelor.ResBpUp.ResultCode.END_DATE):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case (global::dralelor.ResBpUp.ResultCode.OTHER_ERROR):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            case (global::dralelor.ResBpUp.ResultCode.OVER_MAX_BP_SIZE):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+            case (global::dralelor.ResBpUp.ResultCode.BP_UP_LIMIT):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+            default:
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
+        }
+    }
+    private static global::dralelor.ResBpUp.ResultCode Read(global::dralelor.ResBpUp.ResultCode obj, global::ProtoBuf.ProtoReader source) {
+        global::dralelor.ResBpUp.ResultCode result = default(global::dralelor.ResBpUp.ResultCode);
+        int value = source.ReadInt32();
+        switch (value) {
+            case 0:
+                result = global::dralelor.ResBpUp.ResultCode.SUCCESS;
+                break;
+            case 1:
+                result = global::dralelor.ResBpUp.ResultCode.END_DATE;
+                break;
+            case 2:
+                result = global::dralelor.ResBpUp.ResultCode.OTHER_ERROR;
+                break;
+            case 3:
+                result = global::dralelor.ResBpUp.ResultCode.OVER_MAX_BP_SIZE;
+                break;
+            case 4:
+                result = global::dralelor.ResBpUp.ResultCode.BP_UP_LIMIT;
+                break;
+            default:
+                source.ThrowEnumException(typeof(global::dralelor.ResBpUp.ResultCode), value); break;
+        }
+        return result;
+    }
+    private static void Write(global::dralelor.ResChangeAssistHero obj, global::ProtoBuf.ProtoWriter dest) {
+        if(((object)obj).GetType() != typeof(dralelor.ResChangeAssistHero)) ThrowUnexpectedSubtype(typeof(dralelor.ResChangeAssistHero), ((object)obj).GetType());
+        global::dralelor.ResChangeAssistHero.ResultCode __vx_result = obj.result;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        switch ( __vx_result) {
+            case (global::dralelor.ResChangeAssistHero.ResultCode.SUCCESS):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case (global::dralelor.ResChangeAssistHero.ResultCode.END_DATE):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case (global::dralelor.ResChangeAssistHero.ResultCode.OTHER_ERROR):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            default:
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest,  __vx_result); break;
+        }
+        // A null hero leaves field 2 out entirely, and the reader then leaves new_hero as it was.
+        if (obj.new_hero != null) {
+            global::dralelor.Hero __vx_new_hero = obj.new_hero;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(__vx_new_hero, dest);
+            Write(__vx_new_hero, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static global::dralelor.ResChangeAssistHero Read(global::dralelor.ResChangeAssistHero instance, global::ProtoBuf.ProtoReader source) {
+        global::dralelor.ResChangeAssistHero.ResultCode __vx_result = default(global::dralelor.ResChangeAssistHero.ResultCode);
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1:
+                    if(instance == null) { instance = new dralelor.ResChangeAssistHero(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                    int resultValue = source.ReadInt32();
+                    switch (resultValue) {
+                        case 0:
+                            __vx_result = global::dralelor.ResChangeAssistHero.ResultCode.SUCCESS;
+                            break;
+                        case 1:
+                            __vx_result = global::dralelor.ResChangeAssistHero.ResultCode.END_DATE;
+                            break;
+                        case 2:
+                            __vx_result = global::dralelor.ResChangeAssistHero.ResultCode.OTHER_ERROR;
+                            break;
+                        default:
+                            source.ThrowEnumException(typeof(global::dralelor.ResChangeAssistHero.ResultCode), resultValue); break;
+                    }
+                    instance.result =  __vx_result;
+                    break;
+                case 2:
+                    if(instance == null) { instance = new dralelor.ResChangeAssistHero(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                    // The existing Hero is handed to DataSerializer.Read. instance.new_hero is
+                    // overwritten only when that read returns a non-null Hero.
+                    global::dralelor.Hero __vx_new_hero = instance.new_hero;
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); global::dralelor.Hero readHero = DataSerializer.Read(__vx_new_hero, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); if (readHero != null)
+                        instance.new_hero =  readHero;
+                    break;
+                default:
+                    if(instance == null) { instance = new dralelor.ResChangeAssistHero(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    break;
+            }
+        }
+        if (instance == null) { instance = new dralelor.ResChangeAssistHero(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
+    }
+
+    /// <summary>
+    /// Same as the writer at 212, but for ResChangeAssistHero's own enum type.
+    /// </summary>
+    private static void Write(global::dralelor.ResChangeAssistHero.ResultCode obj, global::ProtoBuf.ProtoWriter dest) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        switch (obj) {
+            case (global::dralelor.ResChangeAssistHero.ResultCode.SUCCESS):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case (global::dralelor.ResChangeAssistHero.ResultCode.END_DATE):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case (global::dralelor.ResChangeAssistHero.ResultCode.OTHER_ERROR):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            default:
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
+        }
+    }
+    private static global::dralelor.ResChangeAssistHero.ResultCode Read(global::dralelor.ResChangeAssistHero.ResultCode obj, global::ProtoBuf.ProtoReader source) {
+        global::dralelor.ResChangeAssistHero.ResultCode result = default(global::dralelor.ResChangeAssistHero.ResultCode);
+        int value = source.ReadInt32();
+        switch (value) {
+            case 0:
+                result = global::dralelor.ResChangeAssistHero.ResultCode.SUCCESS;
+                break;
+            case 1:
+                result = global::dralelor.ResChangeAssistHero.ResultCode.END_DATE;
+                break;
+            case 2:
+                result = global::dralelor.ResChangeAssistHero.ResultCode.OTHER_ERROR;
+                break;
+            default:
+                source.ThrowEnumException(typeof(global::dralelor.ResChangeAssistHero.ResultCode), value); break;
+        }
+        return result;
+    }
+    private static void Write(global::dralelor.ResChangeDeviceEnd obj, global::ProtoBuf.ProtoWriter dest) {
+        if(((object)obj).GetType() != typeof(dralelor.ResChangeDeviceEnd)) ThrowUnexpectedSubtype(typeof(dralelor.ResChangeDeviceEnd), ((object)obj).GetType());
+        // Apart from extension data, this message carries only the result code in field 1.
+        global::dralelor.ResChangeDeviceEnd.ResultCode __vx_result = obj.result;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        switch ( __vx_result) {
+            case (global::dralelor.ResChangeDeviceEnd.ResultCode.SUCCESS):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case (global::dralelor.ResChangeDeviceEnd.ResultCode.END_DATE):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case (global::dralelor.ResChangeDeviceEnd.ResultCode.OTHER_ERROR):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            // Codes 3 to 6 belong only to ResChangeDeviceEnd. Any other value reaches
+            // ThrowEnumException instead of writing an unknown number.
+            case (global::dralelor.ResChangeDeviceEnd.ResultCode.NOT_HOLD_LIMIT):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+            case (global::dralelor.ResChangeDeviceEnd.ResultCode.NOT_FIRST_DRAW):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+            case (global::dralelor.ResChangeDeviceEnd.ResultCode.NOT_HAVE_ITEM):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+            case (global::dralelor.ResChangeDeviceEnd.ResultCode.NOT_GACHA_INFO):
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
+            default:
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest,  __vx_result); break;
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+}

@@ -1,0 +1,627 @@
+using System.Collections.Generic;
+
+public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
+    /// <summary>
+    /// Decodes a result code for the older ResDungeonFloorIn type. Only 0 to 6 are valid. There is
+    /// no AlreadyPlay, so 7 throws here even though ResDungeonFloorInNew accepts it.
+    /// </summary>
+    private static dralelor.ResDungeonFloorIn.ResultCode Read(dralelor.ResDungeonFloorIn.ResultCode a, ProtoBuf.ProtoReader b) {
+        int num = b.ReadInt32();
+        switch (num) {
+            default:
+                b.ThrowEnumException(typeof(dralelor.ResDungeonFloorIn.ResultCode), num);
+                break;
+            case 0:
+                return dralelor.ResDungeonFloorIn.ResultCode.NoError;
+            case 1:
+                return dralelor.ResDungeonFloorIn.ResultCode.UnexpectResultCodeErr;
+            case 2:
+                return dralelor.ResDungeonFloorIn.ResultCode.DungeonIdError;
+            case 3:
+                return dralelor.ResDungeonFloorIn.ResultCode.DungeonIdNotFoundErr;
+            case 4:
+                return dralelor.ResDungeonFloorIn.ResultCode.LockError;
+            case 5:
+                return dralelor.ResDungeonFloorIn.ResultCode.ResetTimeErr;
+            case 6:
+                return dralelor.ResDungeonFloorIn.ResultCode.FloorIdLimitErr;
+        }
+        // ThrowEnumException throws for unknown values, so this return only exists because C#
+        // needs a value on every path. It does not mean unknown input becomes NoError.
+        return dralelor.ResDungeonFloorIn.ResultCode.NoError;
+    }
+    /// <summary>
+    /// Writes fields 1 to 15 in ascending number order, then any buffered extension data. Field
+    /// numbers and enum wire numbers must match Read exactly, or old and new payloads will not
+    /// decode into the same values.
+    /// </summary>
+    private static void Write(dralelor.ResDungeonFloorInNew a, ProtoBuf.ProtoWriter b) {
+        // Only the exact type is accepted. A subclass would have fields this writer does not know,
+        // so it throws instead of writing a partial message.
+        if (((object) a).GetType() != typeof (dralelor.ResDungeonFloorInNew)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (dralelor.ResDungeonFloorInNew), ((object) a).GetType());
+        dralelor.ResDungeonFloorInNew.ResultCode resultCode = a.result;
+        // The header is written before the switch. Each enum member maps to a fixed wire number,
+        // so reordering the enum's members leaves the wire unchanged. A member added without a
+        // case here throws when written.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+        switch (resultCode) {
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) resultCode);
+                break;
+            case dralelor.ResDungeonFloorInNew.ResultCode.NoError:
+                ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                break;
+            case dralelor.ResDungeonFloorInNew.ResultCode.UnexpectResultCodeErr:
+                ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                break;
+            case dralelor.ResDungeonFloorInNew.ResultCode.DungeonIdError:
+                ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                break;
+            case dralelor.ResDungeonFloorInNew.ResultCode.DungeonIdNotFoundErr:
+                ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                break;
+            case dralelor.ResDungeonFloorInNew.ResultCode.LockError:
+                ProtoBuf.ProtoWriter.WriteInt32(4, b);
+                break;
+            case dralelor.ResDungeonFloorInNew.ResultCode.ResetTimeErr:
+                ProtoBuf.ProtoWriter.WriteInt32(5, b);
+                break;
+            case dralelor.ResDungeonFloorInNew.ResultCode.FloorIdLimitErr:
+                ProtoBuf.ProtoWriter.WriteInt32(6, b);
+                break;
+            case dralelor.ResDungeonFloorInNew.ResultCode.AlreadyPlay:
+                ProtoBuf.ProtoWriter.WriteInt32(7, b);
+                break;
+        }
+        // Tower types use wire numbers 0 to 14. New members need a case here and in Read, or
+        // writing them throws.
+        dralelor.eTowerType eTowerType = a.type;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
+        switch (eTowerType) {
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) eTowerType);
+                break;
+            case dralelor.eTowerType.None:
+                ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                break;
+            case dralelor.eTowerType.DragonTower:
+                ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                break;
+            case dralelor.eTowerType.DragonTowerCopy:
+                ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                break;
+            case dralelor.eTowerType.EvilDragonTower:
+                ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                break;
+            case dralelor.eTowerType.EvilDragonTowerCopy:
+                ProtoBuf.ProtoWriter.WriteInt32(4, b);
+                break;
+            case dralelor.eTowerType.Arena:
+                ProtoBuf.ProtoWriter.WriteInt32(5, b);
+                break;
+            case dralelor.eTowerType.ArenaCupEvent:
+                ProtoBuf.ProtoWriter.WriteInt32(6, b);
+                break;
+            case dralelor.eTowerType.Dojo:
+                ProtoBuf.ProtoWriter.WriteInt32(7, b);
+                break;
+            case dralelor.eTowerType.ArenaNewCupEvent:
+                ProtoBuf.ProtoWriter.WriteInt32(8, b);
+                break;
+            case dralelor.eTowerType.PerfectDefense:
+                ProtoBuf.ProtoWriter.WriteInt32(9, b);
+                break;
+            case dralelor.eTowerType.BigChristmas:
+                ProtoBuf.ProtoWriter.WriteInt32(10, b);
+                break;
+            case dralelor.eTowerType.PerfectRehearsal:
+                ProtoBuf.ProtoWriter.WriteInt32(11, b);
+                break;
+            case dralelor.eTowerType.BigChristmas2:
+                ProtoBuf.ProtoWriter.WriteInt32(12, b);
+                break;
+            case dralelor.eTowerType.Parasite:
+                ProtoBuf.ProtoWriter.WriteInt32(13, b);
+                break;
+            case dralelor.eTowerType.BingoFestival_Collabo:
+                ProtoBuf.ProtoWriter.WriteInt32(14, b);
+                break;
+        }
+        // Scalar fields are written even when they are zero, so they always appear on the wire.
+        // For example, floor 3 is the header byte 0x18 ((3 << 3) | 0) followed by 0x03. A negative
+        // int32 written as a varint takes 10 bytes.
+        int floor = a.floor;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt32(floor, b);
+        dralelor.Hero assist_hero = a.assist_hero;
+        // A null hero writes no field 4 at all. Read then leaves assist_hero as it was.
+        if (assist_hero != null) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
+            // StartSubItem and EndSubItem wrap the nested hero in a length prefix, so Read can
+            // bound the nested read.
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) assist_hero, b);
+            DataSerializer.Write(assist_hero, b);
+            ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
+        }
+        int spend_dp = a.spend_dp;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt32(spend_dp, b);
+        int current_dp = a.current_dp;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt32(current_dp, b);
+        // critical_table is written unpacked, with one field 7 header per element. Read accepts
+        // this and the packed form. A null or empty list writes nothing, so the reader cannot tell
+        // the two apart.
+        List<int> critical_table = a.critical_table;
+        if (critical_table != null) {
+            foreach (int critical in critical_table) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
+                ProtoBuf.ProtoWriter.WriteInt32(critical, b);
+            }
+        }
+        // Each reward is its own length-delimited field 8 entry, in list order. A null or empty
+        // list writes nothing.
+        List<dralelor.TreasureBoxReward> treasure_box = a.treasure_box;
+        if (treasure_box != null) {
+            foreach (dralelor.TreasureBoxReward reward in treasure_box) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, b);
+                ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(reward, b);
+                DataSerializer.Write(reward, b);
+                ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
+            }
+        }
+        int now_prologue = a.now_prologue;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt32(now_prologue, b);
+        int map_id = a.map_id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt32(map_id, b);
+        // Directions map S=0, W=1, E=2, N=3. This order is part of the wire format and must match
+        // the switch in Read.
+        dralelor.eMapDirection map_direction = a.map_direction;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, b);
+        switch (map_direction) {
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) map_direction);
+                break;
+            case dralelor.eMapDirection.S:
+                ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                break;
+            case dralelor.eMapDirection.W:
+                ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                break;
+            case dralelor.eMapDirection.E:
+                ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                break;
+            case dralelor.eMapDirection.N:
+                ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                break;
+        }
+        // Monsters go out as repeated field 12 after field 11, keeping the ascending order. A null
+        // or empty list emits no field 12.
+        List<dralelor.MonsterBlock> monster = a.monster;
+        if (monster != null) {
+            foreach (dralelor.MonsterBlock block in monster) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, b);
+                ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(block, b);
+                DataSerializer.Write(block, b);
+                ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
+            }
+        }
+        int spend_gold = a.spend_gold;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt32(spend_gold, b);
+        int current_gold = a.current_gold;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt32(current_gold, b);
+        // Field 15 is the highest known number. Its header (15 << 3 = 120) still fits in one byte,
+        // while field 16 and above would need two header bytes.
+        int daily_spend_dp = a.daily_spend_dp;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt32(daily_spend_dp, b);
+        // Replays fields that Read stored because it did not recognise their numbers. They go
+        // after all known fields.
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    }
+    /// <summary>
+    /// Reads a ResDungeonFloorInNew from the reader, or merges into the instance passed as a. If a
+    /// is null, a new object is created when the first field is seen. A scalar field that appears
+    /// more than once ends up with the last value read. Unknown field numbers are kept as extension
+    /// data, so the writer can emit them again.
+    /// </summary>
+    private static dralelor.ResDungeonFloorInNew Read(dralelor.ResDungeonFloorInNew a, ProtoBuf.ProtoReader b) {
+        int num;
+        // ReadFieldHeader returns 0 at the end of the message or the current sub-item, which ends
+        // the loop.
+        while ((num = b.ReadFieldHeader()) > 0) {
+            if (num != 1) {
+                if (num != 2) {
+                    if (num == 3) {
+                        // The object is created lazily and registered with NoteObject before any
+                        // field is set. That way reference tracking sees the same instance the
+                        // caller gets back. This guard is repeated in every branch because any
+                        // field can come first.
+                        if (a == null) {
+                            dralelor.ResDungeonFloorInNew resDungeonFloorInNew = new dralelor.ResDungeonFloorInNew();
+                            ProtoBuf.ProtoReader.NoteObject(resDungeonFloorInNew, b);
+                            a = resDungeonFloorInNew;
+                        }
+                        int floor = b.ReadInt32();
+                        a.floor = floor;
+                    } else if (num != 4) {
+                        if (num != 5) {
+                            if (num != 6) {
+                                if (num == 7) {
+                                    if (a == null) {
+                                        dralelor.ResDungeonFloorInNew resDungeonFloorInNew = new dralelor.ResDungeonFloorInNew();
+                                        ProtoBuf.ProtoReader.NoteObject(resDungeonFloorInNew, b);
+                                        a = resDungeonFloorInNew;
+                                    }
+                                    List<int> critical_table = a.critical_table;
+                                    if (critical_table == null) critical_table = new List<int>();
+                                    // Field 7 is accepted in both encodings. A length-delimited
+                                    // header (wire type String) means a packed run of varints
+                                    // inside one sub-item. Any other wire type means one value per
+                                    // header. For example, [5, 9] unpacked is 0x38 0x05 0x38 0x09,
+                                    // and packed it is 0x3A 0x02 0x05 0x09.
+                                    if (b.WireType != ProtoBuf.WireType.String) {
+                                        int fieldNumber = b.FieldNumber;
+                                        // The first header is already consumed, so do-while reads
+                                        // one value and then TryReadFieldHeader takes further
+                                        // headers only while they repeat field 7. A different
+                                        // field number is left for the outer loop.
+                                        do {
+                                            critical_table.Add(b.ReadInt32());
+                                        } while (b.TryReadFieldHeader(fieldNumber));
+                                    } else {
+                                        ProtoBuf.SubItemToken packedToken = ProtoBuf.ProtoReader.StartSubItem(b);
+                                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b)) {
+                                            critical_table.Add(b.ReadInt32());
+                                        }
+                                        ProtoBuf.ProtoReader.EndSubItem(packedToken, b);
+                                    }
+                                } else if (num != 8) {
+                                    if (num != 9) {
+                                        if (num != 10) {
+                                            if (num != 11) {
+                                                if (num != 12) {
+                                                    if (num != 13) {
+                                                        if (num != 14) {
+                                                            if (num != 15) {
+                                                                // Any field number other than 1 to 15 lands here. It
+                                                                // is buffered as extension data instead of being
+                                                                // skipped, so it survives a read and write round
+                                                                // trip.
+                                                                if (a == null) {
+                                                                    dralelor.ResDungeonFloorInNew resDungeonFloorInNew = new dralelor.ResDungeonFloorInNew();
+                                                                    ProtoBuf.ProtoReader.NoteObject(resDungeonFloorInNew, b);
+                                                                    a = resDungeonFloorInNew;
+                                                                }
+                                                                b.AppendExtensionData(a);
+                                                            } else {
+                                                                if (a == null) {
+                                                                    dralelor.ResDungeonFloorInNew resDungeonFloorInNew = new dralelor.ResDungeonFloorInNew();
+                                                                    ProtoBuf.ProtoReader.NoteObject(resDungeonFloorInNew, b);
+                                                                    a = resDungeonFloorInNew;
+                                                                }
+                                                                int daily_spend_dp = b.ReadInt32();
+                                                                a.daily_spend_dp = daily_spend_dp;
+                                                            }
+                                                        } else {
+                                                            if (a == null) {
+                                                                dralelor.ResDungeonFloorInNew resDungeonFloorInNew = new dralelor.ResDungeonFloorInNew();
+                                                                ProtoBuf.ProtoReader.NoteObject(resDungeonFloorInNew, b);
+                                                                a = resDungeonFloorInNew;
+                                                            }
+                                                            int current_gold = b.ReadInt32();
+                                                            a.current_gold = current_gold;
+                                                        }
+                                                    } else {
+                                                        if (a == null) {
+                                                            dralelor.ResDungeonFloorInNew resDungeonFloorInNew = new dralelor.ResDungeonFloorInNew();
+                                                            ProtoBuf.ProtoReader.NoteObject(resDungeonFloorInNew, b);
+                                                            a = resDungeonFloorInNew;
+                                                        }
+                                                        int spend_gold = b.ReadInt32();
+                                                        a.spend_gold = spend_gold;
+                                                    }
+                                                } else {
+                                                    if (a == null) {
+                                                        dralelor.ResDungeonFloorInNew resDungeonFloorInNew = new dralelor.ResDungeonFloorInNew();
+                                                        ProtoBuf.ProtoReader.NoteObject(resDungeonFloorInNew, b);
+                                                        a = resDungeonFloorInNew;
+                                                    }
+                                                    List<dralelor.MonsterBlock> monster = a.monster;
+                                                    if (monster == null) monster = new List<dralelor.MonsterBlock>();
+                                                    // Each element is read with a null target, so every
+                                                    // length-delimited field 12 entry becomes its own
+                                                    // MonsterBlock. Consecutive field 12 headers are
+                                                    // consumed in this same loop.
+                                                    int fieldNumber = b.FieldNumber;
+                                                    do {
+                                                        List<dralelor.MonsterBlock> target = monster;
+                                                        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
+                                                        dralelor.MonsterBlock item = DataSerializer.Read((dralelor.MonsterBlock) null, b);
+                                                        ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
+                                                        target.Add(item);
+                                                    } while (b.TryReadFieldHeader(fieldNumber));
+                                                }
+                                            } else {
+                                                if (a == null) {
+                                                    dralelor.ResDungeonFloorInNew resDungeonFloorInNew = new dralelor.ResDungeonFloorInNew();
+                                                    ProtoBuf.ProtoReader.NoteObject(resDungeonFloorInNew, b);
+                                                    a = resDungeonFloorInNew;
+                                                }
+                                                // An unknown direction number throws, and
+                                                // map_direction is not changed. Only 0 to 3 are
+                                                // valid.
+                                                int raw = b.ReadInt32();
+                                                switch (raw) {
+                                                    default:
+                                                        b.ThrowEnumException(typeof(dralelor.eMapDirection), raw);
+                                                        break;
+                                                    case 0:
+                                                        a.map_direction = dralelor.eMapDirection.S;
+                                                        break;
+                                                    case 1:
+                                                        a.map_direction = dralelor.eMapDirection.W;
+                                                        break;
+                                                    case 2:
+                                                        a.map_direction = dralelor.eMapDirection.E;
+                                                        break;
+                                                    case 3:
+                                                        a.map_direction = dralelor.eMapDirection.N;
+                                                        break;
+                                                }
+                                            }
+                                        } else {
+                                            if (a == null) {
+                                                dralelor.ResDungeonFloorInNew resDungeonFloorInNew = new dralelor.ResDungeonFloorInNew();
+                                                ProtoBuf.ProtoReader.NoteObject(resDungeonFloorInNew, b);
+                                                a = resDungeonFloorInNew;
+                                            }
+                                            int map_id = b.ReadInt32();
+                                            a.map_id = map_id;
+                                        }
+                                    } else {
+                                        if (a == null) {
+                                            dralelor.ResDungeonFloorInNew resDungeonFloorInNew = new dralelor.ResDungeonFloorInNew();
+                                            ProtoBuf.ProtoReader.NoteObject(resDungeonFloorInNew, b);
+                                            a = resDungeonFloorInNew;
+                                        }
+                                        int now_prologue = b.ReadInt32();
+                                        a.now_prologue = now_prologue;
+                                    }
+                                } else {
+                                    if (a == null) {
+                                        dralelor.ResDungeonFloorInNew resDungeonFloorInNew = new dralelor.ResDungeonFloorInNew();
+                                        ProtoBuf.ProtoReader.NoteObject(resDungeonFloorInNew, b);
+                                        a = resDungeonFloorInNew;
+                                    }
+                                    List<dralelor.TreasureBoxReward> treasure_box = a.treasure_box;
+                                    if (treasure_box == null) treasure_box = new List<dralelor.TreasureBoxReward>();
+                                    // Same rule as monsters: one new TreasureBoxReward per field 8
+                                    // entry, with repeats taken while the next header is still
+                                    // field 8.
+                                    int fieldNumber = b.FieldNumber;
+                                    do {
+                                        List<dralelor.TreasureBoxReward> target = treasure_box;
+                                        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
+                                        dralelor.TreasureBoxReward item = DataSerializer.Read((dralelor.TreasureBoxReward) null, b);
+                                        ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
+                                        target.Add(item);
+                                    } while (b.TryReadFieldHeader(fieldNumber));
+                                }
+                            } else {
+                                if (a == null) {
+                                    dralelor.ResDungeonFloorInNew resDungeonFloorInNew = new dralelor.ResDungeonFloorInNew();
+                                    ProtoBuf.ProtoReader.NoteObject(resDungeonFloorInNew, b);
+                                    a = resDungeonFloorInNew;
+                                }
+                                int current_dp = b.ReadInt32();
+                                a.current_dp = current_dp;
+                            }
+                        } else {
+                            if (a == null) {
+                                dralelor.ResDungeonFloorInNew resDungeonFloorInNew = new dralelor.ResDungeonFloorInNew();
+                                ProtoBuf.ProtoReader.NoteObject(resDungeonFloorInNew, b);
+                                a = resDungeonFloorInNew;
+                            }
+                            int spend_dp = b.ReadInt32();
+                            a.spend_dp = spend_dp;
+                        }
+                    } else {
+                        if (a == null) {
+                            dralelor.ResDungeonFloorInNew resDungeonFloorInNew = new dralelor.ResDungeonFloorInNew();
+                            ProtoBuf.ProtoReader.NoteObject(resDungeonFloorInNew, b);
+                            a = resDungeonFloorInNew;
+                        }
+                        // The existing hero is passed in so its fields are merged rather than
+                        // replaced. The property is only assigned when the nested Read returns
+                        // non-null, so a null result never clears an existing hero.
+                        dralelor.Hero assist_hero = a.assist_hero;
+                        // StartSubItem limits the nested read to the length prefix of field 4.
+                        // EndSubItem then checks that exactly that many bytes were used.
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+                        dralelor.Hero hero = DataSerializer.Read(assist_hero, b);
+                        ProtoBuf.ProtoReader.EndSubItem(token, b);
+                        dralelor.Hero value = hero;
+                        if (value != null) a.assist_hero = value;
+                    }
+                } else {
+                    if (a == null) {
+                        dralelor.ResDungeonFloorInNew resDungeonFloorInNew = new dralelor.ResDungeonFloorInNew();
+                        ProtoBuf.ProtoReader.NoteObject(resDungeonFloorInNew, b);
+                        a = resDungeonFloorInNew;
+                    }
+                    // Tower types 0 to 14 are accepted. Any other value throws before type is
+                    // assigned.
+                    int raw = b.ReadInt32();
+                    switch (raw) {
+                        default:
+                            b.ThrowEnumException(typeof(dralelor.eTowerType), raw);
+                            break;
+                        case 0:
+                            a.type = dralelor.eTowerType.None;
+                            break;
+                        case 1:
+                            a.type = dralelor.eTowerType.DragonTower;
+                            break;
+                        case 2:
+                            a.type = dralelor.eTowerType.DragonTowerCopy;
+                            break;
+                        case 3:
+                            a.type = dralelor.eTowerType.EvilDragonTower;
+                            break;
+                        case 4:
+                            a.type = dralelor.eTowerType.EvilDragonTowerCopy;
+                            break;
+                        case 5:
+                            a.type = dralelor.eTowerType.Arena;
+                            break;
+                        case 6:
+                            a.type = dralelor.eTowerType.ArenaCupEvent;
+                            break;
+                        case 7:
+                            a.type = dralelor.eTowerType.Dojo;
+                            break;
+                        case 8:
+                            a.type = dralelor.eTowerType.ArenaNewCupEvent;
+                            break;
+                        case 9:
+                            a.type = dralelor.eTowerType.PerfectDefense;
+                            break;
+                        case 10:
+                            a.type = dralelor.eTowerType.BigChristmas;
+                            break;
+                        case 11:
+                            a.type = dralelor.eTowerType.PerfectRehearsal;
+                            break;
+                        case 12:
+                            a.type = dralelor.eTowerType.BigChristmas2;
+                            break;
+                        case 13:
+                            a.type = dralelor.eTowerType.Parasite;
+                            break;
+                        case 14:
+                            a.type = dralelor.eTowerType.BingoFestival_Collabo;
+                            break;
+                    }
+                }
+            } else {
+                if (a == null) {
+                    dralelor.ResDungeonFloorInNew resDungeonFloorInNew = new dralelor.ResDungeonFloorInNew();
+                    ProtoBuf.ProtoReader.NoteObject(resDungeonFloorInNew, b);
+                    a = resDungeonFloorInNew;
+                }
+                // Result codes 0 to 7 are accepted. 7 (AlreadyPlay) exists only in this type, not
+                // in ResDungeonFloorIn.ResultCode.
+                int raw = b.ReadInt32();
+                switch (raw) {
+                    default:
+                        b.ThrowEnumException(typeof(dralelor.ResDungeonFloorInNew.ResultCode), raw);
+                        break;
+                    case 0:
+                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.NoError;
+                        break;
+                    case 1:
+                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.UnexpectResultCodeErr;
+                        break;
+                    case 2:
+                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.DungeonIdError;
+                        break;
+                    case 3:
+                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.DungeonIdNotFoundErr;
+                        break;
+                    case 4:
+                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.LockError;
+                        break;
+                    case 5:
+                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.ResetTimeErr;
+                        break;
+                    case 6:
+                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.FloorIdLimitErr;
+                        break;
+                    case 7:
+                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.AlreadyPlay;
+                        break;
+                }
+            }
+        }
+        // An empty message never enters the loop. The object is created here so the method never
+        // returns null, even for zero input bytes.
+        if (a == null) {
+            dralelor.ResDungeonFloorInNew resDungeonFloorInNew = new dralelor.ResDungeonFloorInNew();
+            ProtoBuf.ProtoReader.NoteObject(resDungeonFloorInNew, b);
+            a = resDungeonFloorInNew;
+        }
+        return a;
+    }
+    /// <summary>
+    /// Writes a bare ResDungeonFloorInNew result code as field 1, using the same 0 to 7 numbering
+    /// as field 1 of the full message. Values outside those members throw.
+    /// </summary>
+    private static void Write(dralelor.ResDungeonFloorInNew.ResultCode a, ProtoBuf.ProtoWriter b) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+        switch (a) {
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) a);
+                break;
+            case dralelor.ResDungeonFloorInNew.ResultCode.NoError:
+                ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                break;
+            case dralelor.ResDungeonFloorInNew.ResultCode.UnexpectResultCodeErr:
+                ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                break;
+            case dralelor.ResDungeonFloorInNew.ResultCode.DungeonIdError:
+                ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                break;
+            case dralelor.ResDungeonFloorInNew.ResultCode.DungeonIdNotFoundErr:
+                ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                break;
+            case dralelor.ResDungeonFloorInNew.ResultCode.LockError:
+                ProtoBuf.ProtoWriter.WriteInt32(4, b);
+                break;
+            case dralelor.ResDungeonFloorInNew.ResultCode.ResetTimeErr:
+                ProtoBuf.ProtoWriter.WriteInt32(5, b);
+                break;
+            case dralelor.ResDungeonFloorInNew.ResultCode.FloorIdLimitErr:
+                ProtoBuf.ProtoWriter.WriteInt32(6, b);
+                break;
+            case dralelor.ResDungeonFloorInNew.ResultCode.AlreadyPlay:
+                ProtoBuf.ProtoWriter.WriteInt32(7, b);
+                break;
+        }
+    }
+    /// <summary>
+    /// Decodes a ResDungeonFloorInNew result code with the same 0 to 7 numbering the writer uses.
+    /// Any other value throws.
+    /// </summary>
+    private static dralelor.ResDungeonFloorInNew.ResultCode Read(dralelor.ResDungeonFloorInNew.ResultCode a, ProtoBuf.ProtoReader b) {
+        int num = b.ReadInt32();
+        switch (num) {
+            default:
+                b.ThrowEnumException(typeof(dralelor.ResDungeonFloorInNew.ResultCode), num);
+                break;
+            case 0:
+                return dralelor.ResDungeonFloorInNew.ResultCode.NoError;
+            case 1:
+                return dralelor.ResDungeonFloorInNew.ResultCode.UnexpectResultCodeErr;
+            case 2:
+                return dralelor.ResDungeonFloorInNew.ResultCode.DungeonIdError;
+            case 3:
+                return dralelor.ResDungeonFloorInNew.ResultCode.DungeonIdNotFoundErr;
+            case 4:
+                return dralelor.ResDungeonFloorInNew.ResultCode.LockError;
+            case 5:
+                return dralelor.ResDungeonFloorInNew.ResultCode.ResetTimeErr;
+            case 6:
+                return dralelor.ResDungeonFloorInNew.ResultCode.FloorIdLimitErr;
+            case 7:
+                return dralelor.ResDungeonFloorInNew.ResultCode.AlreadyPlay;
+        }
+        // Unknown values have already thrown, so this return is only there to satisfy the language
+        // rule that every path returns.
+        return dralelor.ResDungeonFloorInNew.ResultCode.NoError;
+    }
+}

@@ -1,0 +1,1182 @@
+using System;
+using System.Collections.Generic;
+using dralelor;
+using ProtoBuf;
+using ProtoBuf.Meta;
+#pragma warning disable 1591, 0612, 3021
+
+public sealed partial class DataSerializer : TypeModel
+{
+
+	/// <summary>
+	/// Fills a, or a new instance when a is null, from the current message. Fields 1 to 28 are
+	/// mapped to members, and every other field is kept as extension data.
+	/// </summary>
+	private static ResDungeonFloorResult Read(ResDungeonFloorResult a, ProtoReader b)
+	{
+		// Declared outside the loop so every occurrence of field 1 reuses it. If the wire value is
+		// unknown, ThrowEnumException throws and a.result is never assigned.
+		ResDungeonFloorResult.ResultCode resultCode = default(ResDungeonFloorResult.ResultCode);
+		int num;
+		// ReadFieldHeader returns 0 at the end of the message, which ends the loop. Fields may
+		// come in any order. A scalar field seen twice keeps the later value, while repeated
+		// fields gather every occurrence.
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num == 2)
+				{
+					bool flag = a == null;
+					if (flag)
+					{
+						ResDungeonFloorResult resDungeonFloorResult = new ResDungeonFloorResult();
+						// The instance is only created when the first field arrives, so an
+						// instance passed in by the caller is filled in place. NoteObject
+						// registers the new object with the reader before any field is assigned,
+						// so references to it can resolve.
+						ProtoReader.NoteObject(resDungeonFloorResult, b);
+						a = resDungeonFloorResult;
+					}
+					a.gainGold = b.ReadInt32();
+				}
+				else
+				{
+					if (num == 3)
+					{
+						bool flag3 = a == null;
+						if (flag3)
+						{
+							ResDungeonFloorResult resDungeonFloorResult2 = new ResDungeonFloorResult();
+							ProtoReader.NoteObject(resDungeonFloorResult2, b);
+							a = resDungeonFloorResult2;
+						}
+						a.gainCash = b.ReadInt32();
+					}
+					else
+					{
+						if (num == 4)
+						{
+							bool flag4 = a == null;
+							if (flag4)
+							{
+								ResDungeonFloorResult resDungeonFloorResult3 = new ResDungeonFloorResult();
+								ProtoReader.NoteObject(resDungeonFloorResult3, b);
+								a = resDungeonFloorResult3;
+							}
+							// A packed block and separate unpacked headers for the same field may
+							// both appear in one message. Each occurrence appends to the same
+							// list.
+							List<int> list = a.gainMaterial;
+							bool flag5 = list == null;
+							if (flag5)
+							{
+								list = new List<int>();
+							}
+							// Repeated int fields may arrive packed or unpacked, and both forms
+							// must be accepted. A length-delimited wire type means packed: one
+							// header (0x22 for field 4, from 4 << 3 | 2), a byte length, then bare
+							// varints. Any other wire type means each element has its own header
+							// (0x20 for field 4). TryReadFieldHeader keeps reading while the next
+							// header is again the same field number.
+							bool flag6 = b.WireType != WireType.String;
+							if (flag6)
+							{
+								do
+								{
+									list.Add(b.ReadInt32());
+								}
+								while (b.TryReadFieldHeader(num));
+							}
+							else
+							{
+								// The sub-item token bounds the packed block. HasSubValue stops at
+								// the declared length, and EndSubItem returns the reader to the
+								// enclosing message.
+								SubItemToken subItemToken2 = ProtoReader.StartSubItem(b);
+								while (ProtoReader.HasSubValue(WireType.Variant, b))
+								{
+									list.Add(b.ReadInt32());
+								}
+								ProtoReader.EndSubItem(subItemToken2, b);
+							}
+						}
+						else
+						{
+							if (num == 5)
+							{
+								bool flag7 = a == null;
+								if (flag7)
+								{
+									ResDungeonFloorResult resDungeonFloorResult4 = new ResDungeonFloorResult();
+									ProtoReader.NoteObject(resDungeonFloorResult4, b);
+									a = resDungeonFloorResult4;
+								}
+								List<TreasureBoxReward> list4 = a.treasureBoxReward;
+								bool flag8 = list4 == null;
+								if (flag8)
+								{
+									list4 = new List<TreasureBoxReward>();
+								}
+								// Each element of a repeated message field is its own
+								// length-prefixed sub-message under a repeated header. Reading
+								// with null yields a fresh element for each occurrence. The loop
+								// continues while the next header has the same field number.
+								do
+								{
+									List<TreasureBoxReward> list5 = list4;
+									SubItemToken subItemToken3 = ProtoReader.StartSubItem(b);
+									TreasureBoxReward treasureBoxReward = Read((TreasureBoxReward)null, b);
+									ProtoReader.EndSubItem(subItemToken3, b);
+									list5.Add(treasureBoxReward);
+								}
+								while (b.TryReadFieldHeader(num));
+							}
+							else
+							{
+								if (num == 6)
+								{
+									bool flag9 = a == null;
+									if (flag9)
+									{
+										ResDungeonFloorResult resDungeonFloorResult5 = new ResDungeonFloorResult();
+										ProtoReader.NoteObject(resDungeonFloorResult5, b);
+										a = resDungeonFloorResult5;
+									}
+									a.gainUserExp = b.ReadInt32();
+								}
+								else
+								{
+									if (num == 7)
+									{
+										bool flag10 = a == null;
+										if (flag10)
+										{
+											ResDungeonFloorResult resDungeonFloorResult6 = new ResDungeonFloorResult();
+											ProtoReader.NoteObject(resDungeonFloorResult6, b);
+											a = resDungeonFloorResult6;
+										}
+										a.currentGold = b.ReadInt32();
+									}
+									else
+									{
+										if (num == 8)
+										{
+											bool flag11 = a == null;
+											if (flag11)
+											{
+												ResDungeonFloorResult resDungeonFloorResult7 = new ResDungeonFloorResult();
+												ProtoReader.NoteObject(resDungeonFloorResult7, b);
+												a = resDungeonFloorResult7;
+											}
+											a.currentCash = b.ReadInt32();
+										}
+										else
+										{
+											if (num == 9)
+											{
+												bool flag12 = a == null;
+												if (flag12)
+												{
+													ResDungeonFloorResult resDungeonFloorResult8 = new ResDungeonFloorResult();
+													ProtoReader.NoteObject(resDungeonFloorResult8, b);
+													a = resDungeonFloorResult8;
+												}
+												a.currentUserExp = b.ReadInt32();
+											}
+											else
+											{
+												if (num == 10)
+												{
+													bool flag13 = a == null;
+													if (flag13)
+													{
+														ResDungeonFloorResult resDungeonFloorResult9 = new ResDungeonFloorResult();
+														ProtoReader.NoteObject(resDungeonFloorResult9, b);
+														a = resDungeonFloorResult9;
+													}
+													List<int> list6 = a.currentMaterial;
+													bool flag14 = list6 == null;
+													if (flag14)
+													{
+														list6 = new List<int>();
+													}
+													// Same packed or unpacked handling as field 4. A
+													// packed block here starts with header 0x52 (10 << 3
+													// | 2).
+													bool flag15 = b.WireType != WireType.String;
+													if (flag15)
+													{
+														do
+														{
+															list6.Add(b.ReadInt32());
+														}
+														while (b.TryReadFieldHeader(num));
+													}
+													else
+													{
+														SubItemToken subItemToken4 = ProtoReader.StartSubItem(b);
+														while (ProtoReader.HasSubValue(WireType.Variant, b))
+														{
+															list6.Add(b.ReadInt32());
+														}
+														ProtoReader.EndSubItem(subItemToken4, b);
+													}
+												}
+												else
+												{
+													if (num == 11)
+													{
+														bool flag16 = a == null;
+														if (flag16)
+														{
+															ResDungeonFloorResult resDungeonFloorResult10 = new ResDungeonFloorResult();
+															ProtoReader.NoteObject(resDungeonFloorResult10, b);
+															a = resDungeonFloorResult10;
+														}
+														a.gain_boss_key = b.ReadInt32();
+													}
+													else
+													{
+														if (num == 12)
+														{
+															bool flag17 = a == null;
+															if (flag17)
+															{
+																ResDungeonFloorResult resDungeonFloorResult11 = new ResDungeonFloorResult();
+																ProtoReader.NoteObject(resDungeonFloorResult11, b);
+																a = resDungeonFloorResult11;
+															}
+															a.current_boss_key = b.ReadInt32();
+														}
+														else
+														{
+															if (num == 13)
+															{
+																bool flag18 = a == null;
+																if (flag18)
+																{
+																	ResDungeonFloorResult resDungeonFloorResult12 = new ResDungeonFloorResult();
+																	ProtoReader.NoteObject(resDungeonFloorResult12, b);
+																	a = resDungeonFloorResult12;
+																}
+																List<int> list8 = a.currentElement;
+																bool flag19 = list8 == null;
+																if (flag19)
+																{
+																	list8 = new List<int>();
+																}
+																bool flag20 = b.WireType != WireType.String;
+																if (flag20)
+																{
+																	do
+																	{
+																		list8.Add(b.ReadInt32());
+																	}
+																	while (b.TryReadFieldHeader(num));
+																}
+																else
+																{
+																	SubItemToken subItemToken5 = ProtoReader.StartSubItem(b);
+																	while (ProtoReader.HasSubValue(WireType.Variant, b))
+																	{
+																		list8.Add(b.ReadInt32());
+																	}
+																	ProtoReader.EndSubItem(subItemToken5, b);
+																}
+															}
+															else
+															{
+																if (num == 14)
+																{
+																	bool flag21 = a == null;
+																	if (flag21)
+																	{
+																		ResDungeonFloorResult resDungeonFloorResult13 = new ResDungeonFloorResult();
+																		ProtoReader.NoteObject(resDungeonFloorResult13, b);
+																		a = resDungeonFloorResult13;
+																	}
+																	a.super_boss_index = b.ReadInt32();
+																}
+																else
+																{
+																	if (num == 15)
+																	{
+																		bool flag22 = a == null;
+																		if (flag22)
+																		{
+																			ResDungeonFloorResult resDungeonFloorResult14 = new ResDungeonFloorResult();
+																			ProtoReader.NoteObject(resDungeonFloorResult14, b);
+																			a = resDungeonFloorResult14;
+																		}
+																		List<MaterialBox> list10 = a.materialBox;
+																		bool flag23 = list10 == null;
+																		if (flag23)
+																		{
+																			list10 = new List<MaterialBox>();
+																		}
+																		do
+																		{
+																			List<MaterialBox> list11 = list10;
+																			SubItemToken subItemToken6 = ProtoReader.StartSubItem(b);
+																			// Each material box is a separate sub-message and is
+																			// read into a new object.
+																			MaterialBox materialBox = Read((MaterialBox)null, b);
+																			ProtoReader.EndSubItem(subItemToken6, b);
+																			list11.Add(materialBox);
+																		}
+																		while (b.TryReadFieldHeader(num));
+																	}
+																	else
+																	{
+																		if (num == 16)
+																		{
+																			bool flag24 = a == null;
+																			if (flag24)
+																			{
+																				ResDungeonFloorResult resDungeonFloorResult15 = new ResDungeonFloorResult();
+																				ProtoReader.NoteObject(resDungeonFloorResult15, b);
+																				a = resDungeonFloorResult15;
+																			}
+																			List<Hero> list12 = a.reward_hero;
+																			bool flag25 = list12 == null;
+																			if (flag25)
+																			{
+																				list12 = new List<Hero>();
+																			}
+																			do
+																			{
+																				List<Hero> list13 = list12;
+																				SubItemToken subItemToken7 = ProtoReader.StartSubItem(b);
+																				// Each hero reward is a separate sub-message and is
+																				// read into a new object.
+																				Hero hero = Read((Hero)null, b);
+																				ProtoReader.EndSubItem(subItemToken7, b);
+																				list13.Add(hero);
+																			}
+																			while (b.TryReadFieldHeader(num));
+																		}
+																		else
+																		{
+																			if (num == 17)
+																			{
+																				bool flag26 = a == null;
+																				if (flag26)
+																				{
+																					ResDungeonFloorResult resDungeonFloorResult16 = new ResDungeonFloorResult();
+																					ProtoReader.NoteObject(resDungeonFloorResult16, b);
+																					a = resDungeonFloorResult16;
+																				}
+																				a.post_hero_count = b.ReadInt32();
+																			}
+																			else
+																			{
+																				if (num == 18)
+																				{
+																					bool flag27 = a == null;
+																					if (flag27)
+																					{
+																						ResDungeonFloorResult resDungeonFloorResult17 = new ResDungeonFloorResult();
+																						ProtoReader.NoteObject(resDungeonFloorResult17, b);
+																						a = resDungeonFloorResult17;
+																					}
+																					a.clear_floor = b.ReadInt32();
+																				}
+																				else
+																				{
+																					if (num == 19)
+																					{
+																						bool flag28 = a == null;
+																						if (flag28)
+																						{
+																							ResDungeonFloorResult resDungeonFloorResult18 = new ResDungeonFloorResult();
+																							ProtoReader.NoteObject(resDungeonFloorResult18, b);
+																							a = resDungeonFloorResult18;
+																						}
+																						a.clear_floor_count = b.ReadInt32();
+																					}
+																					else
+																					{
+																						if (num == 20)
+																						{
+																							bool flag29 = a == null;
+																							if (flag29)
+																							{
+																								ResDungeonFloorResult resDungeonFloorResult19 = new ResDungeonFloorResult();
+																								ProtoReader.NoteObject(resDungeonFloorResult19, b);
+																								a = resDungeonFloorResult19;
+																							}
+																							a.clear_time = b.ReadInt32();
+																						}
+																						else
+																						{
+																							if (num == 21)
+																							{
+																								bool flag30 = a == null;
+																								if (flag30)
+																								{
+																									ResDungeonFloorResult resDungeonFloorResult20 = new ResDungeonFloorResult();
+																									ProtoReader.NoteObject(resDungeonFloorResult20, b);
+																									a = resDungeonFloorResult20;
+																								}
+																								List<HeroSimpleExp> list14 = a.hero_exp;
+																								bool flag31 = list14 == null;
+																								if (flag31)
+																								{
+																									list14 = new List<HeroSimpleExp>();
+																								}
+																								do
+																								{
+																									List<HeroSimpleExp> list15 = list14;
+																									SubItemToken subItemToken8 = ProtoReader.StartSubItem(b);
+																									// Each hero exp entry is a separate sub-message and
+																									// is read into a new object.
+																									HeroSimpleExp heroSimpleExp = Read((HeroSimpleExp)null, b);
+																									ProtoReader.EndSubItem(subItemToken8, b);
+																									list15.Add(heroSimpleExp);
+																								}
+																								while (b.TryReadFieldHeader(num));
+																							}
+																							else
+																							{
+																								if (num == 22)
+																								{
+																									bool flag32 = a == null;
+																									if (flag32)
+																									{
+																										ResDungeonFloorResult resDungeonFloorResult21 = new ResDungeonFloorResult();
+																										ProtoReader.NoteObject(resDungeonFloorResult21, b);
+																										a = resDungeonFloorResult21;
+																									}
+																									a.bit_mission = b.ReadInt32();
+																								}
+																								else
+																								{
+																									if (num == 23)
+																									{
+																										bool flag33 = a == null;
+																										if (flag33)
+																										{
+																											ResDungeonFloorResult resDungeonFloorResult22 = new ResDungeonFloorResult();
+																											ProtoReader.NoteObject(resDungeonFloorResult22, b);
+																											a = resDungeonFloorResult22;
+																										}
+																										a.now_epilogue = b.ReadInt32();
+																									}
+																									else
+																									{
+																										if (num == 24)
+																										{
+																											bool flag34 = a == null;
+																											if (flag34)
+																											{
+																												ResDungeonFloorResult resDungeonFloorResult23 = new ResDungeonFloorResult();
+																												ProtoReader.NoteObject(resDungeonFloorResult23, b);
+																												a = resDungeonFloorResult23;
+																											}
+																											List<Item> list16 = a.reward_item;
+																											bool flag35 = list16 == null;
+																											if (flag35)
+																											{
+																												list16 = new List<Item>();
+																											}
+																											do
+																											{
+																												List<Item> list17 = list16;
+																												SubItemToken subItemToken9 = ProtoReader.StartSubItem(b);
+																												// Each reward item is a separate sub-message and is
+																												// read into a new object.
+																												Item item = Read((Item)null, b);
+																												ProtoReader.EndSubItem(subItemToken9, b);
+																												list17.Add(item);
+																											}
+																											while (b.TryReadFieldHeader(num));
+																										}
+																										else
+																										{
+																											if (num == 25)
+																											{
+																												bool flag36 = a == null;
+																												if (flag36)
+																												{
+																													ResDungeonFloorResult resDungeonFloorResult24 = new ResDungeonFloorResult();
+																													ProtoReader.NoteObject(resDungeonFloorResult24, b);
+																													a = resDungeonFloorResult24;
+																												}
+																												List<int> list18 = a.current_enchant_stone;
+																												bool flag37 = list18 == null;
+																												if (flag37)
+																												{
+																													list18 = new List<int>();
+																												}
+																												bool flag38 = b.WireType != WireType.String;
+																												if (flag38)
+																												{
+																													do
+																													{
+																														list18.Add(b.ReadInt32());
+																													}
+																													while (b.TryReadFieldHeader(num));
+																												}
+																												else
+																												{
+																													SubItemToken subItemToken10 = ProtoReader.StartSubItem(b);
+																													while (ProtoReader.HasSubValue(WireType.Variant, b))
+																													{
+																														list18.Add(b.ReadInt32());
+																													}
+																													ProtoReader.EndSubItem(subItemToken10, b);
+																												}
+																											}
+																											else
+																											{
+																												if (num == 26)
+																												{
+																													bool flag39 = a == null;
+																													if (flag39)
+																													{
+																														ResDungeonFloorResult resDungeonFloorResult25 = new ResDungeonFloorResult();
+																														ProtoReader.NoteObject(resDungeonFloorResult25, b);
+																														a = resDungeonFloorResult25;
+																													}
+																													List<int> list20 = a.gain_enchant_stone;
+																													bool flag40 = list20 == null;
+																													if (flag40)
+																													{
+																														list20 = new List<int>();
+																													}
+																													bool flag41 = b.WireType != WireType.String;
+																													if (flag41)
+																													{
+																														do
+																														{
+																															list20.Add(b.ReadInt32());
+																														}
+																														while (b.TryReadFieldHeader(num));
+																													}
+																													else
+																													{
+																														SubItemToken subItemToken11 = ProtoReader.StartSubItem(b);
+																														while (ProtoReader.HasSubValue(WireType.Variant, b))
+																														{
+																															list20.Add(b.ReadInt32());
+																														}
+																														ProtoReader.EndSubItem(subItemToken11, b);
+																													}
+																												}
+																												else
+																												{
+																													if (num == 27)
+																													{
+																														bool flag42 = a == null;
+																														if (flag42)
+																														{
+																															ResDungeonFloorResult resDungeonFloorResult26 = new ResDungeonFloorResult();
+																															ProtoReader.NoteObject(resDungeonFloorResult26, b);
+																															a = resDungeonFloorResult26;
+																														}
+																														a.send_post_item_count = b.ReadInt32();
+																													}
+																													else
+																													{
+																														if (num == 28)
+																														{
+																															bool flag43 = a == null;
+																															if (flag43)
+																															{
+																																ResDungeonFloorResult resDungeonFloorResult27 = new ResDungeonFloorResult();
+																																ProtoReader.NoteObject(resDungeonFloorResult27, b);
+																																a = resDungeonFloorResult27;
+																															}
+																															// Field 28 is a varint read as a boolean.
+																															a.is_all_clear_monster = b.ReadBoolean();
+																														}
+																														else
+																														{
+																															bool flag44 = a == null;
+																															if (flag44)
+																															{
+																																ResDungeonFloorResult resDungeonFloorResult28 = new ResDungeonFloorResult();
+																																ProtoReader.NoteObject(resDungeonFloorResult28, b);
+																																a = resDungeonFloorResult28;
+																															}
+																															// Field numbers not handled above, 29 and up among
+																															// them, are kept as extension data rather than
+																															// dropped.
+																															b.AppendExtensionData(a);
+																														}
+																													}
+																												}
+																											}
+																										}
+																									}
+																								}
+																							}
+																						}
+																					}
+																				}
+																			}
+																		}
+																	}
+																}
+															}
+														}
+													}
+												}
+											}
+										}
+									}
+								}
+							}
+						}
+					}
+				}
+			}
+			else
+			{
+				bool flag2 = a == null;
+				if (flag2)
+				{
+					ResDungeonFloorResult resDungeonFloorResult30 = new ResDungeonFloorResult();
+					ProtoReader.NoteObject(resDungeonFloorResult30, b);
+					a = resDungeonFloorResult30;
+				}
+				// Wire values map 0 to ERROR, 1 to DONE_FLOOR_UP, 2 to DONE_SUB_FLOOR_UP and 3 to
+				// DONE. Any other number throws instead of becoming an undefined enum value.
+				int num2 = b.ReadInt32();
+				if (num2 == 0)
+				{
+					resultCode = ResDungeonFloorResult.ResultCode.ERROR;
+				}
+				else if (num2 == 1)
+				{
+					resultCode = ResDungeonFloorResult.ResultCode.DONE_FLOOR_UP;
+				}
+				else if (num2 == 2)
+				{
+					resultCode = ResDungeonFloorResult.ResultCode.DONE_SUB_FLOOR_UP;
+				}
+				else if (num2 == 3)
+				{
+					resultCode = ResDungeonFloorResult.ResultCode.DONE;
+				}
+				else
+				{
+					b.ThrowEnumException(typeof(ResDungeonFloorResult.ResultCode), num2);
+				}
+				a.result = resultCode;
+			}
+		}
+		// An empty message never enters any branch, so the instance is created here. This method
+		// never returns null.
+		bool flag45 = a == null;
+		if (flag45)
+		{
+			ResDungeonFloorResult resDungeonFloorResult29 = new ResDungeonFloorResult();
+			ProtoReader.NoteObject(resDungeonFloorResult29, b);
+			a = resDungeonFloorResult29;
+		}
+		return a;
+	}
+
+	/// <summary>
+	/// Writes the enum as field 1, including its own header. The mapping matches the reader: ERROR
+	/// 0, DONE_FLOOR_UP 1, DONE_SUB_FLOOR_UP 2, DONE 3. For example, DONE is written as 0x08 0x03.
+	/// A value outside these four throws rather than writing its raw number.
+	/// </summary>
+	private static void Write(ResDungeonFloorResult.ResultCode a, ProtoWriter b)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+		if (a != ResDungeonFloorResult.ResultCode.ERROR)
+		{
+			if (a != ResDungeonFloorResult.ResultCode.DONE_FLOOR_UP)
+			{
+				if (a != ResDungeonFloorResult.ResultCode.DONE_SUB_FLOOR_UP)
+				{
+					if (a != ResDungeonFloorResult.ResultCode.DONE)
+					{
+						ProtoWriter.ThrowEnumException(b, a);
+					}
+					else
+					{
+						ProtoWriter.WriteInt32(3, b);
+					}
+				}
+				else
+				{
+					ProtoWriter.WriteInt32(2, b);
+				}
+			}
+			else
+			{
+				ProtoWriter.WriteInt32(1, b);
+			}
+		}
+		else
+		{
+			ProtoWriter.WriteInt32(0, b);
+		}
+	}
+
+	/// <summary>
+	/// Reads only the varint payload, so the field header must already have been consumed. The
+	/// argument a is not used; the result depends only on the wire value. An unknown value throws.
+	/// </summary>
+	private static ResDungeonFloorResult.ResultCode Read(ResDungeonFloorResult.ResultCode a, ProtoReader b)
+	{
+		ResDungeonFloorResult.ResultCode result = default(ResDungeonFloorResult.ResultCode);
+		int num = b.ReadInt32();
+		if (num != 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						b.ThrowEnumException(typeof(ResDungeonFloorResult.ResultCode), num);
+					}
+					else
+					{
+						result = ResDungeonFloorResult.ResultCode.DONE;
+					}
+				}
+				else
+				{
+					result = ResDungeonFloorResult.ResultCode.DONE_SUB_FLOOR_UP;
+				}
+			}
+			else
+			{
+				result = ResDungeonFloorResult.ResultCode.DONE_FLOOR_UP;
+			}
+		}
+		else
+		{
+			result = ResDungeonFloorResult.ResultCode.ERROR;
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// Writes fields 1 to 5 every time, zero values included, followed by any unknown fields kept
+	/// from an earlier read. The output therefore never omits a field because it holds its default.
+	/// </summary>
+	private static void Write(ResDungeonFloorUp a, ProtoWriter b)
+	{
+		// Only the exact type is accepted, and a derived object throws. This writer knows only the
+		// five fields below, so it would silently drop anything a subclass adds.
+		bool flag = a.GetType() != typeof(ResDungeonFloorUp);
+		if (flag)
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(ResDungeonFloorUp), a.GetType());
+		}
+		ResDungeonFloorUp.ResultCode result = a.result;
+		// This ResultCode has no DONE, unlike the one in ResDungeonFloorResult, so only 0 to 2 are
+		// valid here. For example, DONE_SUB_FLOOR_UP is written as 0x08 0x02.
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+		ResDungeonFloorUp.ResultCode resultCode = result;
+		if (resultCode != ResDungeonFloorUp.ResultCode.ERROR)
+		{
+			if (resultCode != ResDungeonFloorUp.ResultCode.DONE_FLOOR_UP)
+			{
+				if (resultCode != ResDungeonFloorUp.ResultCode.DONE_SUB_FLOOR_UP)
+				{
+					ProtoWriter.ThrowEnumException(b, result);
+				}
+				else
+				{
+					ProtoWriter.WriteInt32(2, b);
+				}
+			}
+			else
+			{
+				ProtoWriter.WriteInt32(1, b);
+			}
+		}
+		else
+		{
+			ProtoWriter.WriteInt32(0, b);
+		}
+		eTowerType eTowerType = a.type;
+		// Tower types are written as 0 for TowerNone through 14 for TowerDisord, in the order
+		// tested below. The reader uses the same table, so a value added to eTowerType must be
+		// added in both places, or writing or reading it throws.
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+		eTowerType eTowerType2 = eTowerType;
+		if (eTowerType2 != eTowerType.TowerNone)
+		{
+			if (eTowerType2 != eTowerType.TowerRock)
+			{
+				if (eTowerType2 != eTowerType.TowerCorpse)
+				{
+					if (eTowerType2 != eTowerType.TowerBird)
+					{
+						if (eTowerType2 != eTowerType.TowerForest)
+						{
+							if (eTowerType2 != eTowerType.TowerAncient)
+							{
+								if (eTowerType2 != eTowerType.TowerOcean)
+								{
+									if (eTowerType2 != eTowerType.TowerSnow)
+									{
+										if (eTowerType2 != eTowerType.TowerWindmill)
+										{
+											if (eTowerType2 != eTowerType.TowerMoss)
+											{
+												if (eTowerType2 != eTowerType.TowerDesert)
+												{
+													if (eTowerType2 != eTowerType.TowerTemple)
+													{
+														if (eTowerType2 != eTowerType.TowerCave)
+														{
+															if (eTowerType2 != eTowerType.TowerRainbowRoad)
+															{
+																if (eTowerType2 != eTowerType.TowerDisord)
+																{
+																	ProtoWriter.ThrowEnumException(b, eTowerType);
+																}
+																else
+																{
+																	ProtoWriter.WriteInt32(14, b);
+																}
+															}
+															else
+															{
+																ProtoWriter.WriteInt32(13, b);
+															}
+														}
+														else
+														{
+															ProtoWriter.WriteInt32(12, b);
+														}
+													}
+													else
+													{
+														ProtoWriter.WriteInt32(11, b);
+													}
+												}
+												else
+												{
+													ProtoWriter.WriteInt32(10, b);
+												}
+											}
+											else
+											{
+												ProtoWriter.WriteInt32(9, b);
+											}
+										}
+										else
+										{
+											ProtoWriter.WriteInt32(8, b);
+										}
+									}
+									else
+									{
+										ProtoWriter.WriteInt32(7, b);
+									}
+								}
+								else
+								{
+									ProtoWriter.WriteInt32(6, b);
+								}
+							}
+							else
+							{
+								ProtoWriter.WriteInt32(5, b);
+							}
+						}
+						else
+						{
+							ProtoWriter.WriteInt32(4, b);
+						}
+					}
+					else
+					{
+						ProtoWriter.WriteInt32(3, b);
+					}
+				}
+				else
+				{
+					ProtoWriter.WriteInt32(2, b);
+				}
+			}
+			else
+			{
+				ProtoWriter.WriteInt32(1, b);
+			}
+		}
+		else
+		{
+			ProtoWriter.WriteInt32(0, b);
+		}
+		// Plain varint fields. For example, next_floor 3 is written as 0x18 0x03 (header 3 << 3 |
+		// 0). A negative value passed to WriteInt32 takes ten bytes on the wire.
+		int num = a.next_floor;
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+		ProtoWriter.WriteInt32(num, b);
+		int num2 = a.next_sub_floor;
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
+		ProtoWriter.WriteInt32(num2, b);
+		int num3 = a.current_dp;
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
+		ProtoWriter.WriteInt32(num3, b);
+		// Writes back the unknown fields that the reader stored with AppendExtensionData, so
+		// passing this message through does not lose them.
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	/// <summary>
+	/// Fills a, or a new instance when a is null. Fields 1 and 2 are enums checked against fixed
+	/// tables, and fields 3 to 5 are plain int32 varints.
+	/// </summary>
+	private static ResDungeonFloorUp Read(ResDungeonFloorUp a, ProtoReader b)
+	{
+		// Declared outside the loop so repeated occurrences of fields 1 and 2 reuse them. Each is
+		// assigned only after its value passes the table check.
+		ResDungeonFloorUp.ResultCode resultCode = default(ResDungeonFloorUp.ResultCode);
+		eTowerType eTowerType = default(eTowerType);
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							if (num != 5)
+							{
+								bool flag = a == null;
+								if (flag)
+								{
+									ResDungeonFloorUp resDungeonFloorUp = new ResDungeonFloorUp();
+									ProtoReader.NoteObject(resDungeonFloorUp, b);
+									a = resDungeonFloorUp;
+								}
+								// Field numbers other than 1 to 5 are kept as extension data, and
+								// Write emits them again after field 5.
+								b.AppendExtensionData(a);
+							}
+							else
+							{
+								bool flag2 = a == null;
+								if (flag2)
+								{
+									ResDungeonFloorUp resDungeonFloorUp2 = new ResDungeonFloorUp();
+									ProtoReader.NoteObject(resDungeonFloorUp2, b);
+									a = resDungeonFloorUp2;
+								}
+								a.current_dp = b.ReadInt32();
+							}
+						}
+						else
+						{
+							bool flag3 = a == null;
+							if (flag3)
+							{
+								ResDungeonFloorUp resDungeonFloorUp3 = new ResDungeonFloorUp();
+								ProtoReader.NoteObject(resDungeonFloorUp3, b);
+								a = resDungeonFloorUp3;
+							}
+							a.next_sub_floor = b.ReadInt32();
+						}
+					}
+					else
+					{
+						bool flag4 = a == null;
+						if (flag4)
+						{
+							ResDungeonFloorUp resDungeonFloorUp4 = new ResDungeonFloorUp();
+							ProtoReader.NoteObject(resDungeonFloorUp4, b);
+							a = resDungeonFloorUp4;
+						}
+						a.next_floor = b.ReadInt32();
+					}
+				}
+				else
+				{
+					bool flag5 = a == null;
+					if (flag5)
+					{
+						ResDungeonFloorUp resDungeonFloorUp5 = new ResDungeonFloorUp();
+						ProtoReader.NoteObject(resDungeonFloorUp5, b);
+						a = resDungeonFloorUp5;
+					}
+					// The reverse of the table in Write: 0 to 14 map to TowerNone through
+					// TowerDisord. Any other number throws and leaves a.type unchanged.
+					int num2 = b.ReadInt32();
+					if (num2 == 0)
+					{
+						eTowerType = eTowerType.TowerNone;
+					}
+					else if (num2 == 1)
+					{
+						eTowerType = eTowerType.TowerRock;
+					}
+					else if (num2 == 2)
+					{
+						eTowerType = eTowerType.TowerCorpse;
+					}
+					else if (num2 == 3)
+					{
+						eTowerType = eTowerType.TowerBird;
+					}
+					else if (num2 == 4)
+					{
+						eTowerType = eTowerType.TowerForest;
+					}
+					else if (num2 == 5)
+					{
+						eTowerType = eTowerType.TowerAncient;
+					}
+					else if (num2 == 6)
+					{
+						eTowerType = eTowerType.TowerOcean;
+					}
+					else if (num2 == 7)
+					{
+						eTowerType = eTowerType.TowerSnow;
+					}
+					else if (num2 == 8)
+					{
+						eTowerType = eTowerType.TowerWindmill;
+					}
+					else if (num2 == 9)
+					{
+						eTowerType = eTowerType.TowerMoss;
+					}
+					else if (num2 == 10)
+					{
+						eTowerType = eTowerType.TowerDesert;
+					}
+					else if (num2 == 11)
+					{
+						eTowerType = eTowerType.TowerTemple;
+					}
+					else if (num2 == 12)
+					{
+						eTowerType = eTowerType.TowerCave;
+					}
+					else if (num2 == 13)
+					{
+						eTowerType = eTowerType.TowerRainbowRoad;
+					}
+					else if (num2 == 14)
+					{
+						eTowerType = eTowerType.TowerDisord;
+					}
+					else
+					{
+						b.ThrowEnumException(typeof(eTowerType), num2);
+					}
+					a.type = eTowerType;
+				}
+			}
+			else
+			{
+				bool flag7 = a == null;
+				if (flag7)
+				{
+					ResDungeonFloorUp resDungeonFloorUp6 = new ResDungeonFloorUp();
+					ProtoReader.NoteObject(resDungeonFloorUp6, b);
+					a = resDungeonFloorUp6;
+				}
+				// Only 0 to 2 are accepted here. A 3, which means DONE in ResDungeonFloorResult,
+				// throws for this message.
+				int num3 = b.ReadInt32();
+				if (num3 == 0)
+				{
+					resultCode = ResDungeonFloorUp.ResultCode.ERROR;
+				}
+				else if (num3 == 1)
+				{
+					resultCode = ResDungeonFloorUp.ResultCode.DONE_FLOOR_UP;
+				}
+				else if (num3 == 2)
+				{
+					resultCode = ResDungeonFloorUp.ResultCode.DONE_SUB_FLOOR_UP;
+				}
+				else
+				{
+					b.ThrowEnumException(typeof(ResDungeonFloorUp.ResultCode), num3);
+				}
+				a.result = resultCode;
+			}
+		}
+		bool flag9 = a == null;
+		if (flag9)
+		{
+			ResDungeonFloorUp resDungeonFloorUp7 = new ResDungeonFloorUp();
+			ProtoReader.NoteObject(resDungeonFloorUp7, b);
+			a = resDungeonFloorUp7;
+		}
+		return a;
+	}
+
+	/// <summary>
+	/// Same layout as the inline field 1 in Write(ResDungeonFloorUp): a header byte 0x08 followed
+	/// by 0, 1 or 2. Any other value throws.
+	/// </summary>
+	private static void Write(ResDungeonFloorUp.ResultCode a, ProtoWriter b)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+		if (a != ResDungeonFloorUp.ResultCode.ERROR)
+		{
+			if (a != ResDungeonFloorUp.ResultCode.DONE_FLOOR_UP)
+			{
+				if (a != ResDungeonFloorUp.ResultCode.DONE_SUB_FLOOR_UP)
+				{
+					ProtoWriter.ThrowEnumException(b, a);
+				}
+				else
+				{
+					ProtoWriter.WriteInt32(2, b);
+				}
+			}
+			else
+			{
+				ProtoWriter.WriteInt32(1, b);
+			}
+		}
+		else
+		{
+			ProtoWriter.WriteInt32(0, b);
+		}
+	}
+
+	/// <summary>
+	/// Reads only the varint payload, with the header already consumed, and ignores a. Values other
+	/// than 0 to 2 throw.
+	/// </summary>
+	private static ResDungeonFloorUp.ResultCode Read(ResDungeonFloorUp.ResultCode a, ProtoReader b)
+	{
+		ResDungeonFloorUp.ResultCode result = default(ResDungeonFloorUp.ResultCode);
+		int num = b.ReadInt32();
+		if (num != 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					b.ThrowEnumException(typeof(ResDungeonFloorUp.ResultCode), num);
+				}
+				else
+				{
+					result = ResDungeonFloorUp.ResultCode.DONE_SUB_FLOOR_UP;
+				}
+			}
+			else
+			{
+				result = ResDungeonFloorUp.ResultCode.DONE_FLOOR_UP;
+			}
+		}
+		else
+		{
+			result = ResDungeonFloorUp.ResultCode.ERROR;
+		}
+		return result;
+	}
+}

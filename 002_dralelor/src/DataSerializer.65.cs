@@ -1,0 +1,953 @@
+using System;
+
+public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
+{
+	private static global::dralelor.ResEventDungeonBattleEnd Read(global::dralelor.ResEventDungeonBattleEnd P_0, global::ProtoBuf.ProtoReader P_1)
+	{
+		global::dralelor.ResEventDungeonBattleEnd.ResultCode resultCode = default(global::dralelor.ResEventDungeonBattleEnd.ResultCode);
+		int num;
+		while ((num = P_1.ReadFieldHeader()) > 0)
+		{
+			int num2 = num;
+			switch (num2)
+			{
+			case 1:
+				if (P_0 == null)
+				{
+					global::dralelor.ResEventDungeonBattleEnd resEventDungeonBattleEnd = new global::dralelor.ResEventDungeonBattleEnd();
+					global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleEnd, P_1);
+					P_0 = resEventDungeonBattleEnd;
+				}
+				num2 = P_1.ReadInt32();
+				switch (num2)
+				{
+				case 0:
+					resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.SUCCESS;
+					break;
+				case 1:
+					resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.ALREADY_TERMINATED;
+					break;
+				case 2:
+					resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.PLEASE_GIVEUP;
+					break;
+				case 3:
+					resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.NEW_VERSION_NOTICE;
+					break;
+				case 4:
+					resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.DOSE_NOT_MATCH;
+					break;
+				default:
+					// A result number outside 0 to 4 throws here instead of being stored as an
+					// undefined enum value.
+					P_1.ThrowEnumException(typeof(global::dralelor.ResEventDungeonBattleEnd.ResultCode), num2);
+					break;
+				}
+				P_0.result = resultCode;
+				break;
+			case 2:
+				if (P_0 == null)
+				{
+					global::dralelor.ResEventDungeonBattleEnd resEventDungeonBattleEnd2 = new global::dralelor.ResEventDungeonBattleEnd();
+					global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleEnd2, P_1);
+					P_0 = resEventDungeonBattleEnd2;
+				}
+				// is_win travels as a varint bool in field 2. When field 2 is absent, an object
+				// passed in keeps its previous is_win.
+				P_0.is_win = P_1.ReadBoolean();
+				break;
+			default:
+				if (P_0 == null)
+				{
+					global::dralelor.ResEventDungeonBattleEnd resEventDungeonBattleEnd3 = new global::dralelor.ResEventDungeonBattleEnd();
+					global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleEnd3, P_1);
+					P_0 = resEventDungeonBattleEnd3;
+				}
+				// Unknown field numbers are stored on the object as extension data, so they can be
+				// written back out unchanged.
+				P_1.AppendExtensionData(P_0);
+				break;
+			}
+		}
+		// With no fields at all, a new instance is still returned, so the result is never null.
+		if (P_0 == null)
+		{
+			global::dralelor.ResEventDungeonBattleEnd resEventDungeonBattleEnd4 = new global::dralelor.ResEventDungeonBattleEnd();
+			global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleEnd4, P_1);
+			P_0 = resEventDungeonBattleEnd4;
+		}
+		return P_0;
+	}
+
+	/// <summary>
+	/// This standalone enum writer emits its own field 1 header. It therefore only fits where the
+	/// code sits in field 1 of the enclosing message.
+	/// </summary>
+	private static void Write(global::dralelor.ResEventDungeonBattleEnd.ResultCode P_0, global::ProtoBuf.ProtoWriter P_1)
+	{
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
+		if (P_0 != global::dralelor.ResEventDungeonBattleEnd.ResultCode.SUCCESS)
+		{
+			if (P_0 != global::dralelor.ResEventDungeonBattleEnd.ResultCode.ALREADY_TERMINATED)
+			{
+				if (P_0 != global::dralelor.ResEventDungeonBattleEnd.ResultCode.PLEASE_GIVEUP)
+				{
+					if (P_0 != global::dralelor.ResEventDungeonBattleEnd.ResultCode.NEW_VERSION_NOTICE)
+					{
+						if (P_0 != global::dralelor.ResEventDungeonBattleEnd.ResultCode.DOSE_NOT_MATCH)
+						{
+							global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, P_0);
+						}
+						else
+						{
+							global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
+						}
+					}
+					else
+					{
+						global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
+					}
+				}
+				else
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
+				}
+			}
+			else
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
+			}
+		}
+		else
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
+		}
+	}
+
+	/// <summary>
+	/// This reads the bare varint value. The caller must already have consumed the field header.
+	/// </summary>
+	private static global::dralelor.ResEventDungeonBattleEnd.ResultCode Read(global::dralelor.ResEventDungeonBattleEnd.ResultCode P_0, global::ProtoBuf.ProtoReader P_1)
+	{
+		int num = P_1.ReadInt32();
+		global::dralelor.ResEventDungeonBattleEnd.ResultCode resultCode;
+		switch (num)
+		{
+		case 0:
+			resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.SUCCESS;
+			break;
+		case 1:
+			resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.ALREADY_TERMINATED;
+			break;
+		case 2:
+			resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.PLEASE_GIVEUP;
+			break;
+		case 3:
+			resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.NEW_VERSION_NOTICE;
+			break;
+		case 4:
+			resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.DOSE_NOT_MATCH;
+			break;
+		default:
+			P_1.ThrowEnumException(typeof(global::dralelor.ResEventDungeonBattleEnd.ResultCode), num);
+			// This line is only reached if ThrowEnumException returns. The assignment is there so
+			// resultCode is definitely assigned.
+			resultCode = default(global::dralelor.ResEventDungeonBattleEnd.ResultCode);
+			break;
+		}
+		return resultCode;
+	}
+
+	private static void Write(global::dralelor.ResEventDungeonBattleGiveUp P_0, global::ProtoBuf.ProtoWriter P_1)
+	{
+		// Only the exact type is written. An instance of a derived type is rejected through
+		// ThrowUnexpectedSubtype rather than being written as if it were this type.
+		if (P_0.GetType() != typeof(global::dralelor.ResEventDungeonBattleGiveUp))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResEventDungeonBattleGiveUp), P_0.GetType());
+		}
+		global::dralelor.ResEventDungeonBattleGiveUp.ResultCode result = P_0.result;
+		// Field 1 is written even for SUCCESS (value 0), so a result is always present on the
+		// wire. For example, DOSE_NOT_MATCH gives the two bytes 0x08 0x04: the field 1 varint tag,
+		// then the value 4.
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
+		global::dralelor.ResEventDungeonBattleGiveUp.ResultCode resultCode = result;
+		// The numbers 0 to 4 chosen here must match the case labels in the Read methods for this
+		// type. Changing one side alone makes round trips throw or land on a different code.
+		if (resultCode != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.SUCCESS)
+		{
+			if (resultCode != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.ALREADY_TERMINATED)
+			{
+				if (resultCode != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.PLEASE_GIVEUP)
+				{
+					if (resultCode != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.NEW_VERSION_NOTICE)
+					{
+						if (resultCode != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.DOSE_NOT_MATCH)
+						{
+							// A value outside the five named members throws instead of being
+							// written, so no number the reader would reject reaches the stream.
+							global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, result);
+						}
+						else
+						{
+							global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
+						}
+					}
+					else
+					{
+						global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
+					}
+				}
+				else
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
+				}
+			}
+			else
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
+			}
+		}
+		else
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
+		}
+		// Unknown fields are appended last, after every known field. Anything Read stored as
+		// extension data therefore survives a read-then-write round trip.
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
+	}
+
+	private static global::dralelor.ResEventDungeonBattleGiveUp Read(global::dralelor.ResEventDungeonBattleGiveUp P_0, global::ProtoBuf.ProtoReader P_1)
+	{
+		// The code is decoded into this local and copied to result only after the switch. The
+		// default here only matters if ThrowEnumException were to return.
+		global::dralelor.ResEventDungeonBattleGiveUp.ResultCode resultCode = default(global::dralelor.ResEventDungeonBattleGiveUp.ResultCode);
+		int num;
+		// ReadFieldHeader returns 0 at the end of the message or enclosing sub-message, which ends
+		// the loop.
+		while ((num = P_1.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				// The target object is created only when the first field arrives. NoteObject
+				// registers it with the reader at once, before any of its fields are filled.
+				if (P_0 == null)
+				{
+					global::dralelor.ResEventDungeonBattleGiveUp resEventDungeonBattleGiveUp = new global::dralelor.ResEventDungeonBattleGiveUp();
+					global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleGiveUp, P_1);
+					P_0 = resEventDungeonBattleGiveUp;
+				}
+				// Field numbers other than 1 are kept as extension data on the object, not
+				// dropped, so Write can emit them again.
+				P_1.AppendExtensionData(P_0);
+			}
+			else
+			{
+				if (P_0 == null)
+				{
+					global::dralelor.ResEventDungeonBattleGiveUp resEventDungeonBattleGiveUp2 = new global::dralelor.ResEventDungeonBattleGiveUp();
+					global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleGiveUp2, P_1);
+					P_0 = resEventDungeonBattleGiveUp2;
+				}
+				int num2 = P_1.ReadInt32();
+				switch (num2)
+				{
+				case 0:
+					resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.SUCCESS;
+					break;
+				case 1:
+					resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.ALREADY_TERMINATED;
+					break;
+				case 2:
+					resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.PLEASE_GIVEUP;
+					break;
+				case 3:
+					resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.NEW_VERSION_NOTICE;
+					break;
+				case 4:
+					resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.DOSE_NOT_MATCH;
+					break;
+				default:
+					// A result number outside 0 to 4 throws, so one unknown code from the server
+					// fails the decoding of the whole reply.
+					P_1.ThrowEnumException(typeof(global::dralelor.ResEventDungeonBattleGiveUp.ResultCode), num2);
+					break;
+				}
+				P_0.result = resultCode;
+			}
+		}
+		// An empty message still yields a new instance rather than null, so callers always get an
+		// object back.
+		if (P_0 == null)
+		{
+			global::dralelor.ResEventDungeonBattleGiveUp resEventDungeonBattleGiveUp3 = new global::dralelor.ResEventDungeonBattleGiveUp();
+			global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleGiveUp3, P_1);
+			P_0 = resEventDungeonBattleGiveUp3;
+		}
+		return P_0;
+	}
+
+	private static void Write(global::dralelor.ResEventDungeonBattleGiveUp.ResultCode P_0, global::ProtoBuf.ProtoWriter P_1)
+	{
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
+		if (P_0 != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.SUCCESS)
+		{
+			if (P_0 != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.ALREADY_TERMINATED)
+			{
+				if (P_0 != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.PLEASE_GIVEUP)
+				{
+					if (P_0 != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.NEW_VERSION_NOTICE)
+					{
+						if (P_0 != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.DOSE_NOT_MATCH)
+						{
+							global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, P_0);
+						}
+						else
+						{
+							global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
+						}
+					}
+					else
+					{
+						global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
+					}
+				}
+				else
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
+				}
+			}
+			else
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
+			}
+		}
+		else
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
+		}
+	}
+
+	private static global::dralelor.ResEventDungeonBattleGiveUp.ResultCode Read(global::dralelor.ResEventDungeonBattleGiveUp.ResultCode P_0, global::ProtoBuf.ProtoReader P_1)
+	{
+		int num = P_1.ReadInt32();
+		global::dralelor.ResEventDungeonBattleGiveUp.ResultCode resultCode;
+		switch (num)
+		{
+		case 0:
+			resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.SUCCESS;
+			break;
+		case 1:
+			resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.ALREADY_TERMINATED;
+			break;
+		case 2:
+			resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.PLEASE_GIVEUP;
+			break;
+		case 3:
+			resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.NEW_VERSION_NOTICE;
+			break;
+		case 4:
+			resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.DOSE_NOT_MATCH;
+			break;
+		default:
+			P_1.ThrowEnumException(typeof(global::dralelor.ResEventDungeonBattleGiveUp.ResultCode), num);
+			resultCode = default(global::dralelor.ResEventDungeonBattleGiveUp.ResultCode);
+			break;
+		}
+		return resultCode;
+	}
+
+	/// <summary>
+	/// Writes result as field 1, then speed as field 2, then any preserved unknown fields.
+	/// </summary>
+	private static void Write(global::dralelor.ResEventDungeonBattleSpeed P_0, global::ProtoBuf.ProtoWriter P_1)
+	{
+		if (P_0.GetType() != typeof(global::dralelor.ResEventDungeonBattleSpeed))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResEventDungeonBattleSpeed), P_0.GetType());
+		}
+		global::dralelor.ResEventDungeonBattleSpeed.ResultCode result = P_0.result;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
+		global::dralelor.ResEventDungeonBattleSpeed.ResultCode resultCode = result;
+		if (resultCode != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.SUCCESS)
+		{
+			if (resultCode != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.ALREADY_TERMINATED)
+			{
+				if (resultCode != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.PLEASE_GIVEUP)
+				{
+					if (resultCode != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.NEW_VERSION_NOTICE)
+					{
+						if (resultCode != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.DOSE_NOT_MATCH)
+						{
+							global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, result);
+						}
+						else
+						{
+							global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
+						}
+					}
+					else
+					{
+						global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
+					}
+				}
+				else
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
+				}
+			}
+			else
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
+			}
+		}
+		else
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
+		}
+		float speed = P_0.speed;
+		// speed goes out as a 4-byte little-endian float under Fixed32 (tag byte 0x15). It always
+		// costs 5 bytes, and 0.0f is written too.
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, P_1);
+		global::ProtoBuf.ProtoWriter.WriteSingle(speed, P_1);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
+	}
+
+	/// <summary>
+	/// Fields are handled in whatever order they arrive. If a field repeats, the last value read
+	/// wins.
+	/// </summary>
+	private static global::dralelor.ResEventDungeonBattleSpeed Read(global::dralelor.ResEventDungeonBattleSpeed P_0, global::ProtoBuf.ProtoReader P_1)
+	{
+		global::dralelor.ResEventDungeonBattleSpeed.ResultCode resultCode = default(global::dralelor.ResEventDungeonBattleSpeed.ResultCode);
+		int num;
+		while ((num = P_1.ReadFieldHeader()) > 0)
+		{
+			int num2 = num;
+			switch (num2)
+			{
+			case 1:
+				if (P_0 == null)
+				{
+					global::dralelor.ResEventDungeonBattleSpeed resEventDungeonBattleSpeed = new global::dralelor.ResEventDungeonBattleSpeed();
+					global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleSpeed, P_1);
+					P_0 = resEventDungeonBattleSpeed;
+				}
+				num2 = P_1.ReadInt32();
+				switch (num2)
+				{
+				case 0:
+					resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.SUCCESS;
+					break;
+				case 1:
+					resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.ALREADY_TERMINATED;
+					break;
+				case 2:
+					resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.PLEASE_GIVEUP;
+					break;
+				case 3:
+					resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.NEW_VERSION_NOTICE;
+					break;
+				case 4:
+					resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.DOSE_NOT_MATCH;
+					break;
+				default:
+					P_1.ThrowEnumException(typeof(global::dralelor.ResEventDungeonBattleSpeed.ResultCode), num2);
+					break;
+				}
+				P_0.result = resultCode;
+				break;
+			case 2:
+				if (P_0 == null)
+				{
+					global::dralelor.ResEventDungeonBattleSpeed resEventDungeonBattleSpeed2 = new global::dralelor.ResEventDungeonBattleSpeed();
+					global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleSpeed2, P_1);
+					P_0 = resEventDungeonBattleSpeed2;
+				}
+				// ReadSingle consumes the 4 fixed bytes produced by the Fixed32 header in Write.
+				P_0.speed = P_1.ReadSingle();
+				break;
+			default:
+				if (P_0 == null)
+				{
+					global::dralelor.ResEventDungeonBattleSpeed resEventDungeonBattleSpeed3 = new global::dralelor.ResEventDungeonBattleSpeed();
+					global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleSpeed3, P_1);
+					P_0 = resEventDungeonBattleSpeed3;
+				}
+				P_1.AppendExtensionData(P_0);
+				break;
+			}
+		}
+		if (P_0 == null)
+		{
+			global::dralelor.ResEventDungeonBattleSpeed resEventDungeonBattleSpeed4 = new global::dralelor.ResEventDungeonBattleSpeed();
+			global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleSpeed4, P_1);
+			P_0 = resEventDungeonBattleSpeed4;
+		}
+		return P_0;
+	}
+
+	private static void Write(global::dralelor.ResEventDungeonBattleSpeed.ResultCode P_0, global::ProtoBuf.ProtoWriter P_1)
+	{
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
+		if (P_0 != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.SUCCESS)
+		{
+			if (P_0 != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.ALREADY_TERMINATED)
+			{
+				if (P_0 != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.PLEASE_GIVEUP)
+				{
+					if (P_0 != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.NEW_VERSION_NOTICE)
+					{
+						if (P_0 != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.DOSE_NOT_MATCH)
+						{
+							global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, P_0);
+						}
+						else
+						{
+							global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
+						}
+					}
+					else
+					{
+						global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
+					}
+				}
+				else
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
+				}
+			}
+			else
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
+			}
+		}
+		else
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
+		}
+	}
+
+	private static global::dralelor.ResEventDungeonBattleSpeed.ResultCode Read(global::dralelor.ResEventDungeonBattleSpeed.ResultCode P_0, global::ProtoBuf.ProtoReader P_1)
+	{
+		int num = P_1.ReadInt32();
+		global::dralelor.ResEventDungeonBattleSpeed.ResultCode resultCode;
+		switch (num)
+		{
+		case 0:
+			resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.SUCCESS;
+			break;
+		case 1:
+			resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.ALREADY_TERMINATED;
+			break;
+		case 2:
+			resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.PLEASE_GIVEUP;
+			break;
+		case 3:
+			resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.NEW_VERSION_NOTICE;
+			break;
+		case 4:
+			resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.DOSE_NOT_MATCH;
+			break;
+		default:
+			P_1.ThrowEnumException(typeof(global::dralelor.ResEventDungeonBattleSpeed.ResultCode), num);
+			resultCode = default(global::dralelor.ResEventDungeonBattleSpeed.ResultCode);
+			break;
+		}
+		return resultCode;
+	}
+
+	/// <summary>
+	/// Fields are written in ascending number order: result, monster_block_no, the monster list,
+	/// hero_block_no, then the four roll start positions (5 to 8), then preserved unknown fields.
+	/// </summary>
+	private static void Write(global::dralelor.ResEventDungeonBattleStart P_0, global::ProtoBuf.ProtoWriter P_1)
+	{
+		if (P_0.GetType() != typeof(global::dralelor.ResEventDungeonBattleStart))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResEventDungeonBattleStart), P_0.GetType());
+		}
+		global::dralelor.ResEventDungeonBattleStart.ResultCode result = P_0.result;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
+		global::dralelor.ResEventDungeonBattleStart.ResultCode resultCode = result;
+		if (resultCode != global::dralelor.ResEventDungeonBattleStart.ResultCode.SUCCESS)
+		{
+			if (resultCode != global::dralelor.ResEventDungeonBattleStart.ResultCode.ALREADY_TERMINATED)
+			{
+				if (resultCode != global::dralelor.ResEventDungeonBattleStart.ResultCode.PLEASE_GIVEUP)
+				{
+					if (resultCode != global::dralelor.ResEventDungeonBattleStart.ResultCode.NEW_VERSION_NOTICE)
+					{
+						if (resultCode != global::dralelor.ResEventDungeonBattleStart.ResultCode.DOSE_NOT_MATCH)
+						{
+							global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, result);
+						}
+						else
+						{
+							global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
+						}
+					}
+					else
+					{
+						global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
+					}
+				}
+				else
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
+				}
+			}
+			else
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
+			}
+		}
+		else
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
+		}
+		// Block numbers and start positions are written even when zero. A negative int32 in varint
+		// form takes 10 bytes; -1, for example, becomes nine 0xFF bytes followed by 0x01.
+		int monster_block_no = P_0.monster_block_no;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
+		global::ProtoBuf.ProtoWriter.WriteInt32(monster_block_no, P_1);
+		if (P_0.monster != null)
+		{
+			foreach (global::dralelor.Monster monster in P_0.monster)
+			{
+				// Every monster gets its own field 3 header with wire type String (tag byte 0x1A),
+				// so the list goes out unpacked, one length-prefixed entry at a time. A null list
+				// and an empty list both produce no field 3 at all.
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, P_1);
+				global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(monster, P_1);
+				Write(monster, P_1);
+				global::ProtoBuf.ProtoWriter.EndSubItem(subItemToken, P_1);
+			}
+		}
+		int hero_block_no = P_0.hero_block_no;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
+		global::ProtoBuf.ProtoWriter.WriteInt32(hero_block_no, P_1);
+		int critical_start_pos = P_0.critical_start_pos;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, P_1);
+		global::ProtoBuf.ProtoWriter.WriteInt32(critical_start_pos, P_1);
+		int evade_start_pos = P_0.evade_start_pos;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1);
+		global::ProtoBuf.ProtoWriter.WriteInt32(evade_start_pos, P_1);
+		int double_start_pos = P_0.double_start_pos;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, P_1);
+		global::ProtoBuf.ProtoWriter.WriteInt32(double_start_pos, P_1);
+		int skill_learn_start_pos = P_0.skill_learn_start_pos;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, P_1);
+		global::ProtoBuf.ProtoWriter.WriteInt32(skill_learn_start_pos, P_1);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
+	}
+
+	/// <summary>
+	/// Each case creates the target on demand, so the first field of any kind, known or unknown,
+	/// decides when the object exists. Scalar fields seen twice keep the last value.
+	/// </summary>
+	private static global::dralelor.ResEventDungeonBattleStart Read(global::dralelor.ResEventDungeonBattleStart P_0, global::ProtoBuf.ProtoReader P_1)
+	{
+		global::dralelor.ResEventDungeonBattleStart.ResultCode resultCode = default(global::dralelor.ResEventDungeonBattleStart.ResultCode);
+		int num;
+		while ((num = P_1.ReadFieldHeader()) > 0)
+		{
+			int num2 = num;
+			switch (num2)
+			{
+			case 1:
+			{
+				if (P_0 == null)
+				{
+					global::dralelor.ResEventDungeonBattleStart resEventDungeonBattleStart = new global::dralelor.ResEventDungeonBattleStart();
+					global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleStart, P_1);
+					P_0 = resEventDungeonBattleStart;
+				}
+				num2 = P_1.ReadInt32();
+				switch (num2)
+				{
+				case 0:
+					resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.SUCCESS;
+					break;
+				case 1:
+					resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.ALREADY_TERMINATED;
+					break;
+				case 2:
+					resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.PLEASE_GIVEUP;
+					break;
+				case 3:
+					resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.NEW_VERSION_NOTICE;
+					break;
+				case 4:
+					resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.DOSE_NOT_MATCH;
+					break;
+				default:
+					P_1.ThrowEnumException(typeof(global::dralelor.ResEventDungeonBattleStart.ResultCode), num2);
+					break;
+				}
+				P_0.result = resultCode;
+				break;
+			}
+			case 2:
+			{
+				if (P_0 == null)
+				{
+					global::dralelor.ResEventDungeonBattleStart resEventDungeonBattleStart2 = new global::dralelor.ResEventDungeonBattleStart();
+					global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleStart2, P_1);
+					P_0 = resEventDungeonBattleStart2;
+				}
+				// monster_block_no is a plain int32 varint; no range is checked here.
+				int num3 = P_1.ReadInt32();
+				P_0.monster_block_no = num3;
+				break;
+			}
+			case 3:
+			{
+				if (P_0 == null)
+				{
+					global::dralelor.ResEventDungeonBattleStart resEventDungeonBattleStart3 = new global::dralelor.ResEventDungeonBattleStart();
+					global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleStart3, P_1);
+					P_0 = resEventDungeonBattleStart3;
+				}
+				global::System.Collections.Generic.List<global::dralelor.Monster> monsterList = P_0.monster;
+				if (monsterList == null)
+				{
+					monsterList = new global::System.Collections.Generic.List<global::dralelor.Monster>();
+				}
+				// The field number is captured before the loop so TryReadFieldHeader keeps going
+				// only while the next header is also field 3. Any other field number ends the run
+				// and hands control back to the outer switch, which then reads that header's
+				// field.
+				num2 = P_1.FieldNumber;
+				do
+				{
+					// Each monster is a length-delimited sub-message. StartSubItem limits the
+					// nested Read to that length, and EndSubItem checks that the length was fully
+					// consumed before the next header is read.
+					global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(P_1);
+					// Passing null makes the Monster Read build a new instance for every entry, so
+					// no two list entries share one object.
+					global::dralelor.Monster monster = Read((global::dralelor.Monster)null, P_1);
+					global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, P_1);
+					monsterList.Add(monster);
+				}
+				while (P_1.TryReadFieldHeader(num2));
+				break;
+			}
+			case 4:
+			{
+				if (P_0 == null)
+				{
+					global::dralelor.ResEventDungeonBattleStart resEventDungeonBattleStart4 = new global::dralelor.ResEventDungeonBattleStart();
+					global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleStart4, P_1);
+					P_0 = resEventDungeonBattleStart4;
+				}
+				int num4 = P_1.ReadInt32();
+				P_0.hero_block_no = num4;
+				break;
+			}
+			case 5:
+			{
+				if (P_0 == null)
+				{
+					global::dralelor.ResEventDungeonBattleStart resEventDungeonBattleStart5 = new global::dralelor.ResEventDungeonBattleStart();
+					global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleStart5, P_1);
+					P_0 = resEventDungeonBattleStart5;
+				}
+				// The four start positions (fields 5 to 8) are stored exactly as read, with no
+				// range check.
+				int num5 = P_1.ReadInt32();
+				P_0.critical_start_pos = num5;
+				break;
+			}
+			case 6:
+			{
+				if (P_0 == null)
+				{
+					global::dralelor.ResEventDungeonBattleStart resEventDungeonBattleStart6 = new global::dralelor.ResEventDungeonBattleStart();
+					global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleStart6, P_1);
+					P_0 = resEventDungeonBattleStart6;
+				}
+				int num6 = P_1.ReadInt32();
+				P_0.evade_start_pos = num6;
+				break;
+			}
+			case 7:
+			{
+				if (P_0 == null)
+				{
+					global::dralelor.ResEventDungeonBattleStart resEventDungeonBattleStart7 = new global::dralelor.ResEventDungeonBattleStart();
+					global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleStart7, P_1);
+					P_0 = resEventDungeonBattleStart7;
+				}
+				int num7 = P_1.ReadInt32();
+				P_0.double_start_pos = num7;
+				break;
+			}
+			case 8:
+			{
+				if (P_0 == null)
+				{
+					global::dralelor.ResEventDungeonBattleStart resEventDungeonBattleStart8 = new global::dralelor.ResEventDungeonBattleStart();
+					global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleStart8, P_1);
+					P_0 = resEventDungeonBattleStart8;
+				}
+				int num8 = P_1.ReadInt32();
+				P_0.skill_learn_start_pos = num8;
+				break;
+			}
+			default:
+				if (P_0 == null)
+				{
+					global::dralelor.ResEventDungeonBattleStart resEventDungeonBattleStart9 = new global::dralelor.ResEventDungeonBattleStart();
+					global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleStart9, P_1);
+					P_0 = resEventDungeonBattleStart9;
+				}
+				// Field numbers above 8 or otherwise unknown are kept as extension data for a
+				// later Write.
+				P_1.AppendExtensionData(P_0);
+				break;
+			}
+		}
+		// An empty message still returns a new instance, so the monster list may be left untouched
+		// and callers must allow for that.
+		if (P_0 == null)
+		{
+			global::dralelor.ResEventDungeonBattleStart resEventDungeonBattleStart10 = new global::dralelor.ResEventDungeonBattleStart();
+			global::ProtoBuf.ProtoReader.NoteObject(resEventDungeonBattleStart10, P_1);
+			P_0 = resEventDungeonBattleStart10;
+		}
+		return P_0;
+	}
+
+	/// <summary>
+	/// The same 0 to 4 mapping as the message writer. The field 1 header is written here, not by
+	/// the caller.
+	/// </summary>
+	private static void Write(global::dralelor.ResEventDungeonBattleStart.ResultCode P_0, global::ProtoBuf.ProtoWriter P_1)
+	{
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
+		if (P_0 != global::dralelor.ResEventDungeonBattleStart.ResultCode.SUCCESS)
+		{
+			if (P_0 != global::dralelor.ResEventDungeonBattleStart.ResultCode.ALREADY_TERMINATED)
+			{
+				if (P_0 != global::dralelor.ResEventDungeonBattleStart.ResultCode.PLEASE_GIVEUP)
+				{
+					if (P_0 != global::dralelor.ResEventDungeonBattleStart.ResultCode.NEW_VERSION_NOTICE)
+					{
+						if (P_0 != global::dralelor.ResEventDungeonBattleStart.ResultCode.DOSE_NOT_MATCH)
+						{
+							global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, P_0);
+						}
+						else
+						{
+							global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
+						}
+					}
+					else
+					{
+						global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
+					}
+				}
+				else
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
+				}
+			}
+			else
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
+			}
+		}
+		else
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
+		}
+	}
+
+	/// <summary>
+	/// The caller must have read the field 1 header; only the varint value is consumed here.
+	/// </summary>
+	private static global::dralelor.ResEventDungeonBattleStart.ResultCode Read(global::dralelor.ResEventDungeonBattleStart.ResultCode P_0, global::ProtoBuf.ProtoReader P_1)
+	{
+		int num = P_1.ReadInt32();
+		global::dralelor.ResEventDungeonBattleStart.ResultCode resultCode;
+		switch (num)
+		{
+		case 0:
+			resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.SUCCESS;
+			break;
+		case 1:
+			resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.ALREADY_TERMINATED;
+			break;
+		case 2:
+			resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.PLEASE_GIVEUP;
+			break;
+		case 3:
+			resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.NEW_VERSION_NOTICE;
+			break;
+		case 4:
+			resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.DOSE_NOT_MATCH;
+			break;
+		default:
+			P_1.ThrowEnumException(typeof(global::dralelor.ResEventDungeonBattleStart.ResultCode), num);
+			resultCode = default(global::dralelor.ResEventDungeonBattleStart.ResultCode);
+			break;
+		}
+		return resultCode;
+	}
+
+	/// <summary>
+	/// Only field 1 and preserved unknown fields are written for this reply.
+	/// </summary>
+	private static void Write(global::dralelor.ResEventDungeonBattleStatus P_0, global::ProtoBuf.ProtoWriter P_1)
+	{
+		if (P_0.GetType() != typeof(global::dralelor.ResEventDungeonBattleStatus))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResEventDungeonBattleStatus), P_0.GetType());
+		}
+		// result is read once, so the value checked is the same one passed to ThrowEnumException.
+		global::dralelor.ResEventDungeonBattleStatus.ResultCode result = P_0.result;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
+		global::dralelor.ResEventDungeonBattleStatus.ResultCode resultCode = result;
+		if (resultCode != global::dralelor.ResEventDungeonBattleStatus.ResultCode.SUCCESS)
+		{
+			if (resultCode != global::dralelor.ResEventDungeonBattleStatus.ResultCode.ALREADY_TERMINATED)
+			{
+				if (resultCode != global::dralelor.ResEventDungeonBattleStatus.ResultCode.PLEASE_GIVEUP)
+				{
+					if (resultCode != global::dralelor.ResEventDungeonBattleStatus.ResultCode.NEW_VERSION_NOTICE)
+					{
+						if (resultCode != global::dralelor.ResEventDungeonBattleStatus.ResultCode.DOSE_NOT_MATCH)
+						{
+							// An undefined code throws before any extension data is appended. By
+							// then the field 1 header has already reached the writer.
+							global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, result);
+						}
+						else
+						{
+							global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
+						}
+					}
+					else
+					{
+						global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
+					}
+				}
+				else
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
+				}
+			}
+			else
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
+			}
+		}
+		else
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
+		}
+		// Extension data goes after field 1, keeping unknown fields from an earlier read.
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
+	}
+}

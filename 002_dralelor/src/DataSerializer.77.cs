@@ -1,0 +1,881 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class DataSerializer : TypeModel
+{
+    /// <summary>
+    /// Writes a ResFriendPartyInfo as field 1 (result), field 2 (party_no) and field 3 (member,
+    /// repeated), followed by any unknown fields kept from an earlier read. Fields 1 and 2 are
+    /// always written, even when they hold zero, so a reader always sees both.
+    /// </summary>
+    private static void Write(dralelor.ResFriendPartyInfo a, ProtoWriter b)
+    {
+        // Only the exact type is accepted. Any subclass throws here, because this layout has no
+        // way to mark a subtype on the wire.
+        if (((object)a).GetType() != typeof(dralelor.ResFriendPartyInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFriendPartyInfo), ((object)a).GetType());
+        dralelor.ResFriendPartyInfo.ResultCode g = a.result;
+        // The field 1 header is a varint tag: (1 << 3) | 0 = 0x08. The value is chosen by the
+        // chain below.
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        dralelor.ResFriendPartyInfo.ResultCode resultCode = g;
+        // Each result code maps to a fixed wire number from 0 to 5. Renaming or reordering the
+        // enum members therefore leaves the bytes unchanged. Changing a number here breaks the
+        // matching switch in Read and any peer that decodes it. A value that is not one of the
+        // listed members throws instead of being written.
+        if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.RC_PARTY_INFO_SUCCESS)
+        {
+            if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.RC_ERROR)
+            {
+                if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.RC_PRIVATE_FRIEND_ERROR)
+                {
+                    if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.RC_NOT_PARTY_MEMBER)
+                    {
+                        if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.RC_IS_NOT_EXIST_USER)
+                        {
+                            if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.RC_INVALID_INPUT)
+                                ProtoWriter.ThrowEnumException(b, (object)resultCode);
+                            else
+                                ProtoWriter.WriteInt32(5, b);
+                        }
+                        else
+                            ProtoWriter.WriteInt32(4, b);
+                    }
+                    else
+                        ProtoWriter.WriteInt32(3, b);
+                }
+                else
+                    ProtoWriter.WriteInt32(2, b);
+            }
+            else
+                ProtoWriter.WriteInt32(1, b);
+        }
+        else
+            ProtoWriter.WriteInt32(0, b);
+        // party_no is a signed int32 varint. Values from 0 to 127 take one byte, and a negative
+        // number takes 10 bytes because it is sign-extended.
+        int h = a.party_no;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+        ProtoWriter.WriteInt32(h, b);
+        // A null list and an empty list both write no field 3 at all, so a reader cannot tell them
+        // apart.
+        List<dralelor.HeroSimpleParty> i = a.member;
+        if (i != null)
+        {
+            foreach (dralelor.HeroSimpleParty j in i)
+            {
+                // Each member is written as its own length-prefixed record under tag (3 << 3) | 2
+                // = 0x1A. Entries are not packed together.
+                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+                // StartSubItem and EndSubItem must stay paired around the nested write, so that
+                // the length prefix covers exactly this member's bytes.
+                SubItemToken f = ProtoWriter.StartSubItem((object)j, b);
+                Write(j, b);
+                ProtoWriter.EndSubItem(f, b);
+            }
+        }
+        // Unknown fields kept on the instance are written last, after the known fields. A read
+        // followed by a write therefore keeps data this model does not define.
+        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+    }
+
+    /// <summary>
+    /// Reads fields until ReadFieldHeader returns 0, which marks the end of the message or
+    /// sub-item. When a is null, the instance is created on the first field and registered with the
+    /// reader through NoteObject. Fields may arrive in any order. A scalar field that appears twice
+    /// keeps its last value.
+    /// </summary>
+    private static dralelor.ResFriendPartyInfo Read(dralelor.ResFriendPartyInfo a, ProtoReader b)
+    {
+        // Declared outside the loop. Each field 1 occurrence assigns it before it is stored in
+        // result.
+        dralelor.ResFriendPartyInfo.ResultCode resultCode_1 = default(dralelor.ResFriendPartyInfo.ResultCode);
+        int num;
+        while ((num = b.ReadFieldHeader()) > 0)
+        {
+            int num1;
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (num != 3)
+                    {
+                        // Any field number other than 1, 2 or 3 is kept as extension data rather
+                        // than dropped, so it is written again by Write.
+                        if (a == null)
+                        {
+                            dralelor.ResFriendPartyInfo resFriendPartyInfo = new dralelor.ResFriendPartyInfo();
+                            ProtoReader.NoteObject((object)resFriendPartyInfo, b);
+                            a = resFriendPartyInfo;
+                        }
+                        b.AppendExtensionData((IExtensible)a);
+                    }
+                    else
+                    {
+                        if (a == null)
+                        {
+                            dralelor.ResFriendPartyInfo resFriendPartyInfo = new dralelor.ResFriendPartyInfo();
+                            ProtoReader.NoteObject((object)resFriendPartyInfo, b);
+                            a = resFriendPartyInfo;
+                        }
+                        List<dralelor.HeroSimpleParty> heroSimplePartyList = a.member;
+                        if (heroSimplePartyList == null)
+                            heroSimplePartyList = new List<dralelor.HeroSimpleParty>();
+                        // Remembers the field number so that TryReadFieldHeader below consumes the
+                        // next header only when it is also field 3. Any other header is left for
+                        // the outer loop.
+                        num1 = b.FieldNumber;
+                        do
+                        {
+                            List<dralelor.HeroSimpleParty> heroSimplePartyList_1 = heroSimplePartyList;
+                            SubItemToken subItemToken = ProtoReader.StartSubItem(b);
+                            // Each member is read into a new object; passing null means nothing
+                            // from an earlier entry is reused.
+                            dralelor.HeroSimpleParty heroSimpleParty_1 = DataSerializer.Read((dralelor.HeroSimpleParty)null, b);
+                            ProtoReader.EndSubItem(subItemToken, b);
+                            heroSimplePartyList_1.Add(heroSimpleParty_1);
+                        }
+                        while (b.TryReadFieldHeader(num1));
+                    }
+                }
+                else
+                {
+                    if (a == null)
+                    {
+                        dralelor.ResFriendPartyInfo resFriendPartyInfo = new dralelor.ResFriendPartyInfo();
+                        ProtoReader.NoteObject((object)resFriendPartyInfo, b);
+                        a = resFriendPartyInfo;
+                    }
+                    num1 = b.ReadInt32();
+                    a.party_no = num1;
+                }
+            }
+            else
+            {
+                if (a == null)
+                {
+                    dralelor.ResFriendPartyInfo resFriendPartyInfo = new dralelor.ResFriendPartyInfo();
+                    ProtoReader.NoteObject((object)resFriendPartyInfo, b);
+                    a = resFriendPartyInfo;
+                }
+                num1 = b.ReadInt32();
+                // Wire numbers 0 to 5 map back to the same members that the Write chain uses. Any
+                // other number throws, so a result code this model does not list rejects the whole
+                // message.
+                switch (num1)
+                {
+                    case 0:
+                        resultCode_1 = dralelor.ResFriendPartyInfo.ResultCode.RC_PARTY_INFO_SUCCESS;
+                        break;
+                    case 1:
+                        resultCode_1 = dralelor.ResFriendPartyInfo.ResultCode.RC_ERROR;
+                        break;
+                    case 2:
+                        resultCode_1 = dralelor.ResFriendPartyInfo.ResultCode.RC_PRIVATE_FRIEND_ERROR;
+                        break;
+                    case 3:
+                        resultCode_1 = dralelor.ResFriendPartyInfo.ResultCode.RC_NOT_PARTY_MEMBER;
+                        break;
+                    case 4:
+                        resultCode_1 = dralelor.ResFriendPartyInfo.ResultCode.RC_IS_NOT_EXIST_USER;
+                        break;
+                    case 5:
+                        resultCode_1 = dralelor.ResFriendPartyInfo.ResultCode.RC_INVALID_INPUT;
+                        break;
+                    default:
+                        b.ThrowEnumException(typeof(dralelor.ResFriendPartyInfo.ResultCode), num1);
+                        break;
+                }
+                a.result = resultCode_1;
+            }
+        }
+        // A message with no fields at all still returns a new instance with default values. This
+        // method never returns null.
+        if (a == null)
+        {
+            dralelor.ResFriendPartyInfo resFriendPartyInfo = new dralelor.ResFriendPartyInfo();
+            ProtoReader.NoteObject((object)resFriendPartyInfo, b);
+            a = resFriendPartyInfo;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Writes a bare ResFriendPartyInfo result code under field 1. It uses the same 0 to 5
+    /// numbering as the chain in the message writer, and the two must stay in step.
+    /// </summary>
+    private static void Write(dralelor.ResFriendPartyInfo.ResultCode a, ProtoWriter b)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        switch (a)
+        {
+            case dralelor.ResFriendPartyInfo.ResultCode.RC_PARTY_INFO_SUCCESS:
+                ProtoWriter.WriteInt32(0, b);
+                break;
+            case dralelor.ResFriendPartyInfo.ResultCode.RC_ERROR:
+                ProtoWriter.WriteInt32(1, b);
+                break;
+            case dralelor.ResFriendPartyInfo.ResultCode.RC_PRIVATE_FRIEND_ERROR:
+                ProtoWriter.WriteInt32(2, b);
+                break;
+            case dralelor.ResFriendPartyInfo.ResultCode.RC_NOT_PARTY_MEMBER:
+                ProtoWriter.WriteInt32(3, b);
+                break;
+            case dralelor.ResFriendPartyInfo.ResultCode.RC_IS_NOT_EXIST_USER:
+                ProtoWriter.WriteInt32(4, b);
+                break;
+            case dralelor.ResFriendPartyInfo.ResultCode.RC_INVALID_INPUT:
+                ProtoWriter.WriteInt32(5, b);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(b, (object)a);
+                break;
+        }
+    }
+
+    /// <summary>
+    /// Reads only the varint value. The caller must already have consumed the field header. Numbers
+    /// outside 0 to 5 throw.
+    /// </summary>
+    private static dralelor.ResFriendPartyInfo.ResultCode Read(dralelor.ResFriendPartyInfo.ResultCode a, ProtoReader b)
+    {
+        dralelor.ResFriendPartyInfo.ResultCode resultCode = default(dralelor.ResFriendPartyInfo.ResultCode);
+        int num = b.ReadInt32();
+        switch (num)
+        {
+            case 0:
+                resultCode = dralelor.ResFriendPartyInfo.ResultCode.RC_PARTY_INFO_SUCCESS;
+                break;
+            case 1:
+                resultCode = dralelor.ResFriendPartyInfo.ResultCode.RC_ERROR;
+                break;
+            case 2:
+                resultCode = dralelor.ResFriendPartyInfo.ResultCode.RC_PRIVATE_FRIEND_ERROR;
+                break;
+            case 3:
+                resultCode = dralelor.ResFriendPartyInfo.ResultCode.RC_NOT_PARTY_MEMBER;
+                break;
+            case 4:
+                resultCode = dralelor.ResFriendPartyInfo.ResultCode.RC_IS_NOT_EXIST_USER;
+                break;
+            case 5:
+                resultCode = dralelor.ResFriendPartyInfo.ResultCode.RC_INVALID_INPUT;
+                break;
+            default:
+                b.ThrowEnumException(typeof(dralelor.ResFriendPartyInfo.ResultCode), num);
+                break;
+        }
+        return resultCode;
+    }
+
+    /// <summary>
+    /// Writes a ResFriendReject as field 1 (result) and field 2 (friend_user_sn), then any kept
+    /// unknown fields. Both known fields are always written. The exact-type rule matches the other
+    /// writers.
+    /// </summary>
+    private static void Write(dralelor.ResFriendReject a, ProtoWriter b)
+    {
+        if (((object)a).GetType() != typeof(dralelor.ResFriendReject))
+            TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFriendReject), ((object)a).GetType());
+        dralelor.ResFriendReject.ResultCode c = a.result;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        dralelor.ResFriendReject.ResultCode resultCode = c;
+        // The three result codes map to 0, 1 and 2. Any other value throws before anything more is
+        // written for this message.
+        if (resultCode != dralelor.ResFriendReject.ResultCode.RC_REJECT_SUCCESS)
+        {
+            if (resultCode != dralelor.ResFriendReject.ResultCode.RC_ERROR)
+            {
+                if (resultCode != dralelor.ResFriendReject.ResultCode.RC_NOT_EXIST_REQUEST)
+                    ProtoWriter.ThrowEnumException(b, (object)resultCode);
+                else
+                    ProtoWriter.WriteInt32(2, b);
+            }
+            else
+                ProtoWriter.WriteInt32(1, b);
+        }
+        else
+            ProtoWriter.WriteInt32(0, b);
+        // friend_user_sn is an int64 varint under tag (2 << 3) | 0 = 0x10. For example, 300 is
+        // encoded as the two bytes 0xAC 0x02.
+        long d = a.friend_user_sn;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+        ProtoWriter.WriteInt64(d, b);
+        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+    }
+
+    /// <summary>
+    /// Follows the same read pattern as the other readers: the instance is created on the first
+    /// field, unknown field numbers are kept as extension data, and the result is never null.
+    /// </summary>
+    private static dralelor.ResFriendReject Read(dralelor.ResFriendReject a, ProtoReader b)
+    {
+        dralelor.ResFriendReject.ResultCode resultCode_1 = default(dralelor.ResFriendReject.ResultCode);
+        int num;
+        while ((num = b.ReadFieldHeader()) > 0)
+        {
+            // These case numbers must match the field numbers used in Write: 1 for result and 2
+            // for friend_user_sn.
+            switch (num)
+            {
+                case 1:
+                    if (a == null)
+                    {
+                        dralelor.ResFriendReject resFriendReject = new dralelor.ResFriendReject();
+                        ProtoReader.NoteObject((object)resFriendReject, b);
+                        a = resFriendReject;
+                    }
+                    int num1 = b.ReadInt32();
+                    switch (num1)
+                    {
+                        case 0:
+                            resultCode_1 = dralelor.ResFriendReject.ResultCode.RC_REJECT_SUCCESS;
+                            break;
+                        case 1:
+                            resultCode_1 = dralelor.ResFriendReject.ResultCode.RC_ERROR;
+                            break;
+                        case 2:
+                            resultCode_1 = dralelor.ResFriendReject.ResultCode.RC_NOT_EXIST_REQUEST;
+                            break;
+                        default:
+                            // A value outside 0 to 2 throws, even when every other field in the
+                            // message is valid.
+                            b.ThrowEnumException(typeof(dralelor.ResFriendReject.ResultCode), num1);
+                            break;
+                    }
+                    a.result = resultCode_1;
+                    continue;
+                case 2:
+                    if (a == null)
+                    {
+                        dralelor.ResFriendReject resFriendReject = new dralelor.ResFriendReject();
+                        ProtoReader.NoteObject((object)resFriendReject, b);
+                        a = resFriendReject;
+                    }
+                    long num2 = b.ReadInt64();
+                    a.friend_user_sn = num2;
+                    continue;
+                default:
+                    if (a == null)
+                    {
+                        dralelor.ResFriendReject resFriendReject = new dralelor.ResFriendReject();
+                        ProtoReader.NoteObject((object)resFriendReject, b);
+                        a = resFriendReject;
+                    }
+                    b.AppendExtensionData((IExtensible)a);
+                    continue;
+            }
+        }
+        if (a == null)
+        {
+            dralelor.ResFriendReject resFriendReject = new dralelor.ResFriendReject();
+            ProtoReader.NoteObject((object)resFriendReject, b);
+            a = resFriendReject;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Writes a bare ResFriendReject result code under field 1. The numbering must stay identical
+    /// to the message writer and to both readers.
+    /// </summary>
+    private static void Write(dralelor.ResFriendReject.ResultCode a, ProtoWriter b)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        switch (a)
+        {
+            case dralelor.ResFriendReject.ResultCode.RC_REJECT_SUCCESS:
+                ProtoWriter.WriteInt32(0, b);
+                break;
+            case dralelor.ResFriendReject.ResultCode.RC_ERROR:
+                ProtoWriter.WriteInt32(1, b);
+                break;
+            case dralelor.ResFriendReject.ResultCode.RC_NOT_EXIST_REQUEST:
+                ProtoWriter.WriteInt32(2, b);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(b, (object)a);
+                break;
+        }
+    }
+
+    /// <summary>
+    /// Reads only the value, because the header has already been consumed. Numbers outside 0 to 2
+    /// throw.
+    /// </summary>
+    private static dralelor.ResFriendReject.ResultCode Read(dralelor.ResFriendReject.ResultCode a, ProtoReader b)
+    {
+        dralelor.ResFriendReject.ResultCode resultCode = default(dralelor.ResFriendReject.ResultCode);
+        int num = b.ReadInt32();
+        switch (num)
+        {
+            case 0:
+                resultCode = dralelor.ResFriendReject.ResultCode.RC_REJECT_SUCCESS;
+                break;
+            case 1:
+                resultCode = dralelor.ResFriendReject.ResultCode.RC_ERROR;
+                break;
+            case 2:
+                resultCode = dralelor.ResFriendReject.ResultCode.RC_NOT_EXIST_REQUEST;
+                break;
+            default:
+                b.ThrowEnumException(typeof(dralelor.ResFriendReject.ResultCode), num);
+                break;
+        }
+        return resultCode;
+    }
+
+    /// <summary>
+    /// Writes a ResFriendSendDP as fields 1 to 4 (result, friend_sn, lastest_dp_send_time,
+    /// send_dp_count), then any kept unknown fields. All four fields are written even when they are
+    /// zero.
+    /// </summary>
+    private static void Write(dralelor.ResFriendSendDP a, ProtoWriter b)
+    {
+        if (((object)a).GetType() != typeof(dralelor.ResFriendSendDP))
+            TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFriendSendDP), ((object)a).GetType());
+        dralelor.ResFriendSendDP.ResultCode h = a.result;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        dralelor.ResFriendSendDP.ResultCode resultCode = h;
+        // The seven result codes map to 0 through 6 in the order tested here. A value that is not
+        // listed throws.
+        if (resultCode != dralelor.ResFriendSendDP.ResultCode.RC_SEND_DP_SUCCESS)
+        {
+            if (resultCode != dralelor.ResFriendSendDP.ResultCode.RC_ERROR)
+            {
+                if (resultCode != dralelor.ResFriendSendDP.ResultCode.RC_PRIVATE_FRIEND_ERROR)
+                {
+                    if (resultCode != dralelor.ResFriendSendDP.ResultCode.RC_IS_NOT_EXIST_COMMUNITYFRIEND)
+                    {
+                        if (resultCode != dralelor.ResFriendSendDP.ResultCode.RC_INVALID_INPUT)
+                        {
+                            if (resultCode != dralelor.ResFriendSendDP.ResultCode.RC_COMMUNIT_DP_REQ_NONE_ERROR)
+                            {
+                                if (resultCode != dralelor.ResFriendSendDP.ResultCode.RC_COMMUNIT_DP_REQ_OVERBOUNDARY_ERROR)
+                                    ProtoWriter.ThrowEnumException(b, (object)resultCode);
+                                else
+                                    ProtoWriter.WriteInt32(6, b);
+                            }
+                            else
+                                ProtoWriter.WriteInt32(5, b);
+                        }
+                        else
+                            ProtoWriter.WriteInt32(4, b);
+                    }
+                    else
+                        ProtoWriter.WriteInt32(3, b);
+                }
+                else
+                    ProtoWriter.WriteInt32(2, b);
+            }
+            else
+                ProtoWriter.WriteInt32(1, b);
+        }
+        else
+            ProtoWriter.WriteInt32(0, b);
+        long i = a.friend_sn;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+        ProtoWriter.WriteInt64(i, b);
+        // lastest_dp_send_time is written as a raw int64 with no conversion. Its meaning is
+        // whatever the caller stored in it.
+        long j = a.lastest_dp_send_time;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+        ProtoWriter.WriteInt64(j, b);
+        // send_dp_count is an int32 varint. A negative count would take 10 bytes on the wire.
+        int k = a.send_dp_count;
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
+        ProtoWriter.WriteInt32(k, b);
+        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+    }
+
+    /// <summary>
+    /// Follows the same read pattern: the instance is created on the first field, field numbers 1
+    /// to 4 match Write, and other numbers are kept as extension data.
+    /// </summary>
+    private static dralelor.ResFriendSendDP Read(dralelor.ResFriendSendDP a, ProtoReader b)
+    {
+        dralelor.ResFriendSendDP.ResultCode resultCode_1 = default(dralelor.ResFriendSendDP.ResultCode);
+        int num;
+        while ((num = b.ReadFieldHeader()) > 0)
+        {
+            int num1;
+            long num2;
+            switch (num)
+            {
+                case 1:
+                    if (a == null)
+                    {
+                        dralelor.ResFriendSendDP resFriendSendDp = new dralelor.ResFriendSendDP();
+                        ProtoReader.NoteObject((object)resFriendSendDp, b);
+                        a = resFriendSendDp;
+                    }
+                    // Numbers 0 to 6 map to the same members as the Write chain, and any other
+                    // number throws.
+                    num1 = b.ReadInt32();
+                    switch (num1)
+                    {
+                        case 0:
+                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.RC_SEND_DP_SUCCESS;
+                            break;
+                        case 1:
+                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.RC_ERROR;
+                            break;
+                        case 2:
+                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.RC_PRIVATE_FRIEND_ERROR;
+                            break;
+                        case 3:
+                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.RC_IS_NOT_EXIST_COMMUNITYFRIEND;
+                            break;
+                        case 4:
+                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.RC_INVALID_INPUT;
+                            break;
+                        case 5:
+                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.RC_COMMUNIT_DP_REQ_NONE_ERROR;
+                            break;
+                        case 6:
+                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.RC_COMMUNIT_DP_REQ_OVERBOUNDARY_ERROR;
+                            break;
+                        default:
+                            b.ThrowEnumException(typeof(dralelor.ResFriendSendDP.ResultCode), num1);
+                            break;
+                    }
+                    a.result = resultCode_1;
+                    continue;
+                case 2:
+                    if (a == null)
+                    {
+                        dralelor.ResFriendSendDP resFriendSendDp = new dralelor.ResFriendSendDP();
+                        ProtoReader.NoteObject((object)resFriendSendDp, b);
+                        a = resFriendSendDp;
+                    }
+                    // Field 2 and field 3 both read as int64, so swapping their case numbers would
+                    // silently exchange friend_sn and lastest_dp_send_time.
+                    num2 = b.ReadInt64();
+                    a.friend_sn = num2;
+                    continue;
+                case 3:
+                    if (a == null)
+                    {
+                        dralelor.ResFriendSendDP resFriendSendDp = new dralelor.ResFriendSendDP();
+                        ProtoReader.NoteObject((object)resFriendSendDp, b);
+                        a = resFriendSendDp;
+                    }
+                    num2 = b.ReadInt64();
+                    a.lastest_dp_send_time = num2;
+                    continue;
+                case 4:
+                    if (a == null)
+                    {
+                        dralelor.ResFriendSendDP resFriendSendDp = new dralelor.ResFriendSendDP();
+                        ProtoReader.NoteObject((object)resFriendSendDp, b);
+                        a = resFriendSendDp;
+                    }
+                    num1 = b.ReadInt32();
+                    a.send_dp_count = num1;
+                    continue;
+                default:
+                    if (a == null)
+                    {
+                        dralelor.ResFriendSendDP resFriendSendDp = new dralelor.ResFriendSendDP();
+                        ProtoReader.NoteObject((object)resFriendSendDp, b);
+                        a = resFriendSendDp;
+                    }
+                    b.AppendExtensionData((IExtensible)a);
+                    continue;
+            }
+        }
+        if (a == null)
+        {
+            dralelor.ResFriendSendDP resFriendSendDp = new dralelor.ResFriendSendDP();
+            ProtoReader.NoteObject((object)resFriendSendDp, b);
+            a = resFriendSendDp;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Writes a bare ResFriendSendDP result code under field 1, using the same 0 to 6 numbering as
+    /// the message writer.
+    /// </summary>
+    private static void Write(dralelor.ResFriendSendDP.ResultCode a, ProtoWriter b)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        switch (a)
+        {
+            case dralelor.ResFriendSendDP.ResultCode.RC_SEND_DP_SUCCESS:
+                ProtoWriter.WriteInt32(0, b);
+                break;
+            case dralelor.ResFriendSendDP.ResultCode.RC_ERROR:
+                ProtoWriter.WriteInt32(1, b);
+                break;
+            case dralelor.ResFriendSendDP.ResultCode.RC_PRIVATE_FRIEND_ERROR:
+                ProtoWriter.WriteInt32(2, b);
+                break;
+            case dralelor.ResFriendSendDP.ResultCode.RC_IS_NOT_EXIST_COMMUNITYFRIEND:
+                ProtoWriter.WriteInt32(3, b);
+                break;
+            case dralelor.ResFriendSendDP.ResultCode.RC_INVALID_INPUT:
+                ProtoWriter.WriteInt32(4, b);
+                break;
+            case dralelor.ResFriendSendDP.ResultCode.RC_COMMUNIT_DP_REQ_NONE_ERROR:
+                ProtoWriter.WriteInt32(5, b);
+                break;
+            case dralelor.ResFriendSendDP.ResultCode.RC_COMMUNIT_DP_REQ_OVERBOUNDARY_ERROR:
+                ProtoWriter.WriteInt32(6, b);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(b, (object)a);
+                break;
+        }
+    }
+
+    /// <summary>
+    /// Reads only the value after the caller has consumed the header. Numbers outside 0 to 6 throw.
+    /// </summary>
+    private static dralelor.ResFriendSendDP.ResultCode Read(dralelor.ResFriendSendDP.ResultCode a, ProtoReader b)
+    {
+        dralelor.ResFriendSendDP.ResultCode resultCode = default(dralelor.ResFriendSendDP.ResultCode);
+        int num = b.ReadInt32();
+        switch (num)
+        {
+            case 0:
+                resultCode = dralelor.ResFriendSendDP.ResultCode.RC_SEND_DP_SUCCESS;
+                break;
+            case 1:
+                resultCode = dralelor.ResFriendSendDP.ResultCode.RC_ERROR;
+                break;
+            case 2:
+                resultCode = dralelor.ResFriendSendDP.ResultCode.RC_PRIVATE_FRIEND_ERROR;
+                break;
+            case 3:
+                resultCode = dralelor.ResFriendSendDP.ResultCode.RC_IS_NOT_EXIST_COMMUNITYFRIEND;
+                break;
+            case 4:
+                resultCode = dralelor.ResFriendSendDP.ResultCode.RC_INVALID_INPUT;
+                break;
+            case 5:
+                resultCode = dralelor.ResFriendSendDP.ResultCode.RC_COMMUNIT_DP_REQ_NONE_ERROR;
+                break;
+            case 6:
+                resultCode = dralelor.ResFriendSendDP.ResultCode.RC_COMMUNIT_DP_REQ_OVERBOUNDARY_ERROR;
+                break;
+            default:
+                b.ThrowEnumException(typeof(dralelor.ResFriendSendDP.ResultCode), num);
+                break;
+        }
+        return resultCode;
+    }
+
+    /// <summary>
+    /// Writes a ResFriendSendGiftForKakao. Field 1 (result) is always written. Field 2 (info) is
+    /// written only when it is not null. Kept unknown fields are written last.
+    /// </summary>
+    private static void Write(dralelor.ResFriendSendGiftForKakao a, ProtoWriter b)
+    {
+        if (((object)a).GetType() != typeof(dralelor.ResFriendSendGiftForKakao))
+            TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFriendSendGiftForKakao), ((object)a).GetType());
+        dralelor.ResFriendSendGiftForKakao.ResultCode e = a.result;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        dralelor.ResFriendSendGiftForKakao.ResultCode resultCode = e;
+        // The six result codes map to 0 through 5, and any other value throws.
+        if (resultCode != dralelor.ResFriendSendGiftForKakao.ResultCode.RC_SEND_GIFT_SUCCESS)
+        {
+            if (resultCode != dralelor.ResFriendSendGiftForKakao.ResultCode.RC_ERROR)
+            {
+                if (resultCode != dralelor.ResFriendSendGiftForKakao.ResultCode.RC_PRIVATE_FRIEND_ERROR)
+                {
+                    if (resultCode != dralelor.ResFriendSendGiftForKakao.ResultCode.RC_WAIT_FOR_FRIEND_CONFIRM)
+                    {
+                        if (resultCode != dralelor.ResFriendSendGiftForKakao.ResultCode.RC_NOT_EXIST_FRIEND)
+                        {
+                            if (resultCode != dralelor.ResFriendSendGiftForKakao.ResultCode.RC_NOT_EXIST_USER)
+                                ProtoWriter.ThrowEnumException(b, (object)resultCode);
+                            else
+                                ProtoWriter.WriteInt32(5, b);
+                        }
+                        else
+                            ProtoWriter.WriteInt32(4, b);
+                    }
+                    else
+                        ProtoWriter.WriteInt32(3, b);
+                }
+                else
+                    ProtoWriter.WriteInt32(2, b);
+            }
+            else
+                ProtoWriter.WriteInt32(1, b);
+        }
+        else
+            ProtoWriter.WriteInt32(0, b);
+        dralelor.FriendInfoForKakao f = a.info;
+        // A null info writes no field 2, so a reader keeps its own default for info. When present,
+        // the record uses tag (2 << 3) | 2 = 0x12 and a length prefix.
+        if (f != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+            SubItemToken c = ProtoWriter.StartSubItem((object)f, b);
+            Write(f, b);
+            ProtoWriter.EndSubItem(c, b);
+        }
+        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+    }
+
+    /// <summary>
+    /// Follows the same read pattern: the instance is created on the first field, unknown field
+    /// numbers are kept as extension data, and the result is never null.
+    /// </summary>
+    private static dralelor.ResFriendSendGiftForKakao Read(dralelor.ResFriendSendGiftForKakao a, ProtoReader b)
+    {
+        dralelor.ResFriendSendGiftForKakao.ResultCode resultCode_1 = default(dralelor.ResFriendSendGiftForKakao.ResultCode);
+        int num;
+        while ((num = b.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if (a == null)
+                    {
+                        dralelor.ResFriendSendGiftForKakao resFriendSendGiftForKakao = new dralelor.ResFriendSendGiftForKakao();
+                        ProtoReader.NoteObject((object)resFriendSendGiftForKakao, b);
+                        a = resFriendSendGiftForKakao;
+                    }
+                    int num1 = b.ReadInt32();
+                    // Numbers 0 to 5 map to the same members as the Write chain, and any other
+                    // number throws.
+                    switch (num1)
+                    {
+                        case 0:
+                            resultCode_1 = dralelor.ResFriendSendGiftForKakao.ResultCode.RC_SEND_GIFT_SUCCESS;
+                            break;
+                        case 1:
+                            resultCode_1 = dralelor.ResFriendSendGiftForKakao.ResultCode.RC_ERROR;
+                            break;
+                        case 2:
+                            resultCode_1 = dralelor.ResFriendSendGiftForKakao.ResultCode.RC_PRIVATE_FRIEND_ERROR;
+                            break;
+                        case 3:
+                            resultCode_1 = dralelor.ResFriendSendGiftForKakao.ResultCode.RC_WAIT_FOR_FRIEND_CONFIRM;
+                            break;
+                        case 4:
+                            resultCode_1 = dralelor.ResFriendSendGiftForKakao.ResultCode.RC_NOT_EXIST_FRIEND;
+                            break;
+                        case 5:
+                            resultCode_1 = dralelor.ResFriendSendGiftForKakao.ResultCode.RC_NOT_EXIST_USER;
+                            break;
+                        default:
+                            b.ThrowEnumException(typeof(dralelor.ResFriendSendGiftForKakao.ResultCode), num1);
+                            break;
+                    }
+                    a.result = resultCode_1;
+                    continue;
+                case 2:
+                    if (a == null)
+                    {
+                        dralelor.ResFriendSendGiftForKakao resFriendSendGiftForKakao = new dralelor.ResFriendSendGiftForKakao();
+                        ProtoReader.NoteObject((object)resFriendSendGiftForKakao, b);
+                        a = resFriendSendGiftForKakao;
+                    }
+                    // The current info is passed to Read as the target, rather than null, so a
+                    // second field 2 occurrence is read against the object from the first.
+                    dralelor.FriendInfoForKakao friendInfoForKakao_1 = a.info;
+                    SubItemToken subItemToken = ProtoReader.StartSubItem(b);
+                    dralelor.FriendInfoForKakao friendInfoForKakao_2 = DataSerializer.Read(friendInfoForKakao_1, b);
+                    ProtoReader.EndSubItem(subItemToken, b);
+                    dralelor.FriendInfoForKakao friendInfoForKakao_3 = friendInfoForKakao_2;
+                    // info is replaced only when Read returns an object. A null result leaves the
+                    // current value in place.
+                    if (friendInfoForKakao_3 != null)
+                    {
+                        a.info = friendInfoForKakao_3;
+                        continue;
+                    }
+                    continue;
+                default:
+                    if (a == null)
+                    {
+                        dralelor.ResFriendSendGiftForKakao resFriendSendGiftForKakao = new dralelor.ResFriendSendGiftForKakao();
+                        ProtoReader.NoteObject((object)resFriendSendGiftForKakao, b);
+                        a = resFriendSendGiftForKakao;
+                    }
+                    b.AppendExtensionData((IExtensible)a);
+                    continue;
+            }
+        }
+        if (a == null)
+        {
+            dralelor.ResFriendSendGiftForKakao resFriendSendGiftForKakao = new dralelor.ResFriendSendGiftForKakao();
+            ProtoReader.NoteObject((object)resFriendSendGiftForKakao, b);
+            a = resFriendSendGiftForKakao;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Writes a bare ResFriendSendGiftForKakao result code under field 1, using the same 0 to 5
+    /// numbering as the message writer.
+    /// </summary>
+    private static void Write(dralelor.ResFriendSendGiftForKakao.ResultCode a, ProtoWriter b)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        switch (a)
+        {
+            case dralelor.ResFriendSendGiftForKakao.ResultCode.RC_SEND_GIFT_SUCCESS:
+                ProtoWriter.WriteInt32(0, b);
+                break;
+            case dralelor.ResFriendSendGiftForKakao.ResultCode.RC_ERROR:
+                ProtoWriter.WriteInt32(1, b);
+                break;
+            case dralelor.ResFriendSendGiftForKakao.ResultCode.RC_PRIVATE_FRIEND_ERROR:
+                ProtoWriter.WriteInt32(2, b);
+                break;
+            case dralelor.ResFriendSendGiftForKakao.ResultCode.RC_WAIT_FOR_FRIEND_CONFIRM:
+                ProtoWriter.WriteInt32(3, b);
+                break;
+            case dralelor.ResFriendSendGiftForKakao.ResultCode.RC_NOT_EXIST_FRIEND:
+                ProtoWriter.WriteInt32(4, b);
+                break;
+            case dralelor.ResFriendSendGiftForKakao.ResultCode.RC_NOT_EXIST_USER:
+                ProtoWriter.WriteInt32(5, b);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(b, (object)a);
+                break;
+        }
+    }
+
+    /// <summary>
+    /// Reads only the value after the caller has consumed the header. Numbers outside 0 to 5 throw.
+    /// </summary>
+    private static dralelor.ResFriendSendGiftForKakao.ResultCode Read(dralelor.ResFriendSendGiftForKakao.ResultCode a, ProtoReader b)
+    {
+        dralelor.ResFriendSendGiftForKakao.ResultCode resultCode = default(dralelor.ResFriendSendGiftForKakao.ResultCode);
+        int num = b.ReadInt32();
+        switch (num)
+        {
+            case 0:
+                resultCode = dralelor.ResFriendSendGiftForKakao.ResultCode.RC_SEND_GIFT_SUCCESS;
+                break;
+            case 1:
+                resultCode = dralelor.ResFriendSendGiftForKakao.ResultCode.RC_ERROR;
+                break;
+            case 2:
+                resultCode = dralelor.ResFriendSendGiftForKakao.ResultCode.RC_PRIVATE_FRIEND_ERROR;
+                break;
+            case 3:
+                resultCode = dralelor.ResFriendSendGiftForKakao.ResultCode.RC_WAIT_FOR_FRIEND_CONFIRM;
+                break;
+            case 4:
+                resultCode = dralelor.ResFriendSendGiftForKakao.ResultCode.RC_NOT_EXIST_FRIEND;
+                break;
+            case 5:
+                resultCode = dralelor.ResFriendSendGiftForKakao.ResultCode.RC_NOT_EXIST_USER;
+                break;
+            default:
+                b.ThrowEnumException(typeof(dralelor.ResFriendSendGiftForKakao.ResultCode), num);
+                break;
+        }
+        return resultCode;
+    }
+}
