@@ -9,7 +9,7 @@ namespace dralelor {
 	/// field on the wire, so a renamed property still reads old data but a changed tag number does
 	/// not.
 	/// </summary>
-	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(@"GuildUserInfo")]
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GuildUserInfo")]
 	public class GuildUserInfo : global::ProtoBuf.IExtensible
 	{
 		/// <summary>
@@ -60,7 +60,7 @@ namespace dralelor {
 	/// One entry of a guild level-up history list, tying a user to the values shown beside that
 	/// entry.
 	/// </summary>
-	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(@"GuildLevelUpHistoryInfo")]
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GuildLevelUpHistoryInfo")]
 	public class GuildLevelUpHistoryInfo : global::ProtoBuf.IExtensible
 	{
 		private long _user_sn;
@@ -118,7 +118,7 @@ namespace dralelor {
 	/// One entry of a guild skill-up history list. It repeats the user fields of
 	/// GuildLevelUpHistoryInfo at the same tags 1 to 3, then adds gold and type.
 	/// </summary>
-	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(@"GuildSkillUpHistoryInfo")]
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GuildSkillUpHistoryInfo")]
 	public class GuildSkillUpHistoryInfo : global::ProtoBuf.IExtensible
 	{
 		private long _user_sn;
@@ -182,7 +182,7 @@ namespace dralelor {
 	/// <summary>
 	/// Current state of one guild skill: its type, level and gold value.
 	/// </summary>
-	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(@"GuildSkillInfo")]
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GuildSkillInfo")]
 	public class GuildSkillInfo : global::ProtoBuf.IExtensible
 	{
 		private int _type;
@@ -218,7 +218,7 @@ namespace dralelor {
 	/// One time window within a guild event season. The window is identified by sn, separate from
 	/// the event's own sn.
 	/// </summary>
-	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(@"GuildEventTimeInfo")]
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GuildEventTimeInfo")]
 	public class GuildEventTimeInfo : global::ProtoBuf.IExtensible
 	{
 		/// <summary>
@@ -258,7 +258,7 @@ namespace dralelor {
 	/// Definition of a guild event season: display text, season bounds, time windows and scoring
 	/// values.
 	/// </summary>
-	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(@"GuildEventInfo")]
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GuildEventInfo")]
 	public class GuildEventInfo : global::ProtoBuf.IExtensible
 	{
 		private long _sn;
@@ -387,7 +387,7 @@ namespace dralelor {
 	/// A time-bounded special effect. The hero, element, content, target and effect type select
 	/// where it applies, and a min/max pair bounds its value.
 	/// </summary>
-	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(@"SpecialEffectInfo")]
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"SpecialEffectInfo")]
 	public class SpecialEffectInfo : global::ProtoBuf.IExtensible
 	{
 		private long _start_date;
@@ -474,7 +474,7 @@ namespace dralelor {
 	/// One user's standing in a guild event: match counts, gmp total, current opponent and a
 	/// started flag.
 	/// </summary>
-	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(@"GuildEventUser")]
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GuildEventUser")]
 	public class GuildEventUser : global::ProtoBuf.IExtensible
 	{
 		private long _sn;
@@ -559,7 +559,7 @@ namespace dralelor {
 	/// <summary>
 	/// A guild's rank and gmp in an event ranking list.
 	/// </summary>
-	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(@"GuildEventRank")]
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GuildEventRank")]
 	public class GuildEventRank : global::ProtoBuf.IExtensible
 	{
 		private long _guild_sn;
@@ -595,7 +595,7 @@ namespace dralelor {
 	/// Compact record of one guild event PvP match from a user's side. It holds both players' nick
 	/// and sn, the result, and the gmp gained.
 	/// </summary>
-	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(@"GuildEventPvPVSLogSimple")]
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GuildEventPvPVSLogSimple")]
 	public class GuildEventPvPVSLogSimple : global::ProtoBuf.IExtensible
 	{
 		/// <summary>
@@ -675,7 +675,7 @@ namespace dralelor {
 	/// Reward for one rank band in one league, with up to four reward slots. Each slot is a type,
 	/// an index and a count.
 	/// </summary>
-	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(@"GuildEventRewardInfo")]
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GuildEventRewardInfo")]
 	public class GuildEventRewardInfo : global::ProtoBuf.IExtensible
 	{
 		/// <summary>
@@ -804,7 +804,7 @@ namespace dralelor {
 	/// Request to create a new account. It carries login credentials, client platform data, the
 	/// install market, user type flags, country and two nested provider-specific messages.
 	/// </summary>
-	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(@"ReqCreateUser")]
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"ReqCreateUser")]
 	public class ReqCreateUser : global::ProtoBuf.IExtensible
 	{
 		private string _id;

@@ -1,4 +1,3 @@
-using PDefine;
 using System;
 using System.Collections.Generic;
 

@@ -1,7 +1,5 @@
 using ProtoBuf;
 using System.Runtime.CompilerServices;
-using gf;
-using gf.rbac;
 
 namespace dralelor
 {

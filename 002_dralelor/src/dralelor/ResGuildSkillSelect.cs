@@ -1,6 +1,6 @@
 namespace dralelor
 {
-	[global::System.CodeDom.Compiler.GeneratedCode("protogen", global::ProtoBuf.Meta.RuntimeTypeModel.ToolsVersion)]
+	[global::System.CodeDom.Compiler.GeneratedCode("protogen", "2.4.4")]
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="ResGuildSkillSelect")]
 	public partial class ResGuildSkillSelect : global::ProtoBuf.IExtensible
 	{
@@ -19,7 +19,7 @@ namespace dralelor
 		/// Values run from 0 to 8 with no gaps. The serializer range-checks against the first and
 		/// last member, so a new code must extend the end of the run.
 		/// </summary>
-		[global::System.CodeDom.Compiler.GeneratedCode("protogen", global::ProtoBuf.Meta.RuntimeTypeModel.ToolsVersion)]
+		[global::System.CodeDom.Compiler.GeneratedCode("protogen", "2.4.4")]
 		[global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
 		public enum ResultCode
 		{

@@ -1,6 +1,6 @@
 namespace dralelor
 {
-	[global::System.CodeDom.Compiler.GeneratedCode("protogen", global::ProtoBuf.Meta.RuntimeTypeModel.ToolsVersion)]
+	[global::System.CodeDom.Compiler.GeneratedCode("protogen", "2.4.4")]
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="ResGuildSkillUp")]
 	public partial class ResGuildSkillUp : global::ProtoBuf.IExtensible
 	{
@@ -20,7 +20,7 @@ namespace dralelor
 		/// Must stay contiguous from 0. The reader accepts only SUCCESS through ERROR_LOCK_STATE,
 		/// and the writer's switch must list every member.
 		/// </summary>
-		[global::System.CodeDom.Compiler.GeneratedCode("protogen", global::ProtoBuf.Meta.RuntimeTypeModel.ToolsVersion)]
+		[global::System.CodeDom.Compiler.GeneratedCode("protogen", "2.4.4")]
 		[global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
 		public enum ResultCode
 		{

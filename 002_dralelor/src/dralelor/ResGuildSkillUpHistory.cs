@@ -1,6 +1,6 @@
 namespace dralelor
 {
-	[global::System.CodeDom.Compiler.GeneratedCode("protogen", global::ProtoBuf.Meta.RuntimeTypeModel.ToolsVersion)]
+	[global::System.CodeDom.Compiler.GeneratedCode("protogen", "2.4.4")]
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="ResGuildSkillUpHistory")]
 	public partial class ResGuildSkillUpHistory : global::ProtoBuf.IExtensible
 	{
@@ -11,7 +11,7 @@ namespace dralelor
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<dralelor.GuildSkillUpHistoryInfo> _list = new global::System.Collections.Generic.List<dralelor.GuildSkillUpHistoryInfo>();
 		private global::ProtoBuf.IExtension __pbn__extensionData;
-		[global::System.CodeDom.Compiler.GeneratedCode("protogen", global::ProtoBuf.Meta.RuntimeTypeModel.ToolsVersion)]
+		[global::System.CodeDom.Compiler.GeneratedCode("protogen", "2.4.4")]
 		[global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
 		public enum ResultCode
 		{
