@@ -15,24 +15,24 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// Only satisfies definite assignment: each accepted value overwrites it, and the default
 		// branch throws.
-		dralelor.eSkillEnchantBonus result = global::dralelor.eSkillEnchantBonus.SkillEnchantBonus_0;
+		dralelor.eSkillEnchantBonus result = global::dralelor.eSkillEnchantBonus.SKILL_ENCHANT_BONUS_NONE;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-			result = dralelor.eSkillEnchantBonus.SkillEnchantBonus_0;
+			result = dralelor.eSkillEnchantBonus.SKILL_ENCHANT_BONUS_NONE;
 			break;
 			case 1:
-			result = dralelor.eSkillEnchantBonus.SkillEnchantBonus_1;
+			result = dralelor.eSkillEnchantBonus.SKILL_ENCHANT_BONUS_COOLTIME;
 			break;
 			case 2:
-			result = dralelor.eSkillEnchantBonus.SkillEnchantBonus_2;
+			result = dralelor.eSkillEnchantBonus.SKILL_ENCHANT_BONUS_TURN;
 			break;
 			case 3:
-			result = dralelor.eSkillEnchantBonus.SkillEnchantBonus_3;
+			result = dralelor.eSkillEnchantBonus.SKILL_ENCHANT_BONUS_RATE;
 			break;
 			case 4:
-			result = dralelor.eSkillEnchantBonus.SkillEnchantBonus_4;
+			result = dralelor.eSkillEnchantBonus.SKILL_ENCHANT_BONUS_END;
 			break;
 			default:
 			// ThrowEnumException throws, carrying the enum type and the raw number. The break is
@@ -58,19 +58,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
 		switch(x)
 		{
-			case dralelor.eSkillEnchantBonusGrade.none:
+			case dralelor.eSkillEnchantBonusGrade.SKILL_ENCHANT_BONUS_GRADE_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
 			break;
-			case dralelor.eSkillEnchantBonusGrade.eSGrade:
+			case dralelor.eSkillEnchantBonusGrade.SKILL_ENCHANT_BONUS_GRADE_MIN:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
 			break;
-			case dralelor.eSkillEnchantBonusGrade.sGrade:
+			case dralelor.eSkillEnchantBonusGrade.SKILL_ENCHANT_BONUS_GRADE_MIDDLE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
 			break;
-			case dralelor.eSkillEnchantBonusGrade.rGrade:
+			case dralelor.eSkillEnchantBonusGrade.SKILL_ENCHANT_BONUS_GRADE_MAX:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
 			break;
-			case dralelor.eSkillEnchantBonusGrade.iGrade:
+			case dralelor.eSkillEnchantBonusGrade.SKILL_ENCHANT_BONUS_GRADE_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
 			break;
 			default:
@@ -87,24 +87,24 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static dralelor.eSkillEnchantBonusGrade Read(dralelor.eSkillEnchantBonusGrade x, ProtoBuf.ProtoReader source)
 	{
-		dralelor.eSkillEnchantBonusGrade result = global::dralelor.eSkillEnchantBonusGrade.none;
+		dralelor.eSkillEnchantBonusGrade result = global::dralelor.eSkillEnchantBonusGrade.SKILL_ENCHANT_BONUS_GRADE_NONE;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-			result = dralelor.eSkillEnchantBonusGrade.none;
+			result = dralelor.eSkillEnchantBonusGrade.SKILL_ENCHANT_BONUS_GRADE_NONE;
 			break;
 			case 1:
-			result = dralelor.eSkillEnchantBonusGrade.eSGrade;
+			result = dralelor.eSkillEnchantBonusGrade.SKILL_ENCHANT_BONUS_GRADE_MIN;
 			break;
 			case 2:
-			result = dralelor.eSkillEnchantBonusGrade.sGrade;
+			result = dralelor.eSkillEnchantBonusGrade.SKILL_ENCHANT_BONUS_GRADE_MIDDLE;
 			break;
 			case 3:
-			result = dralelor.eSkillEnchantBonusGrade.rGrade;
+			result = dralelor.eSkillEnchantBonusGrade.SKILL_ENCHANT_BONUS_GRADE_MAX;
 			break;
 			case 4:
-			result = dralelor.eSkillEnchantBonusGrade.iGrade;
+			result = dralelor.eSkillEnchantBonusGrade.SKILL_ENCHANT_BONUS_GRADE_END;
 			break;
 			default:
 			source.ThrowEnumException(typeof(dralelor.eSkillEnchantBonusGrade), value);
@@ -123,28 +123,28 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
 		switch(x)
 		{
-			case dralelor.eSkillGrade.isNull:
+			case dralelor.eSkillGrade.SKILL_GRADE_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
 			break;
-			case dralelor.eSkillGrade.nomal:
+			case dralelor.eSkillGrade.SKILL_GRADE_1:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
 			break;
-			case dralelor.eSkillGrade.eSGrade:
+			case dralelor.eSkillGrade.SKILL_GRADE_2:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
 			break;
-			case dralelor.eSkillGrade.rGrade:
+			case dralelor.eSkillGrade.SKILL_GRADE_3:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
 			break;
-			case dralelor.eSkillGrade.uGrade:
+			case dralelor.eSkillGrade.SKILL_GRADE_4:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
 			break;
-			case dralelor.eSkillGrade.sGrade:
+			case dralelor.eSkillGrade.SKILL_GRADE_5:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, source);
 			break;
-			case dralelor.eSkillGrade.rareGrade:
+			case dralelor.eSkillGrade.SKILL_GRADE_6:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)6, source);
 			break;
-			case dralelor.eSkillGrade.superGrade:
+			case dralelor.eSkillGrade.SKILL_GRADE_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)7, source);
 			break;
 			default:
@@ -159,33 +159,33 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static dralelor.eSkillGrade Read(dralelor.eSkillGrade x, ProtoBuf.ProtoReader source)
 	{
-		dralelor.eSkillGrade result = global::dralelor.eSkillGrade.isNull;
+		dralelor.eSkillGrade result = global::dralelor.eSkillGrade.SKILL_GRADE_NONE;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-			result = dralelor.eSkillGrade.isNull;
+			result = dralelor.eSkillGrade.SKILL_GRADE_NONE;
 			break;
 			case 1:
-			result = dralelor.eSkillGrade.nomal;
+			result = dralelor.eSkillGrade.SKILL_GRADE_1;
 			break;
 			case 2:
-			result = dralelor.eSkillGrade.eSGrade;
+			result = dralelor.eSkillGrade.SKILL_GRADE_2;
 			break;
 			case 3:
-			result = dralelor.eSkillGrade.rGrade;
+			result = dralelor.eSkillGrade.SKILL_GRADE_3;
 			break;
 			case 4:
-			result = dralelor.eSkillGrade.uGrade;
+			result = dralelor.eSkillGrade.SKILL_GRADE_4;
 			break;
 			case 5:
-			result = dralelor.eSkillGrade.sGrade;
+			result = dralelor.eSkillGrade.SKILL_GRADE_5;
 			break;
 			case 6:
-			result = dralelor.eSkillGrade.rareGrade;
+			result = dralelor.eSkillGrade.SKILL_GRADE_6;
 			break;
 			case 7:
-			result = dralelor.eSkillGrade.superGrade;
+			result = dralelor.eSkillGrade.SKILL_GRADE_END;
 			break;
 			default:
 			source.ThrowEnumException(typeof(dralelor.eSkillGrade), value);
@@ -205,13 +205,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
 		switch(x)
 		{
-			case dralelor.eSkillScope.isNull:
+			case dralelor.eSkillScope.SKILL_SCOPE_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
 			break;
-			case dralelor.eSkillScope.Client_Server:
+			case dralelor.eSkillScope.SKILL_SCOPE_WIDE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
 			break;
-			case dralelor.eSkillScope.OnlyClient:
+			case dralelor.eSkillScope.SKILL_SCOPE_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
 			break;
 			default:
@@ -225,18 +225,18 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static dralelor.eSkillScope Read(dralelor.eSkillScope x, ProtoBuf.ProtoReader source)
 	{
-		dralelor.eSkillScope result = global::dralelor.eSkillScope.isNull;
+		dralelor.eSkillScope result = global::dralelor.eSkillScope.SKILL_SCOPE_NONE;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-			result = dralelor.eSkillScope.isNull;
+			result = dralelor.eSkillScope.SKILL_SCOPE_NONE;
 			break;
 			case 1:
-			result = dralelor.eSkillScope.Client_Server;
+			result = dralelor.eSkillScope.SKILL_SCOPE_WIDE;
 			break;
 			case 2:
-			result = dralelor.eSkillScope.OnlyClient;
+			result = dralelor.eSkillScope.SKILL_SCOPE_END;
 			break;
 			default:
 			source.ThrowEnumException(typeof(dralelor.eSkillScope), value);
@@ -253,16 +253,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
 		switch(x)
 		{
-			case dralelor.eSkillSlot.isNone:
+			case dralelor.eSkillSlot.SKILL_SLOT_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
 			break;
-			case dralelor.eSkillSlot.isNormalAdd:
+			case dralelor.eSkillSlot.SKILL_SLOT_1:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
 			break;
-			case dralelor.eSkillSlot.isActivity:
+			case dralelor.eSkillSlot.SKILL_SLOT_2:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
 			break;
-			case dralelor.eSkillSlot.isActiveAdd:
+			case dralelor.eSkillSlot.SKILL_SLOT_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
 			break;
 			default:
@@ -276,21 +276,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static dralelor.eSkillSlot Read(dralelor.eSkillSlot x, ProtoBuf.ProtoReader source)
 	{
-		dralelor.eSkillSlot result = global::dralelor.eSkillSlot.isNone;
+		dralelor.eSkillSlot result = global::dralelor.eSkillSlot.SKILL_SLOT_NONE;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-			result = dralelor.eSkillSlot.isNone;
+			result = dralelor.eSkillSlot.SKILL_SLOT_NONE;
 			break;
 			case 1:
-			result = dralelor.eSkillSlot.isNormalAdd;
+			result = dralelor.eSkillSlot.SKILL_SLOT_1;
 			break;
 			case 2:
-			result = dralelor.eSkillSlot.isActivity;
+			result = dralelor.eSkillSlot.SKILL_SLOT_2;
 			break;
 			case 3:
-			result = dralelor.eSkillSlot.isActiveAdd;
+			result = dralelor.eSkillSlot.SKILL_SLOT_END;
 			break;
 			default:
 			source.ThrowEnumException(typeof(dralelor.eSkillSlot), value);
@@ -309,19 +309,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
 		switch(x)
 		{
-			case dralelor.eSkillTarget.isNull:
+			case dralelor.eSkillTarget.SKILL_TARGET_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
 			break;
-			case dralelor.eSkillTarget.TargetSelf:
+			case dralelor.eSkillTarget.SKILL_TARGET_ENEMY:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
 			break;
-			case dralelor.eSkillTarget.TargetNearEnemy:
+			case dralelor.eSkillTarget.SKILL_TARGET_ALLY:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
 			break;
-			case dralelor.eSkillTarget.TargetNearEnemyAttackRange:
+			case dralelor.eSkillTarget.SKILL_TARGET_MYSELF:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
 			break;
-			case dralelor.eSkillTarget.TargetNearOurTeam:
+			case dralelor.eSkillTarget.SKILL_TARGET_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
 			break;
 			default:
@@ -335,24 +335,24 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static dralelor.eSkillTarget Read(dralelor.eSkillTarget x, ProtoBuf.ProtoReader source)
 	{
-		dralelor.eSkillTarget result = global::dralelor.eSkillTarget.isNull;
+		dralelor.eSkillTarget result = global::dralelor.eSkillTarget.SKILL_TARGET_NONE;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-			result = dralelor.eSkillTarget.isNull;
+			result = dralelor.eSkillTarget.SKILL_TARGET_NONE;
 			break;
 			case 1:
-			result = dralelor.eSkillTarget.TargetSelf;
+			result = dralelor.eSkillTarget.SKILL_TARGET_ENEMY;
 			break;
 			case 2:
-			result = dralelor.eSkillTarget.TargetNearEnemy;
+			result = dralelor.eSkillTarget.SKILL_TARGET_ALLY;
 			break;
 			case 3:
-			result = dralelor.eSkillTarget.TargetNearEnemyAttackRange;
+			result = dralelor.eSkillTarget.SKILL_TARGET_MYSELF;
 			break;
 			case 4:
-			result = dralelor.eSkillTarget.TargetNearOurTeam;
+			result = dralelor.eSkillTarget.SKILL_TARGET_END;
 			break;
 			default:
 			source.ThrowEnumException(typeof(dralelor.eSkillTarget), value);
@@ -371,13 +371,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
 		switch(x)
 		{
-			case dralelor.eSkillTerms.isNull:
+			case dralelor.eSkillTerms.SKILL_TERMS_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
 			break;
-			case dralelor.eSkillTerms.OnTriggerTerms:
+			case dralelor.eSkillTerms.SKILL_TERMS_HP:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
 			break;
-			case dralelor.eSkillTerms.ShapedTerms:
+			case dralelor.eSkillTerms.SKILL_TERMS_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
 			break;
 			default:
@@ -391,18 +391,18 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static dralelor.eSkillTerms Read(dralelor.eSkillTerms x, ProtoBuf.ProtoReader source)
 	{
-		dralelor.eSkillTerms result = global::dralelor.eSkillTerms.isNull;
+		dralelor.eSkillTerms result = global::dralelor.eSkillTerms.SKILL_TERMS_NONE;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-			result = dralelor.eSkillTerms.isNull;
+			result = dralelor.eSkillTerms.SKILL_TERMS_NONE;
 			break;
 			case 1:
-			result = dralelor.eSkillTerms.OnTriggerTerms;
+			result = dralelor.eSkillTerms.SKILL_TERMS_HP;
 			break;
 			case 2:
-			result = dralelor.eSkillTerms.ShapedTerms;
+			result = dralelor.eSkillTerms.SKILL_TERMS_END;
 			break;
 			default:
 			source.ThrowEnumException(typeof(dralelor.eSkillTerms), value);
@@ -421,19 +421,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
 		switch(x)
 		{
-			case dralelor.eSkillType.isNull:
+			case dralelor.eSkillType.SKILL_TYPE_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
 			break;
-			case dralelor.eSkillType.ActiveSkill:
+			case dralelor.eSkillType.SKILL_TYPE_PASSIVE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
 			break;
-			case dralelor.eSkillType.PassiveSkill:
+			case dralelor.eSkillType.SKILL_TYPE_ACTIVE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
 			break;
-			case dralelor.eSkillType.AconessCommon:
+			case dralelor.eSkillType.SKILL_TYPE_BASE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
 			break;
-			case dralelor.eSkillType.DownHandMelee:
+			case dralelor.eSkillType.SKILL_TYPE_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
 			break;
 			default:
@@ -447,24 +447,24 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static dralelor.eSkillType Read(dralelor.eSkillType x, ProtoBuf.ProtoReader source)
 	{
-		dralelor.eSkillType result = global::dralelor.eSkillType.isNull;
+		dralelor.eSkillType result = global::dralelor.eSkillType.SKILL_TYPE_NONE;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-			result = dralelor.eSkillType.isNull;
+			result = dralelor.eSkillType.SKILL_TYPE_NONE;
 			break;
 			case 1:
-			result = dralelor.eSkillType.ActiveSkill;
+			result = dralelor.eSkillType.SKILL_TYPE_PASSIVE;
 			break;
 			case 2:
-			result = dralelor.eSkillType.PassiveSkill;
+			result = dralelor.eSkillType.SKILL_TYPE_ACTIVE;
 			break;
 			case 3:
-			result = dralelor.eSkillType.AconessCommon;
+			result = dralelor.eSkillType.SKILL_TYPE_BASE;
 			break;
 			case 4:
-			result = dralelor.eSkillType.DownHandMelee;
+			result = dralelor.eSkillType.SKILL_TYPE_END;
 			break;
 			default:
 			source.ThrowEnumException(typeof(dralelor.eSkillType), value);
@@ -484,34 +484,34 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
 		switch(x)
 		{
-			case dralelor.eSpecialEffectContentsType.none:
+			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
 			break;
-			case dralelor.eSpecialEffectContentsType.BuffActiveSkillValueNo:
+			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_ALL:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
 			break;
-			case dralelor.eSpecialEffectContentsType.HPRegenUpPerEnemy:
+			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_PVP:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
 			break;
-			case dralelor.eSpecialEffectContentsType.MPRegenByBlockedDamageParcentage:
+			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_GUILD:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
 			break;
-			case dralelor.eSpecialEffectContentsType.CTDmgUpByBlockedDamageParcentage:
+			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_EVENT_BOSS:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
 			break;
-			case dralelor.eSpecialEffectContentsType.CTDmgUpByBlockedDamageValue:
+			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_GIANT_BOSS:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, source);
 			break;
-			case dralelor.eSpecialEffectContentsType.BlockedDamageReduceParcentageByLePCT:
+			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_BATTLE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)6, source);
 			break;
-			case dralelor.eSpecialEffectContentsType.SummonHealParcentage:
+			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_EVENT:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)7, source);
 			break;
-			case dralelor.eSpecialEffectContentsType.HPAndMPRegenUpByRatePCT:
+			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_DEVIL_CASTLE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)8, source);
 			break;
-			case dralelor.eSpecialEffectContentsType.BuffActiveSkillVauleNoMax:
+			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)9, source);
 			break;
 			default:
@@ -525,39 +525,39 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static dralelor.eSpecialEffectContentsType Read(dralelor.eSpecialEffectContentsType x, ProtoBuf.ProtoReader source)
 	{
-		dralelor.eSpecialEffectContentsType result = global::dralelor.eSpecialEffectContentsType.none;
+		dralelor.eSpecialEffectContentsType result = global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_NONE;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-			result = dralelor.eSpecialEffectContentsType.none;
+			result = dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_NONE;
 			break;
 			case 1:
-			result = dralelor.eSpecialEffectContentsType.BuffActiveSkillValueNo;
+			result = dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_ALL;
 			break;
 			case 2:
-			result = dralelor.eSpecialEffectContentsType.HPRegenUpPerEnemy;
+			result = dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_PVP;
 			break;
 			case 3:
-			result = dralelor.eSpecialEffectContentsType.MPRegenByBlockedDamageParcentage;
+			result = dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_GUILD;
 			break;
 			case 4:
-			result = dralelor.eSpecialEffectContentsType.CTDmgUpByBlockedDamageParcentage;
+			result = dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_EVENT_BOSS;
 			break;
 			case 5:
-			result = dralelor.eSpecialEffectContentsType.CTDmgUpByBlockedDamageValue;
+			result = dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_GIANT_BOSS;
 			break;
 			case 6:
-			result = dralelor.eSpecialEffectContentsType.BlockedDamageReduceParcentageByLePCT;
+			result = dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_BATTLE;
 			break;
 			case 7:
-			result = dralelor.eSpecialEffectContentsType.SummonHealParcentage;
+			result = dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_EVENT;
 			break;
 			case 8:
-			result = dralelor.eSpecialEffectContentsType.HPAndMPRegenUpByRatePCT;
+			result = dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_DEVIL_CASTLE;
 			break;
 			case 9:
-			result = dralelor.eSpecialEffectContentsType.BuffActiveSkillVauleNoMax;
+			result = dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_END;
 			break;
 			default:
 			source.ThrowEnumException(typeof(dralelor.eSpecialEffectContentsType), value);
@@ -578,19 +578,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
 		switch(x)
 		{
-			case dralelor.eSpecialEffectTargetType.TargetEnemy:
+			case dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
 			break;
-			case dralelor.eSpecialEffectTargetType.TargetUserAndTeamAall:
+			case dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_SELF:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
 			break;
-			case dralelor.eSpecialEffectTargetType.TargetUser:
+			case dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_ARMY_WIDE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
 			break;
-			case dralelor.eSpecialEffectTargetType.TargetOtherUserAndTeamAll:
+			case dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_ENEMY_WIDE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
 			break;
-			case dralelor.eSpecialEffectTargetType.TargetOtherTeam:
+			case dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, source);
 			break;
 			default:
@@ -613,19 +613,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		switch (value)
 		{
 			case 1:
-			result = dralelor.eSpecialEffectTargetType.TargetEnemy;
+			result = dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_NONE;
 			break;
 			case 2:
-			result = dralelor.eSpecialEffectTargetType.TargetUserAndTeamAall;
+			result = dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_SELF;
 			break;
 			case 3:
-			result = dralelor.eSpecialEffectTargetType.TargetUser;
+			result = dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_ARMY_WIDE;
 			break;
 			case 4:
-			result = dralelor.eSpecialEffectTargetType.TargetOtherUserAndTeamAll;
+			result = dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_ENEMY_WIDE;
 			break;
 			case 5:
-			result = dralelor.eSpecialEffectTargetType.TargetOtherTeam;
+			result = dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_END;
 			break;
 			default:
 			source.ThrowEnumException(typeof(dralelor.eSpecialEffectTargetType), value);
@@ -645,34 +645,34 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
 		switch(x)
 		{
-			case dralelor.eSpecialEffectType.StatusChange:
+			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_GMP_RATE_UP:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
 			break;
-			case dralelor.eSpecialEffectType.GloabalBuff:
+			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_ATTACK_UP:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
 			break;
-			case dralelor.eSpecialEffectType.DownHandBuff:
+			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_ATTACK_DOWN:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
 			break;
-			case dralelor.eSpecialEffectType.WORLD_SKILL_COOLTIME_REDUCE:
+			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_DEFENCE_UP:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
 			break;
-			case dralelor.eSpecialEffectType.MASTER_ACONESS_READY:
+			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_DEFENCE_DOWN:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, source);
 			break;
-			case dralelor.eSpecialEffectType.WORLD_AREA_COST_RAISE:
+			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_SKILL_COOL_TIME_UP:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)6, source);
 			break;
-			case dralelor.eSpecialEffectType.WORLD_DIE_TIMEOUT:
+			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_SKILL_COOL_TIME_DOWN:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)7, source);
 			break;
-			case dralelor.eSpecialEffectType.WORLD_DIE_START_UNIT_CREATE:
+			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_EVENT_BOSS_RATE_UP:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)8, source);
 			break;
-			case dralelor.eSpecialEffectType.WORLD_NEW_UNIT_GIVE_BUFF:
+			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_EVENT_ITEM_UP_RATE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)9, source);
 			break;
-			case dralelor.eSpecialEffectType.WORLD_HP_LOWER_DROP_TOWERJEWEL:
+			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_CLEAN_MAP:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)10, source);
 			break;
 			default:
@@ -689,34 +689,34 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		switch (value)
 		{
 			case 1:
-			result = dralelor.eSpecialEffectType.StatusChange;
+			result = dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_GMP_RATE_UP;
 			break;
 			case 2:
-			result = dralelor.eSpecialEffectType.GloabalBuff;
+			result = dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_ATTACK_UP;
 			break;
 			case 3:
-			result = dralelor.eSpecialEffectType.DownHandBuff;
+			result = dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_ATTACK_DOWN;
 			break;
 			case 4:
-			result = dralelor.eSpecialEffectType.WORLD_SKILL_COOLTIME_REDUCE;
+			result = dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_DEFENCE_UP;
 			break;
 			case 5:
-			result = dralelor.eSpecialEffectType.MASTER_ACONESS_READY;
+			result = dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_DEFENCE_DOWN;
 			break;
 			case 6:
-			result = dralelor.eSpecialEffectType.WORLD_AREA_COST_RAISE;
+			result = dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_SKILL_COOL_TIME_UP;
 			break;
 			case 7:
-			result = dralelor.eSpecialEffectType.WORLD_DIE_TIMEOUT;
+			result = dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_SKILL_COOL_TIME_DOWN;
 			break;
 			case 8:
-			result = dralelor.eSpecialEffectType.WORLD_DIE_START_UNIT_CREATE;
+			result = dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_EVENT_BOSS_RATE_UP;
 			break;
 			case 9:
-			result = dralelor.eSpecialEffectType.WORLD_NEW_UNIT_GIVE_BUFF;
+			result = dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_EVENT_ITEM_UP_RATE;
 			break;
 			case 10:
-			result = dralelor.eSpecialEffectType.WORLD_HP_LOWER_DROP_TOWERJEWEL;
+			result = dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_CLEAN_MAP;
 			break;
 			default:
 			source.ThrowEnumException(typeof(dralelor.eSpecialEffectType), value);
@@ -735,19 +735,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
 		switch(x)
 		{
-			case dralelor.eToken.eToken_NONE:
+			case dralelor.eToken.TOKEN_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
 			break;
-			case dralelor.eToken.eToken_Normal:
+			case dralelor.eToken.TOKEN_R1:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
 			break;
-			case dralelor.eToken.eToken_Unique:
+			case dralelor.eToken.TOKEN_N1:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
 			break;
-			case dralelor.eToken.eToken_Great:
+			case dralelor.eToken.TOKEN_W1:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
 			break;
-			case dralelor.eToken.eToken_Magnificent:
+			case dralelor.eToken.TOKEN_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
 			break;
 			default:
@@ -761,24 +761,24 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static dralelor.eToken Read(dralelor.eToken x, ProtoBuf.ProtoReader source)
 	{
-		dralelor.eToken result = global::dralelor.eToken.eToken_NONE;
+		dralelor.eToken result = global::dralelor.eToken.TOKEN_NONE;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-			result = dralelor.eToken.eToken_NONE;
+			result = dralelor.eToken.TOKEN_NONE;
 			break;
 			case 1:
-			result = dralelor.eToken.eToken_Normal;
+			result = dralelor.eToken.TOKEN_R1;
 			break;
 			case 2:
-			result = dralelor.eToken.eToken_Unique;
+			result = dralelor.eToken.TOKEN_N1;
 			break;
 			case 3:
-			result = dralelor.eToken.eToken_Great;
+			result = dralelor.eToken.TOKEN_W1;
 			break;
 			case 4:
-			result = dralelor.eToken.eToken_Magnificent;
+			result = dralelor.eToken.TOKEN_END;
 			break;
 			default:
 			source.ThrowEnumException(typeof(dralelor.eToken), value);
@@ -798,26 +798,26 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
 		switch(x)
 		{
-			case dralelor.eTowerAreaType.upperLeftGround:
+			case dralelor.eTowerAreaType.TOWER_AREA_TYPE_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
 			break;
-			case dralelor.eTowerAreaType.upperRightGround:
+			case dralelor.eTowerAreaType.TOWER_AREA_TYPE_1:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
 			break;
-			case dralelor.eTowerAreaType.bottomLeftGround:
+			case dralelor.eTowerAreaType.TOWER_AREA_TYPE_2:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
 			break;
-			case dralelor.eTowerAreaType.bottomRightGround:
+			case dralelor.eTowerAreaType.TOWER_AREA_TYPE_3:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
 			break;
-			case dralelor.eTowerAreaType.airLeftGround:
+			case dralelor.eTowerAreaType.TOWER_AREA_TYPE_4:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
 			break;
-			case dralelor.eTowerAreaType.airRightGround:
+			case dralelor.eTowerAreaType.TOWER_AREA_TYPE_5:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, source);
 			break;
 			// Renumbering none to 0 would make the reader decode upperLeftGround's number as none.
-			case dralelor.eTowerAreaType.none:
+			case dralelor.eTowerAreaType.TOWER_AREA_TYPE_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)6, source);
 			break;
 			default:
@@ -832,30 +832,30 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	private static dralelor.eTowerAreaType Read(dralelor.eTowerAreaType x, ProtoBuf.ProtoReader source)
 	{
 		// The wire-0 member, used only for definite assignment, since the default branch throws.
-		dralelor.eTowerAreaType result = global::dralelor.eTowerAreaType.upperLeftGround;
+		dralelor.eTowerAreaType result = global::dralelor.eTowerAreaType.TOWER_AREA_TYPE_NONE;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-			result = dralelor.eTowerAreaType.upperLeftGround;
+			result = dralelor.eTowerAreaType.TOWER_AREA_TYPE_NONE;
 			break;
 			case 1:
-			result = dralelor.eTowerAreaType.upperRightGround;
+			result = dralelor.eTowerAreaType.TOWER_AREA_TYPE_1;
 			break;
 			case 2:
-			result = dralelor.eTowerAreaType.bottomLeftGround;
+			result = dralelor.eTowerAreaType.TOWER_AREA_TYPE_2;
 			break;
 			case 3:
-			result = dralelor.eTowerAreaType.bottomRightGround;
+			result = dralelor.eTowerAreaType.TOWER_AREA_TYPE_3;
 			break;
 			case 4:
-			result = dralelor.eTowerAreaType.airLeftGround;
+			result = dralelor.eTowerAreaType.TOWER_AREA_TYPE_4;
 			break;
 			case 5:
-			result = dralelor.eTowerAreaType.airRightGround;
+			result = dralelor.eTowerAreaType.TOWER_AREA_TYPE_5;
 			break;
 			case 6:
-			result = dralelor.eTowerAreaType.none;
+			result = dralelor.eTowerAreaType.TOWER_AREA_TYPE_END;
 			break;
 			default:
 			source.ThrowEnumException(typeof(dralelor.eTowerAreaType), value);
@@ -873,49 +873,49 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
 		switch(x)
 		{
-			case dralelor.eTowerType.normal:
+			case dralelor.eTowerType.TOWER_TYPE_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
 			break;
-			case dralelor.eTowerType.great:
+			case dralelor.eTowerType.TOWER_TYPE_PRINCESS:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
 			break;
-			case dralelor.eTowerType.magnificent:
+			case dralelor.eTowerType.TOWER_TYPE_ELITE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
 			break;
-			case dralelor.eTowerType.legendary:
+			case dralelor.eTowerType.TOWER_TYPE_EVENT:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
 			break;
-			case dralelor.eTowerType.angel:
+			case dralelor.eTowerType.TOWER_TYPE_PVP:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
 			break;
-			case dralelor.eTowerType.demon:
+			case dralelor.eTowerType.TOWER_TYPE_BOSS:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, source);
 			break;
-			case dralelor.eTowerType.future:
+			case dralelor.eTowerType.TOWER_TYPE_WEEK:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)6, source);
 			break;
-			case dralelor.eTowerType.xmas:
+			case dralelor.eTowerType.TOWER_TYPE_ELEMENT:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)7, source);
 			break;
-			case dralelor.eTowerType.mysFruitNormal:
+			case dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)8, source);
 			break;
-			case dralelor.eTowerType.devilFruit:
+			case dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)9, source);
 			break;
-			case dralelor.eTowerType.TowerFruit:
+			case dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)10, source);
 			break;
-			case dralelor.eTowerType.Halloween:
+			case dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)11, source);
 			break;
-			case dralelor.eTowerType.Festival:
+			case dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)12, source);
 			break;
-			case dralelor.eTowerType.GiftJewel_Tier1:
+			case dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)13, source);
 			break;
-			case dralelor.eTowerType.GiftJewel_Tier2:
+			case dralelor.eTowerType.TOWER_TYPE_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)14, source);
 			break;
 			default:

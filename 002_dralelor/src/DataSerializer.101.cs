@@ -17,13 +17,13 @@ public sealed partial class DataSerializer
 		// Reordering or renumbering the enum in code leaves the wire unchanged.
 		switch (result)
 		{
-			case dralelor.ResPvPRankList.ResultCode.SUCCESS:
+			case dralelor.ResPvPRankList.ResultCode.OK:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case dralelor.ResPvPRankList.ResultCode.FAIL:
+			case dralelor.ResPvPRankList.ResultCode.UNKNOWN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case dralelor.ResPvPRankList.ResultCode.COMPLETE:
+			case dralelor.ResPvPRankList.ResultCode.TABLE_DATA_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -103,13 +103,13 @@ public sealed partial class DataSerializer
 						switch (number)
 						{
 							case 0:
-								result = dralelor.ResPvPRankList.ResultCode.SUCCESS;
+								result = dralelor.ResPvPRankList.ResultCode.OK;
 								break;
 							case 1:
-								result = dralelor.ResPvPRankList.ResultCode.FAIL;
+								result = dralelor.ResPvPRankList.ResultCode.UNKNOWN_ERROR;
 								break;
 							case 2:
-								result = dralelor.ResPvPRankList.ResultCode.COMPLETE;
+								result = dralelor.ResPvPRankList.ResultCode.TABLE_DATA_ERROR;
 								break;
 							default:
 								// Unknown status numbers are rejected here, so a newer sender's
@@ -202,13 +202,13 @@ public sealed partial class DataSerializer
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
-			case dralelor.ResPvPRankList.ResultCode.SUCCESS:
+			case dralelor.ResPvPRankList.ResultCode.OK:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case dralelor.ResPvPRankList.ResultCode.FAIL:
+			case dralelor.ResPvPRankList.ResultCode.UNKNOWN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case dralelor.ResPvPRankList.ResultCode.COMPLETE:
+			case dralelor.ResPvPRankList.ResultCode.TABLE_DATA_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -226,13 +226,13 @@ public sealed partial class DataSerializer
 		switch (raw)
 		{
 			case 0:
-				result = dralelor.ResPvPRankList.ResultCode.SUCCESS;
+				result = dralelor.ResPvPRankList.ResultCode.OK;
 				break;
 			case 1:
-				result = dralelor.ResPvPRankList.ResultCode.FAIL;
+				result = dralelor.ResPvPRankList.ResultCode.UNKNOWN_ERROR;
 				break;
 			case 2:
-				result = dralelor.ResPvPRankList.ResultCode.COMPLETE;
+				result = dralelor.ResPvPRankList.ResultCode.TABLE_DATA_ERROR;
 				break;
 			default:
 				reader.ThrowEnumException(typeof(dralelor.ResPvPRankList.ResultCode), raw);
@@ -251,13 +251,13 @@ public sealed partial class DataSerializer
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (result)
 		{
-			case dralelor.ResPvPReservedSkill.ResultCode.SUCCESS:
+			case dralelor.ResPvPReservedSkill.ResultCode.OK:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case dralelor.ResPvPReservedSkill.ResultCode.FAIL:
+			case dralelor.ResPvPReservedSkill.ResultCode.UNKNOWN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case dralelor.ResPvPReservedSkill.ResultCode.CONNECTION_FAIL:
+			case dralelor.ResPvPReservedSkill.ResultCode.TABLE_DATA_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -293,13 +293,13 @@ public sealed partial class DataSerializer
 						switch (raw)
 						{
 							case 0:
-								result = dralelor.ResPvPReservedSkill.ResultCode.SUCCESS;
+								result = dralelor.ResPvPReservedSkill.ResultCode.OK;
 								break;
 							case 1:
-								result = dralelor.ResPvPReservedSkill.ResultCode.FAIL;
+								result = dralelor.ResPvPReservedSkill.ResultCode.UNKNOWN_ERROR;
 								break;
 							case 2:
-								result = dralelor.ResPvPReservedSkill.ResultCode.CONNECTION_FAIL;
+								result = dralelor.ResPvPReservedSkill.ResultCode.TABLE_DATA_ERROR;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(dralelor.ResPvPReservedSkill.ResultCode), raw);
@@ -330,13 +330,13 @@ public sealed partial class DataSerializer
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
-			case dralelor.ResPvPReservedSkill.ResultCode.SUCCESS:
+			case dralelor.ResPvPReservedSkill.ResultCode.OK:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case dralelor.ResPvPReservedSkill.ResultCode.FAIL:
+			case dralelor.ResPvPReservedSkill.ResultCode.UNKNOWN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case dralelor.ResPvPReservedSkill.ResultCode.CONNECTION_FAIL:
+			case dralelor.ResPvPReservedSkill.ResultCode.TABLE_DATA_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -351,13 +351,13 @@ public sealed partial class DataSerializer
 		switch (raw)
 		{
 			case 0:
-				result = dralelor.ResPvPReservedSkill.ResultCode.SUCCESS;
+				result = dralelor.ResPvPReservedSkill.ResultCode.OK;
 				break;
 			case 1:
-				result = dralelor.ResPvPReservedSkill.ResultCode.FAIL;
+				result = dralelor.ResPvPReservedSkill.ResultCode.UNKNOWN_ERROR;
 				break;
 			case 2:
-				result = dralelor.ResPvPReservedSkill.ResultCode.CONNECTION_FAIL;
+				result = dralelor.ResPvPReservedSkill.ResultCode.TABLE_DATA_ERROR;
 				break;
 			default:
 				reader.ThrowEnumException(typeof(dralelor.ResPvPReservedSkill.ResultCode), raw);
@@ -376,16 +376,16 @@ public sealed partial class DataSerializer
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (result)
 		{
-			case dralelor.ResPvPResult.ResultCode.SUCCESS:
+			case dralelor.ResPvPResult.ResultCode.OK:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case dralelor.ResPvPResult.ResultCode.FAIL:
+			case dralelor.ResPvPResult.ResultCode.UNKNOWN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case dralelor.ResPvPResult.ResultCode.INVALID_TARGET:
+			case dralelor.ResPvPResult.ResultCode.TABLE_DATA_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case dralelor.ResPvPResult.ResultCode.SERVER_ERROR:
+			case dralelor.ResPvPResult.ResultCode.ALREADY_RECEIVE_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -443,13 +443,13 @@ public sealed partial class DataSerializer
 		// result code does.
 		switch (continueStatus)
 		{
-			case dralelor.ePvPContinueStatus.NOT_CONTINUE:
+			case dralelor.ePvPContinueStatus.PVP_CONTINUE_STATUS_NONE:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case dralelor.ePvPContinueStatus.CONTINUE:
+			case dralelor.ePvPContinueStatus.PVP_CONTINUE_STATUS_WIN:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case dralelor.ePvPContinueStatus.STAND_BY:
+			case dralelor.ePvPContinueStatus.PVP_CONTINUE_STATUS_LOSE:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -489,16 +489,16 @@ public sealed partial class DataSerializer
 						switch (number)
 						{
 							case 0:
-								result = dralelor.ResPvPResult.ResultCode.SUCCESS;
+								result = dralelor.ResPvPResult.ResultCode.OK;
 								break;
 							case 1:
-								result = dralelor.ResPvPResult.ResultCode.FAIL;
+								result = dralelor.ResPvPResult.ResultCode.UNKNOWN_ERROR;
 								break;
 							case 2:
-								result = dralelor.ResPvPResult.ResultCode.INVALID_TARGET;
+								result = dralelor.ResPvPResult.ResultCode.TABLE_DATA_ERROR;
 								break;
 							case 3:
-								result = dralelor.ResPvPResult.ResultCode.SERVER_ERROR;
+								result = dralelor.ResPvPResult.ResultCode.ALREADY_RECEIVE_REWARD;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(dralelor.ResPvPResult.ResultCode), number);
@@ -689,13 +689,13 @@ public sealed partial class DataSerializer
 						switch (number)
 						{
 							case 0:
-								continueStatus = dralelor.ePvPContinueStatus.NOT_CONTINUE;
+								continueStatus = dralelor.ePvPContinueStatus.PVP_CONTINUE_STATUS_NONE;
 								break;
 							case 1:
-								continueStatus = dralelor.ePvPContinueStatus.CONTINUE;
+								continueStatus = dralelor.ePvPContinueStatus.PVP_CONTINUE_STATUS_WIN;
 								break;
 							case 2:
-								continueStatus = dralelor.ePvPContinueStatus.STAND_BY;
+								continueStatus = dralelor.ePvPContinueStatus.PVP_CONTINUE_STATUS_LOSE;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(dralelor.ePvPContinueStatus), number);
@@ -738,16 +738,16 @@ public sealed partial class DataSerializer
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
-			case dralelor.ResPvPResult.ResultCode.SUCCESS:
+			case dralelor.ResPvPResult.ResultCode.OK:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case dralelor.ResPvPResult.ResultCode.FAIL:
+			case dralelor.ResPvPResult.ResultCode.UNKNOWN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case dralelor.ResPvPResult.ResultCode.INVALID_TARGET:
+			case dralelor.ResPvPResult.ResultCode.TABLE_DATA_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case dralelor.ResPvPResult.ResultCode.SERVER_ERROR:
+			case dralelor.ResPvPResult.ResultCode.ALREADY_RECEIVE_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -766,16 +766,16 @@ public sealed partial class DataSerializer
 		switch (raw)
 		{
 			case 0:
-				result = dralelor.ResPvPResult.ResultCode.SUCCESS;
+				result = dralelor.ResPvPResult.ResultCode.OK;
 				break;
 			case 1:
-				result = dralelor.ResPvPResult.ResultCode.FAIL;
+				result = dralelor.ResPvPResult.ResultCode.UNKNOWN_ERROR;
 				break;
 			case 2:
-				result = dralelor.ResPvPResult.ResultCode.INVALID_TARGET;
+				result = dralelor.ResPvPResult.ResultCode.TABLE_DATA_ERROR;
 				break;
 			case 3:
-				result = dralelor.ResPvPResult.ResultCode.SERVER_ERROR;
+				result = dralelor.ResPvPResult.ResultCode.ALREADY_RECEIVE_REWARD;
 				break;
 			default:
 				reader.ThrowEnumException(typeof(dralelor.ResPvPResult.ResultCode), raw);
@@ -794,16 +794,16 @@ public sealed partial class DataSerializer
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (result)
 		{
-			case dralelor.ResPvPRevenge.ResultCode.SUCCESS:
+			case dralelor.ResPvPRevenge.ResultCode.OK:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case dralelor.ResPvPRevenge.ResultCode.PVP_ERROR:
+			case dralelor.ResPvPRevenge.ResultCode.UNKNOWN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case dralelor.ResPvPRevenge.ResultCode.MP_SHORT:
+			case dralelor.ResPvPRevenge.ResultCode.TABLE_DATA_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case dralelor.ResPvPRevenge.ResultCode.CONNECTION_FAIL:
+			case dralelor.ResPvPRevenge.ResultCode.NOT_FOUND_USER_NICK:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -845,16 +845,16 @@ public sealed partial class DataSerializer
 						switch (raw)
 						{
 							case 0:
-								result = dralelor.ResPvPRevenge.ResultCode.SUCCESS;
+								result = dralelor.ResPvPRevenge.ResultCode.OK;
 								break;
 							case 1:
-								result = dralelor.ResPvPRevenge.ResultCode.PVP_ERROR;
+								result = dralelor.ResPvPRevenge.ResultCode.UNKNOWN_ERROR;
 								break;
 							case 2:
-								result = dralelor.ResPvPRevenge.ResultCode.MP_SHORT;
+								result = dralelor.ResPvPRevenge.ResultCode.TABLE_DATA_ERROR;
 								break;
 							case 3:
-								result = dralelor.ResPvPRevenge.ResultCode.CONNECTION_FAIL;
+								result = dralelor.ResPvPRevenge.ResultCode.NOT_FOUND_USER_NICK;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(dralelor.ResPvPRevenge.ResultCode), raw);
@@ -905,16 +905,16 @@ public sealed partial class DataSerializer
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
-			case dralelor.ResPvPRevenge.ResultCode.SUCCESS:
+			case dralelor.ResPvPRevenge.ResultCode.OK:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case dralelor.ResPvPRevenge.ResultCode.PVP_ERROR:
+			case dralelor.ResPvPRevenge.ResultCode.UNKNOWN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case dralelor.ResPvPRevenge.ResultCode.MP_SHORT:
+			case dralelor.ResPvPRevenge.ResultCode.TABLE_DATA_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case dralelor.ResPvPRevenge.ResultCode.CONNECTION_FAIL:
+			case dralelor.ResPvPRevenge.ResultCode.NOT_FOUND_USER_NICK:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:

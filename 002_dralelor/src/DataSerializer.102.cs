@@ -16,7 +16,7 @@ public sealed partial class DataSerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 0)
 		{
-			result = ResPvPRevenge.ResultCode.SUCCESS;
+			result = ResPvPRevenge.ResultCode.OK;
 		}
 		else if (num == 1)
 		{
@@ -50,25 +50,25 @@ public sealed partial class DataSerializer : TypeModel
 		ResPvPSeasonReward.ResultCode result = value.result;
 		// Wire values 0 to 4 are fixed by this mapping, not by the enum's own numbering. Changing
 		// a number here breaks every reader on the other side.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ResPvPSeasonReward.ResultCode resultCode = result;
-		if (resultCode == ResPvPSeasonReward.ResultCode.SUCCESS)
+		if (resultCode == ResPvPSeasonReward.ResultCode.OK)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (resultCode == ResPvPSeasonReward.ResultCode.HOME)
+		else if (resultCode == ResPvPSeasonReward.ResultCode.UNKNOWN_ERROR)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (resultCode == ResPvPSeasonReward.ResultCode.OLD_RANKING)
+		else if (resultCode == ResPvPSeasonReward.ResultCode.TABLE_DATA_ERROR)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (resultCode == ResPvPSeasonReward.ResultCode.OLD_REWARD_TERM)
+		else if (resultCode == ResPvPSeasonReward.ResultCode.DO_NOT_END_SEASON)
 		{
 			ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (resultCode == ResPvPSeasonReward.ResultCode.ALREADY_SEASON_REWARD)
+		else if (resultCode == ResPvPSeasonReward.ResultCode.ALREADY_RECEIVE_REWARD)
 		{
 			ProtoWriter.WriteInt32(4, dest);
 		}
@@ -82,7 +82,7 @@ public sealed partial class DataSerializer : TypeModel
 		// The header for field 2 as a varint is the byte 0x10 ((2 << 3) | 0). For example, preRS =
 		// 150 goes out as 0x10 0x96 0x01. A negative preRS is sign-extended by WriteInt32 to a
 		// 10-byte varint.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(preRS, dest);
 		// Unknown fields kept from an earlier Read are written back last. This lets a message pass
 		// through this server without losing fields it does not know.
@@ -134,23 +134,23 @@ public sealed partial class DataSerializer : TypeModel
 				int num2 = source.ReadInt32();
 				if (num2 == 0)
 				{
-					result = ResPvPSeasonReward.ResultCode.SUCCESS;
+					result = ResPvPSeasonReward.ResultCode.OK;
 				}
 				else if (num2 == 1)
 				{
-					result = ResPvPSeasonReward.ResultCode.HOME;
+					result = ResPvPSeasonReward.ResultCode.UNKNOWN_ERROR;
 				}
 				else if (num2 == 2)
 				{
-					result = ResPvPSeasonReward.ResultCode.OLD_RANKING;
+					result = ResPvPSeasonReward.ResultCode.TABLE_DATA_ERROR;
 				}
 				else if (num2 == 3)
 				{
-					result = ResPvPSeasonReward.ResultCode.OLD_REWARD_TERM;
+					result = ResPvPSeasonReward.ResultCode.DO_NOT_END_SEASON;
 				}
 				else if (num2 == 4)
 				{
-					result = ResPvPSeasonReward.ResultCode.ALREADY_SEASON_REWARD;
+					result = ResPvPSeasonReward.ResultCode.ALREADY_RECEIVE_REWARD;
 				}
 				else
 				{
@@ -174,24 +174,24 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(ResPvPSeasonReward.ResultCode value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
-		if (value == ResPvPSeasonReward.ResultCode.SUCCESS)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == ResPvPSeasonReward.ResultCode.OK)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (value == ResPvPSeasonReward.ResultCode.HOME)
+		else if (value == ResPvPSeasonReward.ResultCode.UNKNOWN_ERROR)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (value == ResPvPSeasonReward.ResultCode.OLD_RANKING)
+		else if (value == ResPvPSeasonReward.ResultCode.TABLE_DATA_ERROR)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (value == ResPvPSeasonReward.ResultCode.OLD_REWARD_TERM)
+		else if (value == ResPvPSeasonReward.ResultCode.DO_NOT_END_SEASON)
 		{
 			ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (value == ResPvPSeasonReward.ResultCode.ALREADY_SEASON_REWARD)
+		else if (value == ResPvPSeasonReward.ResultCode.ALREADY_RECEIVE_REWARD)
 		{
 			ProtoWriter.WriteInt32(4, dest);
 		}
@@ -207,23 +207,23 @@ public sealed partial class DataSerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 0)
 		{
-			result = ResPvPSeasonReward.ResultCode.SUCCESS;
+			result = ResPvPSeasonReward.ResultCode.OK;
 		}
 		else if (num == 1)
 		{
-			result = ResPvPSeasonReward.ResultCode.HOME;
+			result = ResPvPSeasonReward.ResultCode.UNKNOWN_ERROR;
 		}
 		else if (num == 2)
 		{
-			result = ResPvPSeasonReward.ResultCode.OLD_RANKING;
+			result = ResPvPSeasonReward.ResultCode.TABLE_DATA_ERROR;
 		}
 		else if (num == 3)
 		{
-			result = ResPvPSeasonReward.ResultCode.OLD_REWARD_TERM;
+			result = ResPvPSeasonReward.ResultCode.DO_NOT_END_SEASON;
 		}
 		else if (num == 4)
 		{
-			result = ResPvPSeasonReward.ResultCode.ALREADY_SEASON_REWARD;
+			result = ResPvPSeasonReward.ResultCode.ALREADY_RECEIVE_REWARD;
 		}
 		else
 		{
@@ -239,21 +239,21 @@ public sealed partial class DataSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ResPvPStart), value.GetType());
 		}
 		ResPvPStart.ResultCode result = value.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ResPvPStart.ResultCode resultCode = result;
-		if (resultCode == ResPvPStart.ResultCode.SUCCESS)
+		if (resultCode == ResPvPStart.ResultCode.OK)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (resultCode == ResPvPStart.ResultCode.ERROR)
+		else if (resultCode == ResPvPStart.ResultCode.UNKNOWN_ERROR)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (resultCode == ResPvPStart.ResultCode.SEASON_NOT_STARTED)
+		else if (resultCode == ResPvPStart.ResultCode.TABLE_DATA_ERROR)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (resultCode == ResPvPStart.ResultCode.SEASON_FINISHED)
+		else if (resultCode == ResPvPStart.ResultCode.NOT_ENOUGH_BP)
 		{
 			ProtoWriter.WriteInt32(3, dest);
 		}
@@ -264,22 +264,22 @@ public sealed partial class DataSerializer : TypeModel
 		// All four position values and current_bp are always written, even when they are zero, so
 		// readers always receive fields 2 to 5 and 8.
 		int currentBp = value.current_bp;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(currentBp, dest);
 		int criticalStartPos = value.critical_start_pos;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(criticalStartPos, dest);
 		int evadeStartPos = value.evade_start_pos;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(evadeStartPos, dest);
 		int doubleStartPos = value.double_start_pos;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(doubleStartPos, dest);
 		int skillLearnStartPos = value.skill_learn_start_pos;
 		// Field numbers 6 and 7 are not written here. If they arrive, Read keeps them as extension
 		// data and they come back out through AppendExtensionData. The field-8 header byte is 0x40
 		// ((8 << 3) | 0).
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(skillLearnStartPos, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
@@ -376,19 +376,19 @@ public sealed partial class DataSerializer : TypeModel
 				// number throws.
 				if (num2 == 0)
 				{
-					result = ResPvPStart.ResultCode.SUCCESS;
+					result = ResPvPStart.ResultCode.OK;
 				}
 				else if (num2 == 1)
 				{
-					result = ResPvPStart.ResultCode.ERROR;
+					result = ResPvPStart.ResultCode.UNKNOWN_ERROR;
 				}
 				else if (num2 == 2)
 				{
-					result = ResPvPStart.ResultCode.SEASON_NOT_STARTED;
+					result = ResPvPStart.ResultCode.TABLE_DATA_ERROR;
 				}
 				else if (num2 == 3)
 				{
-					result = ResPvPStart.ResultCode.SEASON_FINISHED;
+					result = ResPvPStart.ResultCode.NOT_ENOUGH_BP;
 				}
 				else
 				{
@@ -407,20 +407,20 @@ public sealed partial class DataSerializer : TypeModel
 
 	private static void Write(ResPvPStart.ResultCode value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
-		if (value == ResPvPStart.ResultCode.SUCCESS)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == ResPvPStart.ResultCode.OK)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (value == ResPvPStart.ResultCode.ERROR)
+		else if (value == ResPvPStart.ResultCode.UNKNOWN_ERROR)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (value == ResPvPStart.ResultCode.SEASON_NOT_STARTED)
+		else if (value == ResPvPStart.ResultCode.TABLE_DATA_ERROR)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (value == ResPvPStart.ResultCode.SEASON_FINISHED)
+		else if (value == ResPvPStart.ResultCode.NOT_ENOUGH_BP)
 		{
 			ProtoWriter.WriteInt32(3, dest);
 		}
@@ -436,19 +436,19 @@ public sealed partial class DataSerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 0)
 		{
-			result = ResPvPStart.ResultCode.SUCCESS;
+			result = ResPvPStart.ResultCode.OK;
 		}
 		else if (num == 1)
 		{
-			result = ResPvPStart.ResultCode.ERROR;
+			result = ResPvPStart.ResultCode.UNKNOWN_ERROR;
 		}
 		else if (num == 2)
 		{
-			result = ResPvPStart.ResultCode.SEASON_NOT_STARTED;
+			result = ResPvPStart.ResultCode.TABLE_DATA_ERROR;
 		}
 		else if (num == 3)
 		{
-			result = ResPvPStart.ResultCode.SEASON_FINISHED;
+			result = ResPvPStart.ResultCode.NOT_ENOUGH_BP;
 		}
 		else
 		{
@@ -464,17 +464,17 @@ public sealed partial class DataSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ResPvPUseSkill), value.GetType());
 		}
 		ResPvPUseSkill.ResultCode result = value.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ResPvPUseSkill.ResultCode resultCode = result;
-		if (resultCode == ResPvPUseSkill.ResultCode.SUCCESS)
+		if (resultCode == ResPvPUseSkill.ResultCode.OK)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (resultCode == ResPvPUseSkill.ResultCode.NOT_ENOUGH_BP)
+		else if (resultCode == ResPvPUseSkill.ResultCode.UNKNOWN_ERROR)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (resultCode == ResPvPUseSkill.ResultCode.NOT_USED_TURN)
+		else if (resultCode == ResPvPUseSkill.ResultCode.TABLE_DATA_ERROR)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
@@ -512,15 +512,15 @@ public sealed partial class DataSerializer : TypeModel
 			int num2 = source.ReadInt32();
 			if (num2 == 0)
 			{
-				result = ResPvPUseSkill.ResultCode.SUCCESS;
+				result = ResPvPUseSkill.ResultCode.OK;
 			}
 			else if (num2 == 1)
 			{
-				result = ResPvPUseSkill.ResultCode.NOT_ENOUGH_BP;
+				result = ResPvPUseSkill.ResultCode.UNKNOWN_ERROR;
 			}
 			else if (num2 == 2)
 			{
-				result = ResPvPUseSkill.ResultCode.NOT_USED_TURN;
+				result = ResPvPUseSkill.ResultCode.TABLE_DATA_ERROR;
 			}
 			else
 			{
@@ -538,16 +538,16 @@ public sealed partial class DataSerializer : TypeModel
 
 	private static void Write(ResPvPUseSkill.ResultCode value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
-		if (value == ResPvPUseSkill.ResultCode.SUCCESS)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == ResPvPUseSkill.ResultCode.OK)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (value == ResPvPUseSkill.ResultCode.NOT_ENOUGH_BP)
+		else if (value == ResPvPUseSkill.ResultCode.UNKNOWN_ERROR)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (value == ResPvPUseSkill.ResultCode.NOT_USED_TURN)
+		else if (value == ResPvPUseSkill.ResultCode.TABLE_DATA_ERROR)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
@@ -563,15 +563,15 @@ public sealed partial class DataSerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 0)
 		{
-			result = ResPvPUseSkill.ResultCode.SUCCESS;
+			result = ResPvPUseSkill.ResultCode.OK;
 		}
 		else if (num == 1)
 		{
-			result = ResPvPUseSkill.ResultCode.NOT_ENOUGH_BP;
+			result = ResPvPUseSkill.ResultCode.UNKNOWN_ERROR;
 		}
 		else if (num == 2)
 		{
-			result = ResPvPUseSkill.ResultCode.NOT_USED_TURN;
+			result = ResPvPUseSkill.ResultCode.TABLE_DATA_ERROR;
 		}
 		else
 		{
@@ -587,17 +587,17 @@ public sealed partial class DataSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ResPvPVSHeroStatus), value.GetType());
 		}
 		ResPvPVSHeroStatus.ResultCode result = value.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ResPvPVSHeroStatus.ResultCode resultCode = result;
-		if (resultCode == ResPvPVSHeroStatus.ResultCode.SUCCESS)
+		if (resultCode == ResPvPVSHeroStatus.ResultCode.OK)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (resultCode == ResPvPVSHeroStatus.ResultCode.ERROR_ARG)
+		else if (resultCode == ResPvPVSHeroStatus.ResultCode.UNKNOWN_ERROR)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (resultCode == ResPvPVSHeroStatus.ResultCode.ERROR_NOT_READY)
+		else if (resultCode == ResPvPVSHeroStatus.ResultCode.TABLE_DATA_ERROR)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
@@ -634,15 +634,15 @@ public sealed partial class DataSerializer : TypeModel
 			int num2 = source.ReadInt32();
 			if (num2 == 0)
 			{
-				result = ResPvPVSHeroStatus.ResultCode.SUCCESS;
+				result = ResPvPVSHeroStatus.ResultCode.OK;
 			}
 			else if (num2 == 1)
 			{
-				result = ResPvPVSHeroStatus.ResultCode.ERROR_ARG;
+				result = ResPvPVSHeroStatus.ResultCode.UNKNOWN_ERROR;
 			}
 			else if (num2 == 2)
 			{
-				result = ResPvPVSHeroStatus.ResultCode.ERROR_NOT_READY;
+				result = ResPvPVSHeroStatus.ResultCode.TABLE_DATA_ERROR;
 			}
 			else
 			{
@@ -660,16 +660,16 @@ public sealed partial class DataSerializer : TypeModel
 
 	private static void Write(ResPvPVSHeroStatus.ResultCode value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
-		if (value == ResPvPVSHeroStatus.ResultCode.SUCCESS)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if (value == ResPvPVSHeroStatus.ResultCode.OK)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (value == ResPvPVSHeroStatus.ResultCode.ERROR_ARG)
+		else if (value == ResPvPVSHeroStatus.ResultCode.UNKNOWN_ERROR)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (value == ResPvPVSHeroStatus.ResultCode.ERROR_NOT_READY)
+		else if (value == ResPvPVSHeroStatus.ResultCode.TABLE_DATA_ERROR)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
@@ -685,15 +685,15 @@ public sealed partial class DataSerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 0)
 		{
-			result = ResPvPVSHeroStatus.ResultCode.SUCCESS;
+			result = ResPvPVSHeroStatus.ResultCode.OK;
 		}
 		else if (num == 1)
 		{
-			result = ResPvPVSHeroStatus.ResultCode.ERROR_ARG;
+			result = ResPvPVSHeroStatus.ResultCode.UNKNOWN_ERROR;
 		}
 		else if (num == 2)
 		{
-			result = ResPvPVSHeroStatus.ResultCode.ERROR_NOT_READY;
+			result = ResPvPVSHeroStatus.ResultCode.TABLE_DATA_ERROR;
 		}
 		else
 		{
@@ -709,21 +709,21 @@ public sealed partial class DataSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ResPvPVsInfo), value.GetType());
 		}
 		ResPvPVsInfo.ResultCode result = value.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ResPvPVsInfo.ResultCode resultCode = result;
-		if (resultCode == ResPvPVsInfo.ResultCode.SUCCESS)
+		if (resultCode == ResPvPVsInfo.ResultCode.OK)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (resultCode == ResPvPVsInfo.ResultCode.POINT_OVER_LIST_INCLUDE_SELF)
+		else if (resultCode == ResPvPVsInfo.ResultCode.UNKNOWN_ERROR)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (resultCode == ResPvPVsInfo.ResultCode.POINT_OVER_LIST_EXCLUDE_SELF)
+		else if (resultCode == ResPvPVsInfo.ResultCode.TABLE_DATA_ERROR)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (resultCode == ResPvPVsInfo.ResultCode.POINT_UNDER_LIST)
+		else if (resultCode == ResPvPVsInfo.ResultCode.NOT_FOUND_USER_NICK)
 		{
 			ProtoWriter.WriteInt32(3, dest);
 		}
@@ -869,19 +869,19 @@ public sealed partial class DataSerializer : TypeModel
 				int num2 = source.ReadInt32();
 				if (num2 == 0)
 				{
-					result = ResPvPVsInfo.ResultCode.SUCCESS;
+					result = ResPvPVsInfo.ResultCode.OK;
 				}
 				else if (num2 == 1)
 				{
-					result = ResPvPVsInfo.ResultCode.POINT_OVER_LIST_INCLUDE_SELF;
+					result = ResPvPVsInfo.ResultCode.UNKNOWN_ERROR;
 				}
 				else if (num2 == 2)
 				{
-					result = ResPvPVsInfo.ResultCode.POINT_OVER_LIST_EXCLUDE_SELF;
+					result = ResPvPVsInfo.ResultCode.TABLE_DATA_ERROR;
 				}
 				else if (num2 == 3)
 				{
-					result = ResPvPVsInfo.ResultCode.POINT_UNDER_LIST;
+					result = ResPvPVsInfo.ResultCode.NOT_FOUND_USER_NICK;
 				}
 				else
 				{

@@ -21,17 +21,17 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoWriter.WriteInt32(0, writer);
 			return;
 		}
-		if (val == ResPvPVsInfo.ResultCode.CantVs)
+		if (val == ResPvPVsInfo.ResultCode.UNKNOWN_ERROR)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 			return;
 		}
-		if (val == ResPvPVsInfo.ResultCode.NoShow)
+		if (val == ResPvPVsInfo.ResultCode.TABLE_DATA_ERROR)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 			return;
 		}
-		if (val == ResPvPVsInfo.ResultCode.RequestCountOver)
+		if (val == ResPvPVsInfo.ResultCode.NOT_FOUND_USER_NICK)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 			return;
@@ -51,15 +51,15 @@ public sealed partial class DataSerializer : TypeModel
 		}
 		if (num == 1)
 		{
-			return ResPvPVsInfo.ResultCode.CantVs;
+			return ResPvPVsInfo.ResultCode.UNKNOWN_ERROR;
 		}
 		if (num == 2)
 		{
-			return ResPvPVsInfo.ResultCode.NoShow;
+			return ResPvPVsInfo.ResultCode.TABLE_DATA_ERROR;
 		}
 		if (num == 3)
 		{
-			return ResPvPVsInfo.ResultCode.RequestCountOver;
+			return ResPvPVsInfo.ResultCode.NOT_FOUND_USER_NICK;
 		}
 		reader.ThrowEnumException(typeof(ResPvPVsInfo.ResultCode), num);
 		// The return only satisfies the compiler, because ThrowEnumException throws.
@@ -440,19 +440,19 @@ public sealed partial class DataSerializer : TypeModel
 		// quest_state uses the same 0 to 4 mapping as in Read. A value outside it throws before
 		// field 4 is reached.
 		eQuestState val2 = quest_state;
-		if (val2 == eQuestState.NONE)
+		if (val2 == eQuestState.QUEST_STATE_NONE)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
-		else if (val2 == eQuestState.ACTIVE)
+		else if (val2 == eQuestState.QUEST_STATE_OPEN)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (val2 == eQuestState.CLEAR)
+		else if (val2 == eQuestState.QUEST_STATE_COMPLETE)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (val2 == eQuestState.COMPLETE)
+		else if (val2 == eQuestState.QUEST_STATE_REWARD_COMPLETE)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 		}
@@ -550,19 +550,19 @@ public sealed partial class DataSerializer : TypeModel
 				eQuestState state = default(eQuestState);
 				if (questState == 0)
 				{
-					state = eQuestState.NONE;
+					state = eQuestState.QUEST_STATE_NONE;
 				}
 				else if (questState == 1)
 				{
-					state = eQuestState.ACTIVE;
+					state = eQuestState.QUEST_STATE_OPEN;
 				}
 				else if (questState == 2)
 				{
-					state = eQuestState.CLEAR;
+					state = eQuestState.QUEST_STATE_COMPLETE;
 				}
 				else if (questState == 3)
 				{
-					state = eQuestState.COMPLETE;
+					state = eQuestState.QUEST_STATE_REWARD_COMPLETE;
 				}
 				else
 				{

@@ -445,21 +445,21 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (_result)
         {
-            case global::dralelor.ResQuestRewardGroup.ResultCode.RESULT_SUCCESS:
+            case global::dralelor.ResQuestRewardGroup.ResultCode.OK:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case global::dralelor.ResQuestRewardGroup.ResultCode.RESULT_NONEXIST_USER:
+            case global::dralelor.ResQuestRewardGroup.ResultCode.UNKNOWN_ERROR:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case global::dralelor.ResQuestRewardGroup.ResultCode.RESULT_NONEXIST_QUEST:
+            case global::dralelor.ResQuestRewardGroup.ResultCode.TABLE_DATA_ERROR:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case global::dralelor.ResQuestRewardGroup.ResultCode.RESULT_REQUEST_EXPIRE:
+            case global::dralelor.ResQuestRewardGroup.ResultCode.ALREADY_RECEIVE_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
             // Code 4 exists only for the grouped result. The single-result reader and writer
             // reject it.
-            case global::dralelor.ResQuestRewardGroup.ResultCode.RESULT_INVENTORY_FULL:
+            case global::dralelor.ResQuestRewardGroup.ResultCode.NOT_COMPLETED:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                 break;
             default:

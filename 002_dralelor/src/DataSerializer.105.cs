@@ -39,23 +39,23 @@ public sealed partial class DataSerializer : TypeModel
                 num3 = reader.ReadInt32();
                 if (num3 == 0)
                 {
-                    resultCode = dralelor.ResQuestRewardGroup.ResultCode.SUCCESS;
+                    resultCode = dralelor.ResQuestRewardGroup.ResultCode.OK;
                 }
                 else if (num3 == 1)
                 {
-                    resultCode = dralelor.ResQuestRewardGroup.ResultCode.EXCESS_HERO;
+                    resultCode = dralelor.ResQuestRewardGroup.ResultCode.UNKNOWN_ERROR;
                 }
                 else if (num3 == 2)
                 {
-                    resultCode = dralelor.ResQuestRewardGroup.ResultCode.EXCESS_INVENTORY;
+                    resultCode = dralelor.ResQuestRewardGroup.ResultCode.TABLE_DATA_ERROR;
                 }
                 else if (num3 == 3)
                 {
-                    resultCode = dralelor.ResQuestRewardGroup.ResultCode.INVALIDITY_ERROR;
+                    resultCode = dralelor.ResQuestRewardGroup.ResultCode.ALREADY_RECEIVE_REWARD;
                 }
                 else if (num3 == 4)
                 {
-                    resultCode = dralelor.ResQuestRewardGroup.ResultCode.SYSTEM_FAILED;
+                    resultCode = dralelor.ResQuestRewardGroup.ResultCode.NOT_COMPLETED;
                 }
                 else
                 {
@@ -417,23 +417,23 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(dralelor.ResQuestRewardGroup.ResultCode obj, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (obj == dralelor.ResQuestRewardGroup.ResultCode.SUCCESS)
+        if (obj == dralelor.ResQuestRewardGroup.ResultCode.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
-        else if (obj == dralelor.ResQuestRewardGroup.ResultCode.EXCESS_HERO)
+        else if (obj == dralelor.ResQuestRewardGroup.ResultCode.UNKNOWN_ERROR)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
-        else if (obj == dralelor.ResQuestRewardGroup.ResultCode.EXCESS_INVENTORY)
+        else if (obj == dralelor.ResQuestRewardGroup.ResultCode.TABLE_DATA_ERROR)
         {
             ProtoWriter.WriteInt32(2, writer);
         }
-        else if (obj == dralelor.ResQuestRewardGroup.ResultCode.INVALIDITY_ERROR)
+        else if (obj == dralelor.ResQuestRewardGroup.ResultCode.ALREADY_RECEIVE_REWARD)
         {
             ProtoWriter.WriteInt32(3, writer);
         }
-        else if (obj == dralelor.ResQuestRewardGroup.ResultCode.SYSTEM_FAILED)
+        else if (obj == dralelor.ResQuestRewardGroup.ResultCode.NOT_COMPLETED)
         {
             ProtoWriter.WriteInt32(4, writer);
         }
@@ -453,23 +453,23 @@ public sealed partial class DataSerializer : TypeModel
         int num = reader.ReadInt32();
         if (num == 0)
         {
-            result = dralelor.ResQuestRewardGroup.ResultCode.SUCCESS;
+            result = dralelor.ResQuestRewardGroup.ResultCode.OK;
         }
         else if (num == 1)
         {
-            result = dralelor.ResQuestRewardGroup.ResultCode.EXCESS_HERO;
+            result = dralelor.ResQuestRewardGroup.ResultCode.UNKNOWN_ERROR;
         }
         else if (num == 2)
         {
-            result = dralelor.ResQuestRewardGroup.ResultCode.EXCESS_INVENTORY;
+            result = dralelor.ResQuestRewardGroup.ResultCode.TABLE_DATA_ERROR;
         }
         else if (num == 3)
         {
-            result = dralelor.ResQuestRewardGroup.ResultCode.INVALIDITY_ERROR;
+            result = dralelor.ResQuestRewardGroup.ResultCode.ALREADY_RECEIVE_REWARD;
         }
         else if (num == 4)
         {
-            result = dralelor.ResQuestRewardGroup.ResultCode.SYSTEM_FAILED;
+            result = dralelor.ResQuestRewardGroup.ResultCode.NOT_COMPLETED;
         }
         else
         {
@@ -739,15 +739,15 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Only three codes map, to 0, 1 and 2. Any other value throws before anything past the
         // header is written.
-        if (result == dralelor.ResReflashCoupon.ResultCode.SUCCESS)
+        if (result == dralelor.ResReflashCoupon.ResultCode.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
-        else if (result == dralelor.ResReflashCoupon.ResultCode.TOO_MANY_PEOPLE)
+        else if (result == dralelor.ResReflashCoupon.ResultCode.UNKNOWN_ERROR)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
-        else if (result == dralelor.ResReflashCoupon.ResultCode.FAILED)
+        else if (result == dralelor.ResReflashCoupon.ResultCode.TABLE_DATA_ERROR)
         {
             ProtoWriter.WriteInt32(2, writer);
         }
@@ -783,15 +783,15 @@ public sealed partial class DataSerializer : TypeModel
                 int num3 = reader.ReadInt32();
                 if (num3 == 0)
                 {
-                    resultCode = dralelor.ResReflashCoupon.ResultCode.SUCCESS;
+                    resultCode = dralelor.ResReflashCoupon.ResultCode.OK;
                 }
                 else if (num3 == 1)
                 {
-                    resultCode = dralelor.ResReflashCoupon.ResultCode.TOO_MANY_PEOPLE;
+                    resultCode = dralelor.ResReflashCoupon.ResultCode.UNKNOWN_ERROR;
                 }
                 else if (num3 == 2)
                 {
-                    resultCode = dralelor.ResReflashCoupon.ResultCode.FAILED;
+                    resultCode = dralelor.ResReflashCoupon.ResultCode.TABLE_DATA_ERROR;
                 }
                 else
                 {
@@ -827,15 +827,15 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(dralelor.ResReflashCoupon.ResultCode obj, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (obj == dralelor.ResReflashCoupon.ResultCode.SUCCESS)
+        if (obj == dralelor.ResReflashCoupon.ResultCode.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
-        else if (obj == dralelor.ResReflashCoupon.ResultCode.TOO_MANY_PEOPLE)
+        else if (obj == dralelor.ResReflashCoupon.ResultCode.UNKNOWN_ERROR)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
-        else if (obj == dralelor.ResReflashCoupon.ResultCode.FAILED)
+        else if (obj == dralelor.ResReflashCoupon.ResultCode.TABLE_DATA_ERROR)
         {
             ProtoWriter.WriteInt32(2, writer);
         }
@@ -854,15 +854,15 @@ public sealed partial class DataSerializer : TypeModel
         int num = reader.ReadInt32();
         if (num == 0)
         {
-            result = dralelor.ResReflashCoupon.ResultCode.SUCCESS;
+            result = dralelor.ResReflashCoupon.ResultCode.OK;
         }
         else if (num == 1)
         {
-            result = dralelor.ResReflashCoupon.ResultCode.TOO_MANY_PEOPLE;
+            result = dralelor.ResReflashCoupon.ResultCode.UNKNOWN_ERROR;
         }
         else if (num == 2)
         {
-            result = dralelor.ResReflashCoupon.ResultCode.FAILED;
+            result = dralelor.ResReflashCoupon.ResultCode.TABLE_DATA_ERROR;
         }
         else
         {
@@ -885,15 +885,15 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The three codes map to 0, 1 and 2, matching the reader below. Changing one side without
         // the other breaks round trips.
-        if (result == dralelor.ResReservedSkill.ResultCode.SUCCESS)
+        if (result == dralelor.ResReservedSkill.ResultCode.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
-        else if (result == dralelor.ResReservedSkill.ResultCode.ERROR_HAVE_DUPLICATES)
+        else if (result == dralelor.ResReservedSkill.ResultCode.UNKNOWN_ERROR)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
-        else if (result == dralelor.ResReservedSkill.ResultCode.ERROR_INVALID_VALUE)
+        else if (result == dralelor.ResReservedSkill.ResultCode.TABLE_DATA_ERROR)
         {
             ProtoWriter.WriteInt32(2, writer);
         }
@@ -926,15 +926,15 @@ public sealed partial class DataSerializer : TypeModel
                 int num3 = reader.ReadInt32();
                 if (num3 == 0)
                 {
-                    resultCode = dralelor.ResReservedSkill.ResultCode.SUCCESS;
+                    resultCode = dralelor.ResReservedSkill.ResultCode.OK;
                 }
                 else if (num3 == 1)
                 {
-                    resultCode = dralelor.ResReservedSkill.ResultCode.ERROR_HAVE_DUPLICATES;
+                    resultCode = dralelor.ResReservedSkill.ResultCode.UNKNOWN_ERROR;
                 }
                 else if (num3 == 2)
                 {
-                    resultCode = dralelor.ResReservedSkill.ResultCode.ERROR_INVALID_VALUE;
+                    resultCode = dralelor.ResReservedSkill.ResultCode.TABLE_DATA_ERROR;
                 }
                 else
                 {
@@ -970,15 +970,15 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(dralelor.ResReservedSkill.ResultCode obj, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (obj == dralelor.ResReservedSkill.ResultCode.SUCCESS)
+        if (obj == dralelor.ResReservedSkill.ResultCode.OK)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
-        else if (obj == dralelor.ResReservedSkill.ResultCode.ERROR_HAVE_DUPLICATES)
+        else if (obj == dralelor.ResReservedSkill.ResultCode.UNKNOWN_ERROR)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
-        else if (obj == dralelor.ResReservedSkill.ResultCode.ERROR_INVALID_VALUE)
+        else if (obj == dralelor.ResReservedSkill.ResultCode.TABLE_DATA_ERROR)
         {
             ProtoWriter.WriteInt32(2, writer);
         }
@@ -997,15 +997,15 @@ public sealed partial class DataSerializer : TypeModel
         int num = reader.ReadInt32();
         if (num == 0)
         {
-            result = dralelor.ResReservedSkill.ResultCode.SUCCESS;
+            result = dralelor.ResReservedSkill.ResultCode.OK;
         }
         else if (num == 1)
         {
-            result = dralelor.ResReservedSkill.ResultCode.ERROR_HAVE_DUPLICATES;
+            result = dralelor.ResReservedSkill.ResultCode.UNKNOWN_ERROR;
         }
         else if (num == 2)
         {
-            result = dralelor.ResReservedSkill.ResultCode.ERROR_INVALID_VALUE;
+            result = dralelor.ResReservedSkill.ResultCode.TABLE_DATA_ERROR;
         }
         else
         {

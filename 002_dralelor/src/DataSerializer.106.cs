@@ -12,14 +12,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel{private sta
 // sign-extended to 64 bits. The hero is written only when it is non-null, as field 3 with header
 // (3 << 3) | 2 = 0x1A and a length prefix. Its bytes must sit between StartSubItem and EndSubItem
 // with the same token. Extension data goes out last, after the known fields.
-if(((object)obj).GetType() != typeof(global::dralelor.ResResetMara)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResResetMara), ((object)obj).GetType());global::dralelor.ResResetMara.ResultCode tmpEnumVal = default(global::dralelor.ResResetMara.ResultCode);tmpEnumVal = obj.result;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);switch(tmpEnumVal){
+if(((object)obj).GetType() != typeof(global::dralelor.ResResetMara)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResResetMara), ((object)obj).GetType());global::dralelor.ResResetMara.ResultCode tmpEnumVal = default(global::dralelor.ResResetMara.ResultCode);tmpEnumVal = obj.result;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);switch(tmpEnumVal){
 default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmpEnumVal); break;
 case global::dralelor.ResResetMara.ResultCode.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResResetMara.ResultCode.SUCCESS, writer); break;
 case global::dralelor.ResResetMara.ResultCode.CASH_NO_SHORT: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResResetMara.ResultCode.CASH_NO_SHORT, writer); break;
 case global::dralelor.ResResetMara.ResultCode.LIMIT_FREE: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResResetMara.ResultCode.LIMIT_FREE, writer); break;
 case global::dralelor.ResResetMara.ResultCode.LIMIT_FULL: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResResetMara.ResultCode.LIMIT_FULL, writer); break;
 case global::dralelor.ResResetMara.ResultCode.CLAIM_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResResetMara.ResultCode.CLAIM_ERROR, writer); break;
-}int tmpvar1 = ((int)((global::dralelor.ResResetMara)obj).count);ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);ProtoBuf.ProtoWriter.WriteInt32((int)tmpvar1, writer);global::dralelor.Hero tmpvar2 = ((global::dralelor.Hero)((global::dralelor.ResResetMara)obj).hero);if((object)tmpvar2 != null){ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);ProtoBuf.SubItemToken tmpSubToken3 = ProtoBuf.ProtoWriter.StartSubItem(tmpvar2, writer);Write((global::dralelor.Hero)tmpvar2, writer);ProtoBuf.ProtoWriter.EndSubItem(tmpSubToken3, writer);}		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)((global::dralelor.ResResetMara)obj), (ProtoBuf.ProtoWriter)writer);
+}int tmpvar1 = ((int)((global::dralelor.ResResetMara)obj).count);ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);ProtoBuf.ProtoWriter.WriteInt32((int)tmpvar1, writer);global::dralelor.Hero tmpvar2 = ((global::dralelor.Hero)((global::dralelor.ResResetMara)obj).hero);if((object)tmpvar2 != null){ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);ProtoBuf.SubItemToken tmpSubToken3 = ProtoBuf.ProtoWriter.StartSubItem(tmpvar2, writer);Write((global::dralelor.Hero)tmpvar2, writer);ProtoBuf.ProtoWriter.EndSubItem(tmpSubToken3, writer);}		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)((global::dralelor.ResResetMara)obj), (ProtoBuf.ProtoWriter)writer);
 }private static global::dralelor.ResResetMara Read(global::dralelor.ResResetMara obj, ProtoBuf.ProtoReader reader){
 // tmpEnumVal is set only from a listed code. When field 1 is absent, obj.result keeps whatever the
 // constructor gave it.
@@ -52,7 +52,7 @@ reader.AppendExtensionData((ProtoBuf.IExtensible)obj);break;}
 // yields a new ResResetMara with its constructor defaults.
 if((object)obj == null){obj = new global::dralelor.ResResetMara();ProtoBuf.ProtoReader.NoteObject(obj, (ProtoBuf.ProtoReader)reader);}
 global::dralelor.ResResetMara tmpvar29 = obj;return tmpvar29;
-}private static void Write(global::dralelor.ResResetMara.ResultCode obj, ProtoBuf.ProtoWriter writer){ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);switch(obj){default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
+}private static void Write(global::dralelor.ResResetMara.ResultCode obj, ProtoBuf.ProtoWriter writer){ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);switch(obj){default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
 // This standalone enum writer emits its own field 1 header and then the value. It rejects any code
 // outside the five listed, just as the message writer does.
 case global::dralelor.ResResetMara.ResultCode.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResResetMara.ResultCode.SUCCESS, writer); break;
@@ -75,13 +75,13 @@ case (int)global::dralelor.ResResetMara.ResultCode.CLAIM_ERROR: tmpValue = (glob
 // only those four are accepted. The hero goes out as field 2 only when it is non-null.
 // is_send_post_hero is always written, so false goes out as 0x18 0x00: the header (3 << 3) | 0,
 // then a zero byte.
-if(((object)obj).GetType() != typeof(global::dralelor.ResResetMaraComplete)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResResetMaraComplete), ((object)obj).GetType());global::dralelor.ResResetMaraComplete.ResultCode tmpEnumVal = default(global::dralelor.ResResetMaraComplete.ResultCode);tmpEnumVal = obj.result;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);switch(tmpEnumVal){
+if(((object)obj).GetType() != typeof(global::dralelor.ResResetMaraComplete)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResResetMaraComplete), ((object)obj).GetType());global::dralelor.ResResetMaraComplete.ResultCode tmpEnumVal = default(global::dralelor.ResResetMaraComplete.ResultCode);tmpEnumVal = obj.result;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);switch(tmpEnumVal){
 default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmpEnumVal); break;
 case global::dralelor.ResResetMaraComplete.ResultCode.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResResetMaraComplete.ResultCode.SUCCESS, writer); break;
 case global::dralelor.ResResetMaraComplete.ResultCode.RANK_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResResetMaraComplete.ResultCode.RANK_ERROR, writer); break;
 case global::dralelor.ResResetMaraComplete.ResultCode.LIMIT_FREE_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResResetMaraComplete.ResultCode.LIMIT_FREE_ERROR, writer); break;
 case global::dralelor.ResResetMaraComplete.ResultCode.CLAIM_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResResetMaraComplete.ResultCode.CLAIM_ERROR, writer); break;
-}global::dralelor.Hero tmpvar31 = ((global::dralelor.Hero)((global::dralelor.ResResetMaraComplete)obj).hero);if((object)tmpvar31 != null){ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);ProtoBuf.SubItemToken tmpSubToken3 = ProtoBuf.ProtoWriter.StartSubItem(tmpvar31, writer);Write((global::dralelor.Hero)tmpvar31, writer);ProtoBuf.ProtoWriter.EndSubItem(tmpSubToken3, writer);}bool tmpvar32 = ((bool)((global::dralelor.ResResetMaraComplete)obj).is_send_post_hero);ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);ProtoBuf.ProtoWriter.WriteBoolean((bool)tmpvar32, writer);		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)((global::dralelor.ResResetMaraComplete)obj), (ProtoBuf.ProtoWriter)writer);
+}global::dralelor.Hero tmpvar31 = ((global::dralelor.Hero)((global::dralelor.ResResetMaraComplete)obj).hero);if((object)tmpvar31 != null){ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);ProtoBuf.SubItemToken tmpSubToken3 = ProtoBuf.ProtoWriter.StartSubItem(tmpvar31, writer);Write((global::dralelor.Hero)tmpvar31, writer);ProtoBuf.ProtoWriter.EndSubItem(tmpSubToken3, writer);}bool tmpvar32 = ((bool)((global::dralelor.ResResetMaraComplete)obj).is_send_post_hero);ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);ProtoBuf.ProtoWriter.WriteBoolean((bool)tmpvar32, writer);		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)((global::dralelor.ResResetMaraComplete)obj), (ProtoBuf.ProtoWriter)writer);
 }private static global::dralelor.ResResetMaraComplete Read(global::dralelor.ResResetMaraComplete obj, ProtoBuf.ProtoReader reader){
 global::dralelor.ResResetMaraComplete.ResultCode tmpEnumVal = default(global::dralelor.ResResetMaraComplete.ResultCode);int tmpFieldNumber;
 while((tmpFieldNumber = reader.ReadFieldHeader()) > 0)switch(tmpFieldNumber){
@@ -102,7 +102,7 @@ reader.AppendExtensionData((ProtoBuf.IExtensible)obj);break;}
 // Empty input yields a new ResResetMaraComplete rather than null.
 if((object)obj == null){obj = new global::dralelor.ResResetMaraComplete();ProtoBuf.ProtoReader.NoteObject(obj, (ProtoBuf.ProtoReader)reader);}
 global::dralelor.ResResetMaraComplete tmpvar36 = obj;return tmpvar36;
-}private static void Write(global::dralelor.ResResetMaraComplete.ResultCode obj, ProtoBuf.ProtoWriter writer){ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);switch(obj){default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
+}private static void Write(global::dralelor.ResResetMaraComplete.ResultCode obj, ProtoBuf.ProtoWriter writer){ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);switch(obj){default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
 // The writer accepts only the four listed codes and writes its own field 1 header.
 case global::dralelor.ResResetMaraComplete.ResultCode.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResResetMaraComplete.ResultCode.SUCCESS, writer); break;
 case global::dralelor.ResResetMaraComplete.ResultCode.RANK_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResResetMaraComplete.ResultCode.RANK_ERROR, writer); break;
@@ -121,12 +121,12 @@ case (int)global::dralelor.ResResetMaraComplete.ResultCode.CLAIM_ERROR: tmpValue
 // always written, zero included. For example, spend_cash 50 and current_cash 950 encode as 0x10
 // 0x32 0x18 0xB6 0x07. Here 950 splits into the low seven bits 0x36 with the continuation bit set,
 // giving 0xB6, followed by 950 >> 7 = 7.
-if(((object)obj).GetType() != typeof(global::dralelor.ResRevival)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResRevival), ((object)obj).GetType());global::dralelor.ResRevival.ResultCode tmpEnumVal = default(global::dralelor.ResRevival.ResultCode);tmpEnumVal = obj.result;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);switch(tmpEnumVal){
+if(((object)obj).GetType() != typeof(global::dralelor.ResRevival)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResRevival), ((object)obj).GetType());global::dralelor.ResRevival.ResultCode tmpEnumVal = default(global::dralelor.ResRevival.ResultCode);tmpEnumVal = obj.result;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);switch(tmpEnumVal){
 default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmpEnumVal); break;
 case global::dralelor.ResRevival.ResultCode.OK: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResRevival.ResultCode.OK, writer); break;
 case global::dralelor.ResRevival.ResultCode.AP_CHUG: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResRevival.ResultCode.AP_CHUG, writer); break;
 case global::dralelor.ResRevival.ResultCode.CASH_SHORT: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResRevival.ResultCode.CASH_SHORT, writer); break;
-}int tmpvar39 = ((int)((global::dralelor.ResRevival)obj).spend_cash);ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);ProtoBuf.ProtoWriter.WriteInt32((int)tmpvar39, writer);int tmpvar40 = ((int)((global::dralelor.ResRevival)obj).current_cash);ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);ProtoBuf.ProtoWriter.WriteInt32((int)tmpvar40, writer);		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)((global::dralelor.ResRevival)obj), (ProtoBuf.ProtoWriter)writer);
+}int tmpvar39 = ((int)((global::dralelor.ResRevival)obj).spend_cash);ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);ProtoBuf.ProtoWriter.WriteInt32((int)tmpvar39, writer);int tmpvar40 = ((int)((global::dralelor.ResRevival)obj).current_cash);ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);ProtoBuf.ProtoWriter.WriteInt32((int)tmpvar40, writer);		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)((global::dralelor.ResRevival)obj), (ProtoBuf.ProtoWriter)writer);
 }private static global::dralelor.ResRevival Read(global::dralelor.ResRevival obj, ProtoBuf.ProtoReader reader){
 global::dralelor.ResRevival.ResultCode tmpEnumVal = default(global::dralelor.ResRevival.ResultCode);int tmpFieldNumber;
 while((tmpFieldNumber = reader.ReadFieldHeader()) > 0)switch(tmpFieldNumber){
@@ -146,7 +146,7 @@ reader.AppendExtensionData((ProtoBuf.IExtensible)obj);break;}
 // Empty input yields a new ResRevival rather than null.
 if((object)obj == null){obj = new global::dralelor.ResRevival();ProtoBuf.ProtoReader.NoteObject(obj, (ProtoBuf.ProtoReader)reader);}
 global::dralelor.ResRevival tmpvar41 = obj;return tmpvar41;
-}private static void Write(global::dralelor.ResRevival.ResultCode obj, ProtoBuf.ProtoWriter writer){ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);switch(obj){default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
+}private static void Write(global::dralelor.ResRevival.ResultCode obj, ProtoBuf.ProtoWriter writer){ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);switch(obj){default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
 // The writer accepts only OK, AP_CHUG and CASH_SHORT and writes its own field 1 header.
 case global::dralelor.ResRevival.ResultCode.OK: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResRevival.ResultCode.OK, writer); break;
 case global::dralelor.ResRevival.ResultCode.AP_CHUG: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResRevival.ResultCode.AP_CHUG, writer); break;
@@ -161,12 +161,12 @@ case (int)global::dralelor.ResRevival.ResultCode.CASH_SHORT: tmpValue = (global:
 }private static void Write(global::dralelor.ResSelectParty obj, ProtoBuf.ProtoWriter writer){
 // The result must be SUCCESS, PARAM_ERROR or LOCK_PARTY_ERROR. party_no is always written,
 // including zero.
-if(((object)obj).GetType() != typeof(global::dralelor.ResSelectParty)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResSelectParty), ((object)obj).GetType());global::dralelor.ResSelectParty.ResultCode tmpEnumVal = default(global::dralelor.ResSelectParty.ResultCode);tmpEnumVal = obj.result;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);switch(tmpEnumVal){
+if(((object)obj).GetType() != typeof(global::dralelor.ResSelectParty)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResSelectParty), ((object)obj).GetType());global::dralelor.ResSelectParty.ResultCode tmpEnumVal = default(global::dralelor.ResSelectParty.ResultCode);tmpEnumVal = obj.result;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);switch(tmpEnumVal){
 default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmpEnumVal); break;
 case global::dralelor.ResSelectParty.ResultCode.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSelectParty.ResultCode.SUCCESS, writer); break;
 case global::dralelor.ResSelectParty.ResultCode.PARAM_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSelectParty.ResultCode.PARAM_ERROR, writer); break;
 case global::dralelor.ResSelectParty.ResultCode.LOCK_PARTY_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSelectParty.ResultCode.LOCK_PARTY_ERROR, writer); break;
-}int tmpvar44 = ((int)((global::dralelor.ResSelectParty)obj).party_no);ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);ProtoBuf.ProtoWriter.WriteInt32((int)tmpvar44, writer);		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)((global::dralelor.ResSelectParty)obj), (ProtoBuf.ProtoWriter)writer);
+}int tmpvar44 = ((int)((global::dralelor.ResSelectParty)obj).party_no);ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);ProtoBuf.ProtoWriter.WriteInt32((int)tmpvar44, writer);		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)((global::dralelor.ResSelectParty)obj), (ProtoBuf.ProtoWriter)writer);
 }private static global::dralelor.ResSelectParty Read(global::dralelor.ResSelectParty obj, ProtoBuf.ProtoReader reader){
 global::dralelor.ResSelectParty.ResultCode tmpEnumVal = default(global::dralelor.ResSelectParty.ResultCode);int tmpFieldNumber;
 while((tmpFieldNumber = reader.ReadFieldHeader()) > 0)switch(tmpFieldNumber){
@@ -184,7 +184,7 @@ reader.AppendExtensionData((ProtoBuf.IExtensible)obj);break;}
 // Empty input yields a new ResSelectParty rather than null.
 if((object)obj == null){obj = new global::dralelor.ResSelectParty();ProtoBuf.ProtoReader.NoteObject(obj, (ProtoBuf.ProtoReader)reader);}
 global::dralelor.ResSelectParty tmpvar45 = obj;return tmpvar45;
-}private static void Write(global::dralelor.ResSelectParty.ResultCode obj, ProtoBuf.ProtoWriter writer){ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);switch(obj){default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
+}private static void Write(global::dralelor.ResSelectParty.ResultCode obj, ProtoBuf.ProtoWriter writer){ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);switch(obj){default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
 // The writer accepts only the three listed codes.
 case global::dralelor.ResSelectParty.ResultCode.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSelectParty.ResultCode.SUCCESS, writer); break;
 case global::dralelor.ResSelectParty.ResultCode.PARAM_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSelectParty.ResultCode.PARAM_ERROR, writer); break;
@@ -200,7 +200,7 @@ case (int)global::dralelor.ResSelectParty.ResultCode.LOCK_PARTY_ERROR: tmpValue 
 // Six result codes are accepted here, a wider set than ResSelectParty allows. party_no is always
 // written. A null info list and an empty one both write nothing for field 3, so a reader cannot
 // tell them apart.
-if(((object)obj).GetType() != typeof(global::dralelor.ResSetParty)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResSetParty), ((object)obj).GetType());global::dralelor.ResSetParty.ResultCode tmpEnumVal = default(global::dralelor.ResSetParty.ResultCode);tmpEnumVal = obj.result;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);switch(tmpEnumVal){
+if(((object)obj).GetType() != typeof(global::dralelor.ResSetParty)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResSetParty), ((object)obj).GetType());global::dralelor.ResSetParty.ResultCode tmpEnumVal = default(global::dralelor.ResSetParty.ResultCode);tmpEnumVal = obj.result;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);switch(tmpEnumVal){
 default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmpEnumVal); break;
 case global::dralelor.ResSetParty.ResultCode.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.SUCCESS, writer); break;
 case global::dralelor.ResSetParty.ResultCode.PARAM_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.PARAM_ERROR, writer); break;
@@ -208,7 +208,7 @@ case global::dralelor.ResSetParty.ResultCode.HERO_COUNT_ERROR: ProtoBuf.ProtoWri
 case global::dralelor.ResSetParty.ResultCode.LOCK_PARTY_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.LOCK_PARTY_ERROR, writer); break;
 case global::dralelor.ResSetParty.ResultCode.CAPABILITY_OVER_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.CAPABILITY_OVER_ERROR, writer); break;
 case global::dralelor.ResSetParty.ResultCode.DUP_HERO_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.DUP_HERO_ERROR, writer); break;
-}int tmpvar48 = ((int)((global::dralelor.ResSetParty)obj).party_no);ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);ProtoBuf.ProtoWriter.WriteInt32((int)tmpvar48, writer);System.Collections.Generic.List<global::dralelor.HeroSimpleParty> tmpvar49 = ((global::dralelor.ResSetParty)obj).info;if(tmpvar49 != null){System.Collections.Generic.List<global::dralelor.HeroSimpleParty>.Enumerator en12 = tmpvar49.GetEnumerator();while(en12.MoveNext()){
+}int tmpvar48 = ((int)((global::dralelor.ResSetParty)obj).party_no);ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);ProtoBuf.ProtoWriter.WriteInt32((int)tmpvar48, writer);System.Collections.Generic.List<global::dralelor.HeroSimpleParty> tmpvar49 = ((global::dralelor.ResSetParty)obj).info;if(tmpvar49 != null){System.Collections.Generic.List<global::dralelor.HeroSimpleParty>.Enumerator en12 = tmpvar49.GetEnumerator();while(en12.MoveNext()){
 // Each list item goes out as its own length-prefixed field 3 entry, in list order. No count is
 // written, so the reader learns the length only by collecting entries.
 global::dralelor.HeroSimpleParty tmpObj13 = (global::dralelor.HeroSimpleParty)en12.Current;{ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);ProtoBuf.SubItemToken tmpSubToken11 = ProtoBuf.ProtoWriter.StartSubItem(tmpObj13, writer);Write(tmpObj13, writer);ProtoBuf.ProtoWriter.EndSubItem(tmpSubToken11, writer);}}}		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)((global::dralelor.ResSetParty)obj), (ProtoBuf.ProtoWriter)writer);
@@ -237,7 +237,7 @@ reader.AppendExtensionData((ProtoBuf.IExtensible)obj);break;}
 // Empty input yields a new ResSetParty rather than null.
 if((object)obj == null){obj = new global::dralelor.ResSetParty();ProtoBuf.ProtoReader.NoteObject(obj, (ProtoBuf.ProtoReader)reader);}
 global::dralelor.ResSetParty tmpvar54 = obj;return tmpvar54;
-}private static void Write(global::dralelor.ResSetParty.ResultCode obj, ProtoBuf.ProtoWriter writer){ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);switch(obj){default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
+}private static void Write(global::dralelor.ResSetParty.ResultCode obj, ProtoBuf.ProtoWriter writer){ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);switch(obj){default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
 // The writer accepts only the six listed codes and writes its own field 1 header.
 case global::dralelor.ResSetParty.ResultCode.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.SUCCESS, writer); break;
 case global::dralelor.ResSetParty.ResultCode.PARAM_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.PARAM_ERROR, writer); break;

@@ -43,28 +43,28 @@ public sealed partial class DataSerializer : TypeModel
                     switch (enumValue)
                     {
                         case 0:
-                            code = ResShopBuy.ResultCode.ServerError;
+                            code = ResShopBuy.ResultCode.OK;
                             break;
                         case 1:
-                            code = ResShopBuy.ResultCode.Success;
+                            code = ResShopBuy.ResultCode.UNKNOWN_ERROR;
                             break;
                         case 2:
-                            code = ResShopBuy.ResultCode.InvalidParameter;
+                            code = ResShopBuy.ResultCode.TABLE_DATA_ERROR;
                             break;
                         case 3:
-                            code = ResShopBuy.ResultCode.AccountException;
+                            code = ResShopBuy.ResultCode.NOT_ENOUGH_CASH;
                             break;
                         case 4:
-                            code = ResShopBuy.ResultCode.GoodsNotFound;
+                            code = ResShopBuy.ResultCode.INVALID_PRODUCT_TYPE;
                             break;
                         case 5:
-                            code = ResShopBuy.ResultCode.Shortage;
+                            code = ResShopBuy.ResultCode.BUY_AFTER_OVER_MAX;
                             break;
                         case 6:
-                            code = ResShopBuy.ResultCode.EquipmentInventoryFull;
+                            code = ResShopBuy.ResultCode.NOT_ENOUGH_PVP_POINT;
                             break;
                         case 7:
-                            code = ResShopBuy.ResultCode.HeroSlotFull;
+                            code = ResShopBuy.ResultCode.ALREADY_BUY;
                             break;
                         default:
                             // ThrowEnumException throws, so the default assigned above never
@@ -553,22 +553,22 @@ public sealed partial class DataSerializer : TypeModel
         switch (num)
         {
             case 0:
-                code = ResSetParty.ResultCode.Success;
+                code = ResSetParty.ResultCode.OK;
                 break;
             case 1:
-                code = ResSetParty.ResultCode.PartyContentsNotFound;
+                code = ResSetParty.ResultCode.UNKNOWN_ERROR;
                 break;
             case 2:
-                code = ResSetParty.ResultCode.HeroNotFound;
+                code = ResSetParty.ResultCode.TABLE_DATA_ERROR;
                 break;
             case 3:
-                code = ResSetParty.ResultCode.PartyContentsDuplicate;
+                code = ResSetParty.ResultCode.INVALID_HERO_TYPE;
                 break;
             case 4:
-                code = ResSetParty.ResultCode.PartyCountLow;
+                code = ResSetParty.ResultCode.INVALID_HERO_SN;
                 break;
             case 5:
-                code = ResSetParty.ResultCode.PartyScoreLow;
+                code = ResSetParty.ResultCode.ALREADY_SET_HERO_JOB;
                 break;
             default:
                 reader.ThrowEnumException(typeof(dralelor.ResSetParty.ResultCode), num);
@@ -598,28 +598,28 @@ public sealed partial class DataSerializer : TypeModel
         // outside these eight cases throws.
         switch (result)
         {
-            case ResShopBuy.ResultCode.ServerError:
+            case ResShopBuy.ResultCode.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case ResShopBuy.ResultCode.Success:
+            case ResShopBuy.ResultCode.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case ResShopBuy.ResultCode.InvalidParameter:
+            case ResShopBuy.ResultCode.TABLE_DATA_ERROR:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case ResShopBuy.ResultCode.AccountException:
+            case ResShopBuy.ResultCode.NOT_ENOUGH_CASH:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case ResShopBuy.ResultCode.GoodsNotFound:
+            case ResShopBuy.ResultCode.INVALID_PRODUCT_TYPE:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case ResShopBuy.ResultCode.Shortage:
+            case ResShopBuy.ResultCode.BUY_AFTER_OVER_MAX:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case ResShopBuy.ResultCode.EquipmentInventoryFull:
+            case ResShopBuy.ResultCode.NOT_ENOUGH_PVP_POINT:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case ResShopBuy.ResultCode.HeroSlotFull:
+            case ResShopBuy.ResultCode.ALREADY_BUY:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
             default:
@@ -771,28 +771,28 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case ResShopBuy.ResultCode.ServerError:
+            case ResShopBuy.ResultCode.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case ResShopBuy.ResultCode.Success:
+            case ResShopBuy.ResultCode.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case ResShopBuy.ResultCode.InvalidParameter:
+            case ResShopBuy.ResultCode.TABLE_DATA_ERROR:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case ResShopBuy.ResultCode.AccountException:
+            case ResShopBuy.ResultCode.NOT_ENOUGH_CASH:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case ResShopBuy.ResultCode.GoodsNotFound:
+            case ResShopBuy.ResultCode.INVALID_PRODUCT_TYPE:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case ResShopBuy.ResultCode.Shortage:
+            case ResShopBuy.ResultCode.BUY_AFTER_OVER_MAX:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case ResShopBuy.ResultCode.EquipmentInventoryFull:
+            case ResShopBuy.ResultCode.NOT_ENOUGH_PVP_POINT:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case ResShopBuy.ResultCode.HeroSlotFull:
+            case ResShopBuy.ResultCode.ALREADY_BUY:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
             default:
@@ -813,28 +813,28 @@ public sealed partial class DataSerializer : TypeModel
         switch (num)
         {
             case 0:
-                code = ResShopBuy.ResultCode.ServerError;
+                code = ResShopBuy.ResultCode.OK;
                 break;
             case 1:
-                code = ResShopBuy.ResultCode.Success;
+                code = ResShopBuy.ResultCode.UNKNOWN_ERROR;
                 break;
             case 2:
-                code = ResShopBuy.ResultCode.InvalidParameter;
+                code = ResShopBuy.ResultCode.TABLE_DATA_ERROR;
                 break;
             case 3:
-                code = ResShopBuy.ResultCode.AccountException;
+                code = ResShopBuy.ResultCode.NOT_ENOUGH_CASH;
                 break;
             case 4:
-                code = ResShopBuy.ResultCode.GoodsNotFound;
+                code = ResShopBuy.ResultCode.INVALID_PRODUCT_TYPE;
                 break;
             case 5:
-                code = ResShopBuy.ResultCode.Shortage;
+                code = ResShopBuy.ResultCode.BUY_AFTER_OVER_MAX;
                 break;
             case 6:
-                code = ResShopBuy.ResultCode.EquipmentInventoryFull;
+                code = ResShopBuy.ResultCode.NOT_ENOUGH_PVP_POINT;
                 break;
             case 7:
-                code = ResShopBuy.ResultCode.HeroSlotFull;
+                code = ResShopBuy.ResultCode.ALREADY_BUY;
                 break;
             default:
                 reader.ThrowEnumException(typeof(dralelor.ResShopBuy.ResultCode), num);

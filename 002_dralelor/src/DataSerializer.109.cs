@@ -32,16 +32,16 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                     int resultValue = reader.ReadInt32();
                     switch (resultValue) {
                         default: reader.ThrowEnumException(typeof(global::dralelor.ResSimulation.ResultCode), resultValue); break;
-                        case 0: _result = global::dralelor.ResSimulation.ResultCode.Success; break;
-                        case 1: _result = global::dralelor.ResSimulation.ResultCode.NotEnoughGold; break;
-                        case 2: _result = global::dralelor.ResSimulation.ResultCode.NotEnoughItem; break;
-                        case 3: _result = global::dralelor.ResSimulation.ResultCode.FloorOut; break;
-                        case 4: _result = global::dralelor.ResSimulation.ResultCode.NotItem; break;
-                        case 5: _result = global::dralelor.ResSimulation.ResultCode.NotEnoughDp; break;
-                        case 6: _result = global::dralelor.ResSimulation.ResultCode.NotEnoughBossKeyIndexZero; break;
-                        case 7: _result = global::dralelor.ResSimulation.ResultCode.NotEnoughBossKeyIndexFirst; break;
-                        case 8: _result = global::dralelor.ResSimulation.ResultCode.NotEnoughBossKeyIndexSecond; break;
-                        case 9: _result = global::dralelor.ResSimulation.ResultCode.NotEnoughBossKeyIndexThird; break;
+                        case 0: _result = global::dralelor.ResSimulation.ResultCode.OK; break;
+                        case 1: _result = global::dralelor.ResSimulation.ResultCode.UNKNOWN_ERROR; break;
+                        case 2: _result = global::dralelor.ResSimulation.ResultCode.TABLE_DATA_ERROR; break;
+                        case 3: _result = global::dralelor.ResSimulation.ResultCode.NOT_ENOUGH_DP; break;
+                        case 4: _result = global::dralelor.ResSimulation.ResultCode.SIMULATION_EXPIRE_DATE; break;
+                        case 5: _result = global::dralelor.ResSimulation.ResultCode.DO_NOW_HAVE_SIMULATION; break;
+                        case 6: _result = global::dralelor.ResSimulation.ResultCode.DO_NOT_FLOOR_CLEAR; break;
+                        case 7: _result = global::dralelor.ResSimulation.ResultCode.NOT_ENOUGH_SIMULATION_TICKET; break;
+                        case 8: _result = global::dralelor.ResSimulation.ResultCode.DO_NOT_ALL_CLEAR_MONSTER; break;
+                        case 9: _result = global::dralelor.ResSimulation.ResultCode.NOT_ENOUGH_PREMIUM_SIMULATION_TICKET; break;
                     }
                     // _result starts as the enum default and is only replaced by a matched case.
                     // An unmatched number never reaches this line, because ThrowEnumException
@@ -60,21 +60,21 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                     int typeValue = reader.ReadInt32();
                     switch (typeValue) {
                         default: reader.ThrowEnumException(typeof(global::dralelor.eTowerType), typeValue); break;
-                        case 0: _type = global::dralelor.eTowerType.None; break;
-                        case 1: _type = global::dralelor.eTowerType.Treasure; break;
-                        case 2: _type = global::dralelor.eTowerType.Harvest; break;
-                        case 3: _type = global::dralelor.eTowerType.Whole_box; break;
-                        case 4: _type = global::dralelor.eTowerType.Half_box; break;
-                        case 5: _type = global::dralelor.eTowerType.Shop; break;
-                        case 6: _type = global::dralelor.eTowerType.Rune; break;
-                        case 7: _type = global::dralelor.eTowerType.Enchanter; break;
-                        case 8: _type = global::dralelor.eTowerType.Bowling; break;
-                        case 9: _type = global::dralelor.eTowerType.Roulette; break;
-                        case 10: _type = global::dralelor.eTowerType.Boss; break;
-                        case 11: _type = global::dralelor.eTowerType.Mining; break;
-                        case 12: _type = global::dralelor.eTowerType.SuperBoss; break;
-                        case 13: _type = global::dralelor.eTowerType.ShadowRaid; break;
-                        case 14: _type = global::dralelor.eTowerType.Event; break;
+                        case 0: _type = global::dralelor.eTowerType.TOWER_TYPE_NONE; break;
+                        case 1: _type = global::dralelor.eTowerType.TOWER_TYPE_PRINCESS; break;
+                        case 2: _type = global::dralelor.eTowerType.TOWER_TYPE_ELITE; break;
+                        case 3: _type = global::dralelor.eTowerType.TOWER_TYPE_EVENT; break;
+                        case 4: _type = global::dralelor.eTowerType.TOWER_TYPE_PVP; break;
+                        case 5: _type = global::dralelor.eTowerType.TOWER_TYPE_BOSS; break;
+                        case 6: _type = global::dralelor.eTowerType.TOWER_TYPE_WEEK; break;
+                        case 7: _type = global::dralelor.eTowerType.TOWER_TYPE_ELEMENT; break;
+                        case 8: _type = global::dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON; break;
+                        case 9: _type = global::dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS; break;
+                        case 10: _type = global::dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE; break;
+                        case 11: _type = global::dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON; break;
+                        case 12: _type = global::dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS; break;
+                        case 13: _type = global::dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP; break;
+                        case 14: _type = global::dralelor.eTowerType.TOWER_TYPE_END; break;
                     }
                     obj.type = _type;
                     break;
@@ -486,16 +486,16 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
         // Success is 0, and NotEnoughBossKeyIndexThird is 9.
         switch(obj) {
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
-            case global::dralelor.ResSimulation.ResultCode.Success: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case global::dralelor.ResSimulation.ResultCode.NotEnoughGold: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case global::dralelor.ResSimulation.ResultCode.NotEnoughItem: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-            case global::dralelor.ResSimulation.ResultCode.FloorOut: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-            case global::dralelor.ResSimulation.ResultCode.NotItem: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-            case global::dralelor.ResSimulation.ResultCode.NotEnoughDp: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-            case global::dralelor.ResSimulation.ResultCode.NotEnoughBossKeyIndexZero: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-            case global::dralelor.ResSimulation.ResultCode.NotEnoughBossKeyIndexFirst: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-            case global::dralelor.ResSimulation.ResultCode.NotEnoughBossKeyIndexSecond: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-            case global::dralelor.ResSimulation.ResultCode.NotEnoughBossKeyIndexThird: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+            case global::dralelor.ResSimulation.ResultCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case global::dralelor.ResSimulation.ResultCode.UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case global::dralelor.ResSimulation.ResultCode.TABLE_DATA_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case global::dralelor.ResSimulation.ResultCode.NOT_ENOUGH_DP: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case global::dralelor.ResSimulation.ResultCode.SIMULATION_EXPIRE_DATE: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+            case global::dralelor.ResSimulation.ResultCode.DO_NOW_HAVE_SIMULATION: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+            case global::dralelor.ResSimulation.ResultCode.DO_NOT_FLOOR_CLEAR: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+            case global::dralelor.ResSimulation.ResultCode.NOT_ENOUGH_SIMULATION_TICKET: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+            case global::dralelor.ResSimulation.ResultCode.DO_NOT_ALL_CLEAR_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+            case global::dralelor.ResSimulation.ResultCode.NOT_ENOUGH_PREMIUM_SIMULATION_TICKET: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
         }
     }
 
@@ -508,16 +508,16 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
         int value = reader.ReadInt32();
         switch (value) {
             default: reader.ThrowEnumException(typeof(global::dralelor.ResSimulation.ResultCode), value); break;
-            case 0: result = global::dralelor.ResSimulation.ResultCode.Success; break;
-            case 1: result = global::dralelor.ResSimulation.ResultCode.NotEnoughGold; break;
-            case 2: result = global::dralelor.ResSimulation.ResultCode.NotEnoughItem; break;
-            case 3: result = global::dralelor.ResSimulation.ResultCode.FloorOut; break;
-            case 4: result = global::dralelor.ResSimulation.ResultCode.NotItem; break;
-            case 5: result = global::dralelor.ResSimulation.ResultCode.NotEnoughDp; break;
-            case 6: result = global::dralelor.ResSimulation.ResultCode.NotEnoughBossKeyIndexZero; break;
-            case 7: result = global::dralelor.ResSimulation.ResultCode.NotEnoughBossKeyIndexFirst; break;
-            case 8: result = global::dralelor.ResSimulation.ResultCode.NotEnoughBossKeyIndexSecond; break;
-            case 9: result = global::dralelor.ResSimulation.ResultCode.NotEnoughBossKeyIndexThird; break;
+            case 0: result = global::dralelor.ResSimulation.ResultCode.OK; break;
+            case 1: result = global::dralelor.ResSimulation.ResultCode.UNKNOWN_ERROR; break;
+            case 2: result = global::dralelor.ResSimulation.ResultCode.TABLE_DATA_ERROR; break;
+            case 3: result = global::dralelor.ResSimulation.ResultCode.NOT_ENOUGH_DP; break;
+            case 4: result = global::dralelor.ResSimulation.ResultCode.SIMULATION_EXPIRE_DATE; break;
+            case 5: result = global::dralelor.ResSimulation.ResultCode.DO_NOW_HAVE_SIMULATION; break;
+            case 6: result = global::dralelor.ResSimulation.ResultCode.DO_NOT_FLOOR_CLEAR; break;
+            case 7: result = global::dralelor.ResSimulation.ResultCode.NOT_ENOUGH_SIMULATION_TICKET; break;
+            case 8: result = global::dralelor.ResSimulation.ResultCode.DO_NOT_ALL_CLEAR_MONSTER; break;
+            case 9: result = global::dralelor.ResSimulation.ResultCode.NOT_ENOUGH_PREMIUM_SIMULATION_TICKET; break;
         }
         return result;
     }
@@ -537,17 +537,17 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(resultValue) {
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, resultValue); break;
-            case global::dralelor.ResSkillEnchant.ResultCode.Success: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case global::dralelor.ResSkillEnchant.ResultCode.NotEnoughGold: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case global::dralelor.ResSkillEnchant.ResultCode.NotEnoughSp: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-            case global::dralelor.ResSkillEnchant.ResultCode.NotEnoughGoldElement: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-            case global::dralelor.ResSkillEnchant.ResultCode.NotEnoughWaterElement: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-            case global::dralelor.ResSkillEnchant.ResultCode.NotEnoughFireElement: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-            case global::dralelor.ResSkillEnchant.ResultCode.NotEnoughWoodElement: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-            case global::dralelor.ResSkillEnchant.ResultCode.NotEnoughEarthElement: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-            case global::dralelor.ResSkillEnchant.ResultCode.NotEnoughLightElement: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-            case global::dralelor.ResSkillEnchant.ResultCode.NotEnoughDarkElement: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-            case global::dralelor.ResSkillEnchant.ResultCode.NotFoundEnchantElement: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+            case global::dralelor.ResSkillEnchant.ResultCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case global::dralelor.ResSkillEnchant.ResultCode.UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case global::dralelor.ResSkillEnchant.ResultCode.TABLE_DATA_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case global::dralelor.ResSkillEnchant.ResultCode.INVALID_HERO_SN: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case global::dralelor.ResSkillEnchant.ResultCode.INVALID_SKILL_SLOT: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+            case global::dralelor.ResSkillEnchant.ResultCode.DO_NOT_HAVE_SKILL_SLOT_2: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+            case global::dralelor.ResSkillEnchant.ResultCode.NOT_ENOUGH_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+            case global::dralelor.ResSkillEnchant.ResultCode.INVALID_RESOURCE_HERO_SN: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+            case global::dralelor.ResSkillEnchant.ResultCode.MAX_SKILL_ENCHANT_LEVEL: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+            case global::dralelor.ResSkillEnchant.ResultCode.NOT_ENOUGH_SP: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+            case global::dralelor.ResSkillEnchant.ResultCode.NOT_ENOUGH_ELEMENT: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
         }
         long heroSn = obj.hero_sn;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
@@ -559,10 +559,10 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
         // Skill slots map to 0 to 3, with Basic as 0. Any other value throws.
         switch(skillSlot) {
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, skillSlot); break;
-            case global::dralelor.eSkillSlot.Basic: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case global::dralelor.eSkillSlot.SkillSlot_01: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case global::dralelor.eSkillSlot.SkillSlot_02: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-            case global::dralelor.eSkillSlot.SkillSlot_03: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case global::dralelor.eSkillSlot.SKILL_SLOT_NONE: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case global::dralelor.eSkillSlot.SKILL_SLOT_1: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case global::dralelor.eSkillSlot.SKILL_SLOT_2: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case global::dralelor.eSkillSlot.SKILL_SLOT_END: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
         }
         long resourceHeroSn = obj.resource_hero_sn;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
@@ -594,14 +594,14 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
         // the number, not the name, goes on the wire.
         switch(spendElementType) {
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, spendElementType); break;
-            case global::dralelor.eElement.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case global::dralelor.eElement.Dust: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case global::dralelor.eElement.Water: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-            case global::dralelor.eElement.Fire: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-            case global::dralelor.eElement.Wood: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-            case global::dralelor.eElement.Earth: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-            case global::dralelor.eElement.Light: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-            case global::dralelor.eElement.Dark: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+            case global::dralelor.eElement.ELEMENT_NONE: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case global::dralelor.eElement.ELEMENT_FIRE: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case global::dralelor.eElement.ELEMENT_WATER: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case global::dralelor.eElement.ELEMENT_LAND: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case global::dralelor.eElement.ELEMENT_WIND: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+            case global::dralelor.eElement.ELEMENT_DARK: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+            case global::dralelor.eElement.ELEMENT_LIGHT: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+            case global::dralelor.eElement.ELEMENT_END: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
         }
         int spendElement = obj.spend_element;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);

@@ -68,31 +68,31 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		int field = source.ReadInt32();
 		if(field == 0)
 		{
-			result = global::dralelor.eTowerWeek.NONE; }
+			result = global::dralelor.eTowerWeek.TOWER_WEEK_NONE; }
 		else if(field == 1)
 		{
-			result = global::dralelor.eTowerWeek.MON; }
+			result = global::dralelor.eTowerWeek.TOWER_WEEK_MONDAY; }
 		else if(field == 2)
 		{
-			result = global::dralelor.eTowerWeek.TUE; }
+			result = global::dralelor.eTowerWeek.TOWER_WEEK_TUESDAY; }
 		else if(field == 3)
 		{
-			result = global::dralelor.eTowerWeek.WEN; }
+			result = global::dralelor.eTowerWeek.TOWER_WEEK_WEDNESDAY; }
 		else if(field == 4)
 		{
-			result = global::dralelor.eTowerWeek.THUR; }
+			result = global::dralelor.eTowerWeek.TOWER_WEEK_THURSDAY; }
 		else if(field == 5)
 		{
-			result = global::dralelor.eTowerWeek.FRI; }
+			result = global::dralelor.eTowerWeek.TOWER_WEEK_FRIDAY; }
 		else if(field == 6)
 		{
-			result = global::dralelor.eTowerWeek.SAT; }
+			result = global::dralelor.eTowerWeek.TOWER_WEEK_SATURDAY; }
 		else if(field == 7)
 		{
-			result = global::dralelor.eTowerWeek.SUN; }
+			result = global::dralelor.eTowerWeek.TOWER_WEEK_SUNDAY; }
 		else if(field == 8)
 		{
-			result = global::dralelor.eTowerWeek.SPECIAL; }
+			result = global::dralelor.eTowerWeek.TOWER_WEEK_END; }
 		else { source.ThrowEnumException(typeof(global::dralelor.eTowerWeek), field); }
 		return result;
 	}
@@ -104,17 +104,17 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		// Write emits its own header, field 1 as a varint, while the matching Read takes only the
 		// value. Anything that parses this output expects field 1 with a varint, so the number and
 		// wire type here must not change on their own.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(x){
-			case global::dralelor.eTowerWeek.NONE: ProtoWriter.WriteInt32(0, dest); break;
-			case global::dralelor.eTowerWeek.MON: ProtoWriter.WriteInt32(1, dest); break;
-			case global::dralelor.eTowerWeek.TUE: ProtoWriter.WriteInt32(2, dest); break;
-			case global::dralelor.eTowerWeek.WEN: ProtoWriter.WriteInt32(3, dest); break;
-			case global::dralelor.eTowerWeek.THUR: ProtoWriter.WriteInt32(4, dest); break;
-			case global::dralelor.eTowerWeek.FRI: ProtoWriter.WriteInt32(5, dest); break;
-			case global::dralelor.eTowerWeek.SAT: ProtoWriter.WriteInt32(6, dest); break;
-			case global::dralelor.eTowerWeek.SUN: ProtoWriter.WriteInt32(7, dest); break;
-			case global::dralelor.eTowerWeek.SPECIAL: ProtoWriter.WriteInt32(8, dest); break;
+			case global::dralelor.eTowerWeek.TOWER_WEEK_NONE: ProtoWriter.WriteInt32(0, dest); break;
+			case global::dralelor.eTowerWeek.TOWER_WEEK_MONDAY: ProtoWriter.WriteInt32(1, dest); break;
+			case global::dralelor.eTowerWeek.TOWER_WEEK_TUESDAY: ProtoWriter.WriteInt32(2, dest); break;
+			case global::dralelor.eTowerWeek.TOWER_WEEK_WEDNESDAY: ProtoWriter.WriteInt32(3, dest); break;
+			case global::dralelor.eTowerWeek.TOWER_WEEK_THURSDAY: ProtoWriter.WriteInt32(4, dest); break;
+			case global::dralelor.eTowerWeek.TOWER_WEEK_FRIDAY: ProtoWriter.WriteInt32(5, dest); break;
+			case global::dralelor.eTowerWeek.TOWER_WEEK_SATURDAY: ProtoWriter.WriteInt32(6, dest); break;
+			case global::dralelor.eTowerWeek.TOWER_WEEK_SUNDAY: ProtoWriter.WriteInt32(7, dest); break;
+			case global::dralelor.eTowerWeek.TOWER_WEEK_END: ProtoWriter.WriteInt32(8, dest); break;
 			// The field header is already in dest when this throws, so an undefined value leaves a
 			// header with no value after it.
 			default: ProtoWriter.ThrowEnumException(dest, x); break;
@@ -129,19 +129,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		int field = source.ReadInt32();
 		if(field == 0)
 		{
-			result = global::dralelor.eTowerWeekLevel.LEVEL_NONE; }
+			result = global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_NONE; }
 		else if(field == 1)
 		{
-			result = global::dralelor.eTowerWeekLevel.LEVEL_ONE; }
+			result = global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_1; }
 		else if(field == 2)
 		{
-			result = global::dralelor.eTowerWeekLevel.LEVEL_TWO; }
+			result = global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_2; }
 		else if(field == 3)
 		{
-			result = global::dralelor.eTowerWeekLevel.LEVEL_THREE; }
+			result = global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_3; }
 		else if(field == 4)
 		{
-			result = global::dralelor.eTowerWeekLevel.LEVEL_FOUR; }
+			result = global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_END; }
 		else { source.ThrowEnumException(typeof(global::dralelor.eTowerWeekLevel), field); }
 		return result;
 	}
@@ -150,13 +150,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// read.
 	/// </summary>
 	private static void Write(global::dralelor.eTowerWeekLevel x , ProtoBuf.ProtoWriter dest){
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(x){
-			case global::dralelor.eTowerWeekLevel.LEVEL_NONE: ProtoWriter.WriteInt32(0, dest); break;
-			case global::dralelor.eTowerWeekLevel.LEVEL_ONE: ProtoWriter.WriteInt32(1, dest); break;
-			case global::dralelor.eTowerWeekLevel.LEVEL_TWO: ProtoWriter.WriteInt32(2, dest); break;
-			case global::dralelor.eTowerWeekLevel.LEVEL_THREE: ProtoWriter.WriteInt32(3, dest); break;
-			case global::dralelor.eTowerWeekLevel.LEVEL_FOUR: ProtoWriter.WriteInt32(4, dest); break;
+			case global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_NONE: ProtoWriter.WriteInt32(0, dest); break;
+			case global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_1: ProtoWriter.WriteInt32(1, dest); break;
+			case global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_2: ProtoWriter.WriteInt32(2, dest); break;
+			case global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_3: ProtoWriter.WriteInt32(3, dest); break;
+			case global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_END: ProtoWriter.WriteInt32(4, dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, x); break;
 		}
 	}
@@ -169,19 +169,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		int field = source.ReadInt32();
 		if(field == 0)
 		{
-			result = global::dralelor.eTreasureBoxType.Wood; }
+			result = global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_NONE; }
 		else if(field == 1)
 		{
-			result = global::dralelor.eTreasureBoxType.Copper; }
+			result = global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_BRONZE; }
 		else if(field == 2)
 		{
-			result = global::dralelor.eTreasureBoxType.Silver; }
+			result = global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_SILVER; }
 		else if(field == 3)
 		{
-			result = global::dralelor.eTreasureBoxType.Gold; }
+			result = global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_GOLD; }
 		else if(field == 4)
 		{
-			result = global::dralelor.eTreasureBoxType.Diamond; }
+			result = global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_END; }
 		else { source.ThrowEnumException(typeof(global::dralelor.eTreasureBoxType), field); }
 		return result;
 	}
@@ -190,13 +190,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// the meaning of any grade already stored or sent.
 	/// </summary>
 	private static void Write(global::dralelor.eTreasureBoxType x , ProtoBuf.ProtoWriter dest){
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(x){
-			case global::dralelor.eTreasureBoxType.Wood: ProtoWriter.WriteInt32(0, dest); break;
-			case global::dralelor.eTreasureBoxType.Copper: ProtoWriter.WriteInt32(1, dest); break;
-			case global::dralelor.eTreasureBoxType.Silver: ProtoWriter.WriteInt32(2, dest); break;
-			case global::dralelor.eTreasureBoxType.Gold: ProtoWriter.WriteInt32(3, dest); break;
-			case global::dralelor.eTreasureBoxType.Diamond: ProtoWriter.WriteInt32(4, dest); break;
+			case global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_NONE: ProtoWriter.WriteInt32(0, dest); break;
+			case global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_BRONZE: ProtoWriter.WriteInt32(1, dest); break;
+			case global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_SILVER: ProtoWriter.WriteInt32(2, dest); break;
+			case global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_GOLD: ProtoWriter.WriteInt32(3, dest); break;
+			case global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_END: ProtoWriter.WriteInt32(4, dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, x); break;
 		}
 	}
@@ -210,184 +210,184 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		// rejected.
 		if(field == 1)
 		{
-			result = global::dralelor.eTutorial.StartUICheck; }
+			result = global::dralelor.eTutorial.TUTORIAL_InputUserNickName; }
 		else if(field == 100)
 		{
-			result = global::dralelor.eTutorial.OnlyHand; }
+			result = global::dralelor.eTutorial.TUTORIAL_Scenario1_Clear; }
 		else if(field == 101)
 		{
-			result = global::dralelor.eTutorial.HandAndNomalMessage; }
+			result = global::dralelor.eTutorial.TUTORIAL_HeroSummon; }
 		else if(field == 102)
 		{
-			result = global::dralelor.eTutorial.ClickedUIRect; }
+			result = global::dralelor.eTutorial.TUTORIAL_GetPartyMemberA; }
 		else if(field == 200)
 		{
-			result = global::dralelor.eTutorial.StartGrowSampleTower; }
+			result = global::dralelor.eTutorial.TUTORIAL_Scenario2_Clear; }
 		else if(field == 201)
 		{
-			result = global::dralelor.eTutorial.OpenGrowTowerWnd; }
+			result = global::dralelor.eTutorial.TUTORIAL_Scenario2_Complete; }
 		else if(field == 202)
 		{
-			result = global::dralelor.eTutorial.GrowLevelUp; }
+			result = global::dralelor.eTutorial.TUTORIAL_Chapter_Reward; }
 		else if(field == 203)
 		{
-			result = global::dralelor.eTutorial.GrowStarUp; }
+			result = global::dralelor.eTutorial.TUTORIAL_HeroSummon2; }
 		else if(field == 204)
 		{
-			result = global::dralelor.eTutorial.EndGrowTower; }
+			result = global::dralelor.eTutorial.TUTORIAL_GetPartyMemberB; }
 		else if(field == 299)
 		{
-			result = global::dralelor.eTutorial.FinishGrowSampleTower; }
+			result = global::dralelor.eTutorial.TUTORIAL_OfflineModeComplete; }
 		else if(field == 300)
 		{
-			result = global::dralelor.eTutorial.StartRaidSampleBattle; }
+			result = global::dralelor.eTutorial.TUTORIAL_Scenario3_Clear; }
 		else if(field == 301)
 		{
-			result = global::dralelor.eTutorial.CreateSampleTower; }
+			result = global::dralelor.eTutorial.TUTORIAL_Scenario3_Complete; }
 		else if(field == 302)
 		{
-			result = global::dralelor.eTutorial.OpenMainWnd; }
+			result = global::dralelor.eTutorial.TUTORIAL_HeroExp; }
 		else if(field == 303)
 		{
-			result = global::dralelor.eTutorial.OpenRaidBattleWnd; }
+			result = global::dralelor.eTutorial.TUTORIAL_RecvQuestReward; }
 		else if(field == 304)
 		{
-			result = global::dralelor.eTutorial.SetSampleTowerBattlePos; }
+			result = global::dralelor.eTutorial.TUTORIAL_RecvAchievementReward; }
 		else if(field == 305)
 		{
-			result = global::dralelor.eTutorial.StartRaidBattle; }
+			result = global::dralelor.eTutorial.TUTORIAL_Reward1; }
 		else if(field == 306)
 		{
-			result = global::dralelor.eTutorial.OpenBattleResultWnd; }
+			result = global::dralelor.eTutorial.TUTORIAL_RecvLetter; }
 		else if(field == 399)
 		{
-			result = global::dralelor.eTutorial.FinishSampleRaid; }
+			result = global::dralelor.eTutorial.TUTORIAL_Phase1Complete; }
 		else if(field == 401)
 		{
-			result = global::dralelor.eTutorial.StartTownBingoClearBingo; }
+			result = global::dralelor.eTutorial.TUTORIAL_RecvChapterClear; }
 		else if(field == 402)
 		{
-			result = global::dralelor.eTutorial.CloseBingoBoardWnd; }
+			result = global::dralelor.eTutorial.TUTORIAL_ChangePartyMember; }
 		else if(field == 403)
 		{
-			result = global::dralelor.eTutorial.OpenPickupTowerWnd; }
+			result = global::dralelor.eTutorial.TUTORIAL_PartyFormation; }
 		else if(field == 499)
 		{
-			result = global::dralelor.eTutorial.FinishTownCompleteMission; }
+			result = global::dralelor.eTutorial.TUTORIAL_Reward2; }
 		else if(field == 501)
 		{
-			result = global::dralelor.eTutorial.StartTownReactionFeverBomb; }
+			result = global::dralelor.eTutorial.TUTORIAL_Simulation; }
 		else if(field == 502)
 		{
-			result = global::dralelor.eTutorial.CloseBattle1; }
+			result = global::dralelor.eTutorial.TUTORIAL_EliteTowerOpen; }
 		else if(field == 503)
 		{
-			result = global::dralelor.eTutorial.OpenReactionFeverWnd; }
+			result = global::dralelor.eTutorial.TUTORIAL_EliteTower1_Clear; }
 		else if(field == 504)
 		{
-			result = global::dralelor.eTutorial.SetReactionFeverCardInfo; }
+			result = global::dralelor.eTutorial.TUTORIAL_EliteTower1_Complete; }
 		else if(field == 505)
 		{
-			result = global::dralelor.eTutorial.SubmitSetBombCardPositonList; }
+			result = global::dralelor.eTutorial.TUTORIAL_ItemEquipForEnchant; }
 		else if(field == 506)
 		{
-			result = global::dralelor.eTutorial.ReactionTargetFinished; }
+			result = global::dralelor.eTutorial.TUTORIAL_ItemEnchant1; }
 		else if(field == 507)
 		{
-			result = global::dralelor.eTutorial.ReactionBombCardFinished; }
+			result = global::dralelor.eTutorial.TUTORIAL_ItemEnchant2; }
 		else if(field == 508)
 		{
-			result = global::dralelor.eTutorial.HandDetail; }
+			result = global::dralelor.eTutorial.TUTORIAL_ItemReEnchant; }
 		else if(field == 509)
 		{
-			result = global::dralelor.eTutorial.CloseReactionResultWnd; }
+			result = global::dralelor.eTutorial.TUTORIAL_ItemTransfer; }
 		else if(field == 599)
 		{
-			result = global::dralelor.eTutorial.FinishTownReactionFeverBomb; }
+			result = global::dralelor.eTutorial.TUTORIAL_Reward3; }
 		else if(field == 701)
 		{
-			result = global::dralelor.eTutorial.StartReactPackageReward; }
+			result = global::dralelor.eTutorial.TUTORIAL_HeroEnchant; }
 		else if(field == 799)
 		{
-			result = global::dralelor.eTutorial.FinishReactPackageReward; }
+			result = global::dralelor.eTutorial.TUTORIAL_Reward4; }
 		else if(field == 801)
 		{
-			result = global::dralelor.eTutorial.StartSPIncreaseTime; }
+			result = global::dralelor.eTutorial.TUTORIAL_SkillEnchant; }
 		else if(field == 899)
 		{
-			result = global::dralelor.eTutorial.FinishSPIncreaseTime; }
+			result = global::dralelor.eTutorial.TUTORIAL_Reward5; }
 		else if(field == 901)
 		{
-			result = global::dralelor.eTutorial.StartTownMission; }
+			result = global::dralelor.eTutorial.TUTORIAL_UserSkill; }
 		else if(field == 999)
 		{
-			result = global::dralelor.eTutorial.FinishTownMission; }
+			result = global::dralelor.eTutorial.TUTORIAL_Reward6; }
 		else if(field == 1001)
 		{
-			result = global::dralelor.eTutorial.StartTownAccount; }
+			result = global::dralelor.eTutorial.TUTORIAL_HeroEvolution1; }
 		else if(field == 1002)
 		{
-			result = global::dralelor.eTutorial.RequestAccount; }
+			result = global::dralelor.eTutorial.TUTORIAL_HeroEvolution2; }
 		else if(field == 1003)
 		{
-			result = global::dralelor.eTutorial.OpenAccountWnd; }
+			result = global::dralelor.eTutorial.TUTORIAL_PVP; }
 		else if(field == 1004)
 		{
-			result = global::dralelor.eTutorial.AccountComplite; }
+			result = global::dralelor.eTutorial.TUTORIAL_PVPComplete; }
 		else if(field == 1099)
 		{
-			result = global::dralelor.eTutorial.FinishTownAccount; }
+			result = global::dralelor.eTutorial.TUTORIAL_Reward7; }
 		else if(field == 1101)
 		{
-			result = global::dralelor.eTutorial.StartTopBingoAndResult; }
+			result = global::dralelor.eTutorial.TUTORIAL_SkillLearn; }
 		else if(field == 1199)
 		{
-			result = global::dralelor.eTutorial.FinishTopBingoAndResult; }
+			result = global::dralelor.eTutorial.TUTORIAL_Reward8; }
 		else if(field == 1201)
 		{
-			result = global::dralelor.eTutorial.StartTownMessageList; }
+			result = global::dralelor.eTutorial.TUTORIAL_HeroAwaken; }
 		else if(field == 1299)
 		{
-			result = global::dralelor.eTutorial.FinishTownMessageList; }
+			result = global::dralelor.eTutorial.TUTORIAL_Reward9; }
 		else if(field == 1301)
 		{
-			result = global::dralelor.eTutorial.ClickTopBingoFirstTime; }
+			result = global::dralelor.eTutorial.TUTORIAL_WeekTowerOpen; }
 		else if(field == 1302)
 		{
-			result = global::dralelor.eTutorial.ShowComplateBingoAndScore; }
+			result = global::dralelor.eTutorial.TUTORIAL_WeekTower1_Clear; }
 		else if(field == 1303)
 		{
-			result = global::dralelor.eTutorial.RequestRewardAfterComplateBingo; }
+			result = global::dralelor.eTutorial.TUTORIAL_WeekTower1_Complete; }
 		else if(field == 1304)
 		{
-			result = global::dralelor.eTutorial.CloseTopBingoWnd; }
+			result = global::dralelor.eTutorial.TUTORIAL_HeroExp2; }
 		else if(field == 1399)
 		{
-			result = global::dralelor.eTutorial.FinishTopBingoFirstTime; }
+			result = global::dralelor.eTutorial.TUTORIAL_Reward10; }
 		else if(field == 1401)
 		{
-			result = global::dralelor.eTutorial.StartReactionAfterPVPBingo; }
+			result = global::dralelor.eTutorial.TUTORIAL_ElementTower_Open; }
 		else if(field == 1499)
 		{
-			result = global::dralelor.eTutorial.FinishReactionAfterPVPBingo; }
+			result = global::dralelor.eTutorial.TUTORIAL_Reward11; }
 		else if(field == 1501)
 		{
-			result = global::dralelor.eTutorial.StartReactionAfterPVEBingo; }
+			result = global::dralelor.eTutorial.TUTORIAL_AbyssDungeon_Open; }
 		else if(field == 2001)
 		{
-			result = global::dralelor.eTutorial.StartCustomHome; }
+			result = global::dralelor.eTutorial.TUTORIAL_GiantBoss_Open; }
 		else if(field == 2401)
 		{
-			result = global::dralelor.eTutorial.StartRaidReady; }
+			result = global::dralelor.eTutorial.TUTORIAL_WantedMon_Open; }
 		else if(field == 2402)
 		{
-			result = global::dralelor.eTutorial.FinishRaidReady; }
+			result = global::dralelor.eTutorial.TUTORIAL_WantedMon_Complete; }
 		else if(field == 2501)
 		{
-			result = global::dralelor.eTutorial.RequestGetSpContents; }
+			result = global::dralelor.eTutorial.TUTORIAL_DevilCastle_Open; }
 		else if(field == 9999)
 		{
-			result = global::dralelor.eTutorial.TutorialCompleted; }
+			result = global::dralelor.eTutorial.TUTORIAL_End; }
 		else { source.ThrowEnumException(typeof(global::dralelor.eTutorial), field); }
 		return result;
 	}
@@ -398,68 +398,68 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(global::dralelor.eTutorial x , ProtoBuf.ProtoWriter dest){
 		// The largest value, 9999, still fits in a two-byte varint (78 * 128 + 15, sent as 0x8F
 		// 0x4E), and values up to 127 take one byte.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(x){
-			case global::dralelor.eTutorial.StartUICheck: ProtoWriter.WriteInt32(1, dest); break;
-			case global::dralelor.eTutorial.OnlyHand: ProtoWriter.WriteInt32(100, dest); break;
-			case global::dralelor.eTutorial.HandAndNomalMessage: ProtoWriter.WriteInt32(101, dest); break;
-			case global::dralelor.eTutorial.ClickedUIRect: ProtoWriter.WriteInt32(102, dest); break;
-			case global::dralelor.eTutorial.StartGrowSampleTower: ProtoWriter.WriteInt32(200, dest); break;
-			case global::dralelor.eTutorial.OpenGrowTowerWnd: ProtoWriter.WriteInt32(201, dest); break;
-			case global::dralelor.eTutorial.GrowLevelUp: ProtoWriter.WriteInt32(202, dest); break;
-			case global::dralelor.eTutorial.GrowStarUp: ProtoWriter.WriteInt32(203, dest); break;
-			case global::dralelor.eTutorial.EndGrowTower: ProtoWriter.WriteInt32(204, dest); break;
-			case global::dralelor.eTutorial.FinishGrowSampleTower: ProtoWriter.WriteInt32(299, dest); break;
-			case global::dralelor.eTutorial.StartRaidSampleBattle: ProtoWriter.WriteInt32(300, dest); break;
-			case global::dralelor.eTutorial.CreateSampleTower: ProtoWriter.WriteInt32(301, dest); break;
-			case global::dralelor.eTutorial.OpenMainWnd: ProtoWriter.WriteInt32(302, dest); break;
-			case global::dralelor.eTutorial.OpenRaidBattleWnd: ProtoWriter.WriteInt32(303, dest); break;
-			case global::dralelor.eTutorial.SetSampleTowerBattlePos: ProtoWriter.WriteInt32(304, dest); break;
-			case global::dralelor.eTutorial.StartRaidBattle: ProtoWriter.WriteInt32(305, dest); break;
-			case global::dralelor.eTutorial.OpenBattleResultWnd: ProtoWriter.WriteInt32(306, dest); break;
-			case global::dralelor.eTutorial.FinishSampleRaid: ProtoWriter.WriteInt32(399, dest); break;
-			case global::dralelor.eTutorial.StartTownBingoClearBingo: ProtoWriter.WriteInt32(401, dest); break;
-			case global::dralelor.eTutorial.CloseBingoBoardWnd: ProtoWriter.WriteInt32(402, dest); break;
-			case global::dralelor.eTutorial.OpenPickupTowerWnd: ProtoWriter.WriteInt32(403, dest); break;
-			case global::dralelor.eTutorial.FinishTownCompleteMission: ProtoWriter.WriteInt32(499, dest); break;
-			case global::dralelor.eTutorial.StartTownReactionFeverBomb: ProtoWriter.WriteInt32(501, dest); break;
-			case global::dralelor.eTutorial.CloseBattle1: ProtoWriter.WriteInt32(502, dest); break;
-			case global::dralelor.eTutorial.OpenReactionFeverWnd: ProtoWriter.WriteInt32(503, dest); break;
-			case global::dralelor.eTutorial.SetReactionFeverCardInfo: ProtoWriter.WriteInt32(504, dest); break;
-			case global::dralelor.eTutorial.SubmitSetBombCardPositonList: ProtoWriter.WriteInt32(505, dest); break;
-			case global::dralelor.eTutorial.ReactionTargetFinished: ProtoWriter.WriteInt32(506, dest); break;
-			case global::dralelor.eTutorial.ReactionBombCardFinished: ProtoWriter.WriteInt32(507, dest); break;
-			case global::dralelor.eTutorial.HandDetail: ProtoWriter.WriteInt32(508, dest); break;
-			case global::dralelor.eTutorial.CloseReactionResultWnd: ProtoWriter.WriteInt32(509, dest); break;
-			case global::dralelor.eTutorial.FinishTownReactionFeverBomb: ProtoWriter.WriteInt32(599, dest); break;
-			case global::dralelor.eTutorial.StartReactPackageReward: ProtoWriter.WriteInt32(701, dest); break;
-			case global::dralelor.eTutorial.FinishReactPackageReward: ProtoWriter.WriteInt32(799, dest); break;
-			case global::dralelor.eTutorial.StartSPIncreaseTime: ProtoWriter.WriteInt32(801, dest); break;
-			case global::dralelor.eTutorial.FinishSPIncreaseTime: ProtoWriter.WriteInt32(899, dest); break;
-			case global::dralelor.eTutorial.StartTownMission: ProtoWriter.WriteInt32(901, dest); break;
-			case global::dralelor.eTutorial.FinishTownMission: ProtoWriter.WriteInt32(999, dest); break;
-			case global::dralelor.eTutorial.StartTownAccount: ProtoWriter.WriteInt32(1001, dest); break;
-			case global::dralelor.eTutorial.RequestAccount: ProtoWriter.WriteInt32(1002, dest); break;
-			case global::dralelor.eTutorial.OpenAccountWnd: ProtoWriter.WriteInt32(1003, dest); break;
-			case global::dralelor.eTutorial.AccountComplite: ProtoWriter.WriteInt32(1004, dest); break;
-			case global::dralelor.eTutorial.FinishTownAccount: ProtoWriter.WriteInt32(1099, dest); break;
-			case global::dralelor.eTutorial.StartTopBingoAndResult: ProtoWriter.WriteInt32(1101, dest); break;
-			case global::dralelor.eTutorial.FinishTopBingoAndResult: ProtoWriter.WriteInt32(1199, dest); break;
-			case global::dralelor.eTutorial.StartTownMessageList: ProtoWriter.WriteInt32(1201, dest); break;
-			case global::dralelor.eTutorial.FinishTownMessageList: ProtoWriter.WriteInt32(1299, dest); break;
-			case global::dralelor.eTutorial.ClickTopBingoFirstTime: ProtoWriter.WriteInt32(1301, dest); break;
-			case global::dralelor.eTutorial.ShowComplateBingoAndScore: ProtoWriter.WriteInt32(1302, dest); break;
-			case global::dralelor.eTutorial.RequestRewardAfterComplateBingo: ProtoWriter.WriteInt32(1303, dest); break;
-			case global::dralelor.eTutorial.CloseTopBingoWnd: ProtoWriter.WriteInt32(1304, dest); break;
-			case global::dralelor.eTutorial.FinishTopBingoFirstTime: ProtoWriter.WriteInt32(1399, dest); break;
-			case global::dralelor.eTutorial.StartReactionAfterPVPBingo: ProtoWriter.WriteInt32(1401, dest); break;
-			case global::dralelor.eTutorial.FinishReactionAfterPVPBingo: ProtoWriter.WriteInt32(1499, dest); break;
-			case global::dralelor.eTutorial.StartReactionAfterPVEBingo: ProtoWriter.WriteInt32(1501, dest); break;
-			case global::dralelor.eTutorial.StartCustomHome: ProtoWriter.WriteInt32(2001, dest); break;
-			case global::dralelor.eTutorial.StartRaidReady: ProtoWriter.WriteInt32(2401, dest); break;
-			case global::dralelor.eTutorial.FinishRaidReady: ProtoWriter.WriteInt32(2402, dest); break;
-			case global::dralelor.eTutorial.RequestGetSpContents: ProtoWriter.WriteInt32(2501, dest); break;
-			case global::dralelor.eTutorial.TutorialCompleted: ProtoWriter.WriteInt32(9999, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_InputUserNickName: ProtoWriter.WriteInt32(1, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_Scenario1_Clear: ProtoWriter.WriteInt32(100, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_HeroSummon: ProtoWriter.WriteInt32(101, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_GetPartyMemberA: ProtoWriter.WriteInt32(102, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_Scenario2_Clear: ProtoWriter.WriteInt32(200, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_Scenario2_Complete: ProtoWriter.WriteInt32(201, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_Chapter_Reward: ProtoWriter.WriteInt32(202, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_HeroSummon2: ProtoWriter.WriteInt32(203, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_GetPartyMemberB: ProtoWriter.WriteInt32(204, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_OfflineModeComplete: ProtoWriter.WriteInt32(299, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_Scenario3_Clear: ProtoWriter.WriteInt32(300, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_Scenario3_Complete: ProtoWriter.WriteInt32(301, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_HeroExp: ProtoWriter.WriteInt32(302, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_RecvQuestReward: ProtoWriter.WriteInt32(303, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_RecvAchievementReward: ProtoWriter.WriteInt32(304, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_Reward1: ProtoWriter.WriteInt32(305, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_RecvLetter: ProtoWriter.WriteInt32(306, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_Phase1Complete: ProtoWriter.WriteInt32(399, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_RecvChapterClear: ProtoWriter.WriteInt32(401, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_ChangePartyMember: ProtoWriter.WriteInt32(402, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_PartyFormation: ProtoWriter.WriteInt32(403, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_Reward2: ProtoWriter.WriteInt32(499, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_Simulation: ProtoWriter.WriteInt32(501, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_EliteTowerOpen: ProtoWriter.WriteInt32(502, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_EliteTower1_Clear: ProtoWriter.WriteInt32(503, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_EliteTower1_Complete: ProtoWriter.WriteInt32(504, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_ItemEquipForEnchant: ProtoWriter.WriteInt32(505, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_ItemEnchant1: ProtoWriter.WriteInt32(506, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_ItemEnchant2: ProtoWriter.WriteInt32(507, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_ItemReEnchant: ProtoWriter.WriteInt32(508, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_ItemTransfer: ProtoWriter.WriteInt32(509, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_Reward3: ProtoWriter.WriteInt32(599, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_HeroEnchant: ProtoWriter.WriteInt32(701, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_Reward4: ProtoWriter.WriteInt32(799, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_SkillEnchant: ProtoWriter.WriteInt32(801, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_Reward5: ProtoWriter.WriteInt32(899, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_UserSkill: ProtoWriter.WriteInt32(901, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_Reward6: ProtoWriter.WriteInt32(999, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_HeroEvolution1: ProtoWriter.WriteInt32(1001, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_HeroEvolution2: ProtoWriter.WriteInt32(1002, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_PVP: ProtoWriter.WriteInt32(1003, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_PVPComplete: ProtoWriter.WriteInt32(1004, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_Reward7: ProtoWriter.WriteInt32(1099, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_SkillLearn: ProtoWriter.WriteInt32(1101, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_Reward8: ProtoWriter.WriteInt32(1199, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_HeroAwaken: ProtoWriter.WriteInt32(1201, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_Reward9: ProtoWriter.WriteInt32(1299, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_WeekTowerOpen: ProtoWriter.WriteInt32(1301, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_WeekTower1_Clear: ProtoWriter.WriteInt32(1302, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_WeekTower1_Complete: ProtoWriter.WriteInt32(1303, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_HeroExp2: ProtoWriter.WriteInt32(1304, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_Reward10: ProtoWriter.WriteInt32(1399, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_ElementTower_Open: ProtoWriter.WriteInt32(1401, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_Reward11: ProtoWriter.WriteInt32(1499, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_AbyssDungeon_Open: ProtoWriter.WriteInt32(1501, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_GiantBoss_Open: ProtoWriter.WriteInt32(2001, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_WantedMon_Open: ProtoWriter.WriteInt32(2401, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_WantedMon_Complete: ProtoWriter.WriteInt32(2402, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_DevilCastle_Open: ProtoWriter.WriteInt32(2501, dest); break;
+			case global::dralelor.eTutorial.TUTORIAL_End: ProtoWriter.WriteInt32(9999, dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, x); break;
 		}
 	}
@@ -472,19 +472,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		int field = source.ReadInt32();
 		if(field == 0)
 		{
-			result = global::dralelor.eTutorialBoolFlag.CasheUsedFirstTime; }
+			result = global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_NONE; }
 		else if(field == 1)
 		{
-			result = global::dralelor.eTutorialBoolFlag.SpUsedFirstTime; }
+			result = global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_FOOTSTEP; }
 		else if(field == 2)
 		{
-			result = global::dralelor.eTutorialBoolFlag.StaminaUsedFirstTime; }
+			result = global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_FOOTSTEP2; }
 		else if(field == 3)
 		{
-			result = global::dralelor.eTutorialBoolFlag.SkillPointUsedFirstTime; }
+			result = global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_HP_LEAK; }
 		else if(field == 4)
 		{
-			result = global::dralelor.eTutorialBoolFlag.OpenTutorialBoard; }
+			result = global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_HP_LEAK2; }
 		else { source.ThrowEnumException(typeof(global::dralelor.eTutorialBoolFlag), field); }
 		return result;
 	}
@@ -492,13 +492,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// Mirror of the Read above, with the same numbers 0 to 4 for the same members.
 	/// </summary>
 	private static void Write(global::dralelor.eTutorialBoolFlag x , ProtoBuf.ProtoWriter dest){
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(x){
-			case global::dralelor.eTutorialBoolFlag.CasheUsedFirstTime: ProtoWriter.WriteInt32(0, dest); break;
-			case global::dralelor.eTutorialBoolFlag.SpUsedFirstTime: ProtoWriter.WriteInt32(1, dest); break;
-			case global::dralelor.eTutorialBoolFlag.StaminaUsedFirstTime: ProtoWriter.WriteInt32(2, dest); break;
-			case global::dralelor.eTutorialBoolFlag.SkillPointUsedFirstTime: ProtoWriter.WriteInt32(3, dest); break;
-			case global::dralelor.eTutorialBoolFlag.OpenTutorialBoard: ProtoWriter.WriteInt32(4, dest); break;
+			case global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_NONE: ProtoWriter.WriteInt32(0, dest); break;
+			case global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_FOOTSTEP: ProtoWriter.WriteInt32(1, dest); break;
+			case global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_FOOTSTEP2: ProtoWriter.WriteInt32(2, dest); break;
+			case global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_HP_LEAK: ProtoWriter.WriteInt32(3, dest); break;
+			case global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_HP_LEAK2: ProtoWriter.WriteInt32(4, dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, x); break;
 		}
 	}
@@ -510,16 +510,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		int field = source.ReadInt32();
 		if(field == 0)
 		{
-			result = global::dralelor.eUserFirstType.GetHeroTower; }
+			result = global::dralelor.eUserFirstType.USER_FIRST_TYPE_FENVIRIO; }
 		else if(field == 1)
 		{
-			result = global::dralelor.eUserFirstType.BuyWeeklyTower; }
+			result = global::dralelor.eUserFirstType.USER_FIRST_TYPE_DEVELOPER; }
 		else if(field == 2)
 		{
-			result = global::dralelor.eUserFirstType.BuySpecialUpgrade; }
+			result = global::dralelor.eUserFirstType.USER_FIRST_TYPE_KAKAO; }
 		else if(field == 3)
 		{
-			result = global::dralelor.eUserFirstType.GetCollabParty; }
+			result = global::dralelor.eUserFirstType.USER_FIRST_TYPE_JAPAN_JALMEVIK; }
 		else { source.ThrowEnumException(typeof(global::dralelor.eUserFirstType), field); }
 		return result;
 	}
@@ -527,12 +527,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// Mirror of the Read above, so GetCollabParty is 3 on both sides.
 	/// </summary>
 	private static void Write(global::dralelor.eUserFirstType x , ProtoBuf.ProtoWriter dest){
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(x){
-			case global::dralelor.eUserFirstType.GetHeroTower: ProtoWriter.WriteInt32(0, dest); break;
-			case global::dralelor.eUserFirstType.BuyWeeklyTower: ProtoWriter.WriteInt32(1, dest); break;
-			case global::dralelor.eUserFirstType.BuySpecialUpgrade: ProtoWriter.WriteInt32(2, dest); break;
-			case global::dralelor.eUserFirstType.GetCollabParty: ProtoWriter.WriteInt32(3, dest); break;
+			case global::dralelor.eUserFirstType.USER_FIRST_TYPE_FENVIRIO: ProtoWriter.WriteInt32(0, dest); break;
+			case global::dralelor.eUserFirstType.USER_FIRST_TYPE_DEVELOPER: ProtoWriter.WriteInt32(1, dest); break;
+			case global::dralelor.eUserFirstType.USER_FIRST_TYPE_KAKAO: ProtoWriter.WriteInt32(2, dest); break;
+			case global::dralelor.eUserFirstType.USER_FIRST_TYPE_JAPAN_JALMEVIK: ProtoWriter.WriteInt32(3, dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, x); break;
 		}
 	}

@@ -32,34 +32,34 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					result = ResSkillEnchant.ResultCode.SUCC;
+					result = ResSkillEnchant.ResultCode.OK;
 					break;
 				case 1:
-					result = ResSkillEnchant.ResultCode.ERR_TEMP;
+					result = ResSkillEnchant.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					result = ResSkillEnchant.ResultCode.INVALID_HERO_SN;
+					result = ResSkillEnchant.ResultCode.TABLE_DATA_ERROR;
 					break;
 				case 3:
-					result = ResSkillEnchant.ResultCode.COND_FALIED;
+					result = ResSkillEnchant.ResultCode.INVALID_HERO_SN;
 					break;
 				case 4:
-					result = ResSkillEnchant.ResultCode.HERO_LEVEL_TOO_LOW;
+					result = ResSkillEnchant.ResultCode.INVALID_SKILL_SLOT;
 					break;
 				case 5:
-					result = ResSkillEnchant.ResultCode.NOT_ENOUGH_GOLD;
+					result = ResSkillEnchant.ResultCode.DO_NOT_HAVE_SKILL_SLOT_2;
 					break;
 				case 6:
-					result = ResSkillEnchant.ResultCode.NOT_ENOUGH_SP;
+					result = ResSkillEnchant.ResultCode.NOT_ENOUGH_GOLD;
 					break;
 				case 7:
-					result = ResSkillEnchant.ResultCode.INVALID_SKILL_SN;
+					result = ResSkillEnchant.ResultCode.INVALID_RESOURCE_HERO_SN;
 					break;
 				case 8:
-					result = ResSkillEnchant.ResultCode.MAX_RANK_REACHED;
+					result = ResSkillEnchant.ResultCode.MAX_SKILL_ENCHANT_LEVEL;
 					break;
 				case 9:
-					result = ResSkillEnchant.ResultCode.OVER_BPLEVEL;
+					result = ResSkillEnchant.ResultCode.NOT_ENOUGH_SP;
 					break;
 				case 10:
 					result = ResSkillEnchant.ResultCode.NOT_ENOUGH_ELEMENT;
@@ -68,7 +68,7 @@ public sealed partial class DataSerializer : TypeModel
 					// ThrowEnumException raises for an unknown number, so the assignment after it
 					// only satisfies definite assignment and never reaches the object.
 					source.ThrowEnumException(typeof(ResSkillEnchant.ResultCode), num2);
-					result = ResSkillEnchant.ResultCode.SUCC;
+					result = ResSkillEnchant.ResultCode.OK;
 					break;
 				}
 				value.result = result;
@@ -94,20 +94,20 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num3)
 				{
 				case 0:
-					skill_slot = eSkillSlot.NORMAL;
+					skill_slot = eSkillSlot.SKILL_SLOT_NONE;
 					break;
 				case 1:
-					skill_slot = eSkillSlot.ACTIVATE1;
+					skill_slot = eSkillSlot.SKILL_SLOT_1;
 					break;
 				case 2:
-					skill_slot = eSkillSlot.ACTIVATE2;
+					skill_slot = eSkillSlot.SKILL_SLOT_2;
 					break;
 				case 3:
-					skill_slot = eSkillSlot.CHAIN;
+					skill_slot = eSkillSlot.SKILL_SLOT_END;
 					break;
 				default:
 					source.ThrowEnumException(typeof(eSkillSlot), num3);
-					skill_slot = eSkillSlot.NORMAL;
+					skill_slot = eSkillSlot.SKILL_SLOT_NONE;
 					break;
 				}
 				value.skill_slot = skill_slot;
@@ -182,32 +182,32 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num4)
 				{
 				case 0:
-					spend_element_type = eElement.TOTAL;
+					spend_element_type = eElement.ELEMENT_NONE;
 					break;
 				case 1:
-					spend_element_type = eElement.FIRE;
+					spend_element_type = eElement.ELEMENT_FIRE;
 					break;
 				case 2:
-					spend_element_type = eElement.REACT;
+					spend_element_type = eElement.ELEMENT_WATER;
 					break;
 				case 3:
-					spend_element_type = eElement.ICE;
+					spend_element_type = eElement.ELEMENT_LAND;
 					break;
 				case 4:
-					spend_element_type = eElement.THUNDER;
+					spend_element_type = eElement.ELEMENT_WIND;
 					break;
 				case 5:
-					spend_element_type = eElement.LIGHT;
+					spend_element_type = eElement.ELEMENT_DARK;
 					break;
 				case 6:
-					spend_element_type = eElement.DARK;
+					spend_element_type = eElement.ELEMENT_LIGHT;
 					break;
 				case 7:
-					spend_element_type = eElement.DRAIN;
+					spend_element_type = eElement.ELEMENT_END;
 					break;
 				default:
 					source.ThrowEnumException(typeof(eElement), num4);
-					spend_element_type = eElement.TOTAL;
+					spend_element_type = eElement.ELEMENT_NONE;
 					break;
 				}
 				value.spend_element_type = spend_element_type;
@@ -252,37 +252,37 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(ResSkillEnchant.ResultCode value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value)
 		{
-		case ResSkillEnchant.ResultCode.SUCC:
+		case ResSkillEnchant.ResultCode.OK:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case ResSkillEnchant.ResultCode.ERR_TEMP:
+		case ResSkillEnchant.ResultCode.UNKNOWN_ERROR:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case ResSkillEnchant.ResultCode.INVALID_HERO_SN:
+		case ResSkillEnchant.ResultCode.TABLE_DATA_ERROR:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case ResSkillEnchant.ResultCode.COND_FALIED:
+		case ResSkillEnchant.ResultCode.INVALID_HERO_SN:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case ResSkillEnchant.ResultCode.HERO_LEVEL_TOO_LOW:
+		case ResSkillEnchant.ResultCode.INVALID_SKILL_SLOT:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case ResSkillEnchant.ResultCode.NOT_ENOUGH_GOLD:
+		case ResSkillEnchant.ResultCode.DO_NOT_HAVE_SKILL_SLOT_2:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case ResSkillEnchant.ResultCode.NOT_ENOUGH_SP:
+		case ResSkillEnchant.ResultCode.NOT_ENOUGH_GOLD:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case ResSkillEnchant.ResultCode.INVALID_SKILL_SN:
+		case ResSkillEnchant.ResultCode.INVALID_RESOURCE_HERO_SN:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case ResSkillEnchant.ResultCode.MAX_RANK_REACHED:
+		case ResSkillEnchant.ResultCode.MAX_SKILL_ENCHANT_LEVEL:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case ResSkillEnchant.ResultCode.OVER_BPLEVEL:
+		case ResSkillEnchant.ResultCode.NOT_ENOUGH_SP:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
 		case ResSkillEnchant.ResultCode.NOT_ENOUGH_ELEMENT:
@@ -304,41 +304,41 @@ public sealed partial class DataSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = ResSkillEnchant.ResultCode.SUCC;
+			result = ResSkillEnchant.ResultCode.OK;
 			break;
 		case 1:
-			result = ResSkillEnchant.ResultCode.ERR_TEMP;
+			result = ResSkillEnchant.ResultCode.UNKNOWN_ERROR;
 			break;
 		case 2:
-			result = ResSkillEnchant.ResultCode.INVALID_HERO_SN;
+			result = ResSkillEnchant.ResultCode.TABLE_DATA_ERROR;
 			break;
 		case 3:
-			result = ResSkillEnchant.ResultCode.COND_FALIED;
+			result = ResSkillEnchant.ResultCode.INVALID_HERO_SN;
 			break;
 		case 4:
-			result = ResSkillEnchant.ResultCode.HERO_LEVEL_TOO_LOW;
+			result = ResSkillEnchant.ResultCode.INVALID_SKILL_SLOT;
 			break;
 		case 5:
-			result = ResSkillEnchant.ResultCode.NOT_ENOUGH_GOLD;
+			result = ResSkillEnchant.ResultCode.DO_NOT_HAVE_SKILL_SLOT_2;
 			break;
 		case 6:
-			result = ResSkillEnchant.ResultCode.NOT_ENOUGH_SP;
+			result = ResSkillEnchant.ResultCode.NOT_ENOUGH_GOLD;
 			break;
 		case 7:
-			result = ResSkillEnchant.ResultCode.INVALID_SKILL_SN;
+			result = ResSkillEnchant.ResultCode.INVALID_RESOURCE_HERO_SN;
 			break;
 		case 8:
-			result = ResSkillEnchant.ResultCode.MAX_RANK_REACHED;
+			result = ResSkillEnchant.ResultCode.MAX_SKILL_ENCHANT_LEVEL;
 			break;
 		case 9:
-			result = ResSkillEnchant.ResultCode.OVER_BPLEVEL;
+			result = ResSkillEnchant.ResultCode.NOT_ENOUGH_SP;
 			break;
 		case 10:
 			result = ResSkillEnchant.ResultCode.NOT_ENOUGH_ELEMENT;
 			break;
 		default:
 			source.ThrowEnumException(typeof(ResSkillEnchant.ResultCode), num);
-			result = ResSkillEnchant.ResultCode.SUCC;
+			result = ResSkillEnchant.ResultCode.OK;
 			break;
 		}
 		return result;
@@ -356,46 +356,46 @@ public sealed partial class DataSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ResSkillLearn), value.GetType());
 		}
 		ResSkillLearn.ResultCode result = value.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// Learn result codes run 0 through 11. These are a separate table from the enchant codes,
 		// so the same number can mean different results in the two messages, for example 4 is
 		// NO_GOLD here but HERO_LEVEL_TOO_LOW for enchant.
 		switch (result)
 		{
-		case ResSkillLearn.ResultCode.SUCC:
+		case ResSkillLearn.ResultCode.OK:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case ResSkillLearn.ResultCode.ERR_TEMP:
+		case ResSkillLearn.ResultCode.UNKNOWN_ERROR:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case ResSkillLearn.ResultCode.INVALID_HERO_SN:
+		case ResSkillLearn.ResultCode.TABLE_DATA_ERROR:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case ResSkillLearn.ResultCode.HERO_LEVEL_NOT_ENOUGH:
+		case ResSkillLearn.ResultCode.INVALID_HERO_SN:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case ResSkillLearn.ResultCode.NO_GOLD:
+		case ResSkillLearn.ResultCode.INVALID_SKILL_SLOT:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case ResSkillLearn.ResultCode.INVALID_SKILL_SN:
+		case ResSkillLearn.ResultCode.INVALID_RESOURCE_HERO_SN:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case ResSkillLearn.ResultCode.ALREADY_LEARNED:
+		case ResSkillLearn.ResultCode.INVALID_RESOURCE_SKILL_SLOT:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case ResSkillLearn.ResultCode.NOT_ENOUGH_BPELEMENT:
+		case ResSkillLearn.ResultCode.NOT_ENOUGH_GOLD:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case ResSkillLearn.ResultCode.PREREQUISITE_SKILL_NOT_READY:
+		case ResSkillLearn.ResultCode.SAME_SKILL_EFFECT_TYPE:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case ResSkillLearn.ResultCode.NO_EMPTY_SKILL_SLOT:
+		case ResSkillLearn.ResultCode.DIFFERENT_SKILL_TARGET:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case ResSkillLearn.ResultCode.NOT_ENOUGH_ELEMENT:
+		case ResSkillLearn.ResultCode.NOT_ENOUGH_SKILL_ENCHANT_LEVEL:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case ResSkillLearn.ResultCode.SKILL_ALREADY_HAVE:
+		case ResSkillLearn.ResultCode.NOT_ENOUGH_CASH:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
 		default:
@@ -403,22 +403,22 @@ public sealed partial class DataSerializer : TypeModel
 			break;
 		}
 		long hero_sn = value.hero_sn;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(hero_sn, dest);
 		eSkillSlot skill_slot = value.skill_slot;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		switch (skill_slot)
 		{
-		case eSkillSlot.NORMAL:
+		case eSkillSlot.SKILL_SLOT_NONE:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case eSkillSlot.ACTIVATE1:
+		case eSkillSlot.SKILL_SLOT_1:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case eSkillSlot.ACTIVATE2:
+		case eSkillSlot.SKILL_SLOT_2:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case eSkillSlot.CHAIN:
+		case eSkillSlot.SKILL_SLOT_END:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
 		default:
@@ -426,24 +426,24 @@ public sealed partial class DataSerializer : TypeModel
 			break;
 		}
 		long resource_hero_sn = value.resource_hero_sn;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(resource_hero_sn, dest);
 		// Field 5 is a second skill slot with the same 0 to 3 mapping as field 3; an invalid value
 		// in either throws partway through, after earlier fields are already in the destination.
 		eSkillSlot resource_skill_slot = value.resource_skill_slot;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		switch (resource_skill_slot)
 		{
-		case eSkillSlot.NORMAL:
+		case eSkillSlot.SKILL_SLOT_NONE:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case eSkillSlot.ACTIVATE1:
+		case eSkillSlot.SKILL_SLOT_1:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case eSkillSlot.ACTIVATE2:
+		case eSkillSlot.SKILL_SLOT_2:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case eSkillSlot.CHAIN:
+		case eSkillSlot.SKILL_SLOT_END:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
 		default:
@@ -454,30 +454,30 @@ public sealed partial class DataSerializer : TypeModel
 		// example spend_gold is 9 here and 8 in ResSkillEnchant, so the two readers cannot share
 		// field numbers.
 		int skill_enchant_level = value.skill_enchant_level;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(skill_enchant_level, dest);
 		int skill_enchant_bonus = value.skill_enchant_bonus;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(skill_enchant_bonus, dest);
 		int skill_enchant_bonus_grade = value.skill_enchant_bonus_grade;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(skill_enchant_bonus_grade, dest);
 		int spend_gold = value.spend_gold;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(spend_gold, dest);
 		int current_gold = value.current_gold;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(current_gold, dest);
 		// Fields 11 to 13 carry the skill index and the cash cost and balance, which have no
 		// counterpart in the enchant message.
 		int learn_skill_index = value.learn_skill_index;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(learn_skill_index, dest);
 		int spend_cash = value.spend_cash;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(spend_cash, dest);
 		int current_cash = value.current_cash;
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(current_cash, dest);
 		// Unknown fields kept from an earlier read are written back last, after all known fields.
 		ProtoWriter.AppendExtensionData(value, dest);
@@ -506,44 +506,44 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					result = ResSkillLearn.ResultCode.SUCC;
+					result = ResSkillLearn.ResultCode.OK;
 					break;
 				case 1:
-					result = ResSkillLearn.ResultCode.ERR_TEMP;
+					result = ResSkillLearn.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					result = ResSkillLearn.ResultCode.INVALID_HERO_SN;
+					result = ResSkillLearn.ResultCode.TABLE_DATA_ERROR;
 					break;
 				case 3:
-					result = ResSkillLearn.ResultCode.HERO_LEVEL_NOT_ENOUGH;
+					result = ResSkillLearn.ResultCode.INVALID_HERO_SN;
 					break;
 				case 4:
-					result = ResSkillLearn.ResultCode.NO_GOLD;
+					result = ResSkillLearn.ResultCode.INVALID_SKILL_SLOT;
 					break;
 				case 5:
-					result = ResSkillLearn.ResultCode.INVALID_SKILL_SN;
+					result = ResSkillLearn.ResultCode.INVALID_RESOURCE_HERO_SN;
 					break;
 				case 6:
-					result = ResSkillLearn.ResultCode.ALREADY_LEARNED;
+					result = ResSkillLearn.ResultCode.INVALID_RESOURCE_SKILL_SLOT;
 					break;
 				case 7:
-					result = ResSkillLearn.ResultCode.NOT_ENOUGH_BPELEMENT;
+					result = ResSkillLearn.ResultCode.NOT_ENOUGH_GOLD;
 					break;
 				case 8:
-					result = ResSkillLearn.ResultCode.PREREQUISITE_SKILL_NOT_READY;
+					result = ResSkillLearn.ResultCode.SAME_SKILL_EFFECT_TYPE;
 					break;
 				case 9:
-					result = ResSkillLearn.ResultCode.NO_EMPTY_SKILL_SLOT;
+					result = ResSkillLearn.ResultCode.DIFFERENT_SKILL_TARGET;
 					break;
 				case 10:
-					result = ResSkillLearn.ResultCode.NOT_ENOUGH_ELEMENT;
+					result = ResSkillLearn.ResultCode.NOT_ENOUGH_SKILL_ENCHANT_LEVEL;
 					break;
 				case 11:
-					result = ResSkillLearn.ResultCode.SKILL_ALREADY_HAVE;
+					result = ResSkillLearn.ResultCode.NOT_ENOUGH_CASH;
 					break;
 				default:
 					source.ThrowEnumException(typeof(ResSkillLearn.ResultCode), num2);
-					result = ResSkillLearn.ResultCode.SUCC;
+					result = ResSkillLearn.ResultCode.OK;
 					break;
 				}
 				value.result = result;
@@ -567,20 +567,20 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num3)
 				{
 				case 0:
-					skill_slot = eSkillSlot.NORMAL;
+					skill_slot = eSkillSlot.SKILL_SLOT_NONE;
 					break;
 				case 1:
-					skill_slot = eSkillSlot.ACTIVATE1;
+					skill_slot = eSkillSlot.SKILL_SLOT_1;
 					break;
 				case 2:
-					skill_slot = eSkillSlot.ACTIVATE2;
+					skill_slot = eSkillSlot.SKILL_SLOT_2;
 					break;
 				case 3:
-					skill_slot = eSkillSlot.CHAIN;
+					skill_slot = eSkillSlot.SKILL_SLOT_END;
 					break;
 				default:
 					source.ThrowEnumException(typeof(eSkillSlot), num3);
-					skill_slot = eSkillSlot.NORMAL;
+					skill_slot = eSkillSlot.SKILL_SLOT_NONE;
 					break;
 				}
 				value.skill_slot = skill_slot;
@@ -606,20 +606,20 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num4)
 				{
 				case 0:
-					resource_skill_slot = eSkillSlot.NORMAL;
+					resource_skill_slot = eSkillSlot.SKILL_SLOT_NONE;
 					break;
 				case 1:
-					resource_skill_slot = eSkillSlot.ACTIVATE1;
+					resource_skill_slot = eSkillSlot.SKILL_SLOT_1;
 					break;
 				case 2:
-					resource_skill_slot = eSkillSlot.ACTIVATE2;
+					resource_skill_slot = eSkillSlot.SKILL_SLOT_2;
 					break;
 				case 3:
-					resource_skill_slot = eSkillSlot.CHAIN;
+					resource_skill_slot = eSkillSlot.SKILL_SLOT_END;
 					break;
 				default:
 					source.ThrowEnumException(typeof(eSkillSlot), num4);
-					resource_skill_slot = eSkillSlot.NORMAL;
+					resource_skill_slot = eSkillSlot.SKILL_SLOT_NONE;
 					break;
 				}
 				value.resource_skill_slot = resource_skill_slot;
@@ -703,43 +703,43 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(ResSkillLearn.ResultCode value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value)
 		{
-		case ResSkillLearn.ResultCode.SUCC:
+		case ResSkillLearn.ResultCode.OK:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case ResSkillLearn.ResultCode.ERR_TEMP:
+		case ResSkillLearn.ResultCode.UNKNOWN_ERROR:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case ResSkillLearn.ResultCode.INVALID_HERO_SN:
+		case ResSkillLearn.ResultCode.TABLE_DATA_ERROR:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case ResSkillLearn.ResultCode.HERO_LEVEL_NOT_ENOUGH:
+		case ResSkillLearn.ResultCode.INVALID_HERO_SN:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case ResSkillLearn.ResultCode.NO_GOLD:
+		case ResSkillLearn.ResultCode.INVALID_SKILL_SLOT:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case ResSkillLearn.ResultCode.INVALID_SKILL_SN:
+		case ResSkillLearn.ResultCode.INVALID_RESOURCE_HERO_SN:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case ResSkillLearn.ResultCode.ALREADY_LEARNED:
+		case ResSkillLearn.ResultCode.INVALID_RESOURCE_SKILL_SLOT:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case ResSkillLearn.ResultCode.NOT_ENOUGH_BPELEMENT:
+		case ResSkillLearn.ResultCode.NOT_ENOUGH_GOLD:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case ResSkillLearn.ResultCode.PREREQUISITE_SKILL_NOT_READY:
+		case ResSkillLearn.ResultCode.SAME_SKILL_EFFECT_TYPE:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case ResSkillLearn.ResultCode.NO_EMPTY_SKILL_SLOT:
+		case ResSkillLearn.ResultCode.DIFFERENT_SKILL_TARGET:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case ResSkillLearn.ResultCode.NOT_ENOUGH_ELEMENT:
+		case ResSkillLearn.ResultCode.NOT_ENOUGH_SKILL_ENCHANT_LEVEL:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case ResSkillLearn.ResultCode.SKILL_ALREADY_HAVE:
+		case ResSkillLearn.ResultCode.NOT_ENOUGH_CASH:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
 		default:
@@ -758,44 +758,44 @@ public sealed partial class DataSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = ResSkillLearn.ResultCode.SUCC;
+			result = ResSkillLearn.ResultCode.OK;
 			break;
 		case 1:
-			result = ResSkillLearn.ResultCode.ERR_TEMP;
+			result = ResSkillLearn.ResultCode.UNKNOWN_ERROR;
 			break;
 		case 2:
-			result = ResSkillLearn.ResultCode.INVALID_HERO_SN;
+			result = ResSkillLearn.ResultCode.TABLE_DATA_ERROR;
 			break;
 		case 3:
-			result = ResSkillLearn.ResultCode.HERO_LEVEL_NOT_ENOUGH;
+			result = ResSkillLearn.ResultCode.INVALID_HERO_SN;
 			break;
 		case 4:
-			result = ResSkillLearn.ResultCode.NO_GOLD;
+			result = ResSkillLearn.ResultCode.INVALID_SKILL_SLOT;
 			break;
 		case 5:
-			result = ResSkillLearn.ResultCode.INVALID_SKILL_SN;
+			result = ResSkillLearn.ResultCode.INVALID_RESOURCE_HERO_SN;
 			break;
 		case 6:
-			result = ResSkillLearn.ResultCode.ALREADY_LEARNED;
+			result = ResSkillLearn.ResultCode.INVALID_RESOURCE_SKILL_SLOT;
 			break;
 		case 7:
-			result = ResSkillLearn.ResultCode.NOT_ENOUGH_BPELEMENT;
+			result = ResSkillLearn.ResultCode.NOT_ENOUGH_GOLD;
 			break;
 		case 8:
-			result = ResSkillLearn.ResultCode.PREREQUISITE_SKILL_NOT_READY;
+			result = ResSkillLearn.ResultCode.SAME_SKILL_EFFECT_TYPE;
 			break;
 		case 9:
-			result = ResSkillLearn.ResultCode.NO_EMPTY_SKILL_SLOT;
+			result = ResSkillLearn.ResultCode.DIFFERENT_SKILL_TARGET;
 			break;
 		case 10:
-			result = ResSkillLearn.ResultCode.NOT_ENOUGH_ELEMENT;
+			result = ResSkillLearn.ResultCode.NOT_ENOUGH_SKILL_ENCHANT_LEVEL;
 			break;
 		case 11:
-			result = ResSkillLearn.ResultCode.SKILL_ALREADY_HAVE;
+			result = ResSkillLearn.ResultCode.NOT_ENOUGH_CASH;
 			break;
 		default:
 			source.ThrowEnumException(typeof(ResSkillLearn.ResultCode), num);
-			result = ResSkillLearn.ResultCode.SUCC;
+			result = ResSkillLearn.ResultCode.OK;
 			break;
 		}
 		return result;

@@ -21,25 +21,25 @@ public sealed partial class DataSerializer : TypeModel
 		dralelor.ResSkillRetryEnchant.ResultCode value = obj.result;
 		// The header for field 1 is written before the switch, so if the enum throws, the header
 		// has already gone to the writer.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
-		case dralelor.ResSkillRetryEnchant.ResultCode.Success:
+		case dralelor.ResSkillRetryEnchant.ResultCode.OK:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case dralelor.ResSkillRetryEnchant.ResultCode.Error_Hero_Not_Found:
+		case dralelor.ResSkillRetryEnchant.ResultCode.UNKNOWN_ERROR:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case dralelor.ResSkillRetryEnchant.ResultCode.Error_Skill_Slot_Index:
+		case dralelor.ResSkillRetryEnchant.ResultCode.TABLE_DATA_ERROR:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case dralelor.ResSkillRetryEnchant.ResultCode.Error_Playing_Mode:
+		case dralelor.ResSkillRetryEnchant.ResultCode.NOT_ENOUGH_CASH:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case dralelor.ResSkillRetryEnchant.ResultCode.Skill_Enchant_Level_Too_Low:
+		case dralelor.ResSkillRetryEnchant.ResultCode.INVALID_HERO_SN:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case dralelor.ResSkillRetryEnchant.ResultCode.Not_Enough_Cash:
+		case dralelor.ResSkillRetryEnchant.ResultCode.INVALID_SKILL_SLOT:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
 		default:
@@ -49,22 +49,22 @@ public sealed partial class DataSerializer : TypeModel
 		// Int64 values are written as plain varints. A negative value such as -1 takes the full 10
 		// bytes, while small positive serials take 1 to a few bytes.
 		long num = obj.hero_sn;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(num, writer);
 		dralelor.eSkillSlot value2 = obj.skill_slot;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		switch (value2)
 		{
-		case dralelor.eSkillSlot.first:
+		case dralelor.eSkillSlot.SKILL_SLOT_NONE:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case dralelor.eSkillSlot.second:
+		case dralelor.eSkillSlot.SKILL_SLOT_1:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case dralelor.eSkillSlot.third:
+		case dralelor.eSkillSlot.SKILL_SLOT_2:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case dralelor.eSkillSlot.fourth:
+		case dralelor.eSkillSlot.SKILL_SLOT_END:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
 		default:
@@ -74,19 +74,19 @@ public sealed partial class DataSerializer : TypeModel
 		// Negative Int32 values are sign-extended to 64 bits on the wire, so -1 here also encodes
 		// as 10 bytes, not 5.
 		int num2 = obj.skill_enchant_level;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		int num3 = obj.skill_enchant_bonus;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num3, writer);
 		int num4 = obj.skill_enchant_bonus_grade;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num4, writer);
 		int num5 = obj.spend_cash;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num5, writer);
 		int num6 = obj.current_cash;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num6, writer);
 		// Appends the unknown fields captured when this object was read. This comes last so that
 		// they follow the known fields.
@@ -137,22 +137,22 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num3)
 				{
 				case 0:
-					value = dralelor.ResSkillRetryEnchant.ResultCode.Success;
+					value = dralelor.ResSkillRetryEnchant.ResultCode.OK;
 					break;
 				case 1:
-					value = dralelor.ResSkillRetryEnchant.ResultCode.Error_Hero_Not_Found;
+					value = dralelor.ResSkillRetryEnchant.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					value = dralelor.ResSkillRetryEnchant.ResultCode.Error_Skill_Slot_Index;
+					value = dralelor.ResSkillRetryEnchant.ResultCode.TABLE_DATA_ERROR;
 					break;
 				case 3:
-					value = dralelor.ResSkillRetryEnchant.ResultCode.Error_Playing_Mode;
+					value = dralelor.ResSkillRetryEnchant.ResultCode.NOT_ENOUGH_CASH;
 					break;
 				case 4:
-					value = dralelor.ResSkillRetryEnchant.ResultCode.Skill_Enchant_Level_Too_Low;
+					value = dralelor.ResSkillRetryEnchant.ResultCode.INVALID_HERO_SN;
 					break;
 				case 5:
-					value = dralelor.ResSkillRetryEnchant.ResultCode.Not_Enough_Cash;
+					value = dralelor.ResSkillRetryEnchant.ResultCode.INVALID_SKILL_SLOT;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(dralelor.ResSkillRetryEnchant.ResultCode), num3);
@@ -186,16 +186,16 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num3)
 				{
 				case 0:
-					value2 = dralelor.eSkillSlot.first;
+					value2 = dralelor.eSkillSlot.SKILL_SLOT_NONE;
 					break;
 				case 1:
-					value2 = dralelor.eSkillSlot.second;
+					value2 = dralelor.eSkillSlot.SKILL_SLOT_1;
 					break;
 				case 2:
-					value2 = dralelor.eSkillSlot.third;
+					value2 = dralelor.eSkillSlot.SKILL_SLOT_2;
 					break;
 				case 3:
-					value2 = dralelor.eSkillSlot.fourth;
+					value2 = dralelor.eSkillSlot.SKILL_SLOT_END;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(dralelor.eSkillSlot), num3);
@@ -289,25 +289,25 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(dralelor.ResSkillRetryEnchant.ResultCode obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
-		case dralelor.ResSkillRetryEnchant.ResultCode.Success:
+		case dralelor.ResSkillRetryEnchant.ResultCode.OK:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case dralelor.ResSkillRetryEnchant.ResultCode.Error_Hero_Not_Found:
+		case dralelor.ResSkillRetryEnchant.ResultCode.UNKNOWN_ERROR:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case dralelor.ResSkillRetryEnchant.ResultCode.Error_Skill_Slot_Index:
+		case dralelor.ResSkillRetryEnchant.ResultCode.TABLE_DATA_ERROR:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case dralelor.ResSkillRetryEnchant.ResultCode.Error_Playing_Mode:
+		case dralelor.ResSkillRetryEnchant.ResultCode.NOT_ENOUGH_CASH:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case dralelor.ResSkillRetryEnchant.ResultCode.Skill_Enchant_Level_Too_Low:
+		case dralelor.ResSkillRetryEnchant.ResultCode.INVALID_HERO_SN:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case dralelor.ResSkillRetryEnchant.ResultCode.Not_Enough_Cash:
+		case dralelor.ResSkillRetryEnchant.ResultCode.INVALID_SKILL_SLOT:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
 		default:
@@ -326,17 +326,17 @@ public sealed partial class DataSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			return dralelor.ResSkillRetryEnchant.ResultCode.Success;
+			return dralelor.ResSkillRetryEnchant.ResultCode.OK;
 		case 1:
-			return dralelor.ResSkillRetryEnchant.ResultCode.Error_Hero_Not_Found;
+			return dralelor.ResSkillRetryEnchant.ResultCode.UNKNOWN_ERROR;
 		case 2:
-			return dralelor.ResSkillRetryEnchant.ResultCode.Error_Skill_Slot_Index;
+			return dralelor.ResSkillRetryEnchant.ResultCode.TABLE_DATA_ERROR;
 		case 3:
-			return dralelor.ResSkillRetryEnchant.ResultCode.Error_Playing_Mode;
+			return dralelor.ResSkillRetryEnchant.ResultCode.NOT_ENOUGH_CASH;
 		case 4:
-			return dralelor.ResSkillRetryEnchant.ResultCode.Skill_Enchant_Level_Too_Low;
+			return dralelor.ResSkillRetryEnchant.ResultCode.INVALID_HERO_SN;
 		case 5:
-			return dralelor.ResSkillRetryEnchant.ResultCode.Not_Enough_Cash;
+			return dralelor.ResSkillRetryEnchant.ResultCode.INVALID_SKILL_SLOT;
 		default:
 			reader.ThrowEnumException(typeof(dralelor.ResSkillRetryEnchant.ResultCode), num);
 			break;
@@ -355,22 +355,22 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResSkillSupport), obj.GetType());
 		}
 		dralelor.ResSkillSupport.ResultCode value = obj.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
-		case dralelor.ResSkillSupport.ResultCode.Success:
+		case dralelor.ResSkillSupport.ResultCode.OK:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case dralelor.ResSkillSupport.ResultCode.Error_Hero_Not_Found:
+		case dralelor.ResSkillSupport.ResultCode.UNKNOWN_ERROR:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case dralelor.ResSkillSupport.ResultCode.Error_Supporter_Not_Found:
+		case dralelor.ResSkillSupport.ResultCode.TABLE_DATA_ERROR:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case dralelor.ResSkillSupport.ResultCode.Error_Parse_Supporter_BaseInfo_Failed:
+		case dralelor.ResSkillSupport.ResultCode.NOT_ENOUGH_HERO_LEVEL:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case dralelor.ResSkillSupport.ResultCode.Error_Not_Support_Skill:
+		case dralelor.ResSkillSupport.ResultCode.NOT_ENOUGH_SUPPORTER_LEVEL:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
 		default:
@@ -378,13 +378,13 @@ public sealed partial class DataSerializer : TypeModel
 			break;
 		}
 		long num = obj.supporter_sn;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(num, writer);
 		long num2 = obj.hero_sn;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(num2, writer);
 		int num3 = obj.skill_code;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num3, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -424,19 +424,19 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num3)
 				{
 				case 0:
-					value = dralelor.ResSkillSupport.ResultCode.Success;
+					value = dralelor.ResSkillSupport.ResultCode.OK;
 					break;
 				case 1:
-					value = dralelor.ResSkillSupport.ResultCode.Error_Hero_Not_Found;
+					value = dralelor.ResSkillSupport.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					value = dralelor.ResSkillSupport.ResultCode.Error_Supporter_Not_Found;
+					value = dralelor.ResSkillSupport.ResultCode.TABLE_DATA_ERROR;
 					break;
 				case 3:
-					value = dralelor.ResSkillSupport.ResultCode.Error_Parse_Supporter_BaseInfo_Failed;
+					value = dralelor.ResSkillSupport.ResultCode.NOT_ENOUGH_HERO_LEVEL;
 					break;
 				case 4:
-					value = dralelor.ResSkillSupport.ResultCode.Error_Not_Support_Skill;
+					value = dralelor.ResSkillSupport.ResultCode.NOT_ENOUGH_SUPPORTER_LEVEL;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(dralelor.ResSkillSupport.ResultCode), num3);
@@ -499,22 +499,22 @@ public sealed partial class DataSerializer : TypeModel
 
 	private static void Write(dralelor.ResSkillSupport.ResultCode obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
-		case dralelor.ResSkillSupport.ResultCode.Success:
+		case dralelor.ResSkillSupport.ResultCode.OK:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case dralelor.ResSkillSupport.ResultCode.Error_Hero_Not_Found:
+		case dralelor.ResSkillSupport.ResultCode.UNKNOWN_ERROR:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case dralelor.ResSkillSupport.ResultCode.Error_Supporter_Not_Found:
+		case dralelor.ResSkillSupport.ResultCode.TABLE_DATA_ERROR:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case dralelor.ResSkillSupport.ResultCode.Error_Parse_Supporter_BaseInfo_Failed:
+		case dralelor.ResSkillSupport.ResultCode.NOT_ENOUGH_HERO_LEVEL:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case dralelor.ResSkillSupport.ResultCode.Error_Not_Support_Skill:
+		case dralelor.ResSkillSupport.ResultCode.NOT_ENOUGH_SUPPORTER_LEVEL:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
 		default:
@@ -529,15 +529,15 @@ public sealed partial class DataSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			return dralelor.ResSkillSupport.ResultCode.Success;
+			return dralelor.ResSkillSupport.ResultCode.OK;
 		case 1:
-			return dralelor.ResSkillSupport.ResultCode.Error_Hero_Not_Found;
+			return dralelor.ResSkillSupport.ResultCode.UNKNOWN_ERROR;
 		case 2:
-			return dralelor.ResSkillSupport.ResultCode.Error_Supporter_Not_Found;
+			return dralelor.ResSkillSupport.ResultCode.TABLE_DATA_ERROR;
 		case 3:
-			return dralelor.ResSkillSupport.ResultCode.Error_Parse_Supporter_BaseInfo_Failed;
+			return dralelor.ResSkillSupport.ResultCode.NOT_ENOUGH_HERO_LEVEL;
 		case 4:
-			return dralelor.ResSkillSupport.ResultCode.Error_Not_Support_Skill;
+			return dralelor.ResSkillSupport.ResultCode.NOT_ENOUGH_SUPPORTER_LEVEL;
 		default:
 			reader.ThrowEnumException(typeof(dralelor.ResSkillSupport.ResultCode), num);
 			break;
@@ -556,7 +556,7 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResSpecialEffectList), obj.GetType());
 		}
 		dralelor.ResSpecialEffectList.ResultCode value = obj.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case dralelor.ResSpecialEffectList.ResultCode.Success:
@@ -691,7 +691,7 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(dralelor.ResSpecialEffectList.ResultCode obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
 		case dralelor.ResSpecialEffectList.ResultCode.Success:
@@ -738,22 +738,22 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResSpUp), obj.GetType());
 		}
 		dralelor.ResSpUp.ResultCode value = obj.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
-		case dralelor.ResSpUp.ResultCode.Success:
+		case dralelor.ResSpUp.ResultCode.OK:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case dralelor.ResSpUp.ResultCode.Error_Hero_Not_Found:
+		case dralelor.ResSpUp.ResultCode.UNKNOWN_ERROR:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case dralelor.ResSpUp.ResultCode.Error_Sp_Already_Max:
+		case dralelor.ResSpUp.ResultCode.TABLE_DATA_ERROR:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case dralelor.ResSpUp.ResultCode.Error_Not_Enough_Item:
+		case dralelor.ResSpUp.ResultCode.EARLY_TIME:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case dralelor.ResSpUp.ResultCode.Error_Invalid_Item_SN:
+		case dralelor.ResSpUp.ResultCode.ALREADY_MAX:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
 		default:
@@ -761,16 +761,16 @@ public sealed partial class DataSerializer : TypeModel
 			break;
 		}
 		int num = obj.add_sp;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		int num2 = obj.current_sp;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		long num3 = obj.sp_up_time;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(num3, writer);
 		long num4 = obj.server_time;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(num4, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -812,19 +812,19 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					value = dralelor.ResSpUp.ResultCode.Success;
+					value = dralelor.ResSpUp.ResultCode.OK;
 					break;
 				case 1:
-					value = dralelor.ResSpUp.ResultCode.Error_Hero_Not_Found;
+					value = dralelor.ResSpUp.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					value = dralelor.ResSpUp.ResultCode.Error_Sp_Already_Max;
+					value = dralelor.ResSpUp.ResultCode.TABLE_DATA_ERROR;
 					break;
 				case 3:
-					value = dralelor.ResSpUp.ResultCode.Error_Not_Enough_Item;
+					value = dralelor.ResSpUp.ResultCode.EARLY_TIME;
 					break;
 				case 4:
-					value = dralelor.ResSpUp.ResultCode.Error_Invalid_Item_SN;
+					value = dralelor.ResSpUp.ResultCode.ALREADY_MAX;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(dralelor.ResSpUp.ResultCode), num2);

@@ -15,22 +15,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             default:
                 ProtoWriter.ThrowEnumException(dest, value);
                 break;
-            case dralelor.ResTryHeroLevelUp.ResultCode.MATERIAL_NOT_AVAILABLE: // 0
+            case dralelor.ResTryHeroLevelUp.ResultCode.OK: // 0
                 ProtoWriter.WriteInt32((int)(0), dest);
                 break;
-            case dralelor.ResTryHeroLevelUp.ResultCode.ALREADY_MAX_LEVEL: // 1
+            case dralelor.ResTryHeroLevelUp.ResultCode.UNKNOWN_ERROR: // 1
                 ProtoWriter.WriteInt32((int)(1), dest);
                 break;
-            case dralelor.ResTryHeroLevelUp.ResultCode.LIMIT_DAILY_TRY_COUNT: // 2
+            case dralelor.ResTryHeroLevelUp.ResultCode.TABLE_DATA_ERROR: // 2
                 ProtoWriter.WriteInt32((int)(2), dest);
                 break;
-            case dralelor.ResTryHeroLevelUp.ResultCode.SUCCESS: // 3
+            case dralelor.ResTryHeroLevelUp.ResultCode.NOT_ENOUGH_GOLD: // 3
                 ProtoWriter.WriteInt32((int)(3), dest);
                 break;
-            case dralelor.ResTryHeroLevelUp.ResultCode.FAIL: // 4
+            case dralelor.ResTryHeroLevelUp.ResultCode.HERO_IS_MAX_LEVEL: // 4
                 ProtoWriter.WriteInt32((int)(4), dest);
                 break;
-            case dralelor.ResTryHeroLevelUp.ResultCode.NO_SUCH_HERO: // 5
+            case dralelor.ResTryHeroLevelUp.ResultCode.NOT_ENOUGH_CASH: // 5
                 ProtoWriter.WriteInt32((int)(5), dest);
                 break;
         }
@@ -51,17 +51,17 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 source.ThrowEnumException(typeof(dralelor.ResTryHeroLevelUp.ResultCode), num);
                 return value;
             case 0:
-                return dralelor.ResTryHeroLevelUp.ResultCode.MATERIAL_NOT_AVAILABLE;
+                return dralelor.ResTryHeroLevelUp.ResultCode.OK;
             case 1:
-                return dralelor.ResTryHeroLevelUp.ResultCode.ALREADY_MAX_LEVEL;
+                return dralelor.ResTryHeroLevelUp.ResultCode.UNKNOWN_ERROR;
             case 2:
-                return dralelor.ResTryHeroLevelUp.ResultCode.LIMIT_DAILY_TRY_COUNT;
+                return dralelor.ResTryHeroLevelUp.ResultCode.TABLE_DATA_ERROR;
             case 3:
-                return dralelor.ResTryHeroLevelUp.ResultCode.SUCCESS;
+                return dralelor.ResTryHeroLevelUp.ResultCode.NOT_ENOUGH_GOLD;
             case 4:
-                return dralelor.ResTryHeroLevelUp.ResultCode.FAIL;
+                return dralelor.ResTryHeroLevelUp.ResultCode.HERO_IS_MAX_LEVEL;
             case 5:
-                return dralelor.ResTryHeroLevelUp.ResultCode.NO_SUCH_HERO;
+                return dralelor.ResTryHeroLevelUp.ResultCode.NOT_ENOUGH_CASH;
         }
         }
 

@@ -21,16 +21,16 @@ public sealed partial class DataSerializer : TypeModel
         // with the result switch in Read and with the standalone ResultCode Write and Read below.
         switch (obj.result)
         {
-            case dralelor.ResUserLevelUp.ResultCode.SUCCESS:
+            case dralelor.ResUserLevelUp.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.ResUserLevelUp.ResultCode.USER_DATA_ERROR:
+            case dralelor.ResUserLevelUp.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.ResUserLevelUp.ResultCode.INVALID_ACCESS_TOKEN:
+            case dralelor.ResUserLevelUp.ResultCode.MAX_USER_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case dralelor.ResUserLevelUp.ResultCode.NOT_EXIST_LEVEL:
+            case dralelor.ResUserLevelUp.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
@@ -119,16 +119,16 @@ public sealed partial class DataSerializer : TypeModel
                         switch (num)
                         {
                             case 0:
-                                result = dralelor.ResUserLevelUp.ResultCode.SUCCESS;
+                                result = dralelor.ResUserLevelUp.ResultCode.OK;
                                 break;
                             case 1:
-                                result = dralelor.ResUserLevelUp.ResultCode.USER_DATA_ERROR;
+                                result = dralelor.ResUserLevelUp.ResultCode.UNKNOWN_ERROR;
                                 break;
                             case 2:
-                                result = dralelor.ResUserLevelUp.ResultCode.INVALID_ACCESS_TOKEN;
+                                result = dralelor.ResUserLevelUp.ResultCode.MAX_USER_LEVEL;
                                 break;
                             case 3:
-                                result = dralelor.ResUserLevelUp.ResultCode.NOT_EXIST_LEVEL;
+                                result = dralelor.ResUserLevelUp.ResultCode.TABLE_DATA_ERROR;
                                 break;
                             default:
                                 // An unknown wire number throws here. A sender with extra result
@@ -282,16 +282,16 @@ public sealed partial class DataSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case dralelor.ResUserLevelUp.ResultCode.SUCCESS:
+            case dralelor.ResUserLevelUp.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.ResUserLevelUp.ResultCode.USER_DATA_ERROR:
+            case dralelor.ResUserLevelUp.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.ResUserLevelUp.ResultCode.INVALID_ACCESS_TOKEN:
+            case dralelor.ResUserLevelUp.ResultCode.MAX_USER_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case dralelor.ResUserLevelUp.ResultCode.NOT_EXIST_LEVEL:
+            case dralelor.ResUserLevelUp.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
@@ -310,16 +310,16 @@ public sealed partial class DataSerializer : TypeModel
         switch (num)
         {
             case 0:
-                result = dralelor.ResUserLevelUp.ResultCode.SUCCESS;
+                result = dralelor.ResUserLevelUp.ResultCode.OK;
                 break;
             case 1:
-                result = dralelor.ResUserLevelUp.ResultCode.USER_DATA_ERROR;
+                result = dralelor.ResUserLevelUp.ResultCode.UNKNOWN_ERROR;
                 break;
             case 2:
-                result = dralelor.ResUserLevelUp.ResultCode.INVALID_ACCESS_TOKEN;
+                result = dralelor.ResUserLevelUp.ResultCode.MAX_USER_LEVEL;
                 break;
             case 3:
-                result = dralelor.ResUserLevelUp.ResultCode.NOT_EXIST_LEVEL;
+                result = dralelor.ResUserLevelUp.ResultCode.TABLE_DATA_ERROR;
                 break;
             default:
                 reader.ThrowEnumException(typeof(dralelor.ResUserLevelUp.ResultCode), num);
@@ -342,13 +342,13 @@ public sealed partial class DataSerializer : TypeModel
         // standalone ResultCode pair.
         switch (obj.result)
         {
-            case dralelor.ResUserSignOutForKakao.ResultCode.SUCCESS:
+            case dralelor.ResUserSignOutForKakao.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.ResUserSignOutForKakao.ResultCode.USER_NOT_EXIST:
+            case dralelor.ResUserSignOutForKakao.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.ResUserSignOutForKakao.ResultCode.INVALID_ACCESS_TOKEN:
+            case dralelor.ResUserSignOutForKakao.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -377,13 +377,13 @@ public sealed partial class DataSerializer : TypeModel
                         switch (num)
                         {
                             case 0:
-                                result = dralelor.ResUserSignOutForKakao.ResultCode.SUCCESS;
+                                result = dralelor.ResUserSignOutForKakao.ResultCode.OK;
                                 break;
                             case 1:
-                                result = dralelor.ResUserSignOutForKakao.ResultCode.USER_NOT_EXIST;
+                                result = dralelor.ResUserSignOutForKakao.ResultCode.UNKNOWN_ERROR;
                                 break;
                             case 2:
-                                result = dralelor.ResUserSignOutForKakao.ResultCode.INVALID_ACCESS_TOKEN;
+                                result = dralelor.ResUserSignOutForKakao.ResultCode.TABLE_DATA_ERROR;
                                 break;
                             default:
                                 // An unknown result number throws instead of being kept.
@@ -414,13 +414,13 @@ public sealed partial class DataSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case dralelor.ResUserSignOutForKakao.ResultCode.SUCCESS:
+            case dralelor.ResUserSignOutForKakao.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.ResUserSignOutForKakao.ResultCode.USER_NOT_EXIST:
+            case dralelor.ResUserSignOutForKakao.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.ResUserSignOutForKakao.ResultCode.INVALID_ACCESS_TOKEN:
+            case dralelor.ResUserSignOutForKakao.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -438,13 +438,13 @@ public sealed partial class DataSerializer : TypeModel
         switch (num)
         {
             case 0:
-                result = dralelor.ResUserSignOutForKakao.ResultCode.SUCCESS;
+                result = dralelor.ResUserSignOutForKakao.ResultCode.OK;
                 break;
             case 1:
-                result = dralelor.ResUserSignOutForKakao.ResultCode.USER_NOT_EXIST;
+                result = dralelor.ResUserSignOutForKakao.ResultCode.UNKNOWN_ERROR;
                 break;
             case 2:
-                result = dralelor.ResUserSignOutForKakao.ResultCode.INVALID_ACCESS_TOKEN;
+                result = dralelor.ResUserSignOutForKakao.ResultCode.TABLE_DATA_ERROR;
                 break;
             default:
                 reader.ThrowEnumException(typeof(dralelor.ResUserSignOutForKakao.ResultCode), num);
@@ -465,25 +465,25 @@ public sealed partial class DataSerializer : TypeModel
         // use the same numbers.
         switch (obj.result)
         {
-            case dralelor.ResUserSkillAdd.ResultCode.SUCCESS:
+            case dralelor.ResUserSkillAdd.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.ResUserSkillAdd.ResultCode.USER_NOT_EXIST:
+            case dralelor.ResUserSkillAdd.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.ResUserSkillAdd.ResultCode.INVALID_ACCESS_TOKEN:
+            case dralelor.ResUserSkillAdd.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case dralelor.ResUserSkillAdd.ResultCode.NOT_AVAILABLE_USP:
+            case dralelor.ResUserSkillAdd.ResultCode.INVALID_USER_SKILL_CODE:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case dralelor.ResUserSkillAdd.ResultCode.LACK_USP:
+            case dralelor.ResUserSkillAdd.ResultCode.IS_MAX_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case dralelor.ResUserSkillAdd.ResultCode.ALREADY_HAVE_SKILL:
+            case dralelor.ResUserSkillAdd.ResultCode.NOT_ENOUGH_PREVIOUS_FLOOR_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case dralelor.ResUserSkillAdd.ResultCode.MAX_SKILL_COUNT:
+            case dralelor.ResUserSkillAdd.ResultCode.NOT_ENOUGH_USP:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             default:
@@ -522,25 +522,25 @@ public sealed partial class DataSerializer : TypeModel
                         switch (num)
                         {
                             case 0:
-                                result = dralelor.ResUserSkillAdd.ResultCode.SUCCESS;
+                                result = dralelor.ResUserSkillAdd.ResultCode.OK;
                                 break;
                             case 1:
-                                result = dralelor.ResUserSkillAdd.ResultCode.USER_NOT_EXIST;
+                                result = dralelor.ResUserSkillAdd.ResultCode.UNKNOWN_ERROR;
                                 break;
                             case 2:
-                                result = dralelor.ResUserSkillAdd.ResultCode.INVALID_ACCESS_TOKEN;
+                                result = dralelor.ResUserSkillAdd.ResultCode.TABLE_DATA_ERROR;
                                 break;
                             case 3:
-                                result = dralelor.ResUserSkillAdd.ResultCode.NOT_AVAILABLE_USP;
+                                result = dralelor.ResUserSkillAdd.ResultCode.INVALID_USER_SKILL_CODE;
                                 break;
                             case 4:
-                                result = dralelor.ResUserSkillAdd.ResultCode.LACK_USP;
+                                result = dralelor.ResUserSkillAdd.ResultCode.IS_MAX_LEVEL;
                                 break;
                             case 5:
-                                result = dralelor.ResUserSkillAdd.ResultCode.ALREADY_HAVE_SKILL;
+                                result = dralelor.ResUserSkillAdd.ResultCode.NOT_ENOUGH_PREVIOUS_FLOOR_LEVEL;
                                 break;
                             case 6:
-                                result = dralelor.ResUserSkillAdd.ResultCode.MAX_SKILL_COUNT;
+                                result = dralelor.ResUserSkillAdd.ResultCode.NOT_ENOUGH_USP;
                                 break;
                             default:
                                 // A result number above 6 or below 0 throws.
@@ -592,25 +592,25 @@ public sealed partial class DataSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case dralelor.ResUserSkillAdd.ResultCode.SUCCESS:
+            case dralelor.ResUserSkillAdd.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.ResUserSkillAdd.ResultCode.USER_NOT_EXIST:
+            case dralelor.ResUserSkillAdd.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.ResUserSkillAdd.ResultCode.INVALID_ACCESS_TOKEN:
+            case dralelor.ResUserSkillAdd.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case dralelor.ResUserSkillAdd.ResultCode.NOT_AVAILABLE_USP:
+            case dralelor.ResUserSkillAdd.ResultCode.INVALID_USER_SKILL_CODE:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case dralelor.ResUserSkillAdd.ResultCode.LACK_USP:
+            case dralelor.ResUserSkillAdd.ResultCode.IS_MAX_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case dralelor.ResUserSkillAdd.ResultCode.ALREADY_HAVE_SKILL:
+            case dralelor.ResUserSkillAdd.ResultCode.NOT_ENOUGH_PREVIOUS_FLOOR_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case dralelor.ResUserSkillAdd.ResultCode.MAX_SKILL_COUNT:
+            case dralelor.ResUserSkillAdd.ResultCode.NOT_ENOUGH_USP:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             default:
@@ -628,25 +628,25 @@ public sealed partial class DataSerializer : TypeModel
         switch (num)
         {
             case 0:
-                result = dralelor.ResUserSkillAdd.ResultCode.SUCCESS;
+                result = dralelor.ResUserSkillAdd.ResultCode.OK;
                 break;
             case 1:
-                result = dralelor.ResUserSkillAdd.ResultCode.USER_NOT_EXIST;
+                result = dralelor.ResUserSkillAdd.ResultCode.UNKNOWN_ERROR;
                 break;
             case 2:
-                result = dralelor.ResUserSkillAdd.ResultCode.INVALID_ACCESS_TOKEN;
+                result = dralelor.ResUserSkillAdd.ResultCode.TABLE_DATA_ERROR;
                 break;
             case 3:
-                result = dralelor.ResUserSkillAdd.ResultCode.NOT_AVAILABLE_USP;
+                result = dralelor.ResUserSkillAdd.ResultCode.INVALID_USER_SKILL_CODE;
                 break;
             case 4:
-                result = dralelor.ResUserSkillAdd.ResultCode.LACK_USP;
+                result = dralelor.ResUserSkillAdd.ResultCode.IS_MAX_LEVEL;
                 break;
             case 5:
-                result = dralelor.ResUserSkillAdd.ResultCode.ALREADY_HAVE_SKILL;
+                result = dralelor.ResUserSkillAdd.ResultCode.NOT_ENOUGH_PREVIOUS_FLOOR_LEVEL;
                 break;
             case 6:
-                result = dralelor.ResUserSkillAdd.ResultCode.MAX_SKILL_COUNT;
+                result = dralelor.ResUserSkillAdd.ResultCode.NOT_ENOUGH_USP;
                 break;
             default:
                 reader.ThrowEnumException(typeof(dralelor.ResUserSkillAdd.ResultCode), num);
@@ -666,13 +666,13 @@ public sealed partial class DataSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (obj.result)
         {
-            case dralelor.ResUserSkillList.ResultCode.SUCCESS:
+            case dralelor.ResUserSkillList.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.ResUserSkillList.ResultCode.USER_NOT_EXIST:
+            case dralelor.ResUserSkillList.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.ResUserSkillList.ResultCode.INVALID_ACCESS_TOKEN:
+            case dralelor.ResUserSkillList.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -721,13 +721,13 @@ public sealed partial class DataSerializer : TypeModel
                         switch (num)
                         {
                             case 0:
-                                result = dralelor.ResUserSkillList.ResultCode.SUCCESS;
+                                result = dralelor.ResUserSkillList.ResultCode.OK;
                                 break;
                             case 1:
-                                result = dralelor.ResUserSkillList.ResultCode.USER_NOT_EXIST;
+                                result = dralelor.ResUserSkillList.ResultCode.UNKNOWN_ERROR;
                                 break;
                             case 2:
-                                result = dralelor.ResUserSkillList.ResultCode.INVALID_ACCESS_TOKEN;
+                                result = dralelor.ResUserSkillList.ResultCode.TABLE_DATA_ERROR;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(dralelor.ResUserSkillList.ResultCode), num);

@@ -7,12 +7,12 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::dralelor.ResUserSkillList.ResultCode value, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case global::dralelor.ResUserSkillList.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case global::dralelor.ResUserSkillList.ResultCode.RESET_COOLTIME: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::dralelor.ResUserSkillList.ResultCode.ALREADY_RESET: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            case global::dralelor.ResUserSkillList.ResultCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case global::dralelor.ResUserSkillList.ResultCode.UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case global::dralelor.ResUserSkillList.ResultCode.TABLE_DATA_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -28,9 +28,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         int token = source.ReadInt32();
         switch (token)
         {
-            case (int)0: result = global::dralelor.ResUserSkillList.ResultCode.SUCCESS; break;
-            case (int)1: result = global::dralelor.ResUserSkillList.ResultCode.RESET_COOLTIME; break;
-            case (int)2: result = global::dralelor.ResUserSkillList.ResultCode.ALREADY_RESET; break;
+            case (int)0: result = global::dralelor.ResUserSkillList.ResultCode.OK; break;
+            case (int)1: result = global::dralelor.ResUserSkillList.ResultCode.UNKNOWN_ERROR; break;
+            case (int)2: result = global::dralelor.ResUserSkillList.ResultCode.TABLE_DATA_ERROR; break;
             default: source.ThrowEnumException(typeof(global::dralelor.ResUserSkillList.ResultCode), token); break;
         }
         return result;
@@ -45,26 +45,26 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResUserSkillReset), value.GetType());
         }
         global::dralelor.ResUserSkillReset.ResultCode _result = value.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // The same mapping as the standalone ResUserSkillReset.ResultCode writer, inlined here.
         switch (_result)
         {
-            case global::dralelor.ResUserSkillReset.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case global::dralelor.ResUserSkillReset.ResultCode.NOT_ENOUGH_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::dralelor.ResUserSkillReset.ResultCode.NOT_RESENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-            case global::dralelor.ResUserSkillReset.ResultCode.NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+            case global::dralelor.ResUserSkillReset.ResultCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case global::dralelor.ResUserSkillReset.ResultCode.UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case global::dralelor.ResUserSkillReset.ResultCode.TABLE_DATA_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            case global::dralelor.ResUserSkillReset.ResultCode.NOT_ENOUGH_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _result); break;
         }
         int _spend_gold = value.spend_gold;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // Int32 values are written as plain varints, not zigzag. Values 0 to 127 take 1 byte, but
         // a negative value such as -1 is sign-extended and takes 10 bytes.
         global::ProtoBuf.ProtoWriter.WriteInt32(_spend_gold, dest);
         int _current_gold = value.current_gold;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(_current_gold, dest);
         int _current_usp = value.current_usp;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(_current_usp, dest);
         // Kept unknown fields always go after the known ones. Output order can therefore differ
         // from the order in which the fields arrived.
@@ -95,10 +95,10 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                     // exists and has been noted.
                     if (value == null) { value = new global::dralelor.ResUserSkillReset(); global::ProtoBuf.ProtoReader.NoteObject(value, source); } int token = source.ReadInt32(); switch (token)
                     {
-                        case (int)0: _result = global::dralelor.ResUserSkillReset.ResultCode.SUCCESS; break;
-                        case (int)1: _result = global::dralelor.ResUserSkillReset.ResultCode.NOT_ENOUGH_GOLD; break;
-                        case (int)2: _result = global::dralelor.ResUserSkillReset.ResultCode.NOT_RESENT; break;
-                        case (int)3: _result = global::dralelor.ResUserSkillReset.ResultCode.NOT_EXIST; break;
+                        case (int)0: _result = global::dralelor.ResUserSkillReset.ResultCode.OK; break;
+                        case (int)1: _result = global::dralelor.ResUserSkillReset.ResultCode.UNKNOWN_ERROR; break;
+                        case (int)2: _result = global::dralelor.ResUserSkillReset.ResultCode.TABLE_DATA_ERROR; break;
+                        case (int)3: _result = global::dralelor.ResUserSkillReset.ResultCode.NOT_ENOUGH_GOLD; break;
                         default: source.ThrowEnumException(typeof(global::dralelor.ResUserSkillReset.ResultCode), token); break;
                     }
                     value.result = _result;
@@ -140,13 +140,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::dralelor.ResUserSkillReset.ResultCode value, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case global::dralelor.ResUserSkillReset.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case global::dralelor.ResUserSkillReset.ResultCode.NOT_ENOUGH_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::dralelor.ResUserSkillReset.ResultCode.NOT_RESENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-            case global::dralelor.ResUserSkillReset.ResultCode.NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+            case global::dralelor.ResUserSkillReset.ResultCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case global::dralelor.ResUserSkillReset.ResultCode.UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case global::dralelor.ResUserSkillReset.ResultCode.TABLE_DATA_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            case global::dralelor.ResUserSkillReset.ResultCode.NOT_ENOUGH_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -161,10 +161,10 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         int token = source.ReadInt32();
         switch (token)
         {
-            case (int)0: result = global::dralelor.ResUserSkillReset.ResultCode.SUCCESS; break;
-            case (int)1: result = global::dralelor.ResUserSkillReset.ResultCode.NOT_ENOUGH_GOLD; break;
-            case (int)2: result = global::dralelor.ResUserSkillReset.ResultCode.NOT_RESENT; break;
-            case (int)3: result = global::dralelor.ResUserSkillReset.ResultCode.NOT_EXIST; break;
+            case (int)0: result = global::dralelor.ResUserSkillReset.ResultCode.OK; break;
+            case (int)1: result = global::dralelor.ResUserSkillReset.ResultCode.UNKNOWN_ERROR; break;
+            case (int)2: result = global::dralelor.ResUserSkillReset.ResultCode.TABLE_DATA_ERROR; break;
+            case (int)3: result = global::dralelor.ResUserSkillReset.ResultCode.NOT_ENOUGH_GOLD; break;
             default: source.ThrowEnumException(typeof(global::dralelor.ResUserSkillReset.ResultCode), token); break;
         }
         return result;
@@ -181,12 +181,12 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResUseSkill), value.GetType());
         }
         global::dralelor.ResUseSkill.ResultCode _result = value.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (_result)
         {
-            case global::dralelor.ResUseSkill.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case global::dralelor.ResUseSkill.ResultCode.NOT_FOUND_SKILL: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::dralelor.ResUseSkill.ResultCode.ALREADY_USE: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            case global::dralelor.ResUseSkill.ResultCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case global::dralelor.ResUseSkill.ResultCode.UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case global::dralelor.ResUseSkill.ResultCode.TABLE_DATA_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _result); break;
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -210,9 +210,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                     // own, so one unknown token throws even if a valid one came earlier.
                     if (value == null) { value = new global::dralelor.ResUseSkill(); global::ProtoBuf.ProtoReader.NoteObject(value, source); } int token = source.ReadInt32(); switch (token)
                     {
-                        case (int)0: _result = global::dralelor.ResUseSkill.ResultCode.SUCCESS; break;
-                        case (int)1: _result = global::dralelor.ResUseSkill.ResultCode.NOT_FOUND_SKILL; break;
-                        case (int)2: _result = global::dralelor.ResUseSkill.ResultCode.ALREADY_USE; break;
+                        case (int)0: _result = global::dralelor.ResUseSkill.ResultCode.OK; break;
+                        case (int)1: _result = global::dralelor.ResUseSkill.ResultCode.UNKNOWN_ERROR; break;
+                        case (int)2: _result = global::dralelor.ResUseSkill.ResultCode.TABLE_DATA_ERROR; break;
                         default: source.ThrowEnumException(typeof(global::dralelor.ResUseSkill.ResultCode), token); break;
                     }
                     value.result = _result;
@@ -230,12 +230,12 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::dralelor.ResUseSkill.ResultCode value, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case global::dralelor.ResUseSkill.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case global::dralelor.ResUseSkill.ResultCode.NOT_FOUND_SKILL: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::dralelor.ResUseSkill.ResultCode.ALREADY_USE: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            case global::dralelor.ResUseSkill.ResultCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case global::dralelor.ResUseSkill.ResultCode.UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case global::dralelor.ResUseSkill.ResultCode.TABLE_DATA_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -246,9 +246,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         int token = source.ReadInt32();
         switch (token)
         {
-            case (int)0: result = global::dralelor.ResUseSkill.ResultCode.SUCCESS; break;
-            case (int)1: result = global::dralelor.ResUseSkill.ResultCode.NOT_FOUND_SKILL; break;
-            case (int)2: result = global::dralelor.ResUseSkill.ResultCode.ALREADY_USE; break;
+            case (int)0: result = global::dralelor.ResUseSkill.ResultCode.OK; break;
+            case (int)1: result = global::dralelor.ResUseSkill.ResultCode.UNKNOWN_ERROR; break;
+            case (int)2: result = global::dralelor.ResUseSkill.ResultCode.TABLE_DATA_ERROR; break;
             default: source.ThrowEnumException(typeof(global::dralelor.ResUseSkill.ResultCode), token); break;
         }
         return result;
@@ -266,34 +266,34 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         // Wire values 0 to 15 map one to one onto these members. The reader below uses the same
         // table, and any change must be made in both places.
         global::dralelor.eRewardType _type = value.type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (_type)
         {
-            case global::dralelor.eRewardType.NONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case global::dralelor.eRewardType.ITEM: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::dralelor.eRewardType.EQUIP: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-            case global::dralelor.eRewardType.PET: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-            case global::dralelor.eRewardType.RUNE: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-            case global::dralelor.eRewardType.GOLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-            case global::dralelor.eRewardType.DIAMOND: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
-            case global::dralelor.eRewardType.FIRST_PURCHASE_DIA: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
-            case global::dralelor.eRewardType.ENERGY: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
-            case global::dralelor.eRewardType.HERO_ENERGY: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
-            case global::dralelor.eRewardType.HERO: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
-            case global::dralelor.eRewardType.BANK_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
-            case global::dralelor.eRewardType.EXP: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
-            case global::dralelor.eRewardType.LIFE_RECOVER_ITEM_COUNT: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
-            case global::dralelor.eRewardType.EP_RECOVER_ITEM_COUNT: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
-            case global::dralelor.eRewardType.MEMBERSHIP: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
+            case global::dralelor.eRewardType.REWARD_TYPE_NONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case global::dralelor.eRewardType.REWARD_TYPE_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case global::dralelor.eRewardType.REWARD_TYPE_MATERIAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            case global::dralelor.eRewardType.REWARD_TYPE_ELEMENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+            case global::dralelor.eRewardType.REWARD_TYPE_TOKEN: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+            case global::dralelor.eRewardType.REWARD_TYPE_HERO: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+            case global::dralelor.eRewardType.REWARD_TYPE_USE: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
+            case global::dralelor.eRewardType.REWARD_TYPE_CASH: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
+            case global::dralelor.eRewardType.REWARD_TYPE_SUMMON_STONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
+            case global::dralelor.eRewardType.REWARD_TYPE_USER_EXP: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
+            case global::dralelor.eRewardType.REWARD_TYPE_PARTS: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
+            case global::dralelor.eRewardType.REWARD_TYPE_ENCHANT_STONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
+            case global::dralelor.eRewardType.REWARD_TYPE_SOUL_STONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
+            case global::dralelor.eRewardType.REWARD_TYPE_ETHER_STONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
+            case global::dralelor.eRewardType.REWARD_TYPE_ITEM_STONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
+            case global::dralelor.eRewardType.REWARD_TYPE_END: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _type); break;
         }
         // Index and count are written after type in field number order. They are sent unchanged;
         // no range is checked here.
         int _index = value.index;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(_index, dest);
         int _count = value.count;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(_count, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -314,22 +314,22 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     if (value == null) { value = new global::dralelor.Reward(); global::ProtoBuf.ProtoReader.NoteObject(value, source); } int token = source.ReadInt32(); switch (token)
                     {
-                        case (int)0: _type = global::dralelor.eRewardType.NONE; break;
-                        case (int)1: _type = global::dralelor.eRewardType.ITEM; break;
-                        case (int)2: _type = global::dralelor.eRewardType.EQUIP; break;
-                        case (int)3: _type = global::dralelor.eRewardType.PET; break;
-                        case (int)4: _type = global::dralelor.eRewardType.RUNE; break;
-                        case (int)5: _type = global::dralelor.eRewardType.GOLD; break;
-                        case (int)6: _type = global::dralelor.eRewardType.DIAMOND; break;
-                        case (int)7: _type = global::dralelor.eRewardType.FIRST_PURCHASE_DIA; break;
-                        case (int)8: _type = global::dralelor.eRewardType.ENERGY; break;
-                        case (int)9: _type = global::dralelor.eRewardType.HERO_ENERGY; break;
-                        case (int)10: _type = global::dralelor.eRewardType.HERO; break;
-                        case (int)11: _type = global::dralelor.eRewardType.BANK_GOLD; break;
-                        case (int)12: _type = global::dralelor.eRewardType.EXP; break;
-                        case (int)13: _type = global::dralelor.eRewardType.LIFE_RECOVER_ITEM_COUNT; break;
-                        case (int)14: _type = global::dralelor.eRewardType.EP_RECOVER_ITEM_COUNT; break;
-                        case (int)15: _type = global::dralelor.eRewardType.MEMBERSHIP; break;
+                        case (int)0: _type = global::dralelor.eRewardType.REWARD_TYPE_NONE; break;
+                        case (int)1: _type = global::dralelor.eRewardType.REWARD_TYPE_GOLD; break;
+                        case (int)2: _type = global::dralelor.eRewardType.REWARD_TYPE_MATERIAL; break;
+                        case (int)3: _type = global::dralelor.eRewardType.REWARD_TYPE_ELEMENT; break;
+                        case (int)4: _type = global::dralelor.eRewardType.REWARD_TYPE_TOKEN; break;
+                        case (int)5: _type = global::dralelor.eRewardType.REWARD_TYPE_HERO; break;
+                        case (int)6: _type = global::dralelor.eRewardType.REWARD_TYPE_USE; break;
+                        case (int)7: _type = global::dralelor.eRewardType.REWARD_TYPE_CASH; break;
+                        case (int)8: _type = global::dralelor.eRewardType.REWARD_TYPE_SUMMON_STONE; break;
+                        case (int)9: _type = global::dralelor.eRewardType.REWARD_TYPE_USER_EXP; break;
+                        case (int)10: _type = global::dralelor.eRewardType.REWARD_TYPE_PARTS; break;
+                        case (int)11: _type = global::dralelor.eRewardType.REWARD_TYPE_ENCHANT_STONE; break;
+                        case (int)12: _type = global::dralelor.eRewardType.REWARD_TYPE_SOUL_STONE; break;
+                        case (int)13: _type = global::dralelor.eRewardType.REWARD_TYPE_ETHER_STONE; break;
+                        case (int)14: _type = global::dralelor.eRewardType.REWARD_TYPE_ITEM_STONE; break;
+                        case (int)15: _type = global::dralelor.eRewardType.REWARD_TYPE_END; break;
                         default: source.ThrowEnumException(typeof(global::dralelor.eRewardType), token); break;
                     }
                     value.type = _type;
@@ -369,19 +369,19 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         // value byte. A Skill with all five fields at 0 and no extension data encodes to 10 bytes:
         // 08 00 10 00 18 00 20 00 28 00.
         int _index = value.index;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(_index, dest);
         int _enchant_level = value.enchant_level;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(_enchant_level, dest);
         int _enchant_bonus = value.enchant_bonus;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(_enchant_bonus, dest);
         int _learn_skill_index = value.learn_skill_index;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(_learn_skill_index, dest);
         int _enchant_bonus_grade = value.enchant_bonus_grade;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(_enchant_bonus_grade, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -445,86 +445,86 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         // Dates are written as 64-bit varints, so values beyond the int range are kept. Negative
         // values take 10 bytes.
         long _start_date = value.start_date;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(_start_date, dest);
         long _end_date = value.end_date;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(_end_date, dest);
         int _hero_id = value.hero_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(_hero_id, dest);
         global::dralelor.eElement _element_type = value.element_type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         switch(_element_type)
         {
             // Element numbering includes 0 for NONE, unlike the target and effect enums below.
-            case global::dralelor.eElement.NONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case global::dralelor.eElement.HOLI: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::dralelor.eElement.DARK: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-            case global::dralelor.eElement.FIRE: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-            case global::dralelor.eElement.WATER: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-            case global::dralelor.eElement.ICE: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-            case global::dralelor.eElement.NATURE: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
-            case global::dralelor.eElement.ELECT: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
+            case global::dralelor.eElement.ELEMENT_NONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case global::dralelor.eElement.ELEMENT_FIRE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case global::dralelor.eElement.ELEMENT_WATER: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            case global::dralelor.eElement.ELEMENT_LAND: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+            case global::dralelor.eElement.ELEMENT_WIND: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+            case global::dralelor.eElement.ELEMENT_DARK: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+            case global::dralelor.eElement.ELEMENT_LIGHT: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
+            case global::dralelor.eElement.ELEMENT_END: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _element_type); break;
         }
         global::dralelor.eSpecialEffectContentsType _contents_type = value.contents_type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         switch (_contents_type)
         {
             // The content type also uses 0 for NONE. GACHA_COST here is a member of
             // eSpecialEffectContentsType, separate from the member of the same name in
             // eSpecialEffectType, and each has its own wire number.
-            case global::dralelor.eSpecialEffectContentsType.NONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case global::dralelor.eSpecialEffectContentsType.LOGIN: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::dralelor.eSpecialEffectContentsType.GACHA: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-            case global::dralelor.eSpecialEffectContentsType.GACHA_COST: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-            case global::dralelor.eSpecialEffectContentsType.PET_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-            case global::dralelor.eSpecialEffectContentsType.PVP: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-            case global::dralelor.eSpecialEffectContentsType.PVP_WIN_ITEM: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
-            case global::dralelor.eSpecialEffectContentsType.PVP_WIN_DIA: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
-            case global::dralelor.eSpecialEffectContentsType.ELEMENT_DROP: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
-            case global::dralelor.eSpecialEffectContentsType.ELEMENT_DROP_GETCOUNT: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
+            case global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_NONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_ALL: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_PVP: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            case global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_GUILD: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+            case global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_EVENT_BOSS: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+            case global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_GIANT_BOSS: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+            case global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_BATTLE: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
+            case global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_EVENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
+            case global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_DEVIL_CASTLE: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
+            case global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_END: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _contents_type); break;
         }
         global::dralelor.eSpecialEffectTargetType _target_type = value.target_type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         // Numbering starts at 1 and no member is sent as 0, so these wire values need not match
         // the C# underlying values. A member with no case here throws and the message is not
         // written.
         switch (_target_type)
         {
-            case global::dralelor.eSpecialEffectTargetType.MY: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::dralelor.eSpecialEffectTargetType.ALL: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-            case global::dralelor.eSpecialEffectTargetType.HOLI: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-            case global::dralelor.eSpecialEffectTargetType.DARK: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-            case global::dralelor.eSpecialEffectTargetType.NATURE: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+            case global::dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_NONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case global::dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_SELF: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            case global::dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_ARMY_WIDE: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+            case global::dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_ENEMY_WIDE: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+            case global::dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_END: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _target_type); break;
         }
         // This also starts at 1 with no member sent as 0. Each wire value is fixed by its case,
         // and a member added to the enum without a case throws here.
         global::dralelor.eSpecialEffectType _effect_type = value.effect_type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         switch (_effect_type)
         {
-            case global::dralelor.eSpecialEffectType.EXP: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::dralelor.eSpecialEffectType.GOLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-            case global::dralelor.eSpecialEffectType.FIND_RATE: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-            case global::dralelor.eSpecialEffectType.GACHA_RATE: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-            case global::dralelor.eSpecialEffectType.GACHA_COST: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-            case global::dralelor.eSpecialEffectType.PET_EXP: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
-            case global::dralelor.eSpecialEffectType.GUILD_ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
-            case global::dralelor.eSpecialEffectType.GUILD_DAMAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
-            case global::dralelor.eSpecialEffectType.PVP_WIN_REWARD_RATE: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
-            case global::dralelor.eSpecialEffectType.ELEMENT_DROP_GETCOUNT_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
+            case global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_GMP_RATE_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_ATTACK_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            case global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_ATTACK_DOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+            case global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_DEFENCE_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+            case global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_DEFENCE_DOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+            case global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_SKILL_COOL_TIME_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
+            case global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_SKILL_COOL_TIME_DOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
+            case global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_EVENT_BOSS_RATE_UP: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
+            case global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_EVENT_ITEM_UP_RATE: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
+            case global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_CLEAN_MAP: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _effect_type); break;
         }
         // Min and max are written independently. Nothing here checks that min is at most max.
         int _effect_value_min = value.effect_value_min;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(_effect_value_min, dest);
         int _effect_value_max = value.effect_value_max;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(_effect_value_max, dest);
         // Extension data goes last, after field 9, as in the other writers.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);

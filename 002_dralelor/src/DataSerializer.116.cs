@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// Precompiled protobuf-net model. Each Read takes an existing instance to merge into, or null to
 /// build a new one. Each Write emits one message body; the caller frames it as a sub-item.
 /// </summary>
-public sealed class DataSerializer : TypeModel
+public sealed partial class DataSerializer : TypeModel
 {
 	/// <summary>
 	/// Fields may arrive in any order. If a field number repeats, the last value wins because each
@@ -79,28 +79,28 @@ public sealed class DataSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					eElement = global::dralelor.eElement.CONSTELLATION;
+					eElement = global::dralelor.eElement.ELEMENT_NONE;
 					break;
 				case 1:
-					eElement = global::dralelor.eElement.GOD;
+					eElement = global::dralelor.eElement.ELEMENT_FIRE;
 					break;
 				case 2:
-					eElement = global::dralelor.eElement.HERO;
+					eElement = global::dralelor.eElement.ELEMENT_WATER;
 					break;
 				case 3:
-					eElement = global::dralelor.eElement.MONSTER;
+					eElement = global::dralelor.eElement.ELEMENT_LAND;
 					break;
 				case 4:
-					eElement = global::dralelor.eElement.INVADE_HERO;
+					eElement = global::dralelor.eElement.ELEMENT_WIND;
 					break;
 				case 5:
-					eElement = global::dralelor.eElement.INTROON_HERO;
+					eElement = global::dralelor.eElement.ELEMENT_DARK;
 					break;
 				case 6:
-					eElement = global::dralelor.eElement.WORLD_BOSS_MONSTER;
+					eElement = global::dralelor.eElement.ELEMENT_LIGHT;
 					break;
 				case 7:
-					eElement = global::dralelor.eElement.SUPER_BOSS_MONSTER;
+					eElement = global::dralelor.eElement.ELEMENT_END;
 					break;
 				default:
 					source.ThrowEnumException(typeof(global::dralelor.eElement), num2);
@@ -121,34 +121,34 @@ public sealed class DataSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.BATTLE;
+					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_NONE;
 					break;
 				case 1:
-					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.GROWTH;
+					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_ALL;
 					break;
 				case 2:
-					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.INTRUSION;
+					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_PVP;
 					break;
 				case 3:
-					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.INTRO_ON;
+					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_GUILD;
 					break;
 				case 4:
-					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.MONEY_DUNGEON;
+					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_EVENT_BOSS;
 					break;
 				case 5:
-					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.GOD_SKILL;
+					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_GIANT_BOSS;
 					break;
 				case 6:
-					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.WORLD_BOSS;
+					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_BATTLE;
 					break;
 				case 7:
-					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.HERO_CARD;
+					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_EVENT;
 					break;
 				case 8:
-					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.SEVEN_STAR;
+					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_DEVIL_CASTLE;
 					break;
 				case 9:
-					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.SUPER_BOSS;
+					eSpecialEffectContentsType = global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_END;
 					break;
 				default:
 					source.ThrowEnumException(typeof(global::dralelor.eSpecialEffectContentsType), num2);
@@ -171,19 +171,19 @@ public sealed class DataSerializer : TypeModel
 				switch (num2)
 				{
 				case 1:
-					eSpecialEffectTargetType = global::dralelor.eSpecialEffectTargetType.MY;
+					eSpecialEffectTargetType = global::dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_NONE;
 					break;
 				case 2:
-					eSpecialEffectTargetType = global::dralelor.eSpecialEffectTargetType.MY_TEAM;
+					eSpecialEffectTargetType = global::dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_SELF;
 					break;
 				case 3:
-					eSpecialEffectTargetType = global::dralelor.eSpecialEffectTargetType.OTHER;
+					eSpecialEffectTargetType = global::dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_ARMY_WIDE;
 					break;
 				case 4:
-					eSpecialEffectTargetType = global::dralelor.eSpecialEffectTargetType.OTHER_TEAM;
+					eSpecialEffectTargetType = global::dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_ENEMY_WIDE;
 					break;
 				case 5:
-					eSpecialEffectTargetType = global::dralelor.eSpecialEffectTargetType.ALL_TEAM;
+					eSpecialEffectTargetType = global::dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_END;
 					break;
 				default:
 					source.ThrowEnumException(typeof(global::dralelor.eSpecialEffectTargetType), num2);
@@ -205,34 +205,34 @@ public sealed class DataSerializer : TypeModel
 				switch (num2)
 				{
 				case 1:
-					eSpecialEffectType = global::dralelor.eSpecialEffectType.DEFENCE_RATE;
+					eSpecialEffectType = global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_GMP_RATE_UP;
 					break;
 				case 2:
-					eSpecialEffectType = global::dralelor.eSpecialEffectType.DEFENCE_VALUE;
+					eSpecialEffectType = global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_ATTACK_UP;
 					break;
 				case 3:
-					eSpecialEffectType = global::dralelor.eSpecialEffectType.RECOVERY_RATE_OF_HP;
+					eSpecialEffectType = global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_ATTACK_DOWN;
 					break;
 				case 4:
-					eSpecialEffectType = global::dralelor.eSpecialEffectType.RECOVERY_VALUE_OF_HP;
+					eSpecialEffectType = global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_DEFENCE_UP;
 					break;
 				case 5:
-					eSpecialEffectType = global::dralelor.eSpecialEffectType.REDUCTION_RATE_OF_TAKEN_DAMAGE;
+					eSpecialEffectType = global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_DEFENCE_DOWN;
 					break;
 				case 6:
-					eSpecialEffectType = global::dralelor.eSpecialEffectType.REDUCTION_VALUE_OF_TAKEN_DAMAGE;
+					eSpecialEffectType = global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_SKILL_COOL_TIME_UP;
 					break;
 				case 7:
-					eSpecialEffectType = global::dralelor.eSpecialEffectType.TREASURE_RATE;
+					eSpecialEffectType = global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_SKILL_COOL_TIME_DOWN;
 					break;
 				case 8:
-					eSpecialEffectType = global::dralelor.eSpecialEffectType.TREASURE_VALUE;
+					eSpecialEffectType = global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_EVENT_BOSS_RATE_UP;
 					break;
 				case 9:
-					eSpecialEffectType = global::dralelor.eSpecialEffectType.EVADE_RATE;
+					eSpecialEffectType = global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_EVENT_ITEM_UP_RATE;
 					break;
 				case 10:
-					eSpecialEffectType = global::dralelor.eSpecialEffectType.EVADE_VALUE;
+					eSpecialEffectType = global::dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_CLEAN_MAP;
 					break;
 				default:
 					source.ThrowEnumException(typeof(global::dralelor.eSpecialEffectType), num2);
@@ -301,25 +301,25 @@ public sealed class DataSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.Stat), value.GetType());
 		}
 		int num = value.hp;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		int num2 = value.max_hp;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num2, dest);
 		int num3 = value.attack;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num3, dest);
 		int num4 = value.defence;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num4, dest);
 		int num5 = value.attack_speed;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num5, dest);
 		int num6 = value.critical;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num6, dest);
 		int num7 = value.evade;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num7, dest);
 		// Extension data goes after the known fields, so unknown fields picked up by Read are
 		// re-emitted with the message.
@@ -519,169 +519,169 @@ public sealed class DataSerializer : TypeModel
 		global::dralelor.eBaseTableType type = value.type;
 		// The field-1 header is written before the enum is checked. If the value is unmapped, the
 		// exception is thrown with this header already in dest.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// This mapping must mirror the reader's numbering, from NONE = 0 through SUPER_BOSS_TABLE
 		// = 52. A value cast from an undefined integer falls through to the default case and
 		// throws.
 		switch (type)
 		{
-		case global::dralelor.eBaseTableType.NONE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_NONE:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::dralelor.eBaseTableType.SOLO_REWARD_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_BASE_STAT:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::dralelor.eBaseTableType.LEVEL_UP_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_PROPENSITY:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::dralelor.eBaseTableType.TIP_SCRIPT_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_FEATURE:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::dralelor.eBaseTableType.COMMON_SCRIPT_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_GRADE:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::dralelor.eBaseTableType.OBJECT_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT_STAT:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::dralelor.eBaseTableType.HERO_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_ENCHANT:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::dralelor.eBaseTableType.FAIRY_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::dralelor.eBaseTableType.GOD_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::dralelor.eBaseTableType.HERO_LEVEL_UP_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case global::dralelor.eBaseTableType.STAGE_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_LEVEL:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case global::dralelor.eBaseTableType.PORTRAIT_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case global::dralelor.eBaseTableType.FLAG_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_DUNGEON:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case global::dralelor.eBaseTableType.GOLD_DUNGEON_STAGE_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case global::dralelor.eBaseTableType.PVP_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_DROP:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case global::dralelor.eBaseTableType.PVP_RATING_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SHOP:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case global::dralelor.eBaseTableType.PVP_ABILITY_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CRAFT:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case global::dralelor.eBaseTableType.PVP_ABILITY_CLASS_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT_UP_STAT:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case global::dralelor.eBaseTableType.PVP_SEASON_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER_BURNNING:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case global::dralelor.eBaseTableType.PVP_SEASON_RICE_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_LEVEL:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case global::dralelor.eBaseTableType.ITEM_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CONSTANT:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case global::dralelor.eBaseTableType.PVP_WEEK_INFO_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_QUEST:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
-		case global::dralelor.eBaseTableType.EXP_DUNGEON_STAGE_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_TALK:
 			ProtoWriter.WriteInt32(22, dest);
 			break;
-		case global::dralelor.eBaseTableType.ABILITY_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPER_BOSS_REWARD:
 			ProtoWriter.WriteInt32(23, dest);
 			break;
-		case global::dralelor.eBaseTableType.RANDOM_NAME_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ACHIEVEMENT:
 			ProtoWriter.WriteInt32(24, dest);
 			break;
-		case global::dralelor.eBaseTableType.AREA_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPBER_BOSS:
 			ProtoWriter.WriteInt32(25, dest);
 			break;
-		case global::dralelor.eBaseTableType.NEW_MAP_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MAP:
 			ProtoWriter.WriteInt32(26, dest);
 			break;
-		case global::dralelor.eBaseTableType.MONSTER_ATTRIBUTE_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_FLOOR_MISSION:
 			ProtoWriter.WriteInt32(27, dest);
 			break;
-		case global::dralelor.eBaseTableType.CONSTELLATION_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ENCHANT_RATE:
 			ProtoWriter.WriteInt32(28, dest);
 			break;
-		case global::dralelor.eBaseTableType.INVADE_MONSTER_LEVEL_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HELPER:
 			ProtoWriter.WriteInt32(29, dest);
 			break;
-		case global::dralelor.eBaseTableType.GOD_PIECE_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_PVP_LEAGUE:
 			ProtoWriter.WriteInt32(30, dest);
 			break;
-		case global::dralelor.eBaseTableType.DIFFICULTY_STAGE_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT:
 			ProtoWriter.WriteInt32(31, dest);
 			break;
-		case global::dralelor.eBaseTableType.OBJECT_ATTRIBUTE_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CONVERT_POINT:
 			ProtoWriter.WriteInt32(32, dest);
 			break;
-		case global::dralelor.eBaseTableType.INTROON_ENTRANCE_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_ENCHANT_RATE:
 			ProtoWriter.WriteInt32(33, dest);
 			break;
-		case global::dralelor.eBaseTableType.GROWTH_INDEX_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_WAKE_UP:
 			ProtoWriter.WriteInt32(34, dest);
 			break;
-		case global::dralelor.eBaseTableType.GROWTH_ITEM_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN_EFFECT:
 			ProtoWriter.WriteInt32(35, dest);
 			break;
-		case global::dralelor.eBaseTableType.SUPER_BOSS_ENTER:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_EVOLUTION:
 			ProtoWriter.WriteInt32(36, dest);
 			break;
-		case global::dralelor.eBaseTableType.BOSS_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN:
 			ProtoWriter.WriteInt32(37, dest);
 			break;
-		case global::dralelor.eBaseTableType.GOD_TRAINING_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_BALLOON_MSG:
 			ProtoWriter.WriteInt32(38, dest);
 			break;
-		case global::dralelor.eBaseTableType.MONTHLY_DICING_ENTER:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_LANGUAGE_FILTER:
 			ProtoWriter.WriteInt32(39, dest);
 			break;
-		case global::dralelor.eBaseTableType.PVP_TIER_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ATTENDANCE:
 			ProtoWriter.WriteInt32(40, dest);
 			break;
-		case global::dralelor.eBaseTableType.INTROON_CHAT_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_SKILL:
 			ProtoWriter.WriteInt32(41, dest);
 			break;
-		case global::dralelor.eBaseTableType.WORLD_BOSS_ENTRANCE_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_POWER_UP:
 			ProtoWriter.WriteInt32(42, dest);
 			break;
-		case global::dralelor.eBaseTableType.INVEST_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_COUPON:
 			ProtoWriter.WriteInt32(43, dest);
 			break;
-		case global::dralelor.eBaseTableType.INVEST_BONUS_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_INAPP_GROUP:
 			ProtoWriter.WriteInt32(44, dest);
 			break;
-		case global::dralelor.eBaseTableType.SLAVE_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_GIANT_BOSS_REWARD:
 			ProtoWriter.WriteInt32(45, dest);
 			break;
-		case global::dralelor.eBaseTableType.ARML_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_FIRST_PURCHASE_EVENT_OPEN:
 			ProtoWriter.WriteInt32(46, dest);
 			break;
-		case global::dralelor.eBaseTableType.PET_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_DEVIL_CASTLE_LEVEL:
 			ProtoWriter.WriteInt32(47, dest);
 			break;
-		case global::dralelor.eBaseTableType.SPECIAL_EFFECT_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_DEVIL_CASTLE_GUARD:
 			ProtoWriter.WriteInt32(48, dest);
 			break;
-		case global::dralelor.eBaseTableType.HERO_CARD_GRADE_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_FRIEND_INVITE_REWARD_FOR_KAKAO:
 			ProtoWriter.WriteInt32(49, dest);
 			break;
-		case global::dralelor.eBaseTableType.HERO_CARD_STAR_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_GUILD_LEVEL:
 			ProtoWriter.WriteInt32(50, dest);
 			break;
-		case global::dralelor.eBaseTableType.SEVEN_STAR_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_GUILD_SKILL:
 			ProtoWriter.WriteInt32(51, dest);
 			break;
-		case global::dralelor.eBaseTableType.SUPER_BOSS_TABLE:
+		case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_END:
 			ProtoWriter.WriteInt32(52, dest);
 			break;
 		default:
@@ -691,7 +691,7 @@ public sealed class DataSerializer : TypeModel
 		// version is written even when it is 0. For example, ITEM_TABLE with version 3 encodes as
 		// 08 14 10 03.
 		int version = value.version;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(version, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}

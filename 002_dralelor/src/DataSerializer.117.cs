@@ -39,59 +39,59 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                 // An unknown number throws instead of storing a raw cast. A newer server value
                 // therefore fails the whole read here.
                 default: source.ThrowEnumException(typeof(global::dralelor.eBaseTableType), field); break;
-                case 0: value = global::dralelor.eBaseTableType.INVALID_TABLE_TYPE; break;
-                case 1: value = global::dralelor.eBaseTableType.BURST_NOTICE_ANNOUNCE; break;
-                case 2: value = global::dralelor.eBaseTableType.BURST_NOTICE_TICKER; break;
-                case 3: value = global::dralelor.eBaseTableType.DAILY_SCHEDULE; break;
-                case 4: value = global::dralelor.eBaseTableType.BURST_NOTICE_MARQEE; break;
-                case 5: value = global::dralelor.eBaseTableType.EVENT_SEASON; break;
-                case 6: value = global::dralelor.eBaseTableType.EVENT_ATTR_DUPLICATE; break;
-                case 7: value = global::dralelor.eBaseTableType.EVENT_DUPLICATE_STAGE; break;
-                case 8: value = global::dralelor.eBaseTableType.GACHA_INFO; break;
-                case 9: value = global::dralelor.eBaseTableType.EVENT_COUNT_INFO; break;
-                case 10: value = global::dralelor.eBaseTableType.EVENT_SCORE_WEIGHT; break;
-                case 11: value = global::dralelor.eBaseTableType.EVENT_DUPLICATE_OPEN; break;
-                case 12: value = global::dralelor.eBaseTableType.EVENT_HIGH_OPEN; break;
-                case 13: value = global::dralelor.eBaseTableType.MISSION_INFO; break;
-                case 14: value = global::dralelor.eBaseTableType.ACHIEVEMENT_INFO; break;
-                case 15: value = global::dralelor.eBaseTableType.ACHIEVEMENT_REWARD; break;
-                case 16: value = global::dralelor.eBaseTableType.ANNOUNCEMENT_KIND; break;
-                case 17: value = global::dralelor.eBaseTableType.ANNOUNCEMENT_ICON; break;
-                case 18: value = global::dralelor.eBaseTableType.SERVER_INFO; break;
-                case 19: value = global::dralelor.eBaseTableType.EVENT_CREW_INFO; break;
-                case 20: value = global::dralelor.eBaseTableType.EVENT_CREW_BLEND_RATE_ID; break;
-                case 21: value = global::dralelor.eBaseTableType.EVENT_CREW_COUNT_INFO; break;
-                case 22: value = global::dralelor.eBaseTableType.EVENT_CREW_SCORE_WEIGHT; break;
-                case 23: value = global::dralelor.eBaseTableType.EVENT_CHANGE_WEIGHT_INFO; break;
-                case 24: value = global::dralelor.eBaseTableType.TOWER_FLOOR_DEC_STR; break;
-                case 25: value = global::dralelor.eBaseTableType.TOWER_FLOOR_MANAGER; break;
-                case 26: value = global::dralelor.eBaseTableType.TOWER_SPEED_INFO; break;
-                case 27: value = global::dralelor.eBaseTableType.TOWER_TREASURE_BOX; break;
-                case 28: value = global::dralelor.eBaseTableType.TOWER_TREASURE_REWARD; break;
-                case 29: value = global::dralelor.eBaseTableType.SLOT_SLOTMACHINE_INFO; break;
-                case 30: value = global::dralelor.eBaseTableType.SLOT_PROBABILITY; break;
-                case 31: value = global::dralelor.eBaseTableType.SLOT_REWARD; break;
-                case 32: value = global::dralelor.eBaseTableType.SLOT_COMBO_PROBA; break;
-                case 33: value = global::dralelor.eBaseTableType.SLOT_COMBO_SCORE; break;
-                case 34: value = global::dralelor.eBaseTableType.SLOT_FEVER; break;
-                case 35: value = global::dralelor.eBaseTableType.EVENT_SLOT_ALL_INFO; break;
-                case 36: value = global::dralelor.eBaseTableType.EVENT_SLOT_COMBINATION; break;
-                case 37: value = global::dralelor.eBaseTableType.EVENT_SLOT_STEP_REWARD; break;
-                case 38: value = global::dralelor.eBaseTableType.COIN_GACHA_BASIC; break;
-                case 39: value = global::dralelor.eBaseTableType.MAX_TABLE_MASTER_COUNT; break;
-                case 40: value = global::dralelor.eBaseTableType.EVENT_COIN_GACHA_STEP_PETIT; break;
-                case 41: value = global::dralelor.eBaseTableType.EVENT_COIN_GACHA_STEP_BIG; break;
-                case 42: value = global::dralelor.eBaseTableType.EVENT_ONLY_SLOT_INFO; break;
-                case 43: value = global::dralelor.eBaseTableType.EVENT_ONLY_SLOT_STEP_REWARD; break;
-                case 44: value = global::dralelor.eBaseTableType.PRESENT_INFO_TABLE; break;
-                case 45: value = global::dralelor.eBaseTableType.MEDAL_REWARD_TABLE; break;
-                case 46: value = global::dralelor.eBaseTableType.EVENT_SEIZURE_COUNT_INFO; break;
-                case 47: value = global::dralelor.eBaseTableType.EVENT_SEIZURE_POINT_INFO; break;
-                case 48: value = global::dralelor.eBaseTableType.TOWER_FLOOR_GIMMICK; break;
-                case 49: value = global::dralelor.eBaseTableType.MEDAL_REWARD_CATEGORY_TABLE; break;
-                case 50: value = global::dralelor.eBaseTableType.CLEAR_RANK_TREASUREBOX_TABLE; break;
-                case 51: value = global::dralelor.eBaseTableType.EVENT_CREW_PRESENT; break;
-                case 52: value = global::dralelor.eBaseTableType.EVENT_POINT_TABLE; break;
+                case 0: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_NONE; break;
+                case 1: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_BASE_STAT; break;
+                case 2: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_PROPENSITY; break;
+                case 3: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_FEATURE; break;
+                case 4: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_GRADE; break;
+                case 5: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT_STAT; break;
+                case 6: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_ENCHANT; break;
+                case 7: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT; break;
+                case 8: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO; break;
+                case 9: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL; break;
+                case 10: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_LEVEL; break;
+                case 11: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER; break;
+                case 12: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_DUNGEON; break;
+                case 13: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM; break;
+                case 14: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_DROP; break;
+                case 15: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SHOP; break;
+                case 16: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CRAFT; break;
+                case 17: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT_UP_STAT; break;
+                case 18: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER_BURNNING; break;
+                case 19: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_LEVEL; break;
+                case 20: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CONSTANT; break;
+                case 21: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_QUEST; break;
+                case 22: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_TALK; break;
+                case 23: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPER_BOSS_REWARD; break;
+                case 24: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ACHIEVEMENT; break;
+                case 25: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPBER_BOSS; break;
+                case 26: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MAP; break;
+                case 27: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_FLOOR_MISSION; break;
+                case 28: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ENCHANT_RATE; break;
+                case 29: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HELPER; break;
+                case 30: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_PVP_LEAGUE; break;
+                case 31: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT; break;
+                case 32: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CONVERT_POINT; break;
+                case 33: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_ENCHANT_RATE; break;
+                case 34: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_WAKE_UP; break;
+                case 35: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN_EFFECT; break;
+                case 36: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_EVOLUTION; break;
+                case 37: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN; break;
+                case 38: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_BALLOON_MSG; break;
+                case 39: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_LANGUAGE_FILTER; break;
+                case 40: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ATTENDANCE; break;
+                case 41: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_SKILL; break;
+                case 42: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_POWER_UP; break;
+                case 43: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_COUPON; break;
+                case 44: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_INAPP_GROUP; break;
+                case 45: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_GIANT_BOSS_REWARD; break;
+                case 46: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_FIRST_PURCHASE_EVENT_OPEN; break;
+                case 47: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_DEVIL_CASTLE_LEVEL; break;
+                case 48: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_DEVIL_CASTLE_GUARD; break;
+                case 49: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_FRIEND_INVITE_REWARD_FOR_KAKAO; break;
+                case 50: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_GUILD_LEVEL; break;
+                case 51: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_GUILD_SKILL; break;
+                case 52: value = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_END; break;
                 }
                 instance.type = value;
                 break;
@@ -145,35 +145,35 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		global::dralelor.eTowerType value = instance.type;
 		// The header goes out before the value is validated. For example, E_TOWER_TYPE_CHARLIE
 		// encodes as bytes 0x08 0x02, which is (1<<3)|0 and then 2.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
         // An unmapped enum throws after the header has already been written, leaving dest with a
         // partial message.
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
-        case global::dralelor.eTowerType.E_TOWER_TYPE_ALPHA: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-        case global::dralelor.eTowerType.E_TOWER_TYPE_BRAVO: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-        case global::dralelor.eTowerType.E_TOWER_TYPE_CHARLIE: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-        case global::dralelor.eTowerType.E_TOWER_TYPE_DELTA: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-        case global::dralelor.eTowerType.E_TOWER_TYPE_ECHO: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-        case global::dralelor.eTowerType.E_TOWER_TYPE_FOXTROT: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-        case global::dralelor.eTowerType.E_TOWER_TYPE_GOLF: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-        case global::dralelor.eTowerType.E_TOWER_TYPE_HOTEL: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-        case global::dralelor.eTowerType.E_TOWER_TYPE_INDIA: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-        case global::dralelor.eTowerType.E_TOWER_TYPE_JULIET: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-        case global::dralelor.eTowerType.E_TOWER_TYPE_KILO: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-        case global::dralelor.eTowerType.E_TOWER_TYPE_LIMA: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-        case global::dralelor.eTowerType.E_TOWER_TYPE_MIKE: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-        case global::dralelor.eTowerType.E_TOWER_TYPE_NOVEMBER: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-        case global::dralelor.eTowerType.E_TOWER_TYPE_ONLY_SLOT: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+        case global::dralelor.eTowerType.TOWER_TYPE_NONE: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+        case global::dralelor.eTowerType.TOWER_TYPE_PRINCESS: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case global::dralelor.eTowerType.TOWER_TYPE_ELITE: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case global::dralelor.eTowerType.TOWER_TYPE_EVENT: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+        case global::dralelor.eTowerType.TOWER_TYPE_PVP: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+        case global::dralelor.eTowerType.TOWER_TYPE_BOSS: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+        case global::dralelor.eTowerType.TOWER_TYPE_WEEK: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+        case global::dralelor.eTowerType.TOWER_TYPE_ELEMENT: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+        case global::dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+        case global::dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+        case global::dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+        case global::dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+        case global::dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+        case global::dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+        case global::dralelor.eTowerType.TOWER_TYPE_END: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
 		}
 		// Floors are plain int32 varints. A negative floor is sign-extended and takes 10 bytes,
 		// while 0 to 127 takes 1 byte.
 		int val2 = instance.current_floor;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
 		int val3 = instance.max_floor;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
 		// Unknown fields captured during Read are written last, after the known fields.
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -218,49 +218,49 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 					source.ThrowEnumException(typeof(global::dralelor.eTowerType), field);
 					break;
 				case 0:
-					value = global::dralelor.eTowerType.E_TOWER_TYPE_ALPHA;
+					value = global::dralelor.eTowerType.TOWER_TYPE_NONE;
 					break;
 				case 1:
-					value = global::dralelor.eTowerType.E_TOWER_TYPE_BRAVO;
+					value = global::dralelor.eTowerType.TOWER_TYPE_PRINCESS;
 					break;
 				case 2:
-					value = global::dralelor.eTowerType.E_TOWER_TYPE_CHARLIE;
+					value = global::dralelor.eTowerType.TOWER_TYPE_ELITE;
 					break;
 				case 3:
-					value = global::dralelor.eTowerType.E_TOWER_TYPE_DELTA;
+					value = global::dralelor.eTowerType.TOWER_TYPE_EVENT;
 					break;
 				case 4:
-					value = global::dralelor.eTowerType.E_TOWER_TYPE_ECHO;
+					value = global::dralelor.eTowerType.TOWER_TYPE_PVP;
 					break;
 				case 5:
-					value = global::dralelor.eTowerType.E_TOWER_TYPE_FOXTROT;
+					value = global::dralelor.eTowerType.TOWER_TYPE_BOSS;
 					break;
 				case 6:
-					value = global::dralelor.eTowerType.E_TOWER_TYPE_GOLF;
+					value = global::dralelor.eTowerType.TOWER_TYPE_WEEK;
 					break;
 				case 7:
-					value = global::dralelor.eTowerType.E_TOWER_TYPE_HOTEL;
+					value = global::dralelor.eTowerType.TOWER_TYPE_ELEMENT;
 					break;
 				case 8:
-					value = global::dralelor.eTowerType.E_TOWER_TYPE_INDIA;
+					value = global::dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON;
 					break;
 				case 9:
-					value = global::dralelor.eTowerType.E_TOWER_TYPE_JULIET;
+					value = global::dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS;
 					break;
 				case 10:
-					value = global::dralelor.eTowerType.E_TOWER_TYPE_KILO;
+					value = global::dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE;
 					break;
 				case 11:
-					value = global::dralelor.eTowerType.E_TOWER_TYPE_LIMA;
+					value = global::dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON;
 					break;
 				case 12:
-					value = global::dralelor.eTowerType.E_TOWER_TYPE_MIKE;
+					value = global::dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS;
 					break;
 				case 13:
-					value = global::dralelor.eTowerType.E_TOWER_TYPE_NOVEMBER;
+					value = global::dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP;
 					break;
 				case 14:
-					value = global::dralelor.eTowerType.E_TOWER_TYPE_ONLY_SLOT;
+					value = global::dralelor.eTowerType.TOWER_TYPE_END;
 					break;
 				}
 				instance.type = value;
@@ -329,34 +329,34 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 			}
 		}
 		int val2 = instance.block_no;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
 		global::dralelor.eTreasureBoxType value3 = instance.box_type;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		// As with the Tower type, an unmapped box_type throws after its header has been written.
 		switch (value3)
 		{
 		default:
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value3);
 			break;
-		case global::dralelor.eTreasureBoxType.E_TREASURE_TYPE_NONE:
+		case global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::dralelor.eTreasureBoxType.E_TREASURE_TYPE_MYTH:
+		case global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_BRONZE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::dralelor.eTreasureBoxType.E_TREASURE_TYPE_GOLD:
+		case global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_SILVER:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::dralelor.eTreasureBoxType.E_TREASURE_TYPE_SILVER:
+		case global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_GOLD:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::dralelor.eTreasureBoxType.E_TREASURE_TYPE_BRONZE:
+		case global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
 		}
 		int val3 = instance.id;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -442,19 +442,19 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 					source.ThrowEnumException(typeof(global::dralelor.eTreasureBoxType), field);
 					break;
 				case 0:
-					value = global::dralelor.eTreasureBoxType.E_TREASURE_TYPE_NONE;
+					value = global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_NONE;
 					break;
 				case 1:
-					value = global::dralelor.eTreasureBoxType.E_TREASURE_TYPE_MYTH;
+					value = global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_BRONZE;
 					break;
 				case 2:
-					value = global::dralelor.eTreasureBoxType.E_TREASURE_TYPE_GOLD;
+					value = global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_SILVER;
 					break;
 				case 3:
-					value = global::dralelor.eTreasureBoxType.E_TREASURE_TYPE_SILVER;
+					value = global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_GOLD;
 					break;
 				case 4:
-					value = global::dralelor.eTreasureBoxType.E_TREASURE_TYPE_BRONZE;
+					value = global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_END;
 					break;
 				}
 				instance.box_type = value;

@@ -174,19 +174,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // eUserType member needs a case here, or writing it throws.
         switch (obj.user_type)
         {
-            case global::dralelor.eUserType.OFF:
+            case global::dralelor.eUserType.USER_TYPE_DEVELOPER:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
                 break;
-            case global::dralelor.eUserType.NORMAL:
+            case global::dralelor.eUserType.USER_TYPE_FENVIRIO:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
                 break;
-            case global::dralelor.eUserType.ADMIN:
+            case global::dralelor.eUserType.USER_TYPE_GUEST:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
                 break;
-            case global::dralelor.eUserType.GUEST:
+            case global::dralelor.eUserType.USER_TYPE_FACEBOOK:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
                 break;
-            case global::dralelor.eUserType.SEVER_CHECKER:
+            case global::dralelor.eUserType.USER_TYPE_GOOGLE_PLUS:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
                 break;
             // Any value outside the listed members, such as one produced by casting an arbitrary
@@ -253,16 +253,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // before the rest of the record is written.
         switch (obj.user_first_type)
         {
-            case global::dralelor.eUserFirstType.FIRST_TYPE_NONE:
+            case global::dralelor.eUserFirstType.USER_FIRST_TYPE_FENVIRIO:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
                 break;
-            case global::dralelor.eUserFirstType.FIRST_TYPE_NEW_USER:
+            case global::dralelor.eUserFirstType.USER_FIRST_TYPE_DEVELOPER:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
                 break;
-            case global::dralelor.eUserFirstType.FIRST_TYPE_LONG_TIME_NOT_CONNECT:
+            case global::dralelor.eUserFirstType.USER_FIRST_TYPE_KAKAO:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
                 break;
-            case global::dralelor.eUserFirstType.FIRST_TYPE_NORMAL:
+            case global::dralelor.eUserFirstType.USER_FIRST_TYPE_JAPAN_JALMEVIK:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
                 break;
             default:
@@ -296,16 +296,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // therefore only serializable when all three enums hold a listed member.
         switch (obj.age_type)
         {
-            case global::dralelor.eMyAgeType.AGE_TYPE_NONE:
+            case global::dralelor.eMyAgeType.MY_AGE_TYPE_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
                 break;
-            case global::dralelor.eMyAgeType.AGE_TYPE_UNDER_19:
+            case global::dralelor.eMyAgeType.MY_AGE_TYPE_LESS_THAN_16:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
                 break;
-            case global::dralelor.eMyAgeType.AGE_TYPE_UPPER_20:
+            case global::dralelor.eMyAgeType.MY_AGE_TYPE_BETWEEN_16_OR_19:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
                 break;
-            case global::dralelor.eMyAgeType.AGE_TYPE_UPPER_AUTH:
+            case global::dralelor.eMyAgeType.MY_AGE_TYPE_MORE_THAN_20:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
                 break;
             default:

@@ -9,7 +9,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         // The field header goes out before the value is matched. If the value is unknown and the
         // throw below happens, the stream already ends in a header for field 1 with no value after
         // it.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         if (obj == global::dralelor.eUserSkillType.NONE)
         {
             // Each number in this chain is the wire code for its member. Stored data and peers
@@ -17,155 +17,155 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             // new member needs a fresh code here and the same code in the matching branch of Read.
             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.ATTACK)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_NORMAL_DAMAGE_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.SLOW)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_SKILL_DAMAGE_SINGLE_UP_FIRST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.STUN)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_SKILL_DAMAGE_SINGLE_UP_SECOND)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.CHARM)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_SKILL_DAMAGE_SINGLE_UP_THRID)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.SILENCE)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_SKILL_DAMAGE_ALL_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.DODGE)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_NORMAL_DAMAGE_DOWN)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.R_DAMAGE)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_SKILL_DAMAGE_DOWN)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.STUN_EFF_UP)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_SKILL_DAMAGE_ALL_DOWN)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.SKILL_SPD_UP)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_TURN_DAMAGE_UP_FIRST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.SLOW_EFF_UP)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_TURN_DAMAGE_UP_SECOND)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.WIND)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_HP_RECOVER_UP_FIRST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.GUARD)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_HP_RECOVER_UP_SECOND)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.BLIND)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_HP_RECOVER_SINGLE_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.CRITICAL)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_HP_RECOVER_SELF_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.ATTACK_SPD_UP)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_HP_RECOVER_ALL_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.FIRE_DOT)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_HP_RECOVER_TURN_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.T_DEFEND)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_DEBUFF_UP_SINGLE)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.HOLD)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_DEBUFF_UP_ALL)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.INST_HEAL)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_DEBUFF_DEF_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.CHANGE_ATK)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_ATT_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.CHARM_EFF_UP)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_DEF_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.BLIND_EFF_UP)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_ATT_SPEED_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.ATTACK_SPD_DOWN)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_EVADE_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.LAND)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_VAMPIRE_DAMAGE)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.ICE_DOT)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_SHIELD)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.SLOW_EFF_DOWN)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_DAMAGE_REFLECT)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.PHYSIC_DEF_UP)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_SLEEP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.ATTACK_SPD_COND_UP)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_STURN)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.DAMAGE_COND_UP)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_FREEZE)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.DOT_HEAL)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_SILENCE)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.BLACK_DOT)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_BLIND)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.SACRIFICE_ATK)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_VAMPIRE)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.SACRIFICE_CRT)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_COOLTIME_FAST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.CRITICAL_DMG_UP)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_COOLTIME_SLOW)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.MORE_TURN)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_ALL_SKILLCTM_FAST_FIRST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.CAL_ATK_UP)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_ALL_SKILLCTM_FAST_SECOND)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.SLOW_EFF_COND_UP)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_SKILLCTM_SINGLE_FAST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.HOLD_EFF_UP)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_SKILLCTM_ALL_FAST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
         }
@@ -175,156 +175,156 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             // stand as declared, and renaming them does not change the wire codes.
             global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.SACRIFICE_GURAD)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_WATER_SKILLCTM_FAST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.LINK_ATK)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_LAND_SKILLCTM_FAST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.CHANGE_CRT)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_WIND_SKILLCTM_FAST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.DEBUFF_EFF_DOWN)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_DARK_SKILLCTM_FAST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.WAIT_DOT)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_LIGHT_SKILLCTM_FAST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.BURN)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_MAX_HP_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.DOUBLE_ATK_UP)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_ATTACK_UP_FIRST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.DOUBLE_CRT_UP)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_ATTACK_UP_SECOND)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.CONTINUE_HEAL)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_ATTACK_UP_THRID)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.SKILLCOOLDOWN)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_DEFENSE_UP_FIRST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)49, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.HOLDBLOCK)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_DEFENSE_UP_SECOND)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)50, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.RECOVERYBLOCK)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_FIRE_MAX_HP_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)51, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.N_SKILLCOOLDOWN)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_FIRE_ATTACK_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)52, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.TIMECASTINGSKILL)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_FIRE_DEFENSE_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)53, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.PROB_SKILLCOOLDOWN)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_WATER_MAX_HP_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)54, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.N_TIMECASTINGSKILL)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_WATER_ATTACK_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)55, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.DOUBLE_RESURRECTION)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_WATER_DEFENSE_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)56, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.REVERSE_AFFINITY)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_LAND_MAX_HP_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)57, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.BREAK)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_LAND_ATTACK_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)58, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.ALL_PIERCING)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_LAND_DEFENSE_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)59, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.RESURRECTION)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_WIND_MAX_HP_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)60, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.PROB_USE_SKILL_UP)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_WIND_ATTACK_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)61, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.UNABLE_N_KILL)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_WIND_DEFENSE_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)62, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.MAGIC_BARRIOR)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_DARK_MAX_HP_UP)
         {
             // MAGIC_BARRIOR takes code 63 and MAGIC_BARRIOR_REINFORCE takes code 64.
             global::ProtoBuf.ProtoWriter.WriteInt32((int)63, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.MAGIC_BARRIOR_REINFORCE)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_DARK_ATTACK_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)64, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.DEBUFF_COND_UP)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_DARK_DEFENSE_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)65, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.CHANGE_AFFINITY)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_LIGHT_MAX_HP_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)66, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.DEF_CRITICAL_DMG_DOWN)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_LIGHT_ATTACK_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)67, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.PROB_RESURRECTION)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_LIGHT_DEFENSE_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)68, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.GET_ABS_DAMAGE)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_VAMPIRE_INSTANCE_COOLTIME_FAST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)69, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.ADD_RECOVERY)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_FREEZE_COOLTIME_FAST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)70, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.SPECIFIC_UNIT_DAMAGE)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_SILENCE_COOLTIME_FAST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)71, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.SPECIFIC_UNIT_DEFEND)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_SLEEP_COOLTIME_FAST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)72, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.N_GET_ABS_DAMAGE)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_BLIND_COOLTIME_FAST_FIRST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)73, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.ADD_TARGETS)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_BLIND_COOLTIME_FAST_SECOND)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)74, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.UNIT_ATTACK_DMG_UP)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_BATTLE_GOLD_UP_FIRST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)75, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.DYING_MOMENT)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_BATTLE_GOLD_UP_SECOND)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)76, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.NOT_ACTION_FURY)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_BATTLE_HERO_EXP_UP)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)77, dest);
         }
@@ -361,155 +361,155 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         }
         else if (num == (int)1)
         {
-            result = global::dralelor.eUserSkillType.ATTACK;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_NORMAL_DAMAGE_UP;
         }
         else if (num == (int)2)
         {
-            result = global::dralelor.eUserSkillType.SLOW;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_SKILL_DAMAGE_SINGLE_UP_FIRST;
         }
         else if (num == (int)3)
         {
-            result = global::dralelor.eUserSkillType.STUN;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_SKILL_DAMAGE_SINGLE_UP_SECOND;
         }
         else if (num == (int)4)
         {
-            result = global::dralelor.eUserSkillType.CHARM;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_SKILL_DAMAGE_SINGLE_UP_THRID;
         }
         else if (num == (int)5)
         {
-            result = global::dralelor.eUserSkillType.SILENCE;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_SKILL_DAMAGE_ALL_UP;
         }
         else if (num == (int)6)
         {
-            result = global::dralelor.eUserSkillType.DODGE;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_NORMAL_DAMAGE_DOWN;
         }
         else if (num == (int)7)
         {
-            result = global::dralelor.eUserSkillType.R_DAMAGE;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_SKILL_DAMAGE_DOWN;
         }
         else if (num == (int)8)
         {
-            result = global::dralelor.eUserSkillType.STUN_EFF_UP;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_SKILL_DAMAGE_ALL_DOWN;
         }
         else if (num == (int)9)
         {
-            result = global::dralelor.eUserSkillType.SKILL_SPD_UP;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_TURN_DAMAGE_UP_FIRST;
         }
         else if (num == (int)10)
         {
-            result = global::dralelor.eUserSkillType.SLOW_EFF_UP;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_TURN_DAMAGE_UP_SECOND;
         }
         else if (num == (int)11)
         {
-            result = global::dralelor.eUserSkillType.WIND;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_HP_RECOVER_UP_FIRST;
         }
         else if (num == (int)12)
         {
-            result = global::dralelor.eUserSkillType.GUARD;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_HP_RECOVER_UP_SECOND;
         }
         else if (num == (int)13)
         {
-            result = global::dralelor.eUserSkillType.BLIND;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_HP_RECOVER_SINGLE_UP;
         }
         else if (num == (int)14)
         {
-            result = global::dralelor.eUserSkillType.CRITICAL;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_HP_RECOVER_SELF_UP;
         }
         else if (num == (int)15)
         {
-            result = global::dralelor.eUserSkillType.ATTACK_SPD_UP;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_HP_RECOVER_ALL_UP;
         }
         else if (num == (int)16)
         {
-            result = global::dralelor.eUserSkillType.FIRE_DOT;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_HP_RECOVER_TURN_UP;
         }
         else if (num == (int)17)
         {
-            result = global::dralelor.eUserSkillType.T_DEFEND;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_DEBUFF_UP_SINGLE;
         }
         else if (num == (int)18)
         {
-            result = global::dralelor.eUserSkillType.HOLD;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_DEBUFF_UP_ALL;
         }
         else if (num == (int)19)
         {
-            result = global::dralelor.eUserSkillType.INST_HEAL;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_DEBUFF_DEF_UP;
         }
         else if (num == (int)20)
         {
-            result = global::dralelor.eUserSkillType.CHANGE_ATK;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_ATT_UP;
         }
         else if (num == (int)21)
         {
-            result = global::dralelor.eUserSkillType.CHARM_EFF_UP;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_DEF_UP;
         }
         else if (num == (int)22)
         {
-            result = global::dralelor.eUserSkillType.BLIND_EFF_UP;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_ATT_SPEED_UP;
         }
         else if (num == (int)23)
         {
-            result = global::dralelor.eUserSkillType.ATTACK_SPD_DOWN;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_EVADE_UP;
         }
         else if (num == (int)24)
         {
-            result = global::dralelor.eUserSkillType.LAND;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_VAMPIRE_DAMAGE;
         }
         else if (num == (int)25)
         {
-            result = global::dralelor.eUserSkillType.ICE_DOT;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_SHIELD;
         }
         else if (num == (int)26)
         {
-            result = global::dralelor.eUserSkillType.SLOW_EFF_DOWN;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_DAMAGE_REFLECT;
         }
         else if (num == (int)27)
         {
-            result = global::dralelor.eUserSkillType.PHYSIC_DEF_UP;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_SLEEP;
         }
         else if (num == (int)28)
         {
-            result = global::dralelor.eUserSkillType.ATTACK_SPD_COND_UP;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_STURN;
         }
         else if (num == (int)29)
         {
-            result = global::dralelor.eUserSkillType.DAMAGE_COND_UP;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_FREEZE;
         }
         else if (num == (int)30)
         {
-            result = global::dralelor.eUserSkillType.DOT_HEAL;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_SILENCE;
         }
         else if (num == (int)31)
         {
-            result = global::dralelor.eUserSkillType.BLACK_DOT;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_BLIND;
         }
         else if (num == (int)32)
         {
-            result = global::dralelor.eUserSkillType.SACRIFICE_ATK;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_VAMPIRE;
         }
         else if (num == (int)33)
         {
-            result = global::dralelor.eUserSkillType.SACRIFICE_CRT;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_COOLTIME_FAST;
         }
         else if (num == (int)34)
         {
-            result = global::dralelor.eUserSkillType.CRITICAL_DMG_UP;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_COOLTIME_SLOW;
         }
         else if (num == (int)35)
         {
-            result = global::dralelor.eUserSkillType.MORE_TURN;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_ALL_SKILLCTM_FAST_FIRST;
         }
         else if (num == (int)36)
         {
-            result = global::dralelor.eUserSkillType.CAL_ATK_UP;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_ALL_SKILLCTM_FAST_SECOND;
         }
         else if (num == (int)37)
         {
-            result = global::dralelor.eUserSkillType.SLOW_EFF_COND_UP;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_SKILLCTM_SINGLE_FAST;
         }
         else if (num == (int)38)
         {
-            result = global::dralelor.eUserSkillType.HOLD_EFF_UP;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_SKILLCTM_ALL_FAST;
         }
         else if (num == (int)39)
         {
@@ -517,155 +517,155 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         }
         else if (num == (int)40)
         {
-            result = global::dralelor.eUserSkillType.SACRIFICE_GURAD;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_WATER_SKILLCTM_FAST;
         }
         else if (num == (int)41)
         {
-            result = global::dralelor.eUserSkillType.LINK_ATK;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_LAND_SKILLCTM_FAST;
         }
         else if (num == (int)42)
         {
-            result = global::dralelor.eUserSkillType.CHANGE_CRT;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_WIND_SKILLCTM_FAST;
         }
         else if (num == (int)43)
         {
-            result = global::dralelor.eUserSkillType.DEBUFF_EFF_DOWN;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_DARK_SKILLCTM_FAST;
         }
         else if (num == (int)44)
         {
-            result = global::dralelor.eUserSkillType.WAIT_DOT;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_LIGHT_SKILLCTM_FAST;
         }
         else if (num == (int)45)
         {
-            result = global::dralelor.eUserSkillType.BURN;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_MAX_HP_UP;
         }
         else if (num == (int)46)
         {
-            result = global::dralelor.eUserSkillType.DOUBLE_ATK_UP;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_ATTACK_UP_FIRST;
         }
         else if (num == (int)47)
         {
-            result = global::dralelor.eUserSkillType.DOUBLE_CRT_UP;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_ATTACK_UP_SECOND;
         }
         else if (num == (int)48)
         {
-            result = global::dralelor.eUserSkillType.CONTINUE_HEAL;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_ATTACK_UP_THRID;
         }
         else if (num == (int)49)
         {
-            result = global::dralelor.eUserSkillType.SKILLCOOLDOWN;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_DEFENSE_UP_FIRST;
         }
         else if (num == (int)50)
         {
-            result = global::dralelor.eUserSkillType.HOLDBLOCK;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_DEFENSE_UP_SECOND;
         }
         else if (num == (int)51)
         {
-            result = global::dralelor.eUserSkillType.RECOVERYBLOCK;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_FIRE_MAX_HP_UP;
         }
         else if (num == (int)52)
         {
-            result = global::dralelor.eUserSkillType.N_SKILLCOOLDOWN;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_FIRE_ATTACK_UP;
         }
         else if (num == (int)53)
         {
-            result = global::dralelor.eUserSkillType.TIMECASTINGSKILL;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_FIRE_DEFENSE_UP;
         }
         else if (num == (int)54)
         {
-            result = global::dralelor.eUserSkillType.PROB_SKILLCOOLDOWN;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_WATER_MAX_HP_UP;
         }
         else if (num == (int)55)
         {
-            result = global::dralelor.eUserSkillType.N_TIMECASTINGSKILL;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_WATER_ATTACK_UP;
         }
         else if (num == (int)56)
         {
-            result = global::dralelor.eUserSkillType.DOUBLE_RESURRECTION;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_WATER_DEFENSE_UP;
         }
         else if (num == (int)57)
         {
-            result = global::dralelor.eUserSkillType.REVERSE_AFFINITY;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_LAND_MAX_HP_UP;
         }
         else if (num == (int)58)
         {
-            result = global::dralelor.eUserSkillType.BREAK;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_LAND_ATTACK_UP;
         }
         else if (num == (int)59)
         {
-            result = global::dralelor.eUserSkillType.ALL_PIERCING;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_LAND_DEFENSE_UP;
         }
         else if (num == (int)60)
         {
-            result = global::dralelor.eUserSkillType.RESURRECTION;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_WIND_MAX_HP_UP;
         }
         else if (num == (int)61)
         {
-            result = global::dralelor.eUserSkillType.PROB_USE_SKILL_UP;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_WIND_ATTACK_UP;
         }
         else if (num == (int)62)
         {
-            result = global::dralelor.eUserSkillType.UNABLE_N_KILL;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_WIND_DEFENSE_UP;
         }
         else if (num == (int)63)
         {
-            result = global::dralelor.eUserSkillType.MAGIC_BARRIOR;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_DARK_MAX_HP_UP;
         }
         else if (num == (int)64)
         {
-            result = global::dralelor.eUserSkillType.MAGIC_BARRIOR_REINFORCE;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_DARK_ATTACK_UP;
         }
         else if (num == (int)65)
         {
-            result = global::dralelor.eUserSkillType.DEBUFF_COND_UP;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_DARK_DEFENSE_UP;
         }
         else if (num == (int)66)
         {
-            result = global::dralelor.eUserSkillType.CHANGE_AFFINITY;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_LIGHT_MAX_HP_UP;
         }
         else if (num == (int)67)
         {
-            result = global::dralelor.eUserSkillType.DEF_CRITICAL_DMG_DOWN;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_LIGHT_ATTACK_UP;
         }
         else if (num == (int)68)
         {
-            result = global::dralelor.eUserSkillType.PROB_RESURRECTION;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_LIGHT_DEFENSE_UP;
         }
         else if (num == (int)69)
         {
-            result = global::dralelor.eUserSkillType.GET_ABS_DAMAGE;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_VAMPIRE_INSTANCE_COOLTIME_FAST;
         }
         else if (num == (int)70)
         {
-            result = global::dralelor.eUserSkillType.ADD_RECOVERY;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_FREEZE_COOLTIME_FAST;
         }
         else if (num == (int)71)
         {
-            result = global::dralelor.eUserSkillType.SPECIFIC_UNIT_DAMAGE;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_SILENCE_COOLTIME_FAST;
         }
         else if (num == (int)72)
         {
-            result = global::dralelor.eUserSkillType.SPECIFIC_UNIT_DEFEND;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_SLEEP_COOLTIME_FAST;
         }
         else if (num == (int)73)
         {
-            result = global::dralelor.eUserSkillType.N_GET_ABS_DAMAGE;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_BLIND_COOLTIME_FAST_FIRST;
         }
         else if (num == (int)74)
         {
-            result = global::dralelor.eUserSkillType.ADD_TARGETS;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_BLIND_COOLTIME_FAST_SECOND;
         }
         else if (num == (int)75)
         {
-            result = global::dralelor.eUserSkillType.UNIT_ATTACK_DMG_UP;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_BATTLE_GOLD_UP_FIRST;
         }
         else if (num == (int)76)
         {
-            result = global::dralelor.eUserSkillType.DYING_MOMENT;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_BATTLE_GOLD_UP_SECOND;
         }
         else if (num == (int)77)
         {
-            result = global::dralelor.eUserSkillType.NOT_ACTION_FURY;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_BATTLE_HERO_EXP_UP;
         }
         else if (num == (int)78)
         {
@@ -685,18 +685,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::dralelor.eUserState obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Code 0 is NOT_OPEN_CONTENTS, not NORMAL. A zero or absent value therefore reads back as
         // NOT_OPEN_CONTENTS, and NORMAL is 1.
-        if (obj == global::dralelor.eUserState.NOT_OPEN_CONTENTS)
+        if (obj == global::dralelor.eUserState.USER_STATE_NONE)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
         }
-        else if (obj == global::dralelor.eUserState.NORMAL)
+        else if (obj == global::dralelor.eUserState.USER_STATE_BAN)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
         }
-        else if (obj == global::dralelor.eUserState.BAN)
+        else if (obj == global::dralelor.eUserState.USER_STATE_END)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
         }
@@ -717,15 +717,15 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         int num = source.ReadInt32();
         if (num == (int)0)
         {
-            result = global::dralelor.eUserState.NOT_OPEN_CONTENTS;
+            result = global::dralelor.eUserState.USER_STATE_NONE;
         }
         else if (num == (int)1)
         {
-            result = global::dralelor.eUserState.NORMAL;
+            result = global::dralelor.eUserState.USER_STATE_BAN;
         }
         else if (num == (int)2)
         {
-            result = global::dralelor.eUserState.BAN;
+            result = global::dralelor.eUserState.USER_STATE_END;
         }
         else
         {
@@ -740,26 +740,26 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::dralelor.eUserType obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // In this enum NORMAL is code 0, while eUserState.NORMAL is code 1. The two members share
         // a name but not a wire value, so the codes must not be copied between the two maps.
-        if (obj == global::dralelor.eUserType.NORMAL)
+        if (obj == global::dralelor.eUserType.USER_TYPE_DEVELOPER)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
         }
-        else if (obj == global::dralelor.eUserType.TRAINING)
+        else if (obj == global::dralelor.eUserType.USER_TYPE_FENVIRIO)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
         }
-        else if (obj == global::dralelor.eUserType.CHOICE)
+        else if (obj == global::dralelor.eUserType.USER_TYPE_GUEST)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
         }
-        else if (obj == global::dralelor.eUserType.TUTORIAL)
+        else if (obj == global::dralelor.eUserType.USER_TYPE_FACEBOOK)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
         }
-        else if (obj == global::dralelor.eUserType.INSPECTION)
+        else if (obj == global::dralelor.eUserType.USER_TYPE_GOOGLE_PLUS)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
         }
@@ -779,23 +779,23 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         int num = source.ReadInt32();
         if (num == (int)0)
         {
-            result = global::dralelor.eUserType.NORMAL;
+            result = global::dralelor.eUserType.USER_TYPE_DEVELOPER;
         }
         else if (num == (int)1)
         {
-            result = global::dralelor.eUserType.TRAINING;
+            result = global::dralelor.eUserType.USER_TYPE_FENVIRIO;
         }
         else if (num == (int)2)
         {
-            result = global::dralelor.eUserType.CHOICE;
+            result = global::dralelor.eUserType.USER_TYPE_GUEST;
         }
         else if (num == (int)3)
         {
-            result = global::dralelor.eUserType.TUTORIAL;
+            result = global::dralelor.eUserType.USER_TYPE_FACEBOOK;
         }
         else if (num == (int)4)
         {
-            result = global::dralelor.eUserType.INSPECTION;
+            result = global::dralelor.eUserType.USER_TYPE_GOOGLE_PLUS;
         }
         else
         {
@@ -827,7 +827,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 // The list is written unpacked, with one header for field 1 before every element.
                 // Three indexes such as 4, 7 and 9 become three separate header and value pairs.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 System.Int32 value4 = (System.Int32)((System.Int32)(en3.Current));
                 global::ProtoBuf.ProtoWriter.WriteInt32(value4, dest);
             }
@@ -835,49 +835,49 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         // From here on, scalars are written every time, even when they are zero, with no check for
         // a default value. Each one always costs at least two bytes.
         System.Int32 value5 = (System.Int32)obj.boss_start_level;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // WriteInt32 writes negative values as a sign-extended varint, so a negative level takes
         // ten bytes instead of one.
         global::ProtoBuf.ProtoWriter.WriteInt32(value5, dest);
         System.Int32 value6 = (System.Int32)obj.boss_max_level;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value6, dest);
         System.Int32 value7 = (System.Int32)obj.need_bp1;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value7, dest);
         System.Int32 value8 = (System.Int32)obj.need_bp2;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value8, dest);
         // The two damage rates pair with need_bp1 and need_bp2 in fields 4 to 7. Their field
         // numbers are part of the wire contract and must not change.
         System.Int32 value9 = (System.Int32)obj.bp1_damage_rate;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value9, dest);
         System.Int32 value10 = (System.Int32)obj.bp2_damage_rate;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value10, dest);
         System.Int32 value11 = (System.Int32)obj.boss_enchant;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value11, dest);
         // expire_time is carried as a 32-bit signed int. Whatever it holds must fit that range
         // once it has been cast.
         System.Int32 value12 = (System.Int32)obj.expire_time;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value12, dest);
         System.Int32 value13 = (System.Int32)obj.limit_battle_turn;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value13, dest);
         System.Int32 value14 = (System.Int32)obj.reward_gold;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value14, dest);
         System.Int32 value15 = (System.Int32)obj.reward_hero_exp;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value15, dest);
         System.Int32 value16 = (System.Int32)obj.reward_user_exp;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value16, dest);
         System.Int32 value17 = (System.Int32)obj.reward_box_count;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value17, dest);
         // Each reward is a length-delimited submessage under field 15. A null list writes no
         // rewards, which matches an empty list.
@@ -902,7 +902,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         // Field 16 is written after the repeated field 15. Protobuf readers accept fields in any
         // order, so this position does not change the decoded result.
         System.Int32 value22 = (System.Int32)obj.boss_base_level;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value22, dest);
         // Unknown fields kept from an earlier read are written back at the end, so data from a
         // newer schema survives a round trip through this code. The cast requires

@@ -98,169 +98,169 @@ public sealed partial class DataSerializer : TypeModel {
         // the enum's underlying value. Only the listed members can be sent.
         switch (obj)
         {
-            case global::veltabex.eLanguageText.eLanguageText_Unknown:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_NONE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_Title:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_JEWEL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleMode:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_GOLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleHelp:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_ELEMENT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleCommunity:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_MATERIAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleSettings:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_USER_EXP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleCredits:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_FIRE_ELEMENT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleQuit:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_WATER_ELEMENT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleChooseAMode:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_LAND_ELEMENT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleSingleplayer:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_WIND_ELEMENT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleMultiplayer:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_DARK_ELEMENT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleCancelMode:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_LIGHT_ELEMENT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleServerStatus:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_NOTICE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleYes:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_SYSTEM:
                 global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleNo:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_SHOP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleActions:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_FLOOR_MISSION:
                 global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleChangeName:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_RELEASE_HERO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleBackToTitle:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_ABYSS_DUNGEON:
                 global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleRestartGame:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_DEVIL_CASTLE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleCancel:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_GRADE_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleAccept:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_LEVEL_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleLanguage:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_ACHIEVEMENT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleBrazilianPortuguese:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_QUEST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleEnglish:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_ATTENDANCE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleUpdatingLanguage:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_DAY:
                 global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleFPSDisplay:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleShowFPS:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_BATTLE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleFullscreen:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_WANTED:
                 global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleOutlines:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_YOUR_LEADER_ASSIST_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleSFX:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_SUMMON_ASSIST_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleSFXResolution:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_GOLDEN_BOX:
                 global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleSFXLevel:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_SILVER_BOX:
                 global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleSFXQuality:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_WOODEN_BOX:
                 global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleSFXLighting:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_BOX:
                 global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleLipSync:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_MAX_LEVEL_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleLowest:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_AGAIN_MAX_LEVEL_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleLow:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_COUPON_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleMedium:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_STARTER_PACKAGE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleHigh:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_COUPON:
                 global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleHighest:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_FREE_CHARGE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleResolution640x480:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_EVENT_GM:
                 global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleResolution800x600:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_EVENT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleResolution1024x768:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_TUTORIAL_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleResolution1280x720:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_CRYSTAL_RING:
                 global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleResolution896x504:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_2_STAR_HERO_ENCHANCEMENT_STONE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleResolution1600x900:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_2_STAR_HERO_SUMMONING_STONE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleResolution1366x1024:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_EVENT_STEP_UP_SUMMON_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleResolution1600x1200:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_EVENT_ROULETTE_SUMMON_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleResolution1920x1080:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_PROVIDE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleResolution1920x1440:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_GIANT_BOSS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleResolutionError:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_PVP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(50, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleWindowed:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_MESSAGE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleApply:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_EVENT_SUMMON_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(52, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleStart:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_GUILD_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(53, writer);
                 break;
-            case global::veltabex.eLanguageText.eLanguageText_TitleNavigation:
+            case global::veltabex.eLanguageText.LANGUAGE_TEXT_GUILD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(54, writer);
                 break;
             default:
@@ -284,169 +284,169 @@ public sealed partial class DataSerializer : TypeModel {
         switch (val)
         {
             case 0:
-                obj = global::veltabex.eLanguageText.eLanguageText_Unknown;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_NONE;
                 break;
             case 1:
-                obj = global::veltabex.eLanguageText.eLanguageText_Title;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_JEWEL;
                 break;
             case 2:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleMode;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_GOLD;
                 break;
             case 3:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleHelp;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_ELEMENT;
                 break;
             case 4:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleCommunity;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_MATERIAL;
                 break;
             case 5:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleSettings;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_USER_EXP;
                 break;
             case 6:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleCredits;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_FIRE_ELEMENT;
                 break;
             case 7:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleQuit;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_WATER_ELEMENT;
                 break;
             case 8:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleChooseAMode;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_LAND_ELEMENT;
                 break;
             case 9:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleSingleplayer;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_WIND_ELEMENT;
                 break;
             case 10:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleMultiplayer;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_DARK_ELEMENT;
                 break;
             case 11:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleCancelMode;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_LIGHT_ELEMENT;
                 break;
             case 12:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleServerStatus;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_NOTICE;
                 break;
             case 13:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleYes;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_SYSTEM;
                 break;
             case 14:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleNo;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_SHOP;
                 break;
             case 15:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleActions;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_FLOOR_MISSION;
                 break;
             case 16:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleChangeName;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_RELEASE_HERO;
                 break;
             case 17:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleBackToTitle;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_ABYSS_DUNGEON;
                 break;
             case 18:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleRestartGame;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_DEVIL_CASTLE;
                 break;
             case 19:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleCancel;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_GRADE_REWARD;
                 break;
             case 20:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleAccept;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_LEVEL_REWARD;
                 break;
             case 21:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleLanguage;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_ACHIEVEMENT;
                 break;
             case 22:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleBrazilianPortuguese;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_QUEST;
                 break;
             case 23:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleEnglish;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_ATTENDANCE;
                 break;
             case 24:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleUpdatingLanguage;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_DAY;
                 break;
             case 25:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleFPSDisplay;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_REWARD;
                 break;
             case 26:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleShowFPS;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_BATTLE;
                 break;
             case 27:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleFullscreen;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_WANTED;
                 break;
             case 28:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleOutlines;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_YOUR_LEADER_ASSIST_REWARD;
                 break;
             case 29:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleSFX;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_SUMMON_ASSIST_REWARD;
                 break;
             case 30:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleSFXResolution;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_GOLDEN_BOX;
                 break;
             case 31:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleSFXLevel;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_SILVER_BOX;
                 break;
             case 32:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleSFXQuality;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_WOODEN_BOX;
                 break;
             case 33:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleSFXLighting;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_BOX;
                 break;
             case 34:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleLipSync;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_MAX_LEVEL_REWARD;
                 break;
             case 35:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleLowest;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_AGAIN_MAX_LEVEL_REWARD;
                 break;
             case 36:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleLow;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_COUPON_REWARD;
                 break;
             case 37:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleMedium;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_STARTER_PACKAGE;
                 break;
             case 38:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleHigh;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_COUPON;
                 break;
             case 39:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleHighest;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_FREE_CHARGE;
                 break;
             case 40:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleResolution640x480;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_EVENT_GM;
                 break;
             case 41:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleResolution800x600;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_EVENT;
                 break;
             case 42:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleResolution1024x768;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_TUTORIAL_REWARD;
                 break;
             case 43:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleResolution1280x720;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_CRYSTAL_RING;
                 break;
             case 44:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleResolution896x504;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_2_STAR_HERO_ENCHANCEMENT_STONE;
                 break;
             case 45:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleResolution1600x900;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_2_STAR_HERO_SUMMONING_STONE;
                 break;
             case 46:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleResolution1366x1024;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_EVENT_STEP_UP_SUMMON_REWARD;
                 break;
             case 47:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleResolution1600x1200;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_EVENT_ROULETTE_SUMMON_REWARD;
                 break;
             case 48:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleResolution1920x1080;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_PROVIDE;
                 break;
             case 49:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleResolution1920x1440;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_GIANT_BOSS;
                 break;
             case 50:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleResolutionError;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_PVP;
                 break;
             case 51:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleWindowed;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_MESSAGE;
                 break;
             case 52:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleApply;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_EVENT_SUMMON_REWARD;
                 break;
             case 53:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleStart;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_GUILD_REWARD;
                 break;
             case 54:
-                obj = global::veltabex.eLanguageText.eLanguageText_TitleNavigation;
+                obj = global::veltabex.eLanguageText.LANGUAGE_TEXT_GUILD;
                 break;
             // Any number without a mapping throws instead of returning a default. A value added by
             // a newer peer therefore fails to decode rather than silently becoming

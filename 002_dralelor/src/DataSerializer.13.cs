@@ -42,22 +42,22 @@ public sealed partial class DataSerializer : TypeModel
                         switch (num2)
                         {
                             case 0:
-                                eventDungeonRankType = dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_DAY;
+                                eventDungeonRankType = dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_NONE;
                                 break;
                             case 1:
-                                eventDungeonRankType = dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_TOTAL;
+                                eventDungeonRankType = dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_1;
                                 break;
                             case 2:
-                                eventDungeonRankType = dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_RARE;
+                                eventDungeonRankType = dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_2;
                                 break;
                             case 3:
-                                eventDungeonRankType = dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_HEROIC;
+                                eventDungeonRankType = dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_3;
                                 break;
                             case 4:
-                                eventDungeonRankType = dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_LEGEND;
+                                eventDungeonRankType = dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_4;
                                 break;
                             case 5:
-                                eventDungeonRankType = dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_EPIC;
+                                eventDungeonRankType = dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_END;
                                 break;
                             default:
                                 // Unknown enum numbers are rejected rather than kept as extension
@@ -330,21 +330,21 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (field)
         {
-            case dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_GOLD:
+            case dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_NONE:
                 // The wire value is fixed here per member, and Read_EventDungeonRewardInfo maps it
                 // back with the same numbers. The two switches must change together.
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_RUBY:
+            case dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_BRONZE:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_CARD:
+            case dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_SILVER:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_CAPSULE:
+            case dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_GOLD:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_DEVILS:
+            case dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_END:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
             default:
@@ -393,19 +393,19 @@ public sealed partial class DataSerializer : TypeModel
                         switch (num2)
                         {
                             case 0:
-                                eTreasureBoxType = dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_GOLD;
+                                eTreasureBoxType = dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_NONE;
                                 break;
                             case 1:
-                                eTreasureBoxType = dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_RUBY;
+                                eTreasureBoxType = dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_BRONZE;
                                 break;
                             case 2:
-                                eTreasureBoxType = dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_CARD;
+                                eTreasureBoxType = dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_SILVER;
                                 break;
                             case 3:
-                                eTreasureBoxType = dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_CAPSULE;
+                                eTreasureBoxType = dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_GOLD;
                                 break;
                             case 4:
-                                eTreasureBoxType = dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_DEVILS;
+                                eTreasureBoxType = dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_END;
                                 break;
                             default:
                                 // An unmapped box type aborts the whole read. It is not stored or
@@ -675,22 +675,22 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (field)
         {
-            case dralelor.eEventType.EVENT_TYPE_COMEBACK:
+            case dralelor.eEventType.EVENT_TYPE_NONE:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case dralelor.eEventType.EVENT_TYPE_EVENT_DUNGEON:
+            case dralelor.eEventType.EVENT_TYPE_GIANT_BOSS_RANDOM_BATTLE:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case dralelor.eEventType.EVENT_TYPE_PT_GASHAPON:
+            case dralelor.eEventType.EVENT_TYPE_GIANT_BOSS_SUMMON:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case dralelor.eEventType.EVENT_TYPE_ROULETTE:
+            case dralelor.eEventType.EVENT_TYPE_PT_PRESENT:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case dralelor.eEventType.EVENT_TYPE_GIANT_BOSS:
+            case dralelor.eEventType.EVENT_TYPE_PT_SHOP:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
-            case dralelor.eEventType.EVENT_TYPE_CUSTOM:
+            case dralelor.eEventType.EVENT_TYPE_PT_EVENT_SUMMON_LINK:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
             default:
@@ -812,22 +812,22 @@ public sealed partial class DataSerializer : TypeModel
                         switch (num2)
                         {
                             case 0:
-                                eEventType = dralelor.eEventType.EVENT_TYPE_COMEBACK;
+                                eEventType = dralelor.eEventType.EVENT_TYPE_NONE;
                                 break;
                             case 1:
-                                eEventType = dralelor.eEventType.EVENT_TYPE_EVENT_DUNGEON;
+                                eEventType = dralelor.eEventType.EVENT_TYPE_GIANT_BOSS_RANDOM_BATTLE;
                                 break;
                             case 2:
-                                eEventType = dralelor.eEventType.EVENT_TYPE_PT_GASHAPON;
+                                eEventType = dralelor.eEventType.EVENT_TYPE_GIANT_BOSS_SUMMON;
                                 break;
                             case 3:
-                                eEventType = dralelor.eEventType.EVENT_TYPE_ROULETTE;
+                                eEventType = dralelor.eEventType.EVENT_TYPE_PT_PRESENT;
                                 break;
                             case 4:
-                                eEventType = dralelor.eEventType.EVENT_TYPE_GIANT_BOSS;
+                                eEventType = dralelor.eEventType.EVENT_TYPE_PT_SHOP;
                                 break;
                             case 5:
-                                eEventType = dralelor.eEventType.EVENT_TYPE_CUSTOM;
+                                eEventType = dralelor.eEventType.EVENT_TYPE_PT_EVENT_SUMMON_LINK;
                                 break;
                             default:
                                 // New event types from a newer sender are rejected here rather

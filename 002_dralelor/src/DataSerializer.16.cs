@@ -611,13 +611,13 @@ public sealed partial class DataSerializer : TypeModel
 		default:
 			ProtoWriter.ThrowEnumException(writer, result);
 			break;
-		case dralelor.eGuildEventPvPResult.none:
+		case dralelor.eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_TIE:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case dralelor.eGuildEventPvPResult.success:
+		case dralelor.eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_WIN:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case dralelor.eGuildEventPvPResult.fail:
+		case dralelor.eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_LOSE:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
@@ -708,13 +708,13 @@ public sealed partial class DataSerializer : TypeModel
 					reader.ThrowEnumException(typeof(dralelor.eGuildEventPvPResult), num5);
 					break;
 				case 0:
-					result = dralelor.eGuildEventPvPResult.none;
+					result = dralelor.eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_TIE;
 					break;
 				case 1:
-					result = dralelor.eGuildEventPvPResult.success;
+					result = dralelor.eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_WIN;
 					break;
 				case 2:
-					result = dralelor.eGuildEventPvPResult.fail;
+					result = dralelor.eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_LOSE;
 					break;
 				}
 				instance.result = result;

@@ -542,31 +542,31 @@ public sealed partial class DataSerializer : TypeModel
 		// mapping in Read.
 		switch (policy)
 		{
-		case dralelor.eGuildPolicy.eGuildPolicy_AUTO:
+		case dralelor.eGuildPolicy.GUILD_POLICY_NONE:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case dralelor.eGuildPolicy.eGuildPolicy_PERMISSION:
+		case dralelor.eGuildPolicy.GUILD_POLICY_1:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case dralelor.eGuildPolicy.eGuildPolicy_DOMINATEIN:
+		case dralelor.eGuildPolicy.GUILD_POLICY_2:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case dralelor.eGuildPolicy.eGuildPolicy_DOMINATEIN_ALL:
+		case dralelor.eGuildPolicy.GUILD_POLICY_3:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case dralelor.eGuildPolicy.eGuildPolicy_REQUESTED:
+		case dralelor.eGuildPolicy.GUILD_POLICY_4:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case dralelor.eGuildPolicy.eGuildPolicy_REQUESTED_WAITING:
+		case dralelor.eGuildPolicy.GUILD_POLICY_5:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
-		case dralelor.eGuildPolicy.eGuildPolicy_REQUESTED_WAITINGCANCEL:
+		case dralelor.eGuildPolicy.GUILD_POLICY_6:
 			ProtoWriter.WriteInt32(6, writer);
 			break;
-		case dralelor.eGuildPolicy.eGuildPolicy_GENERAL_INVITATION:
+		case dralelor.eGuildPolicy.GUILD_POLICY_7:
 			ProtoWriter.WriteInt32(7, writer);
 			break;
-		case dralelor.eGuildPolicy.eGuildPolicy_REQUSTED_LIST_INIT:
+		case dralelor.eGuildPolicy.GUILD_POLICY_END:
 			ProtoWriter.WriteInt32(8, writer);
 			break;
 		default:
@@ -631,7 +631,7 @@ public sealed partial class DataSerializer : TypeModel
 	{
 		// The local starts at AUTO but is copied to value.policy only when field 3 arrives, so a
 		// message without field 3 leaves the policy the instance already had.
-		dralelor.eGuildPolicy policy = dralelor.eGuildPolicy.eGuildPolicy_AUTO;
+		dralelor.eGuildPolicy policy = dralelor.eGuildPolicy.GUILD_POLICY_NONE;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
@@ -857,47 +857,47 @@ public sealed partial class DataSerializer : TypeModel
 														}
 														else
 														{
-															policy = dralelor.eGuildPolicy.eGuildPolicy_REQUSTED_LIST_INIT;
+															policy = dralelor.eGuildPolicy.GUILD_POLICY_END;
 														}
 													}
 													else
 													{
-														policy = dralelor.eGuildPolicy.eGuildPolicy_GENERAL_INVITATION;
+														policy = dralelor.eGuildPolicy.GUILD_POLICY_7;
 													}
 												}
 												else
 												{
-													policy = dralelor.eGuildPolicy.eGuildPolicy_REQUESTED_WAITINGCANCEL;
+													policy = dralelor.eGuildPolicy.GUILD_POLICY_6;
 												}
 											}
 											else
 											{
-												policy = dralelor.eGuildPolicy.eGuildPolicy_REQUESTED_WAITING;
+												policy = dralelor.eGuildPolicy.GUILD_POLICY_5;
 											}
 										}
 										else
 										{
-											policy = dralelor.eGuildPolicy.eGuildPolicy_REQUESTED;
+											policy = dralelor.eGuildPolicy.GUILD_POLICY_4;
 										}
 									}
 									else
 									{
-										policy = dralelor.eGuildPolicy.eGuildPolicy_DOMINATEIN_ALL;
+										policy = dralelor.eGuildPolicy.GUILD_POLICY_3;
 									}
 								}
 								else
 								{
-									policy = dralelor.eGuildPolicy.eGuildPolicy_DOMINATEIN;
+									policy = dralelor.eGuildPolicy.GUILD_POLICY_2;
 								}
 							}
 							else
 							{
-								policy = dralelor.eGuildPolicy.eGuildPolicy_PERMISSION;
+								policy = dralelor.eGuildPolicy.GUILD_POLICY_1;
 							}
 						}
 						else
 						{
-							policy = dralelor.eGuildPolicy.eGuildPolicy_AUTO;
+							policy = dralelor.eGuildPolicy.GUILD_POLICY_NONE;
 						}
 						// Assigned only after a known number has been matched, so a failed field
 						// leaves value.policy untouched.

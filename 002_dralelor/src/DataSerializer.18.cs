@@ -56,37 +56,37 @@ public  sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			// example, is always written as 6.
 			switch (state)
 			{
-				case dralelor.eGuildState.NOT_ACCEPTED:
+				case dralelor.eGuildState.GUILD_STATE_NONE:
 {
 					ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case dralelor.eGuildState.ACCEPTED:
+				case dralelor.eGuildState.GUILD_STATE_JOIN_ACCEPT:
 {
 					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case dralelor.eGuildState.QUITED:
+				case dralelor.eGuildState.GUILD_STATE_JOIN_WAIT:
 {
 					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
-				case dralelor.eGuildState.PUSHED:
+				case dralelor.eGuildState.GUILD_STATE_INVITE:
 {
 					ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					break;
 				}
-				case dralelor.eGuildState.FORCED:
+				case dralelor.eGuildState.GUILD_STATE_REJECT:
 {
 					ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 					break;
 				}
-				case dralelor.eGuildState.BLOCKED:
+				case dralelor.eGuildState.GUILD_STATE_OUT:
 {
 					ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 					break;
 				}
-				case dralelor.eGuildState.ALLY:
+				case dralelor.eGuildState.GUILD_STATE_END:
 {
 					ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 					break;
@@ -195,43 +195,43 @@ public  sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 				dralelor.eGuildState state = default(dralelor.eGuildState);
 				if (intValue == 0)
 				{
-					state = dralelor.eGuildState.NOT_ACCEPTED;
+					state = dralelor.eGuildState.GUILD_STATE_NONE;
 				}
 				else
 				{
 					if (intValue == 1)
 					{
-						state = dralelor.eGuildState.ACCEPTED;
+						state = dralelor.eGuildState.GUILD_STATE_JOIN_ACCEPT;
 					}
 					else
 					{
 						if (intValue == 2)
 						{
-							state = dralelor.eGuildState.QUITED;
+							state = dralelor.eGuildState.GUILD_STATE_JOIN_WAIT;
 						}
 						else
 						{
 							if (intValue == 3)
 							{
-								state = dralelor.eGuildState.PUSHED;
+								state = dralelor.eGuildState.GUILD_STATE_INVITE;
 							}
 							else
 							{
 								if (intValue == 4)
 								{
-									state = dralelor.eGuildState.FORCED;
+									state = dralelor.eGuildState.GUILD_STATE_REJECT;
 								}
 								else
 								{
 									if (intValue == 5)
 									{
-										state = dralelor.eGuildState.BLOCKED;
+										state = dralelor.eGuildState.GUILD_STATE_OUT;
 									}
 									else
 									{
 										if (intValue == 6)
 										{
-											state = dralelor.eGuildState.ALLY;
+											state = dralelor.eGuildState.GUILD_STATE_END;
 										}
 										else
 										{
@@ -637,37 +637,37 @@ public  sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			switch (state)
 			{
-				case dralelor.eGuildState.NOT_ACCEPTED:
+				case dralelor.eGuildState.GUILD_STATE_NONE:
 {
 					ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case dralelor.eGuildState.ACCEPTED:
+				case dralelor.eGuildState.GUILD_STATE_JOIN_ACCEPT:
 {
 					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case dralelor.eGuildState.QUITED:
+				case dralelor.eGuildState.GUILD_STATE_JOIN_WAIT:
 {
 					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
-				case dralelor.eGuildState.PUSHED:
+				case dralelor.eGuildState.GUILD_STATE_INVITE:
 {
 					ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					break;
 				}
-				case dralelor.eGuildState.FORCED:
+				case dralelor.eGuildState.GUILD_STATE_REJECT:
 {
 					ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 					break;
 				}
-				case dralelor.eGuildState.BLOCKED:
+				case dralelor.eGuildState.GUILD_STATE_OUT:
 {
 					ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 					break;
 				}
-				case dralelor.eGuildState.ALLY:
+				case dralelor.eGuildState.GUILD_STATE_END:
 {
 					ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 					break;
@@ -712,43 +712,43 @@ public  sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 				dralelor.eGuildState state = default(dralelor.eGuildState);
 				if (intValue == 0)
 				{
-					state = dralelor.eGuildState.NOT_ACCEPTED;
+					state = dralelor.eGuildState.GUILD_STATE_NONE;
 				}
 				else
 				{
 					if (intValue == 1)
 					{
-						state = dralelor.eGuildState.ACCEPTED;
+						state = dralelor.eGuildState.GUILD_STATE_JOIN_ACCEPT;
 					}
 					else
 					{
 						if (intValue == 2)
 						{
-							state = dralelor.eGuildState.QUITED;
+							state = dralelor.eGuildState.GUILD_STATE_JOIN_WAIT;
 						}
 						else
 						{
 							if (intValue == 3)
 							{
-								state = dralelor.eGuildState.PUSHED;
+								state = dralelor.eGuildState.GUILD_STATE_INVITE;
 							}
 							else
 							{
 								if (intValue == 4)
 								{
-									state = dralelor.eGuildState.FORCED;
+									state = dralelor.eGuildState.GUILD_STATE_REJECT;
 								}
 								else
 								{
 									if (intValue == 5)
 									{
-										state = dralelor.eGuildState.BLOCKED;
+										state = dralelor.eGuildState.GUILD_STATE_OUT;
 									}
 									else
 									{
 										if (intValue == 6)
 										{
-											state = dralelor.eGuildState.ALLY;
+											state = dralelor.eGuildState.GUILD_STATE_END;
 										}
 										else
 										{

@@ -1058,16 +1058,16 @@ public sealed partial class DataSerializer : TypeModel
 	// The wire numbers are fixed here as 0 TOP, 1 BOTTOM, 2 LEFT, 3 RIGHT, independent of the
 	// enum's own values; Read must use the same mapping, and reordering the enum does not change
 	// the wire.
-	case dralelor.ePartyFormation.TOP:
+	case dralelor.ePartyFormation.PARTY_FORMATION_NONE:
 		ProtoWriter.WriteInt32(0, dest);
 		break;
-	case dralelor.ePartyFormation.BOTTOM:
+	case dralelor.ePartyFormation.PARTY_FORMATION_FRONT:
 		ProtoWriter.WriteInt32(1, dest);
 		break;
-	case dralelor.ePartyFormation.LEFT:
+	case dralelor.ePartyFormation.PARTY_FORMATION_REAR:
 		ProtoWriter.WriteInt32(2, dest);
 		break;
-	case dralelor.ePartyFormation.RIGHT:
+	case dralelor.ePartyFormation.PARTY_FORMATION_END:
 		ProtoWriter.WriteInt32(3, dest);
 		break;
 	default:
@@ -1117,16 +1117,16 @@ public sealed partial class DataSerializer : TypeModel
 					switch (num3)
 					{
 					case 0:
-						ePartyFormation = dralelor.ePartyFormation.TOP;
+						ePartyFormation = dralelor.ePartyFormation.PARTY_FORMATION_NONE;
 						break;
 					case 1:
-						ePartyFormation = dralelor.ePartyFormation.BOTTOM;
+						ePartyFormation = dralelor.ePartyFormation.PARTY_FORMATION_FRONT;
 						break;
 					case 2:
-						ePartyFormation = dralelor.ePartyFormation.LEFT;
+						ePartyFormation = dralelor.ePartyFormation.PARTY_FORMATION_REAR;
 						break;
 					case 3:
-						ePartyFormation = dralelor.ePartyFormation.RIGHT;
+						ePartyFormation = dralelor.ePartyFormation.PARTY_FORMATION_END;
 						break;
 					default:
 						// Any number other than 0 to 3 fails the read, so a formation added on one

@@ -139,49 +139,49 @@ public sealed partial class DataSerializer : TypeModel
 		// but this switch and the matching one in Read must change together.
 		switch (type)
 		{
-		case eTowerType.GOLD:
+		case eTowerType.TOWER_TYPE_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case eTowerType.SKILL:
+		case eTowerType.TOWER_TYPE_PRINCESS:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case eTowerType.EXP:
+		case eTowerType.TOWER_TYPE_ELITE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
-		case eTowerType.WEAPON:
+		case eTowerType.TOWER_TYPE_EVENT:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
-		case eTowerType.COSTUME:
+		case eTowerType.TOWER_TYPE_PVP:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			break;
-		case eTowerType.FAIRY:
+		case eTowerType.TOWER_TYPE_BOSS:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			break;
-		case eTowerType.MATERIAL:
+		case eTowerType.TOWER_TYPE_WEEK:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 			break;
-		case eTowerType.DP:
+		case eTowerType.TOWER_TYPE_ELEMENT:
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 			break;
-		case eTowerType.BOSS:
+		case eTowerType.TOWER_TYPE_ABYSS_DUNGEON:
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 			break;
-		case eTowerType.TIME:
+		case eTowerType.TOWER_TYPE_GIANT_BOSS:
 			global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 			break;
-		case eTowerType.CARVE:
+		case eTowerType.TOWER_TYPE_DEVIL_CASTLE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 			break;
-		case eTowerType.MAP_NOTATION:
+		case eTowerType.TOWER_TYPE_EVENT_DUNGEON:
 			global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 			break;
-		case eTowerType.RANDOM_FLOOR:
+		case eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS:
 			global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 			break;
-		case eTowerType.ARTIFACT:
+		case eTowerType.TOWER_TYPE_GUILD_EVENT_PVP:
 			global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 			break;
-		case eTowerType.BATTLE:
+		case eTowerType.TOWER_TYPE_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 			break;
 		// Any eTowerType value not listed above, such as a newly added member or a value cast from
@@ -377,49 +377,49 @@ public sealed partial class DataSerializer : TypeModel
 				switch (value)
 				{
 				case 0:
-					type = eTowerType.GOLD;
+					type = eTowerType.TOWER_TYPE_NONE;
 					break;
 				case 1:
-					type = eTowerType.SKILL;
+					type = eTowerType.TOWER_TYPE_PRINCESS;
 					break;
 				case 2:
-					type = eTowerType.EXP;
+					type = eTowerType.TOWER_TYPE_ELITE;
 					break;
 				case 3:
-					type = eTowerType.WEAPON;
+					type = eTowerType.TOWER_TYPE_EVENT;
 					break;
 				case 4:
-					type = eTowerType.COSTUME;
+					type = eTowerType.TOWER_TYPE_PVP;
 					break;
 				case 5:
-					type = eTowerType.FAIRY;
+					type = eTowerType.TOWER_TYPE_BOSS;
 					break;
 				case 6:
-					type = eTowerType.MATERIAL;
+					type = eTowerType.TOWER_TYPE_WEEK;
 					break;
 				case 7:
-					type = eTowerType.DP;
+					type = eTowerType.TOWER_TYPE_ELEMENT;
 					break;
 				case 8:
-					type = eTowerType.BOSS;
+					type = eTowerType.TOWER_TYPE_ABYSS_DUNGEON;
 					break;
 				case 9:
-					type = eTowerType.TIME;
+					type = eTowerType.TOWER_TYPE_GIANT_BOSS;
 					break;
 				case 10:
-					type = eTowerType.CARVE;
+					type = eTowerType.TOWER_TYPE_DEVIL_CASTLE;
 					break;
 				case 11:
-					type = eTowerType.MAP_NOTATION;
+					type = eTowerType.TOWER_TYPE_EVENT_DUNGEON;
 					break;
 				case 12:
-					type = eTowerType.RANDOM_FLOOR;
+					type = eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS;
 					break;
 				case 13:
-					type = eTowerType.ARTIFACT;
+					type = eTowerType.TOWER_TYPE_GUILD_EVENT_PVP;
 					break;
 				case 14:
-					type = eTowerType.BATTLE;
+					type = eTowerType.TOWER_TYPE_END;
 					break;
 				// An unknown wire number throws instead of falling back to a default. A message
 				// from a sender with newer tower types fails to read as a whole.

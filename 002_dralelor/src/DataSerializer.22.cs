@@ -19,17 +19,17 @@
                 long val = a.member_sn;
                 // Field numbers form the wire contract with the reader below and with the client.
                 // Changing one breaks decoding of both stored and in-flight data.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 ProtoWriter.WriteInt64(val, b);
             }
             {
                 int val = a.gain_exp;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
             {
                 int val = a.current_exp;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
             // Fields this build did not recognise on read are written back here, so a message
@@ -139,22 +139,22 @@
             
             {
                 int val = a.sn;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
             {
                 int val = a.code;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
             {
                 int val = a.level;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
             {
                 int val = a.grade;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
 
@@ -176,7 +176,7 @@
                 // The enum value is written as its number. Only 0 to 7 are accepted, so a value
                 // cast from an unlisted integer throws instead of reaching the wire.
                 dralelor.eElement val = a.element;
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
                 switch(val)
                 {
                     case (dralelor.eElement) 0:
@@ -231,42 +231,42 @@
             }
             {
                 int val = a.element_level;
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
             {
                 int val = a.skill1;
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
             {
                 int val = a.skill2;
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
             {
                 int val = a.table_seq;
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
             {
                 bool val = a.is_leader;
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
                 ProtoWriter.WriteBoolean(val, b);
             }
             {
                 int val = a.stat_index;
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
             {
                 int val = a.propensity_index;
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
             {
                 dralelor.ePartyFormation val = a.formation;
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
                 // Formation accepts only 0 to 3, mirroring the read side. Adding an enum member
                 // requires a new case in both places.
                 switch(val)
@@ -301,7 +301,7 @@
             }
             {
                 int val = a.enchant_level;
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
             // Unknown fields are appended after the known ones, so they always follow field 15 in
@@ -684,19 +684,19 @@
             
             {
                 int val = a.block_no;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
 
             {
                 int val = a.leader_monster;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
 
             {
                 int val = a.leader_monster_table_seq;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
 
@@ -712,7 +712,7 @@
                         int elem = e1.Current;
                         // One header is emitted per element. For example, three sub monsters
                         // produce three separate field-4 entries, in list order.
-                        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+                        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
                         ProtoWriter.WriteInt32(elem, b);
                     }
                 }
@@ -728,7 +728,7 @@
                     while(e1.MoveNext())
                     {
                         int elem = e1.Current;
-                        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+                        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
                         ProtoWriter.WriteInt32(elem, b);
                     }
                 }
@@ -808,7 +808,7 @@
                                 var token = ProtoReader.StartSubItem(b);
                                 // HasSubValue returns false at the end of the packed block, so an
                                 // empty packed block adds nothing.
-                                while (ProtoReader.HasSubValue(WireType.Varint, b))
+                                while (ProtoReader.HasSubValue(WireType.Variant, b))
                                     list.Add(b.ReadInt32());
                                 ProtoReader.EndSubItem(token, b);
                             }
@@ -847,7 +847,7 @@
                             if (b.WireType == WireType.String)
                             {
                                 var token = ProtoReader.StartSubItem(b);
-                                while (ProtoReader.HasSubValue(WireType.Varint, b))
+                                while (ProtoReader.HasSubValue(WireType.Variant, b))
                                     list.Add(b.ReadInt32());
                                 ProtoReader.EndSubItem(token, b);
                             }
@@ -915,7 +915,7 @@
             }
             {
                 long val = a.current_roulette_sn;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
                 ProtoWriter.WriteInt64(val, b);
             }
             ProtoWriter.AppendExtensionData(a, b);
@@ -1024,7 +1024,7 @@
             }
             {
                 int val = a.current_step;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
                 ProtoWriter.WriteInt32(val, b);
             }
             ProtoWriter.AppendExtensionData(a, b);

@@ -71,12 +71,12 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 			// Varint int64 encoding is used, so a negative value takes the full ten bytes on the
 			// wire, while small positive values such as 300 take two.
 			long tmp = (long)obj.sn;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(tmp, writer);
 		}
 		{
 			long tmp0 = (long)obj.sender_user_sn;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(tmp0, writer);
 		}
 		{
@@ -100,7 +100,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 			// Written as a plain int32 varint with no range check; a negative state is encoded in
 			// ten bytes because int32 varints are sign-extended to 64 bits.
 			int tmp3 = (int)obj.state;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
 		}
 		// Each enum member is mapped to an explicit wire number, so the wire values stay fixed
@@ -109,108 +109,108 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		dralelor.ePostAddType tmp4 = (dralelor.ePostAddType)obj.add_type;
 		// The field header is written before the value is validated, so an unmapped value throws
 		// after the header is already in the output and the partial message must be discarded.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 		switch (tmp4) {
-            case dralelor.ePostAddType.POST_ADD_TYPE_NONE:
+            case dralelor.ePostAddType.POST_ADD_NONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_COUNT:
+			case dralelor.ePostAddType.POST_ADD_DP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_ACTIVE:
+			case dralelor.ePostAddType.POST_ADD_BP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_BALTTLE_GROUND_POINT:
+			case dralelor.ePostAddType.POST_ADD_GOLD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_ENTER_BLADE_STORY:
+			case dralelor.ePostAddType.POST_ADD_CASH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_FORCE_LOGOUT:
+			case dralelor.ePostAddType.POST_ADD_MATERIAL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_BUY_GOODS:
+			case dralelor.ePostAddType.POST_ADD_ITEM:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_PRESENT_MYSTERYBOX:
+			case dralelor.ePostAddType.POST_ADD_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_MAKE_TICKER:
+			case dralelor.ePostAddType.POST_ADD_ELEMENT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_PAY_TRANSFER:
+			case dralelor.ePostAddType.POST_ADD_USER_EXP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_GOODS_TRANSFER:
+			case dralelor.ePostAddType.POST_ADD_SUMMON_STONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_PVE_RANK_REWARD:
+			case dralelor.ePostAddType.POST_ADD_ENCHANT_STONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_PVE_RANK_LOSE_REWARD:
+			case dralelor.ePostAddType.POST_ADD_SOUL_STONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_LEVERL_UP:
+			case dralelor.ePostAddType.POST_ADD_ETHER_STONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_COMPENSATION:
+			case dralelor.ePostAddType.POST_ADD_ITEM_STONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_HERO_UPGRADE:
+			case dralelor.ePostAddType.POST_ADD_SIMULATION_TICKET:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_GIFT_CODE:
+			case dralelor.ePostAddType.POST_ADD_GOLD_BOOST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_DELETE_USER:
+			case dralelor.ePostAddType.POST_ADD_EXP_BOOST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_PRESENT_GIFT_BOX:
+			case dralelor.ePostAddType.POST_ADD_FIXED_CHARGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_RETURN_ACCOUNTBIND:
+			case dralelor.ePostAddType.POST_ADD_ONLY_MSG:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_HERO_UPGRADE_RANK_REWARD:
+			case dralelor.ePostAddType.POST_ADD_CHANGE_NICK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_PRESENT_GIFT_BOX2:
+			case dralelor.ePostAddType.POST_ADD_PREMIUM_SIMULATION_TICKET:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_GRIND_STATUE_RANK_REWARD:
+			case dralelor.ePostAddType.POST_ADD_SP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_FINIGS_GOODS:
+			case dralelor.ePostAddType.POST_ADD_USP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_FINIGS_NEW_RESOURCES:
+			case dralelor.ePostAddType.POST_ADD_PVP_POINT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_FINIGS_NEW_MISSION:
+			case dralelor.ePostAddType.POST_ADD_HERO_SLOT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_FINIGS_EVENT:
+			case dralelor.ePostAddType.POST_ADD_PARTS_SLOT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_RETRUN_SPECIAL_MISSION_REWARD:
+			case dralelor.ePostAddType.POST_ADD_BOSS_KEY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_ADMIN_GIVE_EXP:
+			case dralelor.ePostAddType.POST_ADD_ABYSS_DUNGEON_TICKET:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_RETURN_GUEST_LOGIN_REWARD:
+			case dralelor.ePostAddType.POST_ADD_CP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_ADMIN_SERVEY_WO_RIES:
+			case dralelor.ePostAddType.POST_ADD_CHANGE_ETHER_TICKET:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_RBG_RANK_REWARD:
+			case dralelor.ePostAddType.POST_ADD_HERO_CHOICE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_KAKAO_INIVTE_ACRO_SS:
+			case dralelor.ePostAddType.POST_ADD_PP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
 				break;
-			case dralelor.ePostAddType.POST_ADD_TYPE_GRIND_STATUE_LOSE_RANK_REWARD:
+			case dralelor.ePostAddType.POST_ADD_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
 				break;
 			// Any value outside the listed members, including an integer cast into the enum, fails
@@ -223,286 +223,286 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 			// Attachment code and count are sent as signed int32 varints with no bounds check; a
 			// count of -1 becomes ten bytes on the wire rather than one.
 			int tmp5 = (int)obj.add_code;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
 		}
 		{
 			int tmp6 = (int)obj.add_count;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(tmp6, writer);
 		}
 		{
 			// Both times are written as int64 varints exactly as stored; no unit conversion or
 			// clamping happens here, so the reader must use the same time base.
 			long tmp7 = (long)obj.create_time;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(tmp7, writer);
 		}
 		{
 			long tmp8 = (long)obj.expire_time;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(tmp8, writer);
 		}
 		{
 			int tmp9 = (int)obj.sender_hero;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(tmp9, writer);
 		}
 		// Same pattern as the add type: explicit member-to-number mapping, header first, and a
 		// thrown exception for any value not listed, so new action kinds need a case here.
 		dralelor.eGoodsActionSort tmp10 = (dralelor.eGoodsActionSort)obj.action_sort;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
 		switch (tmp10) {
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_NONE:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_NONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_SELL_ITEM:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_SHOP_BUY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_LAPIDARY_ITEM:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_POST_TAKE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_SELL_ZEN:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_USER_LEVEL_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_SELL_LUXYACOL:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_HERO_OUT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_SELL_HERO:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_MISSION_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_CASH_REFUND:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_ACHIEVEMENT_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_BUY_ITEM:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_QUEST_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_STORY_CLEAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_APPEARANCE:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_PLAY_RESULT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_USER_INVENTORY_ADD:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_SIMULATION:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_HERO_SLOT_ADD:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_BATTLE_GIVE_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_ADD_ZEN:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_REVIVAL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_RANDOM_ZEN:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_ITEM_ENCHANT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_NEXT_TON:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_ITEM_RETRY_ENCHANT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_HERO_EXP_BOX:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_SKILL_ENCHANT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_SUPPORT_ADD:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_SKILL_RETRY_ENCHANT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_CHARACTER_SALE:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_SUMMON_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_HERO_SALSE:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_OPEN_EQUIP_SLOT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_ZEN_SALSE:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_HERO_ENCHANT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_ADD_AP:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_HERO_EVOLUTION:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_ADD_AP_TIMER:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_HERO_LEVEL_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_EVENT_SALE:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_HERO_WAKE_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_ZEN_AUCTION_SALE:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_ITEM_FORWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_HERO_AUCTION_SALE:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_DUNGEON_FLOOR_IN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_CASH_ADD:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_PVP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_SELL_BOSS_LGACY:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_SUPER_BOSS:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_BUY_BOSS_LGACY:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_REGEN_TIME:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_APPEARANCE_OPTION:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_SHOP_SELL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_CHARTER_RANDOM_SELECTOR:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_SKILL_LEARN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_HERO_LEVEL_EVOLUTION_ADD:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_GM_COMMAND:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_STATUE:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_USER_SKILL_ADD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_AWARD_BOX:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_USER_SKILL_RESET:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_GET_RANDOM_EQUIPMENTS:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_SHOP_BUY_INAPP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_CONTRIBUTE:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_COUPON:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_BOSS_LEARN_BLADE_SKILL:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_EVENT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_BUY_SELECTION_SET_MYSTERING:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_PROVIDE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_BUY_COLOSSUS_BOX:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_TUTORIAL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_BUY_SHOP_INTERIOR:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_ATTENDANCE_OLD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_BUY_EX_ASSASSIN_VACATION:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_FRIEND_SEND_DP_OLD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_BUY_CUBE:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_ASSIST_HERO_OLD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_RESET_DAY_RANKING_TIMELY_EVENT:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_ATTENDANCE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_ADD_COLOR_TABLE:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_FRIEND_SEND_DP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_ADD_MY_ROOM_THEMA:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_ASSIST_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_CHNAGE_HERO:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_HERO_LEVEL_UP_AGAIN_MAX_LEVEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_CHANGE_ONEEK:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_INAPP_STARTER_PACKAGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_BUY_PICTURE_FRAME:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_FREE_CHARGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_BUY_IMPORTANT_DATE_COLOR:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_GIANT_BOSS:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_FINGER_SCOPE:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_ABYSS_DUNGEON:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_USE_LUCKY_CHARM:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_ITEM_EQUIP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_USE_SHAREMAGIC_CHARGE:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_ETHER_CONVERTION:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_USE_SHARE_MAGIC_REUSE_COOL_TIME:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_CHANGE_ETHER_ELEMENT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_ADD_CORRUPTIONS_EXPANSION:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_DEVIL_CASTLE_LEVEL_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_BUY_ADD_PENALTY_RESURRECTION:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_DEVIL_CASTLE_VS_SEARCH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_ADD_LUCK:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_DEVIL_CASTLE_MATCHING:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SROT_USE_ITEM_BATTLEGROUND_RECORD_COUNT:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_DEVIL_CASTLE_BATTLE_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_HERO_EXTRACTOR_OPEN_SLOT:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_DEVIL_CASTLE_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_RANDOM_BEAUTY_CONVEST:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_ABYSS_DUNGEON_GIVE_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_HERO_CLASS_EXCHANGE_HUNT:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_ABYSS_DUNGEON_DISCONNECT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_VOICE_10_EPIC:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_RECHARGE_DP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_BUY_BLADE:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_FRIEND_INVITE_REWARD_FOR_KAKAO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_CHANGE_RANDOM_ITEM:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_FRIEND_SEND_GIFT_FOR_KAKAO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_TICKET:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_EVENT_SUMMON:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_RANKING_EVENT:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_EVENT_DUNGEON_IN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_ADD_CHARACTER_GROWTH:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_EVENT_DUNGEON_RESULT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_INCREASE_GRINDSTATUE_LINE_COUNT:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_EVENT_DUNGEON_GIANT_BOSS_IN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_RECEIVE_INQUIRY_PINT:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_EVENT_DUNGEON_GIANT_BOSS_BATTLE_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_VIP_LEVEL_UP:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_EVENT_DUNGEON_GIANT_BOSS_BATTLE_RESULT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_RESERVE_SHOP_PRODUCT_CRACK_SHIPMENT:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_EVENT_DUNGEON_MISSION_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_LOSTAK_GET_RANDOM_ITEM:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_EVENT_DUNGEON_NPC_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_CHECK_KAKAO_FRIEND_USE_TICKET:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_EVENT_SUMMON_STEP_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_ACONADO_REWARD:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_EVENT_SUMMON_ROULETTE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_GET_RANDOM_1_EPIC_ITEM:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_EVENT_SUMMON_3X3:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_ADD_JEWELRY_LINE_LIMIT:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_EVENT_DUNGEON_RANK_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_GET_RANDOM_1_LEGEND_INT_MYSTIC_ITEM:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_EVENT_DUNGEON_GIANT_BOSS_SUMMON:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_CHANGE_EMBLEM_TYPE:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_RESET_MARA:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_CHANGE_PET_FRIEND_CONTROL_POINT:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_CREATE_GUILD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_USE_ADD_ITEM_VALUE:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_GUILD_LEVEL_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_PLUS_TOWER_GROUND_COUNT:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_GUILD_SKILL_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_GET_RANDOM_JEWELRY_ITEM:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_GUILD_FORWARD_MASTER:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_OPEN_JEWELRY_POCKET_SLOT:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_GUILD_EVENT_PVP_MATCHING:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_FAIRY_OPEN_SLOT:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_GUILD_EVENT_PVP_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_SELECTION_SET_LEGENDARY:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_GUILD_EVENT_PVP_RESULT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
 				break;
-			case dralelor.eGoodsActionSort.E_GOODS_ACTION_SORT_USE_ITEM_EMBLEM_EPIC_AND_LEGEND:
+			case dralelor.eGoodsActionSort.GOODS_ACTION_SORT_GUILD_EVENT_PVP_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
 				break;
 			// Unmapped action values stop the write after field 12's header has been emitted,
@@ -514,7 +514,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			// The final numeric field is always written, even when zero, as a signed int32 varint.
 			int tmp11 = (int)obj.value;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(tmp11, writer);
 		}
 		// Extension data captured when the object was read is written last, after all known

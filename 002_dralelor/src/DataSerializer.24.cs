@@ -256,16 +256,16 @@ public sealed partial class DataSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 		switch (ePartyFormation)
 		{
-		case ePartyFormation.Normal:
+		case ePartyFormation.PARTY_FORMATION_NONE:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case ePartyFormation.Attack:
+		case ePartyFormation.PARTY_FORMATION_FRONT:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case ePartyFormation.Defense:
+		case ePartyFormation.PARTY_FORMATION_REAR:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case ePartyFormation.Support:
+		case ePartyFormation.PARTY_FORMATION_END:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
 		default:
@@ -468,16 +468,16 @@ public sealed partial class DataSerializer : TypeModel
 				switch (value)
 				{
 				case 0:
-					formation = ePartyFormation.Normal;
+					formation = ePartyFormation.PARTY_FORMATION_NONE;
 					break;
 				case 1:
-					formation = ePartyFormation.Attack;
+					formation = ePartyFormation.PARTY_FORMATION_FRONT;
 					break;
 				case 2:
-					formation = ePartyFormation.Defense;
+					formation = ePartyFormation.PARTY_FORMATION_REAR;
 					break;
 				case 3:
-					formation = ePartyFormation.Support;
+					formation = ePartyFormation.PARTY_FORMATION_END;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(ePartyFormation), value);

@@ -122,49 +122,49 @@ public sealed partial class DataSerializer : TypeModel
 		default:
 			ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 			break;
-		case dralelor.eTowerType.E_TOWER_TONG:
+		case dralelor.eTowerType.TOWER_TYPE_NONE:
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case dralelor.eTowerType.E_TOWER_BING:
+		case dralelor.eTowerType.TOWER_TYPE_PRINCESS:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case dralelor.eTowerType.E_TOWER_MU:
+		case dralelor.eTowerType.TOWER_TYPE_ELITE:
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case dralelor.eTowerType.E_TOWER_HUO:
+		case dralelor.eTowerType.TOWER_TYPE_EVENT:
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case dralelor.eTowerType.E_TOWER_PAICH:
+		case dralelor.eTowerType.TOWER_TYPE_PVP:
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case dralelor.eTowerType.E_TOWER_PAICB:
+		case dralelor.eTowerType.TOWER_TYPE_BOSS:
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
-		case dralelor.eTowerType.E_TOWER_PAICM:
+		case dralelor.eTowerType.TOWER_TYPE_WEEK:
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
-		case dralelor.eTowerType.E_TOWER_PAICH2:
+		case dralelor.eTowerType.TOWER_TYPE_ELEMENT:
 			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			break;
-		case dralelor.eTowerType.E_TOWER_B01:
+		case dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON:
 			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			break;
-		case dralelor.eTowerType.E_TOWER_B02:
+		case dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS:
 			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			break;
-		case dralelor.eTowerType.E_TOWER_B03:
+		case dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE:
 			ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			break;
-		case dralelor.eTowerType.E_TOWER_B04:
+		case dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON:
 			ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			break;
-		case dralelor.eTowerType.E_TOWER_LAVA:
+		case dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS:
 			ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			break;
-		case dralelor.eTowerType.E_TOWER_STONE:
+		case dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP:
 			ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 			break;
-		case dralelor.eTowerType.E_TOWER_STORM:
+		case dralelor.eTowerType.TOWER_TYPE_END:
 			ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 			break;
 		}
@@ -194,49 +194,49 @@ public sealed partial class DataSerializer : TypeModel
                     source.ThrowEnumException(typeof(dralelor.eTowerType), num2);
                     break;
                 case 0:
-                    tower_type2 = dralelor.eTowerType.E_TOWER_TONG;
+                    tower_type2 = dralelor.eTowerType.TOWER_TYPE_NONE;
                     break;
                 case 1:
-                    tower_type2 = dralelor.eTowerType.E_TOWER_BING;
+                    tower_type2 = dralelor.eTowerType.TOWER_TYPE_PRINCESS;
                     break;
                 case 2:
-                    tower_type2 = dralelor.eTowerType.E_TOWER_MU;
+                    tower_type2 = dralelor.eTowerType.TOWER_TYPE_ELITE;
                     break;
                 case 3:
-                    tower_type2 = dralelor.eTowerType.E_TOWER_HUO;
+                    tower_type2 = dralelor.eTowerType.TOWER_TYPE_EVENT;
                     break;
                 case 4:
-                    tower_type2 = dralelor.eTowerType.E_TOWER_PAICH;
+                    tower_type2 = dralelor.eTowerType.TOWER_TYPE_PVP;
                     break;
                 case 5:
-                    tower_type2 = dralelor.eTowerType.E_TOWER_PAICB;
+                    tower_type2 = dralelor.eTowerType.TOWER_TYPE_BOSS;
                     break;
                 case 6:
-                    tower_type2 = dralelor.eTowerType.E_TOWER_PAICM;
+                    tower_type2 = dralelor.eTowerType.TOWER_TYPE_WEEK;
                     break;
                 case 7:
-                    tower_type2 = dralelor.eTowerType.E_TOWER_PAICH2;
+                    tower_type2 = dralelor.eTowerType.TOWER_TYPE_ELEMENT;
                     break;
                 case 8:
-                    tower_type2 = dralelor.eTowerType.E_TOWER_B01;
+                    tower_type2 = dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON;
                     break;
                 case 9:
-                    tower_type2 = dralelor.eTowerType.E_TOWER_B02;
+                    tower_type2 = dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS;
                     break;
                 case 10:
-                    tower_type2 = dralelor.eTowerType.E_TOWER_B03;
+                    tower_type2 = dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE;
                     break;
                 case 11:
-                    tower_type2 = dralelor.eTowerType.E_TOWER_B04;
+                    tower_type2 = dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON;
                     break;
                 case 12:
-                    tower_type2 = dralelor.eTowerType.E_TOWER_LAVA;
+                    tower_type2 = dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS;
                     break;
                 case 13:
-                    tower_type2 = dralelor.eTowerType.E_TOWER_STONE;
+                    tower_type2 = dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP;
                     break;
                 case 14:
-                    tower_type2 = dralelor.eTowerType.E_TOWER_STORM;
+                    tower_type2 = dralelor.eTowerType.TOWER_TYPE_END;
                     break;
                 }
                 // With the default case throwing, this only runs for known numbers 0 to 14; e.g.
@@ -315,163 +315,163 @@ public sealed partial class DataSerializer : TypeModel
 		default:
 			ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_BUILD_TARGET:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_NONE:
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABBLE_BUTCHERY:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_BASE_STAT:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_CHARACTER:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_PROPENSITY:
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_CHARACTERSTATE:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_FEATURE:
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_CHARGE_ITEM:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_GRADE:
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_COLOBJ:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT_STAT:
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_CONSTELLA:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_ENCHANT:
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_CONSTELLAPOINT:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT:
 			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_DEFINE:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO:
 			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_DIAMOND:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL:
 			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_DIRECTORY:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_LEVEL:
 			ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_DIRTYWORD:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER:
 			ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_DROP_GROUP:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_DUNGEON:
 			ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_DROP_PUBLIC:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM:
 			ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_DROP_SKIP:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_DROP:
 			ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_DROP_TABLE:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_SHOP:
 			ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_DYNAMIC:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_CRAFT:
 			ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_ELEMTAL:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT_UP_STAT:
 			ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_EXPLOIT:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER_BURNNING:
 			ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_FIGHTPOWER:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_LEVEL:
 			ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_FORMAT:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_CONSTANT:
 			ProtoBuf.ProtoWriter.WriteInt32(20, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_GOODSPACK:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_QUEST:
 			ProtoBuf.ProtoWriter.WriteInt32(21, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_GROWGIFTLEVEL:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_TALK:
 			ProtoBuf.ProtoWriter.WriteInt32(22, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_GUILD_BUILD:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPER_BOSS_REWARD:
 			ProtoBuf.ProtoWriter.WriteInt32(23, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_GUILD_CONST:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_ACHIEVEMENT:
 			ProtoBuf.ProtoWriter.WriteInt32(24, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_GUILD_DONATE:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPBER_BOSS:
 			ProtoBuf.ProtoWriter.WriteInt32(25, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_GUILD_EXP:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_MAP:
 			ProtoBuf.ProtoWriter.WriteInt32(26, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_GUILD_LEVEL:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_FLOOR_MISSION:
 			ProtoBuf.ProtoWriter.WriteInt32(27, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_GUILD_POST:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_ENCHANT_RATE:
 			ProtoBuf.ProtoWriter.WriteInt32(28, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_HEROARR:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_HELPER:
 			ProtoBuf.ProtoWriter.WriteInt32(29, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_HEROCHARM:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_PVP_LEAGUE:
 			ProtoBuf.ProtoWriter.WriteInt32(30, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_HEROPOS:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT:
 			ProtoBuf.ProtoWriter.WriteInt32(31, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_HEROSKILL:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_CONVERT_POINT:
 			ProtoBuf.ProtoWriter.WriteInt32(32, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_HONOR:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_ENCHANT_RATE:
 			ProtoBuf.ProtoWriter.WriteInt32(33, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_HONORRANKS:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_WAKE_UP:
 			ProtoBuf.ProtoWriter.WriteInt32(34, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_LEVEL_BOSS:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN_EFFECT:
 			ProtoBuf.ProtoWriter.WriteInt32(35, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_MAIL_CONF:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_EVOLUTION:
 			ProtoBuf.ProtoWriter.WriteInt32(36, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_MONSTERARR:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN:
 			ProtoBuf.ProtoWriter.WriteInt32(37, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_MONSTERPOS:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_BALLOON_MSG:
 			ProtoBuf.ProtoWriter.WriteInt32(38, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_MONSTERSCALE:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_LANGUAGE_FILTER:
 			ProtoBuf.ProtoWriter.WriteInt32(39, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_MONSTERSKILL:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_ATTENDANCE:
 			ProtoBuf.ProtoWriter.WriteInt32(40, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_MONSTERSORT:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_SKILL:
 			ProtoBuf.ProtoWriter.WriteInt32(41, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_MONSTERSTATE:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_POWER_UP:
 			ProtoBuf.ProtoWriter.WriteInt32(42, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_MONSTERTREE:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_COUPON:
 			ProtoBuf.ProtoWriter.WriteInt32(43, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_ORE:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_INAPP_GROUP:
 			ProtoBuf.ProtoWriter.WriteInt32(44, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_PARAMETER:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_GIANT_BOSS_REWARD:
 			ProtoBuf.ProtoWriter.WriteInt32(45, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_PROPERTY_BASE:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_FIRST_PURCHASE_EVENT_OPEN:
 			ProtoBuf.ProtoWriter.WriteInt32(46, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_PVPLADDER:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_DEVIL_CASTLE_LEVEL:
 			ProtoBuf.ProtoWriter.WriteInt32(47, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_QUEST:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_DEVIL_CASTLE_GUARD:
 			ProtoBuf.ProtoWriter.WriteInt32(48, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_SERVERID:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_FRIEND_INVITE_REWARD_FOR_KAKAO:
 			ProtoBuf.ProtoWriter.WriteInt32(49, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_TRIGGER_OBJ:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_GUILD_LEVEL:
 			ProtoBuf.ProtoWriter.WriteInt32(50, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_URL:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_GUILD_SKILL:
 			ProtoBuf.ProtoWriter.WriteInt32(51, dest);
 			break;
-		case dralelor.eBaseTableType.E_TABLE_VIPPRIVILEGE:
+		case dralelor.eBaseTableType.BASE_TABLE_TYPE_END:
 			ProtoBuf.ProtoWriter.WriteInt32(52, dest);
 			break;
 		}
@@ -500,163 +500,163 @@ public sealed partial class DataSerializer : TypeModel
                     source.ThrowEnumException(typeof(dralelor.eBaseTableType), num2);
                     break;
                 case 0:
-                    type2 = dralelor.eBaseTableType.E_TABLE_BUILD_TARGET;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_NONE;
                     break;
                 case 1:
-                    type2 = dralelor.eBaseTableType.E_TABBLE_BUTCHERY;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_BASE_STAT;
                     break;
                 case 2:
-                    type2 = dralelor.eBaseTableType.E_TABLE_CHARACTER;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_PROPENSITY;
                     break;
                 case 3:
-                    type2 = dralelor.eBaseTableType.E_TABLE_CHARACTERSTATE;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_FEATURE;
                     break;
                 case 4:
-                    type2 = dralelor.eBaseTableType.E_TABLE_CHARGE_ITEM;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_GRADE;
                     break;
                 case 5:
-                    type2 = dralelor.eBaseTableType.E_TABLE_COLOBJ;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT_STAT;
                     break;
                 case 6:
-                    type2 = dralelor.eBaseTableType.E_TABLE_CONSTELLA;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_ENCHANT;
                     break;
                 case 7:
-                    type2 = dralelor.eBaseTableType.E_TABLE_CONSTELLAPOINT;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT;
                     break;
                 case 8:
-                    type2 = dralelor.eBaseTableType.E_TABLE_DEFINE;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO;
                     break;
                 case 9:
-                    type2 = dralelor.eBaseTableType.E_TABLE_DIAMOND;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL;
                     break;
                 case 10:
-                    type2 = dralelor.eBaseTableType.E_TABLE_DIRECTORY;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_LEVEL;
                     break;
                 case 11:
-                    type2 = dralelor.eBaseTableType.E_TABLE_DIRTYWORD;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER;
                     break;
                 case 12:
-                    type2 = dralelor.eBaseTableType.E_TABLE_DROP_GROUP;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_DUNGEON;
                     break;
                 case 13:
-                    type2 = dralelor.eBaseTableType.E_TABLE_DROP_PUBLIC;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM;
                     break;
                 case 14:
-                    type2 = dralelor.eBaseTableType.E_TABLE_DROP_SKIP;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_DROP;
                     break;
                 case 15:
-                    type2 = dralelor.eBaseTableType.E_TABLE_DROP_TABLE;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_SHOP;
                     break;
                 case 16:
-                    type2 = dralelor.eBaseTableType.E_TABLE_DYNAMIC;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_CRAFT;
                     break;
                 case 17:
-                    type2 = dralelor.eBaseTableType.E_TABLE_ELEMTAL;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT_UP_STAT;
                     break;
                 case 18:
-                    type2 = dralelor.eBaseTableType.E_TABLE_EXPLOIT;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER_BURNNING;
                     break;
                 case 19:
-                    type2 = dralelor.eBaseTableType.E_TABLE_FIGHTPOWER;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_LEVEL;
                     break;
                 case 20:
-                    type2 = dralelor.eBaseTableType.E_TABLE_FORMAT;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_CONSTANT;
                     break;
                 case 21:
-                    type2 = dralelor.eBaseTableType.E_TABLE_GOODSPACK;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_QUEST;
                     break;
                 case 22:
-                    type2 = dralelor.eBaseTableType.E_TABLE_GROWGIFTLEVEL;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_TALK;
                     break;
                 case 23:
-                    type2 = dralelor.eBaseTableType.E_TABLE_GUILD_BUILD;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPER_BOSS_REWARD;
                     break;
                 case 24:
-                    type2 = dralelor.eBaseTableType.E_TABLE_GUILD_CONST;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_ACHIEVEMENT;
                     break;
                 case 25:
-                    type2 = dralelor.eBaseTableType.E_TABLE_GUILD_DONATE;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPBER_BOSS;
                     break;
                 case 26:
-                    type2 = dralelor.eBaseTableType.E_TABLE_GUILD_EXP;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_MAP;
                     break;
                 case 27:
-                    type2 = dralelor.eBaseTableType.E_TABLE_GUILD_LEVEL;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_FLOOR_MISSION;
                     break;
                 case 28:
-                    type2 = dralelor.eBaseTableType.E_TABLE_GUILD_POST;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_ENCHANT_RATE;
                     break;
                 case 29:
-                    type2 = dralelor.eBaseTableType.E_TABLE_HEROARR;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_HELPER;
                     break;
                 case 30:
-                    type2 = dralelor.eBaseTableType.E_TABLE_HEROCHARM;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_PVP_LEAGUE;
                     break;
                 case 31:
-                    type2 = dralelor.eBaseTableType.E_TABLE_HEROPOS;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT;
                     break;
                 case 32:
-                    type2 = dralelor.eBaseTableType.E_TABLE_HEROSKILL;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_CONVERT_POINT;
                     break;
                 case 33:
-                    type2 = dralelor.eBaseTableType.E_TABLE_HONOR;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_ENCHANT_RATE;
                     break;
                 case 34:
-                    type2 = dralelor.eBaseTableType.E_TABLE_HONORRANKS;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_WAKE_UP;
                     break;
                 case 35:
-                    type2 = dralelor.eBaseTableType.E_TABLE_LEVEL_BOSS;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN_EFFECT;
                     break;
                 case 36:
-                    type2 = dralelor.eBaseTableType.E_TABLE_MAIL_CONF;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_EVOLUTION;
                     break;
                 case 37:
-                    type2 = dralelor.eBaseTableType.E_TABLE_MONSTERARR;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN;
                     break;
                 case 38:
-                    type2 = dralelor.eBaseTableType.E_TABLE_MONSTERPOS;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_BALLOON_MSG;
                     break;
                 case 39:
-                    type2 = dralelor.eBaseTableType.E_TABLE_MONSTERSCALE;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_LANGUAGE_FILTER;
                     break;
                 case 40:
-                    type2 = dralelor.eBaseTableType.E_TABLE_MONSTERSKILL;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_ATTENDANCE;
                     break;
                 case 41:
-                    type2 = dralelor.eBaseTableType.E_TABLE_MONSTERSORT;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_SKILL;
                     break;
                 case 42:
-                    type2 = dralelor.eBaseTableType.E_TABLE_MONSTERSTATE;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_POWER_UP;
                     break;
                 case 43:
-                    type2 = dralelor.eBaseTableType.E_TABLE_MONSTERTREE;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_COUPON;
                     break;
                 case 44:
-                    type2 = dralelor.eBaseTableType.E_TABLE_ORE;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_INAPP_GROUP;
                     break;
                 case 45:
-                    type2 = dralelor.eBaseTableType.E_TABLE_PARAMETER;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_GIANT_BOSS_REWARD;
                     break;
                 case 46:
-                    type2 = dralelor.eBaseTableType.E_TABLE_PROPERTY_BASE;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_FIRST_PURCHASE_EVENT_OPEN;
                     break;
                 case 47:
-                    type2 = dralelor.eBaseTableType.E_TABLE_PVPLADDER;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_DEVIL_CASTLE_LEVEL;
                     break;
                 case 48:
-                    type2 = dralelor.eBaseTableType.E_TABLE_QUEST;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_DEVIL_CASTLE_GUARD;
                     break;
                 case 49:
-                    type2 = dralelor.eBaseTableType.E_TABLE_SERVERID;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_FRIEND_INVITE_REWARD_FOR_KAKAO;
                     break;
                 case 50:
-                    type2 = dralelor.eBaseTableType.E_TABLE_TRIGGER_OBJ;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_GUILD_LEVEL;
                     break;
                 case 51:
-                    type2 = dralelor.eBaseTableType.E_TABLE_URL;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_GUILD_SKILL;
                     break;
                 case 52:
-                    type2 = dralelor.eBaseTableType.E_TABLE_VIPPRIVILEGE;
+                    type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_END;
                     break;
                 }
                 // Reached only for 0 to 52; e.g. wire value 35 becomes E_TABLE_LEVEL_BOSS. The

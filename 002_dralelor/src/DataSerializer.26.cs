@@ -290,28 +290,28 @@ public sealed partial class DataSerializer : TypeModel
 		// here and in Read. Without it, ThrowEnumException fires for that member.
 		switch (element)
 		{
-		case global::dralelor.eElement.Fire:
+		case global::dralelor.eElement.ELEMENT_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::dralelor.eElement.Water:
+		case global::dralelor.eElement.ELEMENT_FIRE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::dralelor.eElement.Wind:
+		case global::dralelor.eElement.ELEMENT_WATER:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::dralelor.eElement.Thunder:
+		case global::dralelor.eElement.ELEMENT_LAND:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::dralelor.eElement.Light:
+		case global::dralelor.eElement.ELEMENT_WIND:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::dralelor.eElement.Dark:
+		case global::dralelor.eElement.ELEMENT_DARK:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::dralelor.eElement.Thing1:
+		case global::dralelor.eElement.ELEMENT_LIGHT:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::dralelor.eElement.Tiem2:
+		case global::dralelor.eElement.ELEMENT_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			break;
 		default:
@@ -357,28 +357,28 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					value.element = global::dralelor.eElement.Fire;
+					value.element = global::dralelor.eElement.ELEMENT_NONE;
 					break;
 				case 1:
-					value.element = global::dralelor.eElement.Water;
+					value.element = global::dralelor.eElement.ELEMENT_FIRE;
 					break;
 				case 2:
-					value.element = global::dralelor.eElement.Wind;
+					value.element = global::dralelor.eElement.ELEMENT_WATER;
 					break;
 				case 3:
-					value.element = global::dralelor.eElement.Thunder;
+					value.element = global::dralelor.eElement.ELEMENT_LAND;
 					break;
 				case 4:
-					value.element = global::dralelor.eElement.Light;
+					value.element = global::dralelor.eElement.ELEMENT_WIND;
 					break;
 				case 5:
-					value.element = global::dralelor.eElement.Dark;
+					value.element = global::dralelor.eElement.ELEMENT_DARK;
 					break;
 				case 6:
-					value.element = global::dralelor.eElement.Thing1;
+					value.element = global::dralelor.eElement.ELEMENT_LIGHT;
 					break;
 				case 7:
-					value.element = global::dralelor.eElement.Tiem2;
+					value.element = global::dralelor.eElement.ELEMENT_END;
 					break;
 				default:
 					source.ThrowEnumException(typeof(global::dralelor.eElement), num2);
@@ -423,16 +423,16 @@ public sealed partial class DataSerializer : TypeModel
 		// Formation maps Elemental through Support to 0 to 3. Read accepts only that range.
 		switch (formation)
 		{
-		case global::dralelor.ePartyFormation.Elemental:
+		case global::dralelor.ePartyFormation.PARTY_FORMATION_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::dralelor.ePartyFormation.Attack:
+		case global::dralelor.ePartyFormation.PARTY_FORMATION_FRONT:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::dralelor.ePartyFormation.Defence:
+		case global::dralelor.ePartyFormation.PARTY_FORMATION_REAR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::dralelor.ePartyFormation.Support:
+		case global::dralelor.ePartyFormation.PARTY_FORMATION_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
 		default:
@@ -445,49 +445,49 @@ public sealed partial class DataSerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		switch (type2)
 		{
-		case global::dralelor.eTowerType.All:
+		case global::dralelor.eTowerType.TOWER_TYPE_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::dralelor.eTowerType.Dark:
+		case global::dralelor.eTowerType.TOWER_TYPE_PRINCESS:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::dralelor.eTowerType.Fire:
+		case global::dralelor.eTowerType.TOWER_TYPE_ELITE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::dralelor.eTowerType.Light:
+		case global::dralelor.eTowerType.TOWER_TYPE_EVENT:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::dralelor.eTowerType.Thunder:
+		case global::dralelor.eTowerType.TOWER_TYPE_PVP:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::dralelor.eTowerType.Water:
+		case global::dralelor.eTowerType.TOWER_TYPE_BOSS:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::dralelor.eTowerType.Wind:
+		case global::dralelor.eTowerType.TOWER_TYPE_WEEK:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::dralelor.eTowerType.Fairy:
+		case global::dralelor.eTowerType.TOWER_TYPE_ELEMENT:
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::dralelor.eTowerType.Luminary:
+		case global::dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON:
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::dralelor.eTowerType.Prayer:
+		case global::dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS:
 			global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			break;
-		case global::dralelor.eTowerType.Hunter:
+		case global::dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			break;
-		case global::dralelor.eTowerType.Joker:
+		case global::dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON:
 			global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			break;
-		case global::dralelor.eTowerType.Doppelganger:
+		case global::dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS:
 			global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			break;
-		case global::dralelor.eTowerType.Epica:
+		case global::dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP:
 			global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 			break;
-		case global::dralelor.eTowerType.Force:
+		case global::dralelor.eTowerType.TOWER_TYPE_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 			break;
 		default:
@@ -530,16 +530,16 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					value.formation = global::dralelor.ePartyFormation.Elemental;
+					value.formation = global::dralelor.ePartyFormation.PARTY_FORMATION_NONE;
 					break;
 				case 1:
-					value.formation = global::dralelor.ePartyFormation.Attack;
+					value.formation = global::dralelor.ePartyFormation.PARTY_FORMATION_FRONT;
 					break;
 				case 2:
-					value.formation = global::dralelor.ePartyFormation.Defence;
+					value.formation = global::dralelor.ePartyFormation.PARTY_FORMATION_REAR;
 					break;
 				case 3:
-					value.formation = global::dralelor.ePartyFormation.Support;
+					value.formation = global::dralelor.ePartyFormation.PARTY_FORMATION_END;
 					break;
 				default:
 					source.ThrowEnumException(typeof(global::dralelor.ePartyFormation), num2);
@@ -560,49 +560,49 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num3)
 				{
 				case 0:
-					value.type = global::dralelor.eTowerType.All;
+					value.type = global::dralelor.eTowerType.TOWER_TYPE_NONE;
 					break;
 				case 1:
-					value.type = global::dralelor.eTowerType.Dark;
+					value.type = global::dralelor.eTowerType.TOWER_TYPE_PRINCESS;
 					break;
 				case 2:
-					value.type = global::dralelor.eTowerType.Fire;
+					value.type = global::dralelor.eTowerType.TOWER_TYPE_ELITE;
 					break;
 				case 3:
-					value.type = global::dralelor.eTowerType.Light;
+					value.type = global::dralelor.eTowerType.TOWER_TYPE_EVENT;
 					break;
 				case 4:
-					value.type = global::dralelor.eTowerType.Thunder;
+					value.type = global::dralelor.eTowerType.TOWER_TYPE_PVP;
 					break;
 				case 5:
-					value.type = global::dralelor.eTowerType.Water;
+					value.type = global::dralelor.eTowerType.TOWER_TYPE_BOSS;
 					break;
 				case 6:
-					value.type = global::dralelor.eTowerType.Wind;
+					value.type = global::dralelor.eTowerType.TOWER_TYPE_WEEK;
 					break;
 				case 7:
-					value.type = global::dralelor.eTowerType.Fairy;
+					value.type = global::dralelor.eTowerType.TOWER_TYPE_ELEMENT;
 					break;
 				case 8:
-					value.type = global::dralelor.eTowerType.Luminary;
+					value.type = global::dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON;
 					break;
 				case 9:
-					value.type = global::dralelor.eTowerType.Prayer;
+					value.type = global::dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS;
 					break;
 				case 10:
-					value.type = global::dralelor.eTowerType.Hunter;
+					value.type = global::dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE;
 					break;
 				case 11:
-					value.type = global::dralelor.eTowerType.Joker;
+					value.type = global::dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON;
 					break;
 				case 12:
-					value.type = global::dralelor.eTowerType.Doppelganger;
+					value.type = global::dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS;
 					break;
 				case 13:
-					value.type = global::dralelor.eTowerType.Epica;
+					value.type = global::dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP;
 					break;
 				case 14:
-					value.type = global::dralelor.eTowerType.Force;
+					value.type = global::dralelor.eTowerType.TOWER_TYPE_END;
 					break;
 				default:
 					source.ThrowEnumException(typeof(global::dralelor.eTowerType), num3);

@@ -17,7 +17,7 @@ public sealed partial class DataSerializer : TypeModel
 		int temp = a.temp;
 		// temp is always written, even when 0. Field key 1 with varint wire type is (1<<3)|0 =
 		// 0x08, so temp=0 encodes as 08 00.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt32(temp, b);
 		// Unknown fields kept from an earlier read are re-emitted after the known ones.
 		ProtoWriter.AppendExtensionData(a, b);
@@ -84,7 +84,7 @@ public sealed partial class DataSerializer : TypeModel
 					int num = enumerator.Current;
 					// Repeated values are written unpacked, one header per element. For example,
 					// [3, 7] becomes 08 03 08 07. A null or empty list writes nothing for field 1.
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 					ProtoWriter.WriteInt32(num, b);
 				}
 			}
@@ -117,7 +117,7 @@ public sealed partial class DataSerializer : TypeModel
 				if (b.WireType == WireType.String)
 				{
 					SubItemToken subItemToken = ProtoReader.StartSubItem(b);
-					while (ProtoReader.HasSubValue(WireType.Varint, b))
+					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
 						list.Add(b.ReadInt32());
 					}
@@ -163,7 +163,7 @@ public sealed partial class DataSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ReqDungeonFloorUp), a.GetType());
 		}
 		eTowerType eTowerType = a.type;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		// Each member is written as a fixed wire number (NONE=0 through EVENT_BBUSTER=14). An enum
 		// value without a case throws instead of writing its raw integer.
 		switch (eTowerType)
@@ -171,46 +171,46 @@ public sealed partial class DataSerializer : TypeModel
 		case eTowerType.TOWER_TYPE_NONE:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case eTowerType.TOWER_TYPE_NORMAL:
+		case eTowerType.TOWER_TYPE_PRINCESS:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case eTowerType.TOWER_TYPE_TWILIGHT:
+		case eTowerType.TOWER_TYPE_ELITE:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case eTowerType.TOWER_TYPE_LONGINUS:
+		case eTowerType.TOWER_TYPE_EVENT:
 			ProtoWriter.WriteInt32(3, b);
 			break;
-		case eTowerType.TOWER_TYPE_CHALLENGE:
+		case eTowerType.TOWER_TYPE_PVP:
 			ProtoWriter.WriteInt32(4, b);
 			break;
-		case eTowerType.TOWER_TYPE_RAID:
+		case eTowerType.TOWER_TYPE_BOSS:
 			ProtoWriter.WriteInt32(5, b);
 			break;
-		case eTowerType.TOWER_TYPE_EVENT:
+		case eTowerType.TOWER_TYPE_WEEK:
 			ProtoWriter.WriteInt32(6, b);
 			break;
-		case eTowerType.TOWER_TYPE_EVENT_RAID:
+		case eTowerType.TOWER_TYPE_ELEMENT:
 			ProtoWriter.WriteInt32(7, b);
 			break;
-		case eTowerType.TOWER_TYPE_EVENT_SEISEKI:
+		case eTowerType.TOWER_TYPE_ABYSS_DUNGEON:
 			ProtoWriter.WriteInt32(8, b);
 			break;
-		case eTowerType.TOWER_TYPE_EVENT_SHINOBI:
+		case eTowerType.TOWER_TYPE_GIANT_BOSS:
 			ProtoWriter.WriteInt32(9, b);
 			break;
-		case eTowerType.TOWER_TYPE_GUILD_RAID:
+		case eTowerType.TOWER_TYPE_DEVIL_CASTLE:
 			ProtoWriter.WriteInt32(10, b);
 			break;
-		case eTowerType.TOWER_TYPE_ROUND_RAID:
+		case eTowerType.TOWER_TYPE_EVENT_DUNGEON:
 			ProtoWriter.WriteInt32(11, b);
 			break;
-		case eTowerType.TOWER_TYPE_EVENT_BUDOKAN:
+		case eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS:
 			ProtoWriter.WriteInt32(12, b);
 			break;
-		case eTowerType.TOWER_TYPE_EVENT_TIMEATTACK:
+		case eTowerType.TOWER_TYPE_GUILD_EVENT_PVP:
 			ProtoWriter.WriteInt32(13, b);
 			break;
-		case eTowerType.TOWER_TYPE_EVENT_BBUSTER:
+		case eTowerType.TOWER_TYPE_END:
 			ProtoWriter.WriteInt32(14, b);
 			break;
 		default:
@@ -220,10 +220,10 @@ public sealed partial class DataSerializer : TypeModel
 		// next_floor and next_sub_floor are always written. A negative int32 is sign-extended and
 		// takes ten bytes as a varint.
 		int next_floor = a.next_floor;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		ProtoWriter.WriteInt32(next_floor, b);
 		int next_sub_floor = a.next_sub_floor;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 		ProtoWriter.WriteInt32(next_sub_floor, b);
 		ProtoWriter.AppendExtensionData(a, b);
 	}
@@ -293,46 +293,46 @@ public sealed partial class DataSerializer : TypeModel
 					type = eTowerType.TOWER_TYPE_NONE;
 					break;
 				case 1:
-					type = eTowerType.TOWER_TYPE_NORMAL;
+					type = eTowerType.TOWER_TYPE_PRINCESS;
 					break;
 				case 2:
-					type = eTowerType.TOWER_TYPE_TWILIGHT;
+					type = eTowerType.TOWER_TYPE_ELITE;
 					break;
 				case 3:
-					type = eTowerType.TOWER_TYPE_LONGINUS;
-					break;
-				case 4:
-					type = eTowerType.TOWER_TYPE_CHALLENGE;
-					break;
-				case 5:
-					type = eTowerType.TOWER_TYPE_RAID;
-					break;
-				case 6:
 					type = eTowerType.TOWER_TYPE_EVENT;
 					break;
+				case 4:
+					type = eTowerType.TOWER_TYPE_PVP;
+					break;
+				case 5:
+					type = eTowerType.TOWER_TYPE_BOSS;
+					break;
+				case 6:
+					type = eTowerType.TOWER_TYPE_WEEK;
+					break;
 				case 7:
-					type = eTowerType.TOWER_TYPE_EVENT_RAID;
+					type = eTowerType.TOWER_TYPE_ELEMENT;
 					break;
 				case 8:
-					type = eTowerType.TOWER_TYPE_EVENT_SEISEKI;
+					type = eTowerType.TOWER_TYPE_ABYSS_DUNGEON;
 					break;
 				case 9:
-					type = eTowerType.TOWER_TYPE_EVENT_SHINOBI;
+					type = eTowerType.TOWER_TYPE_GIANT_BOSS;
 					break;
 				case 10:
-					type = eTowerType.TOWER_TYPE_GUILD_RAID;
+					type = eTowerType.TOWER_TYPE_DEVIL_CASTLE;
 					break;
 				case 11:
-					type = eTowerType.TOWER_TYPE_ROUND_RAID;
+					type = eTowerType.TOWER_TYPE_EVENT_DUNGEON;
 					break;
 				case 12:
-					type = eTowerType.TOWER_TYPE_EVENT_BUDOKAN;
+					type = eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS;
 					break;
 				case 13:
-					type = eTowerType.TOWER_TYPE_EVENT_TIMEATTACK;
+					type = eTowerType.TOWER_TYPE_GUILD_EVENT_PVP;
 					break;
 				case 14:
-					type = eTowerType.TOWER_TYPE_EVENT_BBUSTER;
+					type = eTowerType.TOWER_TYPE_END;
 					break;
 				default:
 					// An unknown number throws here instead of being stored as a raw enum value.
@@ -359,13 +359,13 @@ public sealed partial class DataSerializer : TypeModel
 		}
 		// Fields 1 to 3 are always written, zeros included. drag_block_no follows as field 4.
 		int item_block_no = a.item_block_no;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt32(item_block_no, b);
 		int item_type = a.item_type;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		ProtoWriter.WriteInt32(item_type, b);
 		int item_code = a.item_code;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 		ProtoWriter.WriteInt32(item_code, b);
 		List<int> drag_block_no = a.drag_block_no;
 		if (drag_block_no != null)
@@ -375,7 +375,7 @@ public sealed partial class DataSerializer : TypeModel
 				while (enumerator.MoveNext())
 				{
 					int num = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 					ProtoWriter.WriteInt32(num, b);
 				}
 			}
@@ -423,7 +423,7 @@ public sealed partial class DataSerializer : TypeModel
 							if (b.WireType == WireType.String)
 							{
 								SubItemToken subItemToken = ProtoReader.StartSubItem(b);
-								while (ProtoReader.HasSubValue(WireType.Varint, b))
+								while (ProtoReader.HasSubValue(WireType.Variant, b))
 								{
 									list.Add(b.ReadInt32());
 								}
@@ -509,7 +509,7 @@ public sealed partial class DataSerializer : TypeModel
 		}
 		// time is written as an int64 varint on every call, including 0.
 		long time = a.time;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		ProtoWriter.WriteInt64(time, b);
 		ProtoWriter.AppendExtensionData(a, b);
 	}
@@ -602,7 +602,7 @@ public sealed partial class DataSerializer : TypeModel
 			}
 		}
 		long time = a.time;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		ProtoWriter.WriteInt64(time, b);
 		ProtoWriter.AppendExtensionData(a, b);
 	}
@@ -680,7 +680,7 @@ public sealed partial class DataSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ReqDungeonRestoreMap), a.GetType());
 		}
 		int temp = a.temp;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt32(temp, b);
 		ProtoWriter.AppendExtensionData(a, b);
 	}
@@ -729,7 +729,7 @@ public sealed partial class DataSerializer : TypeModel
 		}
 		// type is always written, so NONE still emits 08 00.
 		eDungeonUseItemType eDungeonUseItemType = a.type;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		switch (eDungeonUseItemType)
 		{
 		case eDungeonUseItemType.DUNGEON_USE_ITEM_NONE:
@@ -738,7 +738,7 @@ public sealed partial class DataSerializer : TypeModel
 		case eDungeonUseItemType.DUNGEON_USE_ITEM_POTION:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case eDungeonUseItemType.DUNGEON_USE_ITEM_SKILL:
+		case eDungeonUseItemType.DUNGEON_USE_ITEM_END:
 			ProtoWriter.WriteInt32(2, b);
 			break;
 		default:
@@ -773,7 +773,7 @@ public sealed partial class DataSerializer : TypeModel
 					type = eDungeonUseItemType.DUNGEON_USE_ITEM_POTION;
 					break;
 				case 2:
-					type = eDungeonUseItemType.DUNGEON_USE_ITEM_SKILL;
+					type = eDungeonUseItemType.DUNGEON_USE_ITEM_END;
 					break;
 				default:
 					b.ThrowEnumException(typeof(eDungeonUseItemType), num);
@@ -817,31 +817,31 @@ public sealed partial class DataSerializer : TypeModel
 					eElement eElement = enumerator.Current;
 					// Every element gets its own field-1 header, and the switch maps FIRE=0
 					// through HELL=7. For example, [WATER, HELL] encodes as 08 01 08 07.
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 					switch (eElement)
 					{
-					case eElement.FIRE:
+					case eElement.ELEMENT_NONE:
 						ProtoWriter.WriteInt32(0, b);
 						break;
-					case eElement.WATER:
+					case eElement.ELEMENT_FIRE:
 						ProtoWriter.WriteInt32(1, b);
 						break;
-					case eElement.WIND:
+					case eElement.ELEMENT_WATER:
 						ProtoWriter.WriteInt32(2, b);
 						break;
-					case eElement.EARTH:
+					case eElement.ELEMENT_LAND:
 						ProtoWriter.WriteInt32(3, b);
 						break;
-					case eElement.LIFE:
+					case eElement.ELEMENT_WIND:
 						ProtoWriter.WriteInt32(4, b);
 						break;
-					case eElement.DARKNESS:
+					case eElement.ELEMENT_DARK:
 						ProtoWriter.WriteInt32(5, b);
 						break;
-					case eElement.HEAVEN:
+					case eElement.ELEMENT_LIGHT:
 						ProtoWriter.WriteInt32(6, b);
 						break;
-					case eElement.HELL:
+					case eElement.ELEMENT_END:
 						ProtoWriter.WriteInt32(7, b);
 						break;
 					default:
@@ -855,7 +855,7 @@ public sealed partial class DataSerializer : TypeModel
 		}
 		// The bool is written as a varint 0 or 1 under field 2 (key 0x10), even when false.
 		bool is_free = a.is_free;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		ProtoWriter.WriteBoolean(is_free, b);
 		ProtoWriter.AppendExtensionData(a, b);
 	}

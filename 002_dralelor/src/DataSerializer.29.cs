@@ -86,14 +86,14 @@ public sealed partial class DataSerializer : TypeModel
         int value = reader.ReadInt32();
         switch (value)
         {
-            case 0: return dralelor.eElement.FIRE;
-            case 1: return dralelor.eElement.WATER;
-            case 2: return dralelor.eElement.EARTH;
-            case 3: return dralelor.eElement.WIND;
-            case 4: return dralelor.eElement.LIGHT;
-            case 5: return dralelor.eElement.DARK;
-            case 6: return dralelor.eElement.HP;
-            case 7: return dralelor.eElement.NORMAL;
+            case 0: return dralelor.eElement.ELEMENT_NONE;
+            case 1: return dralelor.eElement.ELEMENT_FIRE;
+            case 2: return dralelor.eElement.ELEMENT_WATER;
+            case 3: return dralelor.eElement.ELEMENT_LAND;
+            case 4: return dralelor.eElement.ELEMENT_WIND;
+            case 5: return dralelor.eElement.ELEMENT_DARK;
+            case 6: return dralelor.eElement.ELEMENT_LIGHT;
+            case 7: return dralelor.eElement.ELEMENT_END;
         }
         reader.ThrowEnumException(typeof(dralelor.eElement), value);
         // The compiler needs a return after the throw helper, because it cannot tell that the
@@ -122,13 +122,13 @@ public sealed partial class DataSerializer : TypeModel
         // 2 has already been written.
         switch (slot)
         {
-            case dralelor.eEquipSlot.WEAPON: ProtoWriter.WriteInt32(0, writer); break;
-            case dralelor.eEquipSlot.RING: ProtoWriter.WriteInt32(1, writer); break;
-            case dralelor.eEquipSlot.NECK: ProtoWriter.WriteInt32(2, writer); break;
-            case dralelor.eEquipSlot.RUNE: ProtoWriter.WriteInt32(3, writer); break;
-            case dralelor.eEquipSlot.GLOVES: ProtoWriter.WriteInt32(4, writer); break;
-            case dralelor.eEquipSlot.UNIFORM: ProtoWriter.WriteInt32(5, writer); break;
-            case dralelor.eEquipSlot.MATERIAL: ProtoWriter.WriteInt32(6, writer); break;
+            case dralelor.eEquipSlot.EQUIP_SLOT_NONE: ProtoWriter.WriteInt32(0, writer); break;
+            case dralelor.eEquipSlot.EQUIP_SLOT_RELIC: ProtoWriter.WriteInt32(1, writer); break;
+            case dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING1: ProtoWriter.WriteInt32(2, writer); break;
+            case dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING2: ProtoWriter.WriteInt32(3, writer); break;
+            case dralelor.eEquipSlot.EQUIP_SLOT_RING1: ProtoWriter.WriteInt32(4, writer); break;
+            case dralelor.eEquipSlot.EQUIP_SLOT_RING2: ProtoWriter.WriteInt32(5, writer); break;
+            case dralelor.eEquipSlot.EQUIP_SLOT_END: ProtoWriter.WriteInt32(6, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, slot); break;
         }
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
@@ -162,13 +162,13 @@ public sealed partial class DataSerializer : TypeModel
                     int slotValue = reader.ReadInt32();
                     switch (slotValue)
                     {
-                        case 0: obj.slot = dralelor.eEquipSlot.WEAPON; break;
-                        case 1: obj.slot = dralelor.eEquipSlot.RING; break;
-                        case 2: obj.slot = dralelor.eEquipSlot.NECK; break;
-                        case 3: obj.slot = dralelor.eEquipSlot.RUNE; break;
-                        case 4: obj.slot = dralelor.eEquipSlot.GLOVES; break;
-                        case 5: obj.slot = dralelor.eEquipSlot.UNIFORM; break;
-                        case 6: obj.slot = dralelor.eEquipSlot.MATERIAL; break;
+                        case 0: obj.slot = dralelor.eEquipSlot.EQUIP_SLOT_NONE; break;
+                        case 1: obj.slot = dralelor.eEquipSlot.EQUIP_SLOT_RELIC; break;
+                        case 2: obj.slot = dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING1; break;
+                        case 3: obj.slot = dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING2; break;
+                        case 4: obj.slot = dralelor.eEquipSlot.EQUIP_SLOT_RING1; break;
+                        case 5: obj.slot = dralelor.eEquipSlot.EQUIP_SLOT_RING2; break;
+                        case 6: obj.slot = dralelor.eEquipSlot.EQUIP_SLOT_END; break;
                         default: reader.ThrowEnumException(typeof(dralelor.eEquipSlot), slotValue); break;
                     }
                     break;

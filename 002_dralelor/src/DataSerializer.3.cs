@@ -305,23 +305,23 @@ public sealed partial class DataSerializer : TypeModel
 		// The wire numbers 0 to 4 are assigned explicitly here and must match the switch in Read.
 		// Reordering or renumbering eBossState members does not change the wire format, but adding
 		// a member needs a branch in both places.
-		if (state == eBossState.Ready)
+		if (state == eBossState.BOSS_STATE_NONE)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
-		else if (state == eBossState.Attack)
+		else if (state == eBossState.BOSS_STATE_BATTLE)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (state == eBossState.TimeOut)
+		else if (state == eBossState.BOSS_STATE_WIN)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (state == eBossState.Clear)
+		else if (state == eBossState.BOSS_STATE_LOSE)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 		}
-		else if (state == eBossState.Delete)
+		else if (state == eBossState.BOSS_STATE_END)
 		{
 			ProtoWriter.WriteInt32(4, writer);
 		}
@@ -417,19 +417,19 @@ public sealed partial class DataSerializer : TypeModel
 										switch (raw)
 										{
 										case 0:
-											state = eBossState.Ready;
+											state = eBossState.BOSS_STATE_NONE;
 											break;
 										case 1:
-											state = eBossState.Attack;
+											state = eBossState.BOSS_STATE_BATTLE;
 											break;
 										case 2:
-											state = eBossState.TimeOut;
+											state = eBossState.BOSS_STATE_WIN;
 											break;
 										case 3:
-											state = eBossState.Clear;
+											state = eBossState.BOSS_STATE_LOSE;
 											break;
 										case 4:
-											state = eBossState.Delete;
+											state = eBossState.BOSS_STATE_END;
 											break;
 										default:
 											// This throws for any raw value other than 0 to 4, for

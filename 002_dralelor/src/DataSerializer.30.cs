@@ -40,51 +40,51 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             int value = reader.ReadInt32();
             if (value == 0)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_1;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_NONE;
             }
             else if (value == 1)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_2;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_1;
             }
             else if (value == 2)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_3;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_2;
             }
             else if (value == 3)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_4;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_1;
             }
             else if (value == 4)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_5;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_2;
             }
             else if (value == 5)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_6;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_1;
             }
             else if (value == 6)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_7;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_2;
             }
             else if (value == 7)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_8;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_1;
             }
             else if (value == 8)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_9;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_2;
             }
             else if (value == 9)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_10;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_1;
             }
             else if (value == 10)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_11;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_2;
             }
             else if (value == 11)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_12;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_END;
             }
             else
             {
@@ -127,37 +127,37 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // not round-trip.
         switch (phase)
         {
-            case dralelor.eGiantBossPhase.eGiantBossPhase_2:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_1:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_3:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_2:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_4:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_1:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_5:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_2:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_6:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_1:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_7:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_2:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_8:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_1:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_9:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_2:
                 ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_10:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_1:
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_11:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_2:
                 ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_12:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_END:
                 ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
             // Any enum value without a case, including values cast from arbitrary integers, is
@@ -165,7 +165,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, phase);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_1:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
         }
@@ -221,51 +221,51 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     int value = reader.ReadInt32();
                     if (value == 0)
                     {
-                        phase = dralelor.eGiantBossPhase.eGiantBossPhase_1;
+                        phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_NONE;
                     }
                     else if (value == 1)
                     {
-                        phase = dralelor.eGiantBossPhase.eGiantBossPhase_2;
+                        phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_1;
                     }
                     else if (value == 2)
                     {
-                        phase = dralelor.eGiantBossPhase.eGiantBossPhase_3;
+                        phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_2;
                     }
                     else if (value == 3)
                     {
-                        phase = dralelor.eGiantBossPhase.eGiantBossPhase_4;
+                        phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_1;
                     }
                     else if (value == 4)
                     {
-                        phase = dralelor.eGiantBossPhase.eGiantBossPhase_5;
+                        phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_2;
                     }
                     else if (value == 5)
                     {
-                        phase = dralelor.eGiantBossPhase.eGiantBossPhase_6;
+                        phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_1;
                     }
                     else if (value == 6)
                     {
-                        phase = dralelor.eGiantBossPhase.eGiantBossPhase_7;
+                        phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_2;
                     }
                     else if (value == 7)
                     {
-                        phase = dralelor.eGiantBossPhase.eGiantBossPhase_8;
+                        phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_1;
                     }
                     else if (value == 8)
                     {
-                        phase = dralelor.eGiantBossPhase.eGiantBossPhase_9;
+                        phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_2;
                     }
                     else if (value == 9)
                     {
-                        phase = dralelor.eGiantBossPhase.eGiantBossPhase_10;
+                        phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_1;
                     }
                     else if (value == 10)
                     {
-                        phase = dralelor.eGiantBossPhase.eGiantBossPhase_11;
+                        phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_2;
                     }
                     else if (value == 11)
                     {
-                        phase = dralelor.eGiantBossPhase.eGiantBossPhase_12;
+                        phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_END;
                     }
                     else
                     {
@@ -397,43 +397,43 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // This mapping must match the Start reader below: wire value n is eGiantBossPhase_(n+1).
         switch (phase)
         {
-            case dralelor.eGiantBossPhase.eGiantBossPhase_2:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_1:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_3:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_2:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_4:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_1:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_5:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_2:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_6:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_1:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_7:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_2:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_8:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_1:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_9:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_2:
                 ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_10:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_1:
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_11:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_2:
                 ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_12:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_END:
                 ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, phase);
                 break;
-            case dralelor.eGiantBossPhase.eGiantBossPhase_1:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
         }
@@ -468,51 +468,51 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             int value = reader.ReadInt32();
             if (value == 0)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_1;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_NONE;
             }
             else if (value == 1)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_2;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_1;
             }
             else if (value == 2)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_3;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_2;
             }
             else if (value == 3)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_4;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_1;
             }
             else if (value == 4)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_5;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_2;
             }
             else if (value == 5)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_6;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_1;
             }
             else if (value == 6)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_7;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_2;
             }
             else if (value == 7)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_8;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_1;
             }
             else if (value == 8)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_9;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_2;
             }
             else if (value == 9)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_10;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_1;
             }
             else if (value == 10)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_11;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_2;
             }
             else if (value == 11)
             {
-                phase = dralelor.eGiantBossPhase.eGiantBossPhase_12;
+                phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_END;
             }
             else
             {
@@ -732,20 +732,20 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // the wire range is 0 to 3.
         switch (bp_seq)
         {
-            case dralelor.eEventDungeonGiantBossInBPSeq.eEventDungeonGiantBossInBPSeq_2:
+            case dralelor.eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_NORNAL:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.eEventDungeonGiantBossInBPSeq.eEventDungeonGiantBossInBPSeq_3:
+            case dralelor.eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_DAMAGE_3X:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case dralelor.eEventDungeonGiantBossInBPSeq.eEventDungeonGiantBossInBPSeq_4:
+            case dralelor.eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_END:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             // Any other bp_seq value is refused after the field 2 header has already been written.
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, bp_seq);
                 break;
-            case dralelor.eEventDungeonGiantBossInBPSeq.eEventDungeonGiantBossInBPSeq_1:
+            case dralelor.eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
         }
@@ -796,19 +796,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     int value = reader.ReadInt32();
                     if (value == 0)
                     {
-                        bpSeq = dralelor.eEventDungeonGiantBossInBPSeq.eEventDungeonGiantBossInBPSeq_1;
+                        bpSeq = dralelor.eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_NONE;
                     }
                     else if (value == 1)
                     {
-                        bpSeq = dralelor.eEventDungeonGiantBossInBPSeq.eEventDungeonGiantBossInBPSeq_2;
+                        bpSeq = dralelor.eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_NORNAL;
                     }
                     else if (value == 2)
                     {
-                        bpSeq = dralelor.eEventDungeonGiantBossInBPSeq.eEventDungeonGiantBossInBPSeq_3;
+                        bpSeq = dralelor.eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_DAMAGE_3X;
                     }
                     else if (value == 3)
                     {
-                        bpSeq = dralelor.eEventDungeonGiantBossInBPSeq.eEventDungeonGiantBossInBPSeq_4;
+                        bpSeq = dralelor.eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_END;
                     }
                     else
                     {

@@ -468,16 +468,16 @@ public sealed partial class DataSerializer : TypeModel
 		default:
 			ProtoWriter.ThrowEnumException(dest, eFriendTab);
 			break;
-		case dralelor.eFriendTab.TAB_NORMAL:
+		case dralelor.eFriendTab.FRIEND_TAB_LIST:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case dralelor.eFriendTab.TAB_KAKAO_FIRST_USER:
+		case dralelor.eFriendTab.FRIEND_TAB_ADD:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case dralelor.eFriendTab.TAB_KAKAO:
+		case dralelor.eFriendTab.FRIEND_TAB_INVITE:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case dralelor.eFriendTab.TAB_FB:
+		case dralelor.eFriendTab.FRIEND_TAB_END:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
 		}
@@ -508,16 +508,16 @@ public sealed partial class DataSerializer : TypeModel
 					source.ThrowEnumException(typeof(dralelor.eFriendTab), value);
 					break;
 				case 0:
-					eFriendTab = dralelor.eFriendTab.TAB_NORMAL;
+					eFriendTab = dralelor.eFriendTab.FRIEND_TAB_LIST;
 					break;
 				case 1:
-					eFriendTab = dralelor.eFriendTab.TAB_KAKAO_FIRST_USER;
+					eFriendTab = dralelor.eFriendTab.FRIEND_TAB_ADD;
 					break;
 				case 2:
-					eFriendTab = dralelor.eFriendTab.TAB_KAKAO;
+					eFriendTab = dralelor.eFriendTab.FRIEND_TAB_INVITE;
 					break;
 				case 3:
-					eFriendTab = dralelor.eFriendTab.TAB_FB;
+					eFriendTab = dralelor.eFriendTab.FRIEND_TAB_END;
 					break;
 				}
 				// Assigned only after a known value was mapped. If the stream never carries field

@@ -55,7 +55,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             // two bytes: tag 0x08 (field 1 shifted left 3, wire type 0) and 0x00. A negative value
             // is sign-extended to 64 bits, so -1 takes ten bytes as a varint.
             int x5 = ((global::System.Int32) obj.temp);
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(x5, dest);
             // Unknown fields captured on read are written again, after the known fields. A message
             // passing through keeps fields this model does not define.
@@ -104,7 +104,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             if (((object) obj).GetType() != typeof(global::dralelor.ReqGiantBossReward))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGiantBossReward), ((object) obj).GetType());
             int x5 = ((global::System.Int32) obj.temp);
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(x5, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
         }
@@ -202,43 +202,43 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             if (((object) obj).GetType() != typeof(global::dralelor.ReqGMTool))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGMTool), ((object) obj).GetType());
             global::dralelor.eGMToolType x2 = obj.tool_type;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // The wire number comes from this explicit mapping, not from the enum's underlying
             // value. Reordering eGMToolType members leaves the wire format unchanged, but a new
             // member needs a case here and in Read, or it throws.
             switch (x2)
             {
-                case global::dralelor.eGMToolType.END_ADD_GIVE_AP_POINT:
+                case global::dralelor.eGMToolType.GM_TOOL_TYPE_NONE:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                         break;
                     }
             
-                case global::dralelor.eGMToolType.END_ADD_GIVE_COUNT:
+                case global::dralelor.eGMToolType.GM_TOOL_TYPE_GIVE_TO_USER:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
                     }
             
-                case global::dralelor.eGMToolType.END_ACQUIRE_ACHIEVE:
+                case global::dralelor.eGMToolType.GM_TOOL_TYPE_GIVE_TO_NOW_CONNECTION_USER:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
                     }
             
-                case global::dralelor.eGMToolType.END_ADD_GIVE_COUNTABLE:
+                case global::dralelor.eGMToolType.GM_TOOL_TYPE_GIVE_TO_TIME_CONNECT_USER:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                         break;
                     }
             
-                case global::dralelor.eGMToolType.END_ACQUIRE_WORLD:
+                case global::dralelor.eGMToolType.GM_TOOL_TYPE_WRITE_NOTICE:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                         break;
                     }
             
-                case global::dralelor.eGMToolType.END_ACQUIRE_HERO:
+                case global::dralelor.eGMToolType.GM_TOOL_TYPE_END:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                         break;
@@ -252,66 +252,66 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                     break;
             }
             global::dralelor.eGMGiveType x4 = obj.give_type;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // Same rule for eGMGiveType: its ten members map to 0 through 9 in this order, and an
             // unmapped value throws after the header for field 2 is written.
             switch (x4)
             {
-                case global::dralelor.eGMGiveType.END_POTION:
+                case global::dralelor.eGMGiveType.GM_GIVE_TYPE_NONE:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                         break;
                     }
             
-                case global::dralelor.eGMGiveType.END_COMPONENT:
+                case global::dralelor.eGMGiveType.GM_GIVE_TYPE_DP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
                     }
             
-                case global::dralelor.eGMGiveType.END_STONE:
+                case global::dralelor.eGMGiveType.GM_GIVE_TYPE_BP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
                     }
             
-                case global::dralelor.eGMGiveType.END_MPOINT:
+                case global::dralelor.eGMGiveType.GM_GIVE_TYPE_GOLD:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                         break;
                     }
             
-                case global::dralelor.eGMGiveType.END_BONUS:
+                case global::dralelor.eGMGiveType.GM_GIVE_TYPE_CASH:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                         break;
                     }
             
-                case global::dralelor.eGMGiveType.END_ACHIEVE_COST:
+                case global::dralelor.eGMGiveType.GM_GIVE_TYPE_MATERIAL:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                         break;
                     }
             
-                case global::dralelor.eGMGiveType.END_IDB:
+                case global::dralelor.eGMGiveType.GM_GIVE_TYPE_ITEM:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                         break;
                     }
             
-                case global::dralelor.eGMGiveType.END_OPTION:
+                case global::dralelor.eGMGiveType.GM_GIVE_TYPE_HERO:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                         break;
                     }
             
-                case global::dralelor.eGMGiveType.END_GUILD_ATTENDANCE:
+                case global::dralelor.eGMGiveType.GM_GIVE_TYPE_ELEMENT:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                         break;
                     }
             
-                case global::dralelor.eGMGiveType.END_HERO_COMPOSE:
+                case global::dralelor.eGMGiveType.GM_GIVE_TYPE_END:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                         break;
@@ -324,10 +324,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             // give_code and give_count are sent even when zero, and a negative value costs ten
             // bytes.
             int x5 = ((global::System.Int32) obj.give_code);
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(x5, dest);
             int x6 = ((global::System.Int32) obj.give_count);
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(x6, dest);
             string x7 = obj.to_user_nick;
             // A null to_user_nick or message omits that field, and reading then leaves the
@@ -373,22 +373,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                             switch (v2)
                             {
                                 case 0:
-                                    x2 = global::dralelor.eGMToolType.END_ADD_GIVE_AP_POINT;
+                                    x2 = global::dralelor.eGMToolType.GM_TOOL_TYPE_NONE;
                                     break;
                                 case 1:
-                                    x2 = global::dralelor.eGMToolType.END_ADD_GIVE_COUNT;
+                                    x2 = global::dralelor.eGMToolType.GM_TOOL_TYPE_GIVE_TO_USER;
                                     break;
                                 case 2:
-                                    x2 = global::dralelor.eGMToolType.END_ACQUIRE_ACHIEVE;
+                                    x2 = global::dralelor.eGMToolType.GM_TOOL_TYPE_GIVE_TO_NOW_CONNECTION_USER;
                                     break;
                                 case 3:
-                                    x2 = global::dralelor.eGMToolType.END_ADD_GIVE_COUNTABLE;
+                                    x2 = global::dralelor.eGMToolType.GM_TOOL_TYPE_GIVE_TO_TIME_CONNECT_USER;
                                     break;
                                 case 4:
-                                    x2 = global::dralelor.eGMToolType.END_ACQUIRE_WORLD;
+                                    x2 = global::dralelor.eGMToolType.GM_TOOL_TYPE_WRITE_NOTICE;
                                     break;
                                 case 5:
-                                    x2 = global::dralelor.eGMToolType.END_ACQUIRE_HERO;
+                                    x2 = global::dralelor.eGMToolType.GM_TOOL_TYPE_END;
                                     break;
                                 default:
                                     // ThrowEnumException throws, so the break is never reached and
@@ -410,34 +410,34 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                             switch (v4)
                             {
                                 case 0:
-                                    x4 = global::dralelor.eGMGiveType.END_POTION;
+                                    x4 = global::dralelor.eGMGiveType.GM_GIVE_TYPE_NONE;
                                     break;
                                 case 1:
-                                    x4 = global::dralelor.eGMGiveType.END_COMPONENT;
+                                    x4 = global::dralelor.eGMGiveType.GM_GIVE_TYPE_DP;
                                     break;
                                 case 2:
-                                    x4 = global::dralelor.eGMGiveType.END_STONE;
+                                    x4 = global::dralelor.eGMGiveType.GM_GIVE_TYPE_BP;
                                     break;
                                 case 3:
-                                    x4 = global::dralelor.eGMGiveType.END_MPOINT;
+                                    x4 = global::dralelor.eGMGiveType.GM_GIVE_TYPE_GOLD;
                                     break;
                                 case 4:
-                                    x4 = global::dralelor.eGMGiveType.END_BONUS;
+                                    x4 = global::dralelor.eGMGiveType.GM_GIVE_TYPE_CASH;
                                     break;
                                 case 5:
-                                    x4 = global::dralelor.eGMGiveType.END_ACHIEVE_COST;
+                                    x4 = global::dralelor.eGMGiveType.GM_GIVE_TYPE_MATERIAL;
                                     break;
                                 case 6:
-                                    x4 = global::dralelor.eGMGiveType.END_IDB;
+                                    x4 = global::dralelor.eGMGiveType.GM_GIVE_TYPE_ITEM;
                                     break;
                                 case 7:
-                                    x4 = global::dralelor.eGMGiveType.END_OPTION;
+                                    x4 = global::dralelor.eGMGiveType.GM_GIVE_TYPE_HERO;
                                     break;
                                 case 8:
-                                    x4 = global::dralelor.eGMGiveType.END_GUILD_ATTENDANCE;
+                                    x4 = global::dralelor.eGMGiveType.GM_GIVE_TYPE_ELEMENT;
                                     break;
                                 case 9:
-                                    x4 = global::dralelor.eGMGiveType.END_HERO_COMPOSE;
+                                    x4 = global::dralelor.eGMGiveType.GM_GIVE_TYPE_END;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(global::dralelor.eGMGiveType), v4);
@@ -509,7 +509,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             if (((object) obj).GetType() != typeof(global::dralelor.ReqGuildAccept))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildAccept), ((object) obj).GetType());
             long x3 = ((global::System.Int64) obj.user_sn);
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(x3, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
         }
@@ -620,7 +620,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             if (((object) obj).GetType() != typeof(global::dralelor.ReqGuildEventInfo))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventInfo), ((object) obj).GetType());
             int x5 = ((global::System.Int32) obj.temp);
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(x5, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
         }
@@ -665,7 +665,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             if (((object) obj).GetType() != typeof(global::dralelor.ReqGuildEventPartyInfo))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventPartyInfo), ((object) obj).GetType());
             int x5 = ((global::System.Int32) obj.temp);
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(x5, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
         }
@@ -710,7 +710,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             if (((object) obj).GetType() != typeof(global::dralelor.ReqGuildEventPvPHistory))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventPvPHistory), ((object) obj).GetType());
             long x3 = ((global::System.Int64) obj.guild_event_sn);
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(x3, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
         }
@@ -756,10 +756,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             if (((object) obj).GetType() != typeof(global::dralelor.ReqGuildEventPvPMatching))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventPvPMatching), ((object) obj).GetType());
             long x3 = ((global::System.Int64) obj.guild_event_sn);
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(x3, dest);
             bool x4 = ((global::System.Boolean) obj.is_change);
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(x4, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
         }
@@ -813,24 +813,24 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             if (((object) obj).GetType() != typeof(global::dralelor.ReqGuildEventPvPResult))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventPvPResult), ((object) obj).GetType());
             global::dralelor.eGuildEventPvPResult x1 = obj.result;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // END_WIN, END_LOSE and END_DRAW map to 0, 1 and 2 by position in this switch, not by
             // their underlying values. Any other value throws.
             switch (x1)
             {
-                case global::dralelor.eGuildEventPvPResult.END_WIN:
+                case global::dralelor.eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_TIE:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                         break;
                     }
             
-                case global::dralelor.eGuildEventPvPResult.END_LOSE:
+                case global::dralelor.eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_WIN:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
                     }
             
-                case global::dralelor.eGuildEventPvPResult.END_DRAW:
+                case global::dralelor.eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_LOSE:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
@@ -843,10 +843,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             // Both HP totals are always written, so a zero total still costs two bytes and a
             // negative one eleven.
             int x3 = ((global::System.Int32) obj.my_hero_total_hp);
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(x3, dest);
             int x4 = ((global::System.Int32) obj.vs_hero_total_hp);
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(x4, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
         }
@@ -874,13 +874,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                             switch (v1)
                             {
                                 case 0:
-                                    x1 = global::dralelor.eGuildEventPvPResult.END_WIN;
+                                    x1 = global::dralelor.eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_TIE;
                                     break;
                                 case 1:
-                                    x1 = global::dralelor.eGuildEventPvPResult.END_LOSE;
+                                    x1 = global::dralelor.eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_WIN;
                                     break;
                                 case 2:
-                                    x1 = global::dralelor.eGuildEventPvPResult.END_DRAW;
+                                    x1 = global::dralelor.eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_LOSE;
                                     break;
                                 default:
                                     // This throws, so result is never set to an unmapped value.

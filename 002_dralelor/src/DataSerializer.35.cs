@@ -9,10 +9,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqItemEnchant), obj.GetType());
         }
         long itemSn = obj.item_sn;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(itemSn, dest);
         long resourceItemSn = obj.resource_item_sn;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(resourceItemSn, dest);
         // Re-emits any unknown fields captured on read, so round-tripping preserves them.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -63,15 +63,15 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqItemEquip), obj.GetType());
         }
         long heroSn = obj.hero_sn;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(heroSn, dest);
         long itemSn = obj.item_sn;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(itemSn, dest);
         // Enum values are mapped to fixed wire numbers one by one: Head 0, Body 1, LeftWeapon 2,
         // RightWeapon 3, Sash 4, Jewelry 5, Nuts 6.
         dralelor.eEquipSlot slot = obj.slot;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         dralelor.eEquipSlot current = slot;
         if (current != dralelor.eEquipSlot.eEquipHead) {
             if (current != dralelor.eEquipSlot.eEquipBody) {
@@ -79,7 +79,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                     if (current != dralelor.eEquipSlot.eEquipRightWeapon) {
                         if (current != dralelor.eEquipSlot.eEquipSash) {
                             if (current != dralelor.eEquipSlot.eEquipJewelry) {
-                                if (current == dralelor.eEquipSlot.eEquipNuts) {
+                                if (current == dralelor.eEquipSlot.EQUIP_SLOT_END) {
                                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                                 } else {
                                     // Any other value throws after the field header is already
@@ -134,7 +134,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                                         if (rawSlot != 4) {
                                             if (rawSlot != 5) {
                                                 if (rawSlot == 6) {
-                                                    slot = dralelor.eEquipSlot.eEquipNuts;
+                                                    slot = dralelor.eEquipSlot.EQUIP_SLOT_END;
                                                 } else {
                                                     source.ThrowEnumException(typeof(dralelor.eEquipSlot), rawSlot);
                                                 }
@@ -190,10 +190,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqItemForward), obj.GetType());
         }
         long sourceHeroSn = obj.source_hero_sn;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(sourceHeroSn, dest);
         dralelor.eEquipSlot slot = obj.slot;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         dralelor.eEquipSlot current = slot;
         if (current != dralelor.eEquipSlot.eEquipHead) {
             if (current != dralelor.eEquipSlot.eEquipBody) {
@@ -201,7 +201,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                     if (current != dralelor.eEquipSlot.eEquipRightWeapon) {
                         if (current != dralelor.eEquipSlot.eEquipSash) {
                             if (current != dralelor.eEquipSlot.eEquipJewelry) {
-                                if (current == dralelor.eEquipSlot.eEquipNuts) {
+                                if (current == dralelor.eEquipSlot.EQUIP_SLOT_END) {
                                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                                 } else {
                                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, slot);
@@ -225,10 +225,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
         long targetHeroSn = obj.target_hero_sn;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(targetHeroSn, dest);
         dralelor.eEquipSlot targetSlot = obj.target_slot;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         // Reuses the same local for the target slot; the throw below reports targetSlot so the
         // error names the right value.
         current = targetSlot;
@@ -238,7 +238,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                     if (current != dralelor.eEquipSlot.eEquipRightWeapon) {
                         if (current != dralelor.eEquipSlot.eEquipSash) {
                             if (current != dralelor.eEquipSlot.eEquipJewelry) {
-                                if (current == dralelor.eEquipSlot.eEquipNuts) {
+                                if (current == dralelor.eEquipSlot.EQUIP_SLOT_END) {
                                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                                 } else {
                                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, targetSlot);
@@ -291,7 +291,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                                             if (rawSlot != 4) {
                                                 if (rawSlot != 5) {
                                                     if (rawSlot == 6) {
-                                                        slot = dralelor.eEquipSlot.eEquipNuts;
+                                                        slot = dralelor.eEquipSlot.EQUIP_SLOT_END;
                                                     } else {
                                                         source.ThrowEnumException(typeof(dralelor.eEquipSlot), rawSlot);
                                                     }
@@ -337,7 +337,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                                     if (rawSlot != 4) {
                                         if (rawSlot != 5) {
                                             if (rawSlot == 6) {
-                                                slot = dralelor.eEquipSlot.eEquipNuts;
+                                                slot = dralelor.eEquipSlot.EQUIP_SLOT_END;
                                             } else {
                                                 source.ThrowEnumException(typeof(dralelor.eEquipSlot), rawSlot);
                                             }
@@ -384,7 +384,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqItemRetryEnchant), obj.GetType());
         }
         long itemSn = obj.item_sn;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(itemSn, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -420,12 +420,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqItemUnEquip), obj.GetType());
         }
         long heroSn = obj.hero_sn;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(heroSn, dest);
         // Slot mapping here matches the equip and forward writers; changing one without the others
         // breaks compatibility.
         dralelor.eEquipSlot slot = obj.slot;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         dralelor.eEquipSlot current = slot;
         if (current != dralelor.eEquipSlot.eEquipHead) {
             if (current != dralelor.eEquipSlot.eEquipBody) {
@@ -433,7 +433,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                     if (current != dralelor.eEquipSlot.eEquipRightWeapon) {
                         if (current != dralelor.eEquipSlot.eEquipSash) {
                             if (current != dralelor.eEquipSlot.eEquipJewelry) {
-                                if (current == dralelor.eEquipSlot.eEquipNuts) {
+                                if (current == dralelor.eEquipSlot.EQUIP_SLOT_END) {
                                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                                 } else {
                                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, slot);
@@ -482,7 +482,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                                     if (rawSlot != 4) {
                                         if (rawSlot != 5) {
                                             if (rawSlot == 6) {
-                                                slot = dralelor.eEquipSlot.eEquipNuts;
+                                                slot = dralelor.eEquipSlot.EQUIP_SLOT_END;
                                             } else {
                                                 source.ThrowEnumException(typeof(dralelor.eEquipSlot), rawSlot);
                                             }
@@ -541,10 +541,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Ints use plain varint encoding, so a negative version or OS type takes ten bytes.
         int clientVersion = obj.client_version;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(clientVersion, dest);
         int osType = obj.os_type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(osType, dest);
         string osVersion = obj.os_version;
         if (osVersion != null) {
@@ -554,13 +554,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // User type maps Early1 0, Early2 1, GameCenter 2, MS3Account 3, Early3 4; anything else
         // throws.
         dralelor.eUserType userType = obj.user_type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         dralelor.eUserType currentUserType = userType;
         if (currentUserType != dralelor.eUserType.kEarly1) {
             if (currentUserType != dralelor.eUserType.kEarly2) {
                 if (currentUserType != dralelor.eUserType.kGameCenter) {
                     if (currentUserType != dralelor.eUserType.kMS3Account) {
-                        if (currentUserType == dralelor.eUserType.KEarly3) {
+                        if (currentUserType == dralelor.eUserType.USER_TYPE_GOOGLE_PLUS) {
                             ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         } else {
                             ProtoBuf.ProtoWriter.ThrowEnumException(dest, userType);
@@ -585,7 +585,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // Market maps Guest 1 through Naver 11 with no value 0, so a zero-valued enum member, if
         // one exists, would throw here.
         dralelor.eProviderType loginMarket = obj.login_market;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
         dralelor.eProviderType currentMarket = loginMarket;
         if (currentMarket != dralelor.eProviderType.kGuest) {
             if (currentMarket != dralelor.eProviderType.kIosStore) {
@@ -634,12 +634,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         }
         // First-type maps Nor 0, Ios 1, Animation 2, Help 3.
         dralelor.eUserFirstType userFirstType = obj.user_first_type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
         dralelor.eUserFirstType currentFirstType = userFirstType;
         if (currentFirstType != dralelor.eUserFirstType.Nor) {
             if (currentFirstType != dralelor.eUserFirstType.Ios) {
                 if (currentFirstType != dralelor.eUserFirstType.Animation) {
-                    if (currentFirstType == dralelor.eUserFirstType.Help) {
+                    if (currentFirstType == dralelor.eUserFirstType.USER_FIRST_TYPE_JAPAN_JALMEVIK) {
                         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     } else {
                         ProtoBuf.ProtoWriter.ThrowEnumException(dest, userFirstType);

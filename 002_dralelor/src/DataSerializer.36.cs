@@ -128,23 +128,23 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         int num4 = source.ReadInt32();
                         if (num4 == 0)
                         {
-                            eUserTypeTmp = dralelor.eUserType.USER_TYPE_DEVELOP;
+                            eUserTypeTmp = dralelor.eUserType.USER_TYPE_DEVELOPER;
                         }
                         else if (num4 == 1)
                         {
-                            eUserTypeTmp = dralelor.eUserType.USER_TYPE_ALPHA;
+                            eUserTypeTmp = dralelor.eUserType.USER_TYPE_FENVIRIO;
                         }
                         else if (num4 == 2)
                         {
-                            eUserTypeTmp = dralelor.eUserType.USER_TYPE_BETA;
+                            eUserTypeTmp = dralelor.eUserType.USER_TYPE_GUEST;
                         }
                         else if (num4 == 3)
                         {
-                            eUserTypeTmp = dralelor.eUserType.USER_TYPE_RELEASE;
+                            eUserTypeTmp = dralelor.eUserType.USER_TYPE_FACEBOOK;
                         }
                         else if (num4 == 4)
                         {
-                            eUserTypeTmp = dralelor.eUserType.USER_TYPE_BLIND;
+                            eUserTypeTmp = dralelor.eUserType.USER_TYPE_GOOGLE_PLUS;
                         }
                         else
                         {
@@ -245,19 +245,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         // writer, which uses the same numbers.
                         if (num6 == 0)
                         {
-                            eUserFirstTypeTmp = dralelor.eUserFirstType.USER_FIRST_TYPE_SECOND;
+                            eUserFirstTypeTmp = dralelor.eUserFirstType.USER_FIRST_TYPE_FENVIRIO;
                         }
                         else if (num6 == 1)
                         {
-                            eUserFirstTypeTmp = dralelor.eUserFirstType.USER_FIRST_TYPE_FIRST;
+                            eUserFirstTypeTmp = dralelor.eUserFirstType.USER_FIRST_TYPE_DEVELOPER;
                         }
                         else if (num6 == 2)
                         {
-                            eUserFirstTypeTmp = dralelor.eUserFirstType.USER_FIRST_TYPE_THIRD;
+                            eUserFirstTypeTmp = dralelor.eUserFirstType.USER_FIRST_TYPE_KAKAO;
                         }
                         else if (num6 == 3)
                         {
-                            eUserFirstTypeTmp = dralelor.eUserFirstType.USER_FIRST_TYPE_FOURTH;
+                            eUserFirstTypeTmp = dralelor.eUserFirstType.USER_FIRST_TYPE_JAPAN_JALMEVIK;
                         }
                         else
                         {
@@ -341,7 +341,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqLoginEventList), instance.GetType());
         }
         int num = instance.temp;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // Unknown fields captured on read are written back after the known ones, so data passed
         // through this message is not lost.
@@ -400,10 +400,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // bit_flag goes out as an Int32 varint. A value with the top bit set is negative, so it
         // costs ten bytes on the wire, but it comes back the same through ReadInt32.
         int bit_flag = instance.bit_flag;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(bit_flag, dest);
         int floor = instance.floor;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(floor, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -472,24 +472,24 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqMyAge), instance.GetType());
         }
         dralelor.eMyAgeType type = instance.type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         dralelor.eMyAgeType eMyAgeType = type;
         // The enum is mapped to explicit wire numbers instead of being cast, so renumbering the C#
         // enum does not change the protocol. Any value outside the four members throws before the
         // number is written, which leaves the field header already in the output.
-        if (eMyAgeType == dralelor.eMyAgeType.AGE_TYPE_UNKNOWN)
+        if (eMyAgeType == dralelor.eMyAgeType.MY_AGE_TYPE_NONE)
         {
             ProtoWriter.WriteInt32(0, dest);
         }
-        else if (eMyAgeType == dralelor.eMyAgeType.AGE_TYPE_OVER_16)
+        else if (eMyAgeType == dralelor.eMyAgeType.MY_AGE_TYPE_LESS_THAN_16)
         {
             ProtoWriter.WriteInt32(1, dest);
         }
-        else if (eMyAgeType == dralelor.eMyAgeType.AGE_TYPE_UNDER_16)
+        else if (eMyAgeType == dralelor.eMyAgeType.MY_AGE_TYPE_BETWEEN_16_OR_19)
         {
             ProtoWriter.WriteInt32(2, dest);
         }
-        else if (eMyAgeType == dralelor.eMyAgeType.AGE_TYPE_NO_ANSWER)
+        else if (eMyAgeType == dralelor.eMyAgeType.MY_AGE_TYPE_MORE_THAN_20)
         {
             ProtoWriter.WriteInt32(3, dest);
         }
@@ -531,19 +531,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 int num2 = source.ReadInt32();
                 if (num2 == 0)
                 {
-                    eMyAgeTypeTmp = dralelor.eMyAgeType.AGE_TYPE_UNKNOWN;
+                    eMyAgeTypeTmp = dralelor.eMyAgeType.MY_AGE_TYPE_NONE;
                 }
                 else if (num2 == 1)
                 {
-                    eMyAgeTypeTmp = dralelor.eMyAgeType.AGE_TYPE_OVER_16;
+                    eMyAgeTypeTmp = dralelor.eMyAgeType.MY_AGE_TYPE_LESS_THAN_16;
                 }
                 else if (num2 == 2)
                 {
-                    eMyAgeTypeTmp = dralelor.eMyAgeType.AGE_TYPE_UNDER_16;
+                    eMyAgeTypeTmp = dralelor.eMyAgeType.MY_AGE_TYPE_BETWEEN_16_OR_19;
                 }
                 else if (num2 == 3)
                 {
-                    eMyAgeTypeTmp = dralelor.eMyAgeType.AGE_TYPE_NO_ANSWER;
+                    eMyAgeTypeTmp = dralelor.eMyAgeType.MY_AGE_TYPE_MORE_THAN_20;
                 }
                 else
                 {
@@ -571,7 +571,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqMyGuildInfo), instance.GetType());
         }
         int num = instance.temp;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -625,7 +625,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqNewEventCount), instance.GetType());
         }
         int num = instance.temp;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -679,7 +679,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqNotice), instance.GetType());
         }
         int num = instance.temp;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -736,38 +736,38 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // The serial numbers are 64-bit and use WriteInt64. Switching to Int32 would truncate them
         // and change the wire size.
         long hero_sn = instance.hero_sn;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(hero_sn, dest);
         dralelor.eEquipSlot slot = instance.slot;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         dralelor.eEquipSlot eEquipSlot = slot;
         // The valid slots are wire numbers 0 to 6, with EQUIP_SLOT_UNKNOWN as 0. Any other enum
         // value throws after the header of field 2 has been written.
-        if (eEquipSlot == dralelor.eEquipSlot.EQUIP_SLOT_UNKNOWN)
+        if (eEquipSlot == dralelor.eEquipSlot.EQUIP_SLOT_NONE)
         {
             ProtoWriter.WriteInt32(0, dest);
         }
-        else if (eEquipSlot == dralelor.eEquipSlot.EQUIP_SLOT_1)
+        else if (eEquipSlot == dralelor.eEquipSlot.EQUIP_SLOT_RELIC)
         {
             ProtoWriter.WriteInt32(1, dest);
         }
-        else if (eEquipSlot == dralelor.eEquipSlot.EQUIP_SLOT_2)
+        else if (eEquipSlot == dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING1)
         {
             ProtoWriter.WriteInt32(2, dest);
         }
-        else if (eEquipSlot == dralelor.eEquipSlot.EQUIP_SLOT_3)
+        else if (eEquipSlot == dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING2)
         {
             ProtoWriter.WriteInt32(3, dest);
         }
-        else if (eEquipSlot == dralelor.eEquipSlot.EQUIP_SLOT_4)
+        else if (eEquipSlot == dralelor.eEquipSlot.EQUIP_SLOT_RING1)
         {
             ProtoWriter.WriteInt32(4, dest);
         }
-        else if (eEquipSlot == dralelor.eEquipSlot.EQUIP_SLOT_5)
+        else if (eEquipSlot == dralelor.eEquipSlot.EQUIP_SLOT_RING2)
         {
             ProtoWriter.WriteInt32(5, dest);
         }
-        else if (eEquipSlot == dralelor.eEquipSlot.EQUIP_SLOT_6)
+        else if (eEquipSlot == dralelor.eEquipSlot.EQUIP_SLOT_END)
         {
             ProtoWriter.WriteInt32(6, dest);
         }
@@ -776,7 +776,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.ThrowEnumException(dest, eEquipSlot);
         }
         long material_hero_sn = instance.material_hero_sn;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt64(material_hero_sn, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -827,31 +827,31 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         int num3 = source.ReadInt32();
                         if (num3 == 0)
                         {
-                            eEquipSlotTmp = dralelor.eEquipSlot.EQUIP_SLOT_UNKNOWN;
+                            eEquipSlotTmp = dralelor.eEquipSlot.EQUIP_SLOT_NONE;
                         }
                         else if (num3 == 1)
                         {
-                            eEquipSlotTmp = dralelor.eEquipSlot.EQUIP_SLOT_1;
+                            eEquipSlotTmp = dralelor.eEquipSlot.EQUIP_SLOT_RELIC;
                         }
                         else if (num3 == 2)
                         {
-                            eEquipSlotTmp = dralelor.eEquipSlot.EQUIP_SLOT_2;
+                            eEquipSlotTmp = dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING1;
                         }
                         else if (num3 == 3)
                         {
-                            eEquipSlotTmp = dralelor.eEquipSlot.EQUIP_SLOT_3;
+                            eEquipSlotTmp = dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING2;
                         }
                         else if (num3 == 4)
                         {
-                            eEquipSlotTmp = dralelor.eEquipSlot.EQUIP_SLOT_4;
+                            eEquipSlotTmp = dralelor.eEquipSlot.EQUIP_SLOT_RING1;
                         }
                         else if (num3 == 5)
                         {
-                            eEquipSlotTmp = dralelor.eEquipSlot.EQUIP_SLOT_5;
+                            eEquipSlotTmp = dralelor.eEquipSlot.EQUIP_SLOT_RING2;
                         }
                         else if (num3 == 6)
                         {
-                            eEquipSlotTmp = dralelor.eEquipSlot.EQUIP_SLOT_6;
+                            eEquipSlotTmp = dralelor.eEquipSlot.EQUIP_SLOT_END;
                         }
                         else
                         {
@@ -893,7 +893,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqPartyInfo), instance.GetType());
         }
         int party_no = instance.party_no;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(party_no, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -963,30 +963,30 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteString(pw, dest);
         }
         int client_version = instance.client_version;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(client_version, dest);
         dralelor.eUserType user_type = instance.user_type;
         // user_type uses the same wire numbers as the ReqLogin reader, 0 to 4. Any other value
         // throws.
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         dralelor.eUserType eUserType = user_type;
-        if (eUserType == dralelor.eUserType.USER_TYPE_DEVELOP)
+        if (eUserType == dralelor.eUserType.USER_TYPE_DEVELOPER)
         {
             ProtoWriter.WriteInt32(0, dest);
         }
-        else if (eUserType == dralelor.eUserType.USER_TYPE_ALPHA)
+        else if (eUserType == dralelor.eUserType.USER_TYPE_FENVIRIO)
         {
             ProtoWriter.WriteInt32(1, dest);
         }
-        else if (eUserType == dralelor.eUserType.USER_TYPE_BETA)
+        else if (eUserType == dralelor.eUserType.USER_TYPE_GUEST)
         {
             ProtoWriter.WriteInt32(2, dest);
         }
-        else if (eUserType == dralelor.eUserType.USER_TYPE_RELEASE)
+        else if (eUserType == dralelor.eUserType.USER_TYPE_FACEBOOK)
         {
             ProtoWriter.WriteInt32(3, dest);
         }
-        else if (eUserType == dralelor.eUserType.USER_TYPE_BLIND)
+        else if (eUserType == dralelor.eUserType.USER_TYPE_GOOGLE_PLUS)
         {
             ProtoWriter.WriteInt32(4, dest);
         }
@@ -1009,21 +1009,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         dralelor.eUserFirstType user_first_type = instance.user_first_type;
         // The wire numbers here must match the reader's out-of-order mapping, in which SECOND is 0
         // and FIRST is 1.
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         dralelor.eUserFirstType eUserFirstType = user_first_type;
-        if (eUserFirstType == dralelor.eUserFirstType.USER_FIRST_TYPE_SECOND)
+        if (eUserFirstType == dralelor.eUserFirstType.USER_FIRST_TYPE_FENVIRIO)
         {
             ProtoWriter.WriteInt32(0, dest);
         }
-        else if (eUserFirstType == dralelor.eUserFirstType.USER_FIRST_TYPE_FIRST)
+        else if (eUserFirstType == dralelor.eUserFirstType.USER_FIRST_TYPE_DEVELOPER)
         {
             ProtoWriter.WriteInt32(1, dest);
         }
-        else if (eUserFirstType == dralelor.eUserFirstType.USER_FIRST_TYPE_THIRD)
+        else if (eUserFirstType == dralelor.eUserFirstType.USER_FIRST_TYPE_KAKAO)
         {
             ProtoWriter.WriteInt32(2, dest);
         }
-        else if (eUserFirstType == dralelor.eUserFirstType.USER_FIRST_TYPE_FOURTH)
+        else if (eUserFirstType == dralelor.eUserFirstType.USER_FIRST_TYPE_JAPAN_JALMEVIK)
         {
             ProtoWriter.WriteInt32(3, dest);
         }

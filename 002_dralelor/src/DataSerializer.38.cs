@@ -6,23 +6,23 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // Provider type is always written, even for the default enum value, so the reader always
         // sees field 1 when the object came from this writer.
         dralelor.eProviderType val = instance.provider_type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Each enum member maps to a fixed wire number, 1 through 11. These numbers are the
         // contract with the other side, so renumbering or reordering enum members must leave these
         // literals unchanged. A value outside the listed members, including 0 when 0 is not a
         // member, throws instead of writing an unknown number.
         switch (val) {
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_MARKET: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_MOL: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_ONenet: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_ONESTORE: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_ONessBoss: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_SAMSUNG: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_GOOGLE_AMAZON: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_IOS_APPLE: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_MOBILEIX: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_UPLUS: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_APPSTORE: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_IOS: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_TSTORE: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_KT: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_UPLUS: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_ANDROID: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_SAMSUNG: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_NSTORE: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_AFRICA_TV: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_KAKAO: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_AMAZON: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_END: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
         }
         // Null strings are skipped, so an absent field and a null property are the same on the
@@ -47,7 +47,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // even when false or zero.
         bool flag;
         flag = instance.is_more_ios61;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
         tmp = instance.app_code;
         if(tmp != null) {
@@ -56,7 +56,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         }
         int value;
         value = instance.is_test_pay;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         tmp = instance.tracking_code;
         if(tmp != null) {
@@ -97,17 +97,17 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                     // value.
                     tmp = (dralelor.eProviderType)source.ReadInt32();
                     switch((int)tmp) {
-                        case 1: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_MARKET; break;
-                        case 2: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_MOL; break;
-                        case 3: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_ONenet; break;
-                        case 4: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_ONESTORE; break;
-                        case 5: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_ONessBoss; break;
-                        case 6: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_SAMSUNG; break;
-                        case 7: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_GOOGLE_AMAZON; break;
-                        case 8: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_IOS_APPLE; break;
-                        case 9: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_MOBILEIX; break;
-                        case 10: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_UPLUS; break;
-                        case 11: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_APPSTORE; break;
+                        case 1: tmp = dralelor.eProviderType.PROVIDER_TYPE_IOS; break;
+                        case 2: tmp = dralelor.eProviderType.PROVIDER_TYPE_TSTORE; break;
+                        case 3: tmp = dralelor.eProviderType.PROVIDER_TYPE_KT; break;
+                        case 4: tmp = dralelor.eProviderType.PROVIDER_TYPE_UPLUS; break;
+                        case 5: tmp = dralelor.eProviderType.PROVIDER_TYPE_ANDROID; break;
+                        case 6: tmp = dralelor.eProviderType.PROVIDER_TYPE_SAMSUNG; break;
+                        case 7: tmp = dralelor.eProviderType.PROVIDER_TYPE_NSTORE; break;
+                        case 8: tmp = dralelor.eProviderType.PROVIDER_TYPE_AFRICA_TV; break;
+                        case 9: tmp = dralelor.eProviderType.PROVIDER_TYPE_KAKAO; break;
+                        case 10: tmp = dralelor.eProviderType.PROVIDER_TYPE_AMAZON; break;
+                        case 11: tmp = dralelor.eProviderType.PROVIDER_TYPE_END; break;
                         default: source.ThrowEnumException(typeof(dralelor.eProviderType), (int)tmp); break;
                     }
                     instance.provider_type = tmp;
@@ -169,19 +169,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // Uses the same provider numbering as the purchase request, 1 to 11. Both tables must
         // change together, or one message will accept a provider that the other rejects.
         dralelor.eProviderType val = instance.provider_type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (val) {
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_MARKET: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_MOL: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_ONenet: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_ONESTORE: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_ONessBoss: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_SAMSUNG: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_GOOGLE_AMAZON: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_IOS_APPLE: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_MOBILEIX: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_UPLUS: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_APPSTORE: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_IOS: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_TSTORE: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_KT: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_UPLUS: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_ANDROID: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_SAMSUNG: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_NSTORE: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_AFRICA_TV: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_KAKAO: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_AMAZON: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_END: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
         }
         // Only fields 1 to 4 exist here. A purchase request decoded as this type keeps fields 5 to
@@ -217,17 +217,17 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                     // Unknown provider numbers throw here just as in the other provider-based
                     // messages.
                     switch((int)tmp) {
-                        case 1: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_MARKET; break;
-                        case 2: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_MOL; break;
-                        case 3: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_ONenet; break;
-                        case 4: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_ONESTORE; break;
-                        case 5: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_ONessBoss; break;
-                        case 6: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_SAMSUNG; break;
-                        case 7: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_GOOGLE_AMAZON; break;
-                        case 8: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_IOS_APPLE; break;
-                        case 9: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_MOBILEIX; break;
-                        case 10: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_UPLUS; break;
-                        case 11: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_APPSTORE; break;
+                        case 1: tmp = dralelor.eProviderType.PROVIDER_TYPE_IOS; break;
+                        case 2: tmp = dralelor.eProviderType.PROVIDER_TYPE_TSTORE; break;
+                        case 3: tmp = dralelor.eProviderType.PROVIDER_TYPE_KT; break;
+                        case 4: tmp = dralelor.eProviderType.PROVIDER_TYPE_UPLUS; break;
+                        case 5: tmp = dralelor.eProviderType.PROVIDER_TYPE_ANDROID; break;
+                        case 6: tmp = dralelor.eProviderType.PROVIDER_TYPE_SAMSUNG; break;
+                        case 7: tmp = dralelor.eProviderType.PROVIDER_TYPE_NSTORE; break;
+                        case 8: tmp = dralelor.eProviderType.PROVIDER_TYPE_AFRICA_TV; break;
+                        case 9: tmp = dralelor.eProviderType.PROVIDER_TYPE_KAKAO; break;
+                        case 10: tmp = dralelor.eProviderType.PROVIDER_TYPE_AMAZON; break;
+                        case 11: tmp = dralelor.eProviderType.PROVIDER_TYPE_END; break;
                         default: source.ThrowEnumException(typeof(dralelor.eProviderType), (int)tmp); break;
                     }
                     instance.provider_type = tmp;
@@ -259,19 +259,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         if(instance.GetType() != typeof(dralelor.ReqShopInappBuyKey)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqShopInappBuyKey), instance.GetType());
         // Provider numbering is shared with the other two purchase messages.
         dralelor.eProviderType val = instance.provider_type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (val) {
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_MARKET: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_MOL: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_ONenet: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_ONESTORE: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_ONessBoss: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_SAMSUNG: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_GOOGLE_AMAZON: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_IOS_APPLE: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_MOBILEIX: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_UPLUS: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-            case dralelor.eProviderType.P3PROVIDER_TYPE_APPSTORE: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_IOS: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_TSTORE: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_KT: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_UPLUS: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_ANDROID: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_SAMSUNG: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_NSTORE: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_AFRICA_TV: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_KAKAO: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_AMAZON: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+            case dralelor.eProviderType.PROVIDER_TYPE_END: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
         }
         string tmp = instance.product_id;
@@ -290,17 +290,17 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                     tmp = (dralelor.eProviderType)source.ReadInt32();
                     // Same 1 to 11 validation as the other purchase messages.
                     switch((int)tmp) {
-                        case 1: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_MARKET; break;
-                        case 2: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_MOL; break;
-                        case 3: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_ONenet; break;
-                        case 4: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_ONESTORE; break;
-                        case 5: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_ONessBoss; break;
-                        case 6: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_SAMSUNG; break;
-                        case 7: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_GOOGLE_AMAZON; break;
-                        case 8: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_IOS_APPLE; break;
-                        case 9: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_MOBILEIX; break;
-                        case 10: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_ANDROID_UPLUS; break;
-                        case 11: tmp = dralelor.eProviderType.P3PROVIDER_TYPE_APPSTORE; break;
+                        case 1: tmp = dralelor.eProviderType.PROVIDER_TYPE_IOS; break;
+                        case 2: tmp = dralelor.eProviderType.PROVIDER_TYPE_TSTORE; break;
+                        case 3: tmp = dralelor.eProviderType.PROVIDER_TYPE_KT; break;
+                        case 4: tmp = dralelor.eProviderType.PROVIDER_TYPE_UPLUS; break;
+                        case 5: tmp = dralelor.eProviderType.PROVIDER_TYPE_ANDROID; break;
+                        case 6: tmp = dralelor.eProviderType.PROVIDER_TYPE_SAMSUNG; break;
+                        case 7: tmp = dralelor.eProviderType.PROVIDER_TYPE_NSTORE; break;
+                        case 8: tmp = dralelor.eProviderType.PROVIDER_TYPE_AFRICA_TV; break;
+                        case 9: tmp = dralelor.eProviderType.PROVIDER_TYPE_KAKAO; break;
+                        case 10: tmp = dralelor.eProviderType.PROVIDER_TYPE_AMAZON; break;
+                        case 11: tmp = dralelor.eProviderType.PROVIDER_TYPE_END; break;
                         default: source.ThrowEnumException(typeof(dralelor.eProviderType), (int)tmp); break;
                     }
                     instance.provider_type = tmp;
@@ -324,7 +324,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         if(instance.GetType() != typeof(dralelor.ReqShopList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqShopList), instance.GetType());
         int temp;
         temp = instance.temp;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(temp, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -355,17 +355,17 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         if(instance.GetType() != typeof(dralelor.ReqShopSell)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqShopSell), instance.GetType());
         int itemCode;
         itemCode = instance.item_code;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(itemCode, dest);
         int itemCount;
         itemCount = instance.item_count;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(itemCount, dest);
         // The 64-bit value must be read back with ReadInt64. Narrowing it to 32 bits on either
         // side would truncate serial numbers larger than int range.
         long itemSn;
         itemSn = instance.item_sn;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(itemSn, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -405,36 +405,36 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // dream gate variant is 14, giving 15 accepted values. Because 0 is a valid member, a
         // default-initialised tower type serialises without error.
         dralelor.eTowerType val = instance.tower_type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Values outside the 15 listed members throw. A new tower must be added here and in the
         // matching reader with the same number.
         switch (val) {
-            case dralelor.eTowerType.P3TOWER_TYPE_CHALLENGE: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-            case dralelor.eTowerType.P3TOWER_TYPE_GERA: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-            case dralelor.eTowerType.P3TOWER_TYPE_MERMO: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-            case dralelor.eTowerType.P3TOWER_TYPE_CRATA: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-            case dralelor.eTowerType.P3TOWER_TYPE_GARBOA: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-            case dralelor.eTowerType.P3TOWER_TYPE_MACCA: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-            case dralelor.eTowerType.P3TOWER_TYPE_KIKIMORA: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-            case dralelor.eTowerType.P3TOWER_TYPE_RUBAU: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-            case dralelor.eTowerType.P3TOWER_TYPE_VALAQ: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-            case dralelor.eTowerType.P3TOWER_TYPE_MASTER: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-            case dralelor.eTowerType.P3TOWER_TYPE_ISAAC: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-            case dralelor.eTowerType.P3TOWER_TYPE_MULM: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-            case dralelor.eTowerType.P3TOWER_TYPE_NEPHIS: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-            case dralelor.eTowerType.P3TOWER_TYPE_GATE_OF_DREAM: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-            case dralelor.eTowerType.P3TOWER_TYPE_GATE_OF_DREAM_TAK_TAK: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+            case dralelor.eTowerType.TOWER_TYPE_NONE: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+            case dralelor.eTowerType.TOWER_TYPE_PRINCESS: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case dralelor.eTowerType.TOWER_TYPE_ELITE: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case dralelor.eTowerType.TOWER_TYPE_EVENT: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case dralelor.eTowerType.TOWER_TYPE_PVP: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+            case dralelor.eTowerType.TOWER_TYPE_BOSS: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+            case dralelor.eTowerType.TOWER_TYPE_WEEK: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+            case dralelor.eTowerType.TOWER_TYPE_ELEMENT: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+            case dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+            case dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+            case dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+            case dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+            case dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+            case dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+            case dralelor.eTowerType.TOWER_TYPE_END: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
         }
         // Floor is written as given, with no range check. Negative values are valid int32 varints,
         // and each one takes ten bytes on the wire.
         int floor;
         floor = instance.floor;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(floor, dest);
         bool isPremium;
         isPremium = instance.is_premium;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(isPremium, dest);
         // Unknown fields are written back last, the same as in the other messages.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

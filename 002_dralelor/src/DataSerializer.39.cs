@@ -32,21 +32,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     // meaning on a round trip.
                     switch (tower_type_value__)
                     {
-                        case 0: tower_type__ = dralelor.eTowerType.eTowerType_Bronze; break;
-                        case 1: tower_type__ = dralelor.eTowerType.eTowerType_Silver; break;
-                        case 2: tower_type__ = dralelor.eTowerType.eTowerType_Gold; break;
-                        case 3: tower_type__ = dralelor.eTowerType.eTowerType_Sapphire; break;
-                        case 4: tower_type__ = dralelor.eTowerType.eTowerType_Ruby; break;
-                        case 5: tower_type__ = dralelor.eTowerType.eTowerType_Emerald; break;
-                        case 6: tower_type__ = dralelor.eTowerType.eTowerType_Topaz; break;
-                        case 7: tower_type__ = dralelor.eTowerType.eTowerType_Amethyst; break;
-                        case 8: tower_type__ = dralelor.eTowerType.eTowerType_Pearl; break;
-                        case 9: tower_type__ = dralelor.eTowerType.eTowerType_Obsidian; break;
-                        case 10: tower_type__ = dralelor.eTowerType.eTowerType_Mithril; break;
-                        case 11: tower_type__ = dralelor.eTowerType.eTowerType_Titanium; break;
-                        case 12: tower_type__ = dralelor.eTowerType.eTowerType_Adamantium; break;
-                        case 13: tower_type__ = dralelor.eTowerType.eTowerType_Heroic; break;
-                        case 14: tower_type__ = dralelor.eTowerType.eTowerType_Normal; break;
+                        case 0: tower_type__ = dralelor.eTowerType.TOWER_TYPE_NONE; break;
+                        case 1: tower_type__ = dralelor.eTowerType.TOWER_TYPE_PRINCESS; break;
+                        case 2: tower_type__ = dralelor.eTowerType.TOWER_TYPE_ELITE; break;
+                        case 3: tower_type__ = dralelor.eTowerType.TOWER_TYPE_EVENT; break;
+                        case 4: tower_type__ = dralelor.eTowerType.TOWER_TYPE_PVP; break;
+                        case 5: tower_type__ = dralelor.eTowerType.TOWER_TYPE_BOSS; break;
+                        case 6: tower_type__ = dralelor.eTowerType.TOWER_TYPE_WEEK; break;
+                        case 7: tower_type__ = dralelor.eTowerType.TOWER_TYPE_ELEMENT; break;
+                        case 8: tower_type__ = dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON; break;
+                        case 9: tower_type__ = dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS; break;
+                        case 10: tower_type__ = dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE; break;
+                        case 11: tower_type__ = dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON; break;
+                        case 12: tower_type__ = dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS; break;
+                        case 13: tower_type__ = dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP; break;
+                        case 14: tower_type__ = dralelor.eTowerType.TOWER_TYPE_END; break;
                         // ThrowEnumException throws, so an out-of-range value such as 15 or -1
                         // aborts the read and never reaches the assignment below.
                         default: source.ThrowEnumException(typeof(dralelor.eTowerType), tower_type_value__); break;
@@ -115,10 +115,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             // instead of writing an unreadable slot.
             switch (val__)
             {
-                case dralelor.eSkillSlot.eSkillSlot_0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case dralelor.eSkillSlot.eSkillSlot_1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case dralelor.eSkillSlot.eSkillSlot_2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                case dralelor.eSkillSlot.eSkillSlot_3: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case dralelor.eSkillSlot.SKILL_SLOT_NONE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case dralelor.eSkillSlot.SKILL_SLOT_1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case dralelor.eSkillSlot.SKILL_SLOT_2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case dralelor.eSkillSlot.SKILL_SLOT_END: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val__); break;
             }
         }
@@ -160,10 +160,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     int skill_slot_value__ = source.ReadInt32();
                     switch (skill_slot_value__)
                     {
-                        case 0: skill_slot__ = dralelor.eSkillSlot.eSkillSlot_0; break;
-                        case 1: skill_slot__ = dralelor.eSkillSlot.eSkillSlot_1; break;
-                        case 2: skill_slot__ = dralelor.eSkillSlot.eSkillSlot_2; break;
-                        case 3: skill_slot__ = dralelor.eSkillSlot.eSkillSlot_3; break;
+                        case 0: skill_slot__ = dralelor.eSkillSlot.SKILL_SLOT_NONE; break;
+                        case 1: skill_slot__ = dralelor.eSkillSlot.SKILL_SLOT_1; break;
+                        case 2: skill_slot__ = dralelor.eSkillSlot.SKILL_SLOT_2; break;
+                        case 3: skill_slot__ = dralelor.eSkillSlot.SKILL_SLOT_END; break;
                         default: source.ThrowEnumException(typeof(dralelor.eSkillSlot), skill_slot_value__); break;
                     }
                     obj.skill_slot = skill_slot__;
@@ -212,10 +212,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             switch (val__)
             {
-                case dralelor.eSkillSlot.eSkillSlot_0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case dralelor.eSkillSlot.eSkillSlot_1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case dralelor.eSkillSlot.eSkillSlot_2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                case dralelor.eSkillSlot.eSkillSlot_3: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case dralelor.eSkillSlot.SKILL_SLOT_NONE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case dralelor.eSkillSlot.SKILL_SLOT_1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case dralelor.eSkillSlot.SKILL_SLOT_2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case dralelor.eSkillSlot.SKILL_SLOT_END: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val__); break;
             }
         }
@@ -233,10 +233,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             switch (val__)
             {
-                case dralelor.eSkillSlot.eSkillSlot_0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case dralelor.eSkillSlot.eSkillSlot_1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case dralelor.eSkillSlot.eSkillSlot_2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                case dralelor.eSkillSlot.eSkillSlot_3: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case dralelor.eSkillSlot.SKILL_SLOT_NONE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case dralelor.eSkillSlot.SKILL_SLOT_1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case dralelor.eSkillSlot.SKILL_SLOT_2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case dralelor.eSkillSlot.SKILL_SLOT_END: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val__); break;
             }
         }
@@ -277,10 +277,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     int skill_slot_value__ = source.ReadInt32();
                     switch (skill_slot_value__)
                     {
-                        case 0: skill_slot__ = dralelor.eSkillSlot.eSkillSlot_0; break;
-                        case 1: skill_slot__ = dralelor.eSkillSlot.eSkillSlot_1; break;
-                        case 2: skill_slot__ = dralelor.eSkillSlot.eSkillSlot_2; break;
-                        case 3: skill_slot__ = dralelor.eSkillSlot.eSkillSlot_3; break;
+                        case 0: skill_slot__ = dralelor.eSkillSlot.SKILL_SLOT_NONE; break;
+                        case 1: skill_slot__ = dralelor.eSkillSlot.SKILL_SLOT_1; break;
+                        case 2: skill_slot__ = dralelor.eSkillSlot.SKILL_SLOT_2; break;
+                        case 3: skill_slot__ = dralelor.eSkillSlot.SKILL_SLOT_END; break;
                         default: source.ThrowEnumException(typeof(dralelor.eSkillSlot), skill_slot_value__); break;
                     }
                     obj.skill_slot = skill_slot__;
@@ -304,10 +304,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         int resource_skill_slot_value__ = source.ReadInt32();
                         switch (resource_skill_slot_value__)
                         {
-                            case 0: resource_skill_slot__ = dralelor.eSkillSlot.eSkillSlot_0; break;
-                            case 1: resource_skill_slot__ = dralelor.eSkillSlot.eSkillSlot_1; break;
-                            case 2: resource_skill_slot__ = dralelor.eSkillSlot.eSkillSlot_2; break;
-                            case 3: resource_skill_slot__ = dralelor.eSkillSlot.eSkillSlot_3; break;
+                            case 0: resource_skill_slot__ = dralelor.eSkillSlot.SKILL_SLOT_NONE; break;
+                            case 1: resource_skill_slot__ = dralelor.eSkillSlot.SKILL_SLOT_1; break;
+                            case 2: resource_skill_slot__ = dralelor.eSkillSlot.SKILL_SLOT_2; break;
+                            case 3: resource_skill_slot__ = dralelor.eSkillSlot.SKILL_SLOT_END; break;
                             default: source.ThrowEnumException(typeof(dralelor.eSkillSlot), resource_skill_slot_value__); break;
                         }
                         skill_slot__ = resource_skill_slot__;
@@ -356,10 +356,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             switch (val__)
             {
-                case dralelor.eSkillSlot.eSkillSlot_0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case dralelor.eSkillSlot.eSkillSlot_1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case dralelor.eSkillSlot.eSkillSlot_2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                case dralelor.eSkillSlot.eSkillSlot_3: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case dralelor.eSkillSlot.SKILL_SLOT_NONE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case dralelor.eSkillSlot.SKILL_SLOT_1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case dralelor.eSkillSlot.SKILL_SLOT_2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case dralelor.eSkillSlot.SKILL_SLOT_END: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val__); break;
             }
         }
@@ -392,10 +392,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     int skill_slot_value__ = source.ReadInt32();
                     switch (skill_slot_value__)
                     {
-                        case 0: skill_slot__ = dralelor.eSkillSlot.eSkillSlot_0; break;
-                        case 1: skill_slot__ = dralelor.eSkillSlot.eSkillSlot_1; break;
-                        case 2: skill_slot__ = dralelor.eSkillSlot.eSkillSlot_2; break;
-                        case 3: skill_slot__ = dralelor.eSkillSlot.eSkillSlot_3; break;
+                        case 0: skill_slot__ = dralelor.eSkillSlot.SKILL_SLOT_NONE; break;
+                        case 1: skill_slot__ = dralelor.eSkillSlot.SKILL_SLOT_1; break;
+                        case 2: skill_slot__ = dralelor.eSkillSlot.SKILL_SLOT_2; break;
+                        case 3: skill_slot__ = dralelor.eSkillSlot.SKILL_SLOT_END; break;
                         default: source.ThrowEnumException(typeof(dralelor.eSkillSlot), skill_slot_value__); break;
                     }
                     obj.skill_slot = skill_slot__;

@@ -23,13 +23,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             default:
                 ProtoWriter.ThrowEnumException(dest, tmp);
                 break;
-            case dralelor.ResUserCashInfo.ResultCode.SUCCESS: // 0
+            case dralelor.ResUserCashInfo.ResultCode.OK: // 0
                 ProtoWriter.WriteInt32((int)(0), dest);
                 break;
-            case dralelor.ResUserCashInfo.ResultCode.FAIL_NO_INITIAL_CASH: // 1
+            case dralelor.ResUserCashInfo.ResultCode.UNKNOWN_ERROR: // 1
                 ProtoWriter.WriteInt32((int)(1), dest);
                 break;
-            case dralelor.ResUserCashInfo.ResultCode.FAIL: // 2
+            case dralelor.ResUserCashInfo.ResultCode.TABLE_DATA_ERROR: // 2
                 ProtoWriter.WriteInt32((int)(2), dest);
                 break;
         }
@@ -81,13 +81,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         source.ThrowEnumException(typeof(dralelor.ResUserCashInfo.ResultCode), num3);
                         break;
                     case 0:
-                        value.result = dralelor.ResUserCashInfo.ResultCode.SUCCESS;
+                        value.result = dralelor.ResUserCashInfo.ResultCode.OK;
                         break;
                     case 1:
-                        value.result = dralelor.ResUserCashInfo.ResultCode.FAIL_NO_INITIAL_CASH;
+                        value.result = dralelor.ResUserCashInfo.ResultCode.UNKNOWN_ERROR;
                         break;
                     case 2:
-                        value.result = dralelor.ResUserCashInfo.ResultCode.FAIL;
+                        value.result = dralelor.ResUserCashInfo.ResultCode.TABLE_DATA_ERROR;
                         break;
                 }
                     }
@@ -138,13 +138,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             default:
                 ProtoWriter.ThrowEnumException(dest, value);
                 break;
-            case dralelor.ResUserCashInfo.ResultCode.SUCCESS: // 0
+            case dralelor.ResUserCashInfo.ResultCode.OK: // 0
                 ProtoWriter.WriteInt32((int)(0), dest);
                 break;
-            case dralelor.ResUserCashInfo.ResultCode.FAIL_NO_INITIAL_CASH: // 1
+            case dralelor.ResUserCashInfo.ResultCode.UNKNOWN_ERROR: // 1
                 ProtoWriter.WriteInt32((int)(1), dest);
                 break;
-            case dralelor.ResUserCashInfo.ResultCode.FAIL: // 2
+            case dralelor.ResUserCashInfo.ResultCode.TABLE_DATA_ERROR: // 2
                 ProtoWriter.WriteInt32((int)(2), dest);
                 break;
         }
@@ -163,11 +163,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 source.ThrowEnumException(typeof(dralelor.ResUserCashInfo.ResultCode), num);
                 return value;
             case 0:
-                return dralelor.ResUserCashInfo.ResultCode.SUCCESS;
+                return dralelor.ResUserCashInfo.ResultCode.OK;
             case 1:
-                return dralelor.ResUserCashInfo.ResultCode.FAIL_NO_INITIAL_CASH;
+                return dralelor.ResUserCashInfo.ResultCode.UNKNOWN_ERROR;
             case 2:
-                return dralelor.ResUserCashInfo.ResultCode.FAIL;
+                return dralelor.ResUserCashInfo.ResultCode.TABLE_DATA_ERROR;
         }
         }
 

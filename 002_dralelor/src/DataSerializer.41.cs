@@ -19,49 +19,49 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 		// it throws.
 		switch(type)
 		{
-		case global::dralelor.eTowerType.BLOCK_TYPE_NONE:
+		case global::dralelor.eTowerType.TOWER_TYPE_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
 			break;
-		case global::dralelor.eTowerType.BLOCK_TYPE_EMPTY:
+		case global::dralelor.eTowerType.TOWER_TYPE_PRINCESS:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
 			break;
-		case global::dralelor.eTowerType.BLOCK_TYPE_NORMAL:
+		case global::dralelor.eTowerType.TOWER_TYPE_ELITE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
 			break;
-		case global::dralelor.eTowerType.BLOCK_TYPE_BARREL:
+		case global::dralelor.eTowerType.TOWER_TYPE_EVENT:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
 			break;
-		case global::dralelor.eTowerType.BLOCK_TYPE_FAR_BOMB_NORMAL:
+		case global::dralelor.eTowerType.TOWER_TYPE_PVP:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
 			break;
-		case global::dralelor.eTowerType.BLOCK_TYPE_NEAR_BOMB_NORMAL:
+		case global::dralelor.eTowerType.TOWER_TYPE_BOSS:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
 			break;
-		case global::dralelor.eTowerType.BLOCK_TYPE_AREAR_BOMB_NORMAL:
+		case global::dralelor.eTowerType.TOWER_TYPE_WEEK:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer);
 			break;
-		case global::dralelor.eTowerType.BLOCK_TYPE_FIRE_NORMAL:
+		case global::dralelor.eTowerType.TOWER_TYPE_ELEMENT:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer);
 			break;
-		case global::dralelor.eTowerType.BLOCK_TYPE_ICE_NORMAL:
+		case global::dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer);
 			break;
-		case global::dralelor.eTowerType.BLOCK_TYPE_ROCK:
+		case global::dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer);
 			break;
-		case global::dralelor.eTowerType.BLOCK_TYPE_ROCK_CLEAR:
+		case global::dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer);
 			break;
-		case global::dralelor.eTowerType.BLOCK_TYPE_IRON:
+		case global::dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer);
 			break;
-		case global::dralelor.eTowerType.BLOCK_TYPE_ASEED:
+		case global::dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, writer);
 			break;
-		case global::dralelor.eTowerType.BLOCK_TYPE_FRUITSEED:
+		case global::dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, writer);
 			break;
-		case global::dralelor.eTowerType.BLOCK_TYPE_GEMSEED:
+		case global::dralelor.eTowerType.TOWER_TYPE_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, writer);
 			break;
 		default:
@@ -102,49 +102,49 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         	switch(value)
         	{
 			case 0:
-				type = global::dralelor.eTowerType.BLOCK_TYPE_NONE;
+				type = global::dralelor.eTowerType.TOWER_TYPE_NONE;
 				break;
 			case 1:
-				type = global::dralelor.eTowerType.BLOCK_TYPE_EMPTY;
+				type = global::dralelor.eTowerType.TOWER_TYPE_PRINCESS;
 				break;
 			case 2:
-				type = global::dralelor.eTowerType.BLOCK_TYPE_NORMAL;
+				type = global::dralelor.eTowerType.TOWER_TYPE_ELITE;
 				break;
 			case 3:
-				type = global::dralelor.eTowerType.BLOCK_TYPE_BARREL;
+				type = global::dralelor.eTowerType.TOWER_TYPE_EVENT;
 				break;
 			case 4:
-				type = global::dralelor.eTowerType.BLOCK_TYPE_FAR_BOMB_NORMAL;
+				type = global::dralelor.eTowerType.TOWER_TYPE_PVP;
 				break;
 			case 5:
-				type = global::dralelor.eTowerType.BLOCK_TYPE_NEAR_BOMB_NORMAL;
+				type = global::dralelor.eTowerType.TOWER_TYPE_BOSS;
 				break;
 			case 6:
-				type = global::dralelor.eTowerType.BLOCK_TYPE_AREAR_BOMB_NORMAL;
+				type = global::dralelor.eTowerType.TOWER_TYPE_WEEK;
 				break;
 			case 7:
-				type = global::dralelor.eTowerType.BLOCK_TYPE_FIRE_NORMAL;
+				type = global::dralelor.eTowerType.TOWER_TYPE_ELEMENT;
 				break;
 			case 8:
-				type = global::dralelor.eTowerType.BLOCK_TYPE_ICE_NORMAL;
+				type = global::dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON;
 				break;
 			case 9:
-				type = global::dralelor.eTowerType.BLOCK_TYPE_ROCK;
+				type = global::dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS;
 				break;
 			case 10:
-				type = global::dralelor.eTowerType.BLOCK_TYPE_ROCK_CLEAR;
+				type = global::dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE;
 				break;
 			case 11:
-				type = global::dralelor.eTowerType.BLOCK_TYPE_IRON;
+				type = global::dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON;
 				break;
 			case 12:
-				type = global::dralelor.eTowerType.BLOCK_TYPE_ASEED;
+				type = global::dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS;
 				break;
 			case 13:
-				type = global::dralelor.eTowerType.BLOCK_TYPE_FRUITSEED;
+				type = global::dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP;
 				break;
 			case 14:
-				type = global::dralelor.eTowerType.BLOCK_TYPE_GEMSEED;
+				type = global::dralelor.eTowerType.TOWER_TYPE_END;
 				break;
 			default:
 				reader.ThrowEnumException(typeof (global::dralelor.eTowerType), value);

@@ -3,7 +3,7 @@
 /// reader in this class validates codes against a fixed list instead of accepting any integer, so
 /// the list must be kept in step with the enum definition.
 /// </summary>
-public sealed class DataSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Turns one encoded response-type code into a RES_GAME_PROTOCOL value. Only the explicitly

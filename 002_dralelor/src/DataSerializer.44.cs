@@ -21,7 +21,7 @@ public sealed partial class DataSerializer : TypeModel
 		dralelor.ResAbyssDungeonBattleEnd.ResultCode resultCode = obj.result;
 		// The field header goes out before the value is checked, so an undefined enum value throws
 		// with a partial record already in the writer.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (resultCode)
 		{
 		// Any value outside the three named members throws rather than being written as a raw
@@ -29,20 +29,20 @@ public sealed partial class DataSerializer : TypeModel
 		default:
 			ProtoWriter.ThrowEnumException(writer, resultCode);
 			break;
-		case dralelor.ResAbyssDungeonBattleEnd.ResultCode.SUCCESS:
+		case dralelor.ResAbyssDungeonBattleEnd.ResultCode.OK:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case dralelor.ResAbyssDungeonBattleEnd.ResultCode.INVALID_PARAMETER:
+		case dralelor.ResAbyssDungeonBattleEnd.ResultCode.UNKNOWN_ERROR:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case dralelor.ResAbyssDungeonBattleEnd.ResultCode.ERROR:
+		case dralelor.ResAbyssDungeonBattleEnd.ResultCode.TABLE_DATA_ERROR:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
 		// Written even when false. No field is skipped for a default value, so every record
 		// carries fields 1 and 2.
 		bool is_win = obj.is_win;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(is_win, writer);
 		// Unknown fields kept from an earlier read go out after the known ones, so a round trip
 		// through an older model does not lose them.
@@ -84,13 +84,13 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					resultCode = dralelor.ResAbyssDungeonBattleEnd.ResultCode.SUCCESS;
+					resultCode = dralelor.ResAbyssDungeonBattleEnd.ResultCode.OK;
 					break;
 				case 1:
-					resultCode = dralelor.ResAbyssDungeonBattleEnd.ResultCode.INVALID_PARAMETER;
+					resultCode = dralelor.ResAbyssDungeonBattleEnd.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					resultCode = dralelor.ResAbyssDungeonBattleEnd.ResultCode.ERROR;
+					resultCode = dralelor.ResAbyssDungeonBattleEnd.ResultCode.TABLE_DATA_ERROR;
 					break;
 				// An unknown wire number throws instead of being stored as an undefined enum
 				// value.
@@ -126,19 +126,19 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(dralelor.ResAbyssDungeonBattleEnd.ResultCode obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
 		default:
 			ProtoWriter.ThrowEnumException(writer, obj);
 			break;
-		case dralelor.ResAbyssDungeonBattleEnd.ResultCode.SUCCESS:
+		case dralelor.ResAbyssDungeonBattleEnd.ResultCode.OK:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case dralelor.ResAbyssDungeonBattleEnd.ResultCode.INVALID_PARAMETER:
+		case dralelor.ResAbyssDungeonBattleEnd.ResultCode.UNKNOWN_ERROR:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case dralelor.ResAbyssDungeonBattleEnd.ResultCode.ERROR:
+		case dralelor.ResAbyssDungeonBattleEnd.ResultCode.TABLE_DATA_ERROR:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
@@ -155,13 +155,13 @@ public sealed partial class DataSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = dralelor.ResAbyssDungeonBattleEnd.ResultCode.SUCCESS;
+			result = dralelor.ResAbyssDungeonBattleEnd.ResultCode.OK;
 			break;
 		case 1:
-			result = dralelor.ResAbyssDungeonBattleEnd.ResultCode.INVALID_PARAMETER;
+			result = dralelor.ResAbyssDungeonBattleEnd.ResultCode.UNKNOWN_ERROR;
 			break;
 		case 2:
-			result = dralelor.ResAbyssDungeonBattleEnd.ResultCode.ERROR;
+			result = dralelor.ResAbyssDungeonBattleEnd.ResultCode.TABLE_DATA_ERROR;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(dralelor.ResAbyssDungeonBattleEnd.ResultCode), num);
@@ -182,26 +182,26 @@ public sealed partial class DataSerializer : TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResAbyssDungeonBattleInfo), type);
 		}
 		global::dralelor.ResAbyssDungeonBattleInfo.ResultCode resultCode = obj.result;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (resultCode)
 		{
 		default:
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)resultCode);
 			break;
-		case global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.SUCCESS:
+		case global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.OK:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.INVALID_PARAMETER:
+		case global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.UNKNOWN_ERROR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.ERROR:
+		case global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.TABLE_DATA_ERROR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
 		// Written as a varint. Wave 3 gives header 0x10 and then 0x03, and a negative wave takes
 		// ten bytes.
 		int wave = obj.wave;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(wave, writer);
 		global::System.Collections.Generic.List<global::dralelor.Monster> monster = obj.monster;
 		// A null list writes nothing, so a reader cannot tell it apart from an empty list.
@@ -254,13 +254,13 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					resultCode = global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.SUCCESS;
+					resultCode = global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.OK;
 					break;
 				case 1:
-					resultCode = global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.INVALID_PARAMETER;
+					resultCode = global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					resultCode = global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.ERROR;
+					resultCode = global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.TABLE_DATA_ERROR;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(global::dralelor.ResAbyssDungeonBattleInfo.ResultCode), num2);
@@ -325,19 +325,19 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::dralelor.ResAbyssDungeonBattleInfo.ResultCode obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (obj)
 		{
 		default:
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)obj);
 			break;
-		case global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.SUCCESS:
+		case global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.OK:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.INVALID_PARAMETER:
+		case global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.UNKNOWN_ERROR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.ERROR:
+		case global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.TABLE_DATA_ERROR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
@@ -353,13 +353,13 @@ public sealed partial class DataSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.SUCCESS;
+			result = global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.OK;
 			break;
 		case 1:
-			result = global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.INVALID_PARAMETER;
+			result = global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.UNKNOWN_ERROR;
 			break;
 		case 2:
-			result = global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.ERROR;
+			result = global::dralelor.ResAbyssDungeonBattleInfo.ResultCode.TABLE_DATA_ERROR;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(global::dralelor.ResAbyssDungeonBattleInfo.ResultCode), num);
@@ -380,38 +380,38 @@ public sealed partial class DataSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResAbyssDungeonBattleStart), type);
 		}
 		dralelor.ResAbyssDungeonBattleStart.ResultCode resultCode = obj.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (resultCode)
 		{
 		default:
 			ProtoWriter.ThrowEnumException(writer, resultCode);
 			break;
-		case dralelor.ResAbyssDungeonBattleStart.ResultCode.SUCCESS:
+		case dralelor.ResAbyssDungeonBattleStart.ResultCode.OK:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case dralelor.ResAbyssDungeonBattleStart.ResultCode.INVALID_PARAMETER:
+		case dralelor.ResAbyssDungeonBattleStart.ResultCode.UNKNOWN_ERROR:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case dralelor.ResAbyssDungeonBattleStart.ResultCode.ERROR:
+		case dralelor.ResAbyssDungeonBattleStart.ResultCode.TABLE_DATA_ERROR:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
 		int wave = obj.wave;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(wave, writer);
 		// The start positions are plain int32 varints with no range check here. A negative value
 		// is written in ten bytes.
 		int critical_start_pos = obj.critical_start_pos;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(critical_start_pos, writer);
 		int evade_start_pos = obj.evade_start_pos;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(evade_start_pos, writer);
 		int double_start_pos = obj.double_start_pos;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(double_start_pos, writer);
 		int skill_learn_start_pos = obj.skill_learn_start_pos;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(skill_learn_start_pos, writer);
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 	}
@@ -447,13 +447,13 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					resultCode = dralelor.ResAbyssDungeonBattleStart.ResultCode.SUCCESS;
+					resultCode = dralelor.ResAbyssDungeonBattleStart.ResultCode.OK;
 					break;
 				case 1:
-					resultCode = dralelor.ResAbyssDungeonBattleStart.ResultCode.INVALID_PARAMETER;
+					resultCode = dralelor.ResAbyssDungeonBattleStart.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					resultCode = dralelor.ResAbyssDungeonBattleStart.ResultCode.ERROR;
+					resultCode = dralelor.ResAbyssDungeonBattleStart.ResultCode.TABLE_DATA_ERROR;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(dralelor.ResAbyssDungeonBattleStart.ResultCode), num2);
@@ -533,19 +533,19 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(dralelor.ResAbyssDungeonBattleStart.ResultCode obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
 		default:
 			ProtoWriter.ThrowEnumException(writer, obj);
 			break;
-		case dralelor.ResAbyssDungeonBattleStart.ResultCode.SUCCESS:
+		case dralelor.ResAbyssDungeonBattleStart.ResultCode.OK:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case dralelor.ResAbyssDungeonBattleStart.ResultCode.INVALID_PARAMETER:
+		case dralelor.ResAbyssDungeonBattleStart.ResultCode.UNKNOWN_ERROR:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case dralelor.ResAbyssDungeonBattleStart.ResultCode.ERROR:
+		case dralelor.ResAbyssDungeonBattleStart.ResultCode.TABLE_DATA_ERROR:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
@@ -561,13 +561,13 @@ public sealed partial class DataSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = dralelor.ResAbyssDungeonBattleStart.ResultCode.SUCCESS;
+			result = dralelor.ResAbyssDungeonBattleStart.ResultCode.OK;
 			break;
 		case 1:
-			result = dralelor.ResAbyssDungeonBattleStart.ResultCode.INVALID_PARAMETER;
+			result = dralelor.ResAbyssDungeonBattleStart.ResultCode.UNKNOWN_ERROR;
 			break;
 		case 2:
-			result = dralelor.ResAbyssDungeonBattleStart.ResultCode.ERROR;
+			result = dralelor.ResAbyssDungeonBattleStart.ResultCode.TABLE_DATA_ERROR;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(dralelor.ResAbyssDungeonBattleStart.ResultCode), num);
@@ -587,25 +587,25 @@ public sealed partial class DataSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResAbyssDungeonBattleStatus), type);
 		}
 		dralelor.ResAbyssDungeonBattleStatus.ResultCode resultCode = obj.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (resultCode)
 		{
 		default:
 			ProtoWriter.ThrowEnumException(writer, resultCode);
 			break;
-		case dralelor.ResAbyssDungeonBattleStatus.ResultCode.SUCCESS:
+		case dralelor.ResAbyssDungeonBattleStatus.ResultCode.OK:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case dralelor.ResAbyssDungeonBattleStatus.ResultCode.INVALID_PARAMETER:
+		case dralelor.ResAbyssDungeonBattleStatus.ResultCode.UNKNOWN_ERROR:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case dralelor.ResAbyssDungeonBattleStatus.ResultCode.ERROR:
+		case dralelor.ResAbyssDungeonBattleStatus.ResultCode.TABLE_DATA_ERROR:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
 		// Always written, even when false, so field 2 is present in every record.
 		bool is_hack_user = obj.is_hack_user;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(is_hack_user, writer);
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 	}
@@ -640,13 +640,13 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					resultCode = dralelor.ResAbyssDungeonBattleStatus.ResultCode.SUCCESS;
+					resultCode = dralelor.ResAbyssDungeonBattleStatus.ResultCode.OK;
 					break;
 				case 1:
-					resultCode = dralelor.ResAbyssDungeonBattleStatus.ResultCode.INVALID_PARAMETER;
+					resultCode = dralelor.ResAbyssDungeonBattleStatus.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					resultCode = dralelor.ResAbyssDungeonBattleStatus.ResultCode.ERROR;
+					resultCode = dralelor.ResAbyssDungeonBattleStatus.ResultCode.TABLE_DATA_ERROR;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(dralelor.ResAbyssDungeonBattleStatus.ResultCode), num2);
@@ -678,19 +678,19 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(dralelor.ResAbyssDungeonBattleStatus.ResultCode obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
 		default:
 			ProtoWriter.ThrowEnumException(writer, obj);
 			break;
-		case dralelor.ResAbyssDungeonBattleStatus.ResultCode.SUCCESS:
+		case dralelor.ResAbyssDungeonBattleStatus.ResultCode.OK:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case dralelor.ResAbyssDungeonBattleStatus.ResultCode.INVALID_PARAMETER:
+		case dralelor.ResAbyssDungeonBattleStatus.ResultCode.UNKNOWN_ERROR:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case dralelor.ResAbyssDungeonBattleStatus.ResultCode.ERROR:
+		case dralelor.ResAbyssDungeonBattleStatus.ResultCode.TABLE_DATA_ERROR:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
@@ -706,13 +706,13 @@ public sealed partial class DataSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = dralelor.ResAbyssDungeonBattleStatus.ResultCode.SUCCESS;
+			result = dralelor.ResAbyssDungeonBattleStatus.ResultCode.OK;
 			break;
 		case 1:
-			result = dralelor.ResAbyssDungeonBattleStatus.ResultCode.INVALID_PARAMETER;
+			result = dralelor.ResAbyssDungeonBattleStatus.ResultCode.UNKNOWN_ERROR;
 			break;
 		case 2:
-			result = dralelor.ResAbyssDungeonBattleStatus.ResultCode.ERROR;
+			result = dralelor.ResAbyssDungeonBattleStatus.ResultCode.TABLE_DATA_ERROR;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(dralelor.ResAbyssDungeonBattleStatus.ResultCode), num);

@@ -34,13 +34,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                     raw = reader.ReadInt32();
                     switch (raw) {
                     case 0:
-                        resultCode = dralelor.ResAccountChange.ResultCode.SUCCESS;
+                        resultCode = dralelor.ResAccountChange.ResultCode.OK;
                         break;
                     case 1:
-                        resultCode = dralelor.ResAccountChange.ResultCode.FAIL_DB;
+                        resultCode = dralelor.ResAccountChange.ResultCode.UNKNOWN_ERROR;
                         break;
                     case 2:
-                        resultCode = dralelor.ResAccountChange.ResultCode.FAIL_WRONG_PARAMETER;
+                        resultCode = dralelor.ResAccountChange.ResultCode.TABLE_DATA_ERROR;
                         break;
                     // An unknown result number throws instead of falling back to a default, so a
                     // peer sending a newer code fails the whole read.
@@ -63,19 +63,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                     raw = reader.ReadInt32();
                     switch (raw) {
                     case 0:
-                        userType = dralelor.eUserType.eUserType_none;
+                        userType = dralelor.eUserType.USER_TYPE_DEVELOPER;
                         break;
                     case 1:
-                        userType = dralelor.eUserType.eUserType_new;
+                        userType = dralelor.eUserType.USER_TYPE_FENVIRIO;
                         break;
                     case 2:
-                        userType = dralelor.eUserType.eUserType_normal;
+                        userType = dralelor.eUserType.USER_TYPE_GUEST;
                         break;
                     case 3:
-                        userType = dralelor.eUserType.eUserType_insertCoin;
+                        userType = dralelor.eUserType.USER_TYPE_FACEBOOK;
                         break;
                     case 4:
-                        userType = dralelor.eUserType.eUserType_charge;
+                        userType = dralelor.eUserType.USER_TYPE_GOOGLE_PLUS;
                         break;
                     default:
                         reader.ThrowEnumException(typeof (dralelor.eUserType), raw);
@@ -115,13 +115,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(dralelor.ResAccountChange.ResultCode value, ProtoBuf.ProtoWriter writer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value) {
-        case dralelor.ResAccountChange.ResultCode.SUCCESS:
+        case dralelor.ResAccountChange.ResultCode.OK:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-        case dralelor.ResAccountChange.ResultCode.FAIL_DB:
+        case dralelor.ResAccountChange.ResultCode.UNKNOWN_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case dralelor.ResAccountChange.ResultCode.FAIL_WRONG_PARAMETER:
+        case dralelor.ResAccountChange.ResultCode.TABLE_DATA_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
         default:
@@ -138,13 +138,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         int raw = reader.ReadInt32();
         switch (raw) {
         case 0:
-            resultCode = dralelor.ResAccountChange.ResultCode.SUCCESS;
+            resultCode = dralelor.ResAccountChange.ResultCode.OK;
             break;
         case 1:
-            resultCode = dralelor.ResAccountChange.ResultCode.FAIL_DB;
+            resultCode = dralelor.ResAccountChange.ResultCode.UNKNOWN_ERROR;
             break;
         case 2:
-            resultCode = dralelor.ResAccountChange.ResultCode.FAIL_WRONG_PARAMETER;
+            resultCode = dralelor.ResAccountChange.ResultCode.TABLE_DATA_ERROR;
             break;
         default:
             reader.ThrowEnumException(typeof (dralelor.ResAccountChange.ResultCode), raw);

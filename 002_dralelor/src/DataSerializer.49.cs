@@ -13,7 +13,7 @@ public sealed partial class DataSerializer : TypeModel
             global::dralelor.ResAssistList.ResultCode val = obj.result;
             // The result code is always written, even when it holds the enum's default, so field 1
             // is present in every ResAssistList message this method produces.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(val)
             {
                 case global::dralelor.ResAssistList.ResultCode.ULTRASUCCESS:
@@ -125,7 +125,7 @@ public sealed partial class DataSerializer : TypeModel
     /// </summary>
     static void Write(global::dralelor.ResAssistList.ResultCode obj, ProtoWriter ignore)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, ignore);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, ignore);
         switch(obj)
         {
             case global::dralelor.ResAssistList.ResultCode.ULTRASUCCESS:
@@ -169,7 +169,7 @@ public sealed partial class DataSerializer : TypeModel
         if(obj.GetType() != typeof(global::dralelor.ResAttendanceList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResAttendanceList), obj.GetType());
         {
             global::dralelor.ResAttendanceList.ResultCode val = obj.result;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(val)
             {
                 case global::dralelor.ResAttendanceList.ResultCode.ULTRASUCCESS:
@@ -190,14 +190,14 @@ public sealed partial class DataSerializer : TypeModel
             // is_receive_reward is written even when false, so field 2 is always present and a
             // reader cannot tell "false" apart from "explicitly sent".
             bool val = obj.is_receive_reward;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val, writer);
         }
         {
             // attendance_count is written as a plain varint Int32, so a negative count costs ten
             // bytes on the wire; zero is written too.
             int val = obj.attendance_count;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         // As with the assist list, null and empty logs lists produce the same bytes and both read
@@ -218,7 +218,7 @@ public sealed partial class DataSerializer : TypeModel
             // daily_spend_dp comes after the logs on the wire; field numbers, not this order,
             // decide where a value lands when read back.
             int val = obj.daily_spend_dp;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -293,7 +293,7 @@ public sealed partial class DataSerializer : TypeModel
     /// </summary>
     static void Write(global::dralelor.ResAttendanceList.ResultCode obj, ProtoWriter ignore)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, ignore);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, ignore);
         switch(obj)
         {
             case global::dralelor.ResAttendanceList.ResultCode.ULTRASUCCESS:
@@ -338,7 +338,7 @@ public sealed partial class DataSerializer : TypeModel
         if(obj.GetType() != typeof(global::dralelor.ResBaseTable)) TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResBaseTable), obj.GetType());
         {
             global::dralelor.ResBaseTable.ResultCode val = obj.result;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(val)
             {
                 case global::dralelor.ResBaseTable.ResultCode.ULTRASUCCESS:
@@ -359,7 +359,7 @@ public sealed partial class DataSerializer : TypeModel
             // The table type is always written, as field 2, even when it holds the enum's default
             // value.
             global::dralelor.eBaseTableType val = obj.type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch(val)
             {
                 case global::dralelor.eBaseTableType.User:

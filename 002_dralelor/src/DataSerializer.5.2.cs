@@ -23,13 +23,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             default:
                 ProtoWriter.ThrowEnumException(dest, tmp);
                 break;
-            case dralelor.ResUserGuildSkillList.ResultCode.SUCCESS: // 0
+            case dralelor.ResUserGuildSkillList.ResultCode.OK: // 0
                 ProtoWriter.WriteInt32((int)(0), dest);
                 break;
-            case dralelor.ResUserGuildSkillList.ResultCode.NO_GUILD: // 1
+            case dralelor.ResUserGuildSkillList.ResultCode.UNKNOWN_ERROR: // 1
                 ProtoWriter.WriteInt32((int)(1), dest);
                 break;
-            case dralelor.ResUserGuildSkillList.ResultCode.NO_SUCH_USER: // 2
+            case dralelor.ResUserGuildSkillList.ResultCode.TABLE_DATA_ERROR: // 2
                 ProtoWriter.WriteInt32((int)(2), dest);
                 break;
         }
@@ -117,13 +117,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         source.ThrowEnumException(typeof(dralelor.ResUserGuildSkillList.ResultCode), num4);
                         break;
                     case 0:
-                        value.result = dralelor.ResUserGuildSkillList.ResultCode.SUCCESS;
+                        value.result = dralelor.ResUserGuildSkillList.ResultCode.OK;
                         break;
                     case 1:
-                        value.result = dralelor.ResUserGuildSkillList.ResultCode.NO_GUILD;
+                        value.result = dralelor.ResUserGuildSkillList.ResultCode.UNKNOWN_ERROR;
                         break;
                     case 2:
-                        value.result = dralelor.ResUserGuildSkillList.ResultCode.NO_SUCH_USER;
+                        value.result = dralelor.ResUserGuildSkillList.ResultCode.TABLE_DATA_ERROR;
                         break;
                 }
                     }
@@ -240,13 +240,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             default:
                 ProtoWriter.ThrowEnumException(dest, value);
                 break;
-            case dralelor.ResUserGuildSkillList.ResultCode.SUCCESS: // 0
+            case dralelor.ResUserGuildSkillList.ResultCode.OK: // 0
                 ProtoWriter.WriteInt32((int)(0), dest);
                 break;
-            case dralelor.ResUserGuildSkillList.ResultCode.NO_GUILD: // 1
+            case dralelor.ResUserGuildSkillList.ResultCode.UNKNOWN_ERROR: // 1
                 ProtoWriter.WriteInt32((int)(1), dest);
                 break;
-            case dralelor.ResUserGuildSkillList.ResultCode.NO_SUCH_USER: // 2
+            case dralelor.ResUserGuildSkillList.ResultCode.TABLE_DATA_ERROR: // 2
                 ProtoWriter.WriteInt32((int)(2), dest);
                 break;
         }
@@ -261,11 +261,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 source.ThrowEnumException(typeof(dralelor.ResUserGuildSkillList.ResultCode), num);
                 return value;
             case 0:
-                return dralelor.ResUserGuildSkillList.ResultCode.SUCCESS;
+                return dralelor.ResUserGuildSkillList.ResultCode.OK;
             case 1:
-                return dralelor.ResUserGuildSkillList.ResultCode.NO_GUILD;
+                return dralelor.ResUserGuildSkillList.ResultCode.UNKNOWN_ERROR;
             case 2:
-                return dralelor.ResUserGuildSkillList.ResultCode.NO_SUCH_USER;
+                return dralelor.ResUserGuildSkillList.ResultCode.TABLE_DATA_ERROR;
         }
         }
 

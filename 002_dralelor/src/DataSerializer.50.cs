@@ -4,7 +4,7 @@
 /// enums' underlying values. A new enum member needs a case added in every reader and writer for
 /// that type.
 /// </summary>
-public sealed class DataSerializer : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Loops until ReadFieldHeader returns 0, at the end of the message or of the current sub-item.
     /// The instance is created at the first field seen, so a caller-supplied instance is filled in
@@ -48,163 +48,163 @@ public sealed class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                     int typeValue = source.ReadInt32();
                     switch (typeValue) {
                         case 0:
-                            __vx_type = global::dralelor.eBaseTableType.HERO_INFO;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_NONE;
                             break;
                         case 1:
-                            __vx_type = global::dralelor.eBaseTableType.GACHA_INFO;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_BASE_STAT;
                             break;
                         case 2:
-                            __vx_type = global::dralelor.eBaseTableType.WEAPON_INFO;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_PROPENSITY;
                             break;
                         case 3:
-                            __vx_type = global::dralelor.eBaseTableType.EVOLUTION_WEAPON_MAT;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_FEATURE;
                             break;
                         case 4:
-                            __vx_type = global::dralelor.eBaseTableType.EVOLUTION_WEAPON_PROBABILITIY;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_GRADE;
                             break;
                         case 5:
-                            __vx_type = global::dralelor.eBaseTableType.ENEMY;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT_STAT;
                             break;
                         case 6:
-                            __vx_type = global::dralelor.eBaseTableType.STAGE_EQUIP;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_ENCHANT;
                             break;
                         case 7:
-                            __vx_type = global::dralelor.eBaseTableType.STAGE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT;
                             break;
                         case 8:
-                            __vx_type = global::dralelor.eBaseTableType.STATUS_UP;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO;
                             break;
                         case 9:
-                            __vx_type = global::dralelor.eBaseTableType.STATUS_UP_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL;
                             break;
                         case 10:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_UP;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_LEVEL;
                             break;
                         case 11:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_STAGE_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER;
                             break;
                         case 12:
-                            __vx_type = global::dralelor.eBaseTableType.DATA_VERSION;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_DUNGEON;
                             break;
                         case 13:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_UNIT_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM;
                             break;
                         case 14:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_SKILL_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_DROP;
                             break;
                         case 15:
-                            __vx_type = global::dralelor.eBaseTableType.DEVICE_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SHOP;
                             break;
                         case 16:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_UNIT_STATUS_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CRAFT;
                             break;
                         case 17:
-                            __vx_type = global::dralelor.eBaseTableType.UNIT_INFO;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT_UP_STAT;
                             break;
                         case 18:
-                            __vx_type = global::dralelor.eBaseTableType.UNIT;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER_BURNNING;
                             break;
                         case 19:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_TYPE_TEMPLATE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_LEVEL;
                             break;
                         case 20:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_UNIT_ACTION_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CONSTANT;
                             break;
                         case 21:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_UNIT_ACTION_REQUIRED_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_QUEST;
                             break;
                         case 22:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_UNIT_ACTION_DETAIL_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_TALK;
                             break;
                         case 23:
-                            __vx_type = global::dralelor.eBaseTableType.ASSIST_HERO;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPER_BOSS_REWARD;
                             break;
                         case 24:
-                            __vx_type = global::dralelor.eBaseTableType.SKILL_DETAIL_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ACHIEVEMENT;
                             break;
                         case 25:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_DEAD_EFFECT_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPBER_BOSS;
                             break;
                         case 26:
-                            __vx_type = global::dralelor.eBaseTableType.LEADER_SKILL;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MAP;
                             break;
                         case 27:
-                            __vx_type = global::dralelor.eBaseTableType.STATUS_UP_DETAIL_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_FLOOR_MISSION;
                             break;
                         case 28:
-                            __vx_type = global::dralelor.eBaseTableType.FILTER_DETAIL_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ENCHANT_RATE;
                             break;
                         case 29:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_SMOOTHING_CURVE_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HELPER;
                             break;
                         case 30:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_LEADER_SKILL_STATUS_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_PVP_LEAGUE;
                             break;
                         case 31:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_AOE_REFERENCES_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT;
                             break;
                         case 32:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_EXTEND_ABILITY_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CONVERT_POINT;
                             break;
                         case 33:
-                            __vx_type = global::dralelor.eBaseTableType.ACTION_CONDITION;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_ENCHANT_RATE;
                             break;
                         case 34:
-                            __vx_type = global::dralelor.eBaseTableType.STANDBY_ACTION_CONDITION;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_WAKE_UP;
                             break;
                         case 35:
-                            __vx_type = global::dralelor.eBaseTableType.STANDBY_ACTION_CONDITION_GROUP;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN_EFFECT;
                             break;
                         case 36:
-                            __vx_type = global::dralelor.eBaseTableType.STANDBY_ACTION_CONDITION_GROUP_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_EVOLUTION;
                             break;
                         case 37:
-                            __vx_type = global::dralelor.eBaseTableType.LEADER_SKILL_EFFECT;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN;
                             break;
                         case 38:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_SIEGE_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_BALLOON_MSG;
                             break;
                         case 39:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_SIEGE_TARGET;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_LANGUAGE_FILTER;
                             break;
                         case 40:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_HORMING_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ATTENDANCE;
                             break;
                         case 41:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_HORMING_NARROWING;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_SKILL;
                             break;
                         case 42:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_SPREAD_ATTACK_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_POWER_UP;
                             break;
                         case 43:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_JIGONG_RANGE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_COUPON;
                             break;
                         case 44:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_JIGONG_RANGE_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_INAPP_GROUP;
                             break;
                         case 45:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_ENEMY_OBJECT;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_GIANT_BOSS_REWARD;
                             break;
                         case 46:
-                            __vx_type = global::dralelor.eBaseTableType.COMPLETE_COUNTER_DETAIL_TYPE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_FIRST_PURCHASE_EVENT_OPEN;
                             break;
                         case 47:
-                            __vx_type = global::dralelor.eBaseTableType.STANDBY_ACTION_CONDITION_CONSTANTS;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_DEVIL_CASTLE_LEVEL;
                             break;
                         case 48:
-                            __vx_type = global::dralelor.eBaseTableType.DAMAGE_REDUCE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_DEVIL_CASTLE_GUARD;
                             break;
                         case 49:
-                            __vx_type = global::dralelor.eBaseTableType.MONSTER_HOUSE_LIST;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_FRIEND_INVITE_REWARD_FOR_KAKAO;
                             break;
                         case 50:
-                            __vx_type = global::dralelor.eBaseTableType.MONSTER_HOUSE_EVENT;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_GUILD_LEVEL;
                             break;
                         case 51:
-                            __vx_type = global::dralelor.eBaseTableType.MONSTER_HOUSE_BATTLE_ENEMY_LIST;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_GUILD_SKILL;
                             break;
                         case 52:
-                            __vx_type = global::dralelor.eBaseTableType.BOSS_BATTLE;
+                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_END;
                             break;
                         default:
                             // Only 0 to 52 are accepted. A table type missing from this list
@@ -283,11 +283,11 @@ public sealed class DataSerializer : global::ProtoBuf.Meta.TypeModel {
         // The result code is written even when it is SUCCESS (0); this writer never skips default
         // values.
         switch ( __vx_result) {
-            case (global::dralelor.ResBossList.ResultCode.SUCCESS):
+            case (global::dralelor.ResBossList.ResultCode.OK):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case (global::dralelor.ResBossList.ResultCode.END_DATE):
+            case (global::dralelor.ResBossList.ResultCode.UNKNOWN_ERROR):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case (global::dralelor.ResBossList.ResultCode.OTHER_ERROR):
+            case (global::dralelor.ResBossList.ResultCode.TABLE_DATA_ERROR):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest,  __vx_result); break;
@@ -327,13 +327,13 @@ public sealed class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                     int resultValue = source.ReadInt32();
                     switch (resultValue) {
                         case 0:
-                            __vx_result = global::dralelor.ResBossList.ResultCode.SUCCESS;
+                            __vx_result = global::dralelor.ResBossList.ResultCode.OK;
                             break;
                         case 1:
-                            __vx_result = global::dralelor.ResBossList.ResultCode.END_DATE;
+                            __vx_result = global::dralelor.ResBossList.ResultCode.UNKNOWN_ERROR;
                             break;
                         case 2:
-                            __vx_result = global::dralelor.ResBossList.ResultCode.OTHER_ERROR;
+                            __vx_result = global::dralelor.ResBossList.ResultCode.TABLE_DATA_ERROR;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::dralelor.ResBossList.ResultCode), resultValue); break;
@@ -374,11 +374,11 @@ public sealed class DataSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::dralelor.ResBossList.ResultCode obj, global::ProtoBuf.ProtoWriter dest) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj) {
-            case (global::dralelor.ResBossList.ResultCode.SUCCESS):
+            case (global::dralelor.ResBossList.ResultCode.OK):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case (global::dralelor.ResBossList.ResultCode.END_DATE):
+            case (global::dralelor.ResBossList.ResultCode.UNKNOWN_ERROR):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case (global::dralelor.ResBossList.ResultCode.OTHER_ERROR):
+            case (global::dralelor.ResBossList.ResultCode.TABLE_DATA_ERROR):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
@@ -389,13 +389,13 @@ public sealed class DataSerializer : global::ProtoBuf.Meta.TypeModel {
         int value = source.ReadInt32();
         switch (value) {
             case 0:
-                result = global::dralelor.ResBossList.ResultCode.SUCCESS;
+                result = global::dralelor.ResBossList.ResultCode.OK;
                 break;
             case 1:
-                result = global::dralelor.ResBossList.ResultCode.END_DATE;
+                result = global::dralelor.ResBossList.ResultCode.UNKNOWN_ERROR;
                 break;
             case 2:
-                result = global::dralelor.ResBossList.ResultCode.OTHER_ERROR;
+                result = global::dralelor.ResBossList.ResultCode.TABLE_DATA_ERROR;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::dralelor.ResBossList.ResultCode), value); break;
@@ -407,17 +407,17 @@ public sealed class DataSerializer : global::ProtoBuf.Meta.TypeModel {
         global::dralelor.ResBpUp.ResultCode __vx_result = obj.result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch ( __vx_result) {
-            case (global::dralelor.ResBpUp.ResultCode.SUCCESS):
+            case (global::dralelor.ResBpUp.ResultCode.OK):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case (global::dralelor.ResBpUp.ResultCode.END_DATE):
+            case (global::dralelor.ResBpUp.ResultCode.UNKNOWN_ERROR):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case (global::dralelor.ResBpUp.ResultCode.OTHER_ERROR):
+            case (global::dralelor.ResBpUp.ResultCode.TABLE_DATA_ERROR):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
             // Codes 3 and 4 exist only in ResBpUp's own ResultCode. Each message has its own
             // nested enum, so the shared values 0–2 are still listed separately per type.
-            case (global::dralelor.ResBpUp.ResultCode.OVER_MAX_BP_SIZE):
+            case (global::dralelor.ResBpUp.ResultCode.EARLY_TIME):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-            case (global::dralelor.ResBpUp.ResultCode.BP_UP_LIMIT):
+            case (global::dralelor.ResBpUp.ResultCode.ALREADY_MAX):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest,  __vx_result); break;
@@ -451,19 +451,19 @@ public sealed class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                     int resultValue = source.ReadInt32();
                     switch (resultValue) {
                         case 0:
-                            __vx_result = global::dralelor.ResBpUp.ResultCode.SUCCESS;
+                            __vx_result = global::dralelor.ResBpUp.ResultCode.OK;
                             break;
                         case 1:
-                            __vx_result = global::dralelor.ResBpUp.ResultCode.END_DATE;
+                            __vx_result = global::dralelor.ResBpUp.ResultCode.UNKNOWN_ERROR;
                             break;
                         case 2:
-                            __vx_result = global::dralelor.ResBpUp.ResultCode.OTHER_ERROR;
+                            __vx_result = global::dralelor.ResBpUp.ResultCode.TABLE_DATA_ERROR;
                             break;
                         case 3:
-                            __vx_result = global::dralelor.ResBpUp.ResultCode.OVER_MAX_BP_SIZE;
+                            __vx_result = global::dralelor.ResBpUp.ResultCode.EARLY_TIME;
                             break;
                         case 4:
-                            __vx_result = global::dralelor.ResBpUp.ResultCode.BP_UP_LIMIT;
+                            __vx_result = global::dralelor.ResBpUp.ResultCode.ALREADY_MAX;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::dralelor.ResBpUp.ResultCode), resultValue); break;
@@ -506,15 +506,15 @@ public sealed class DataSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::dralelor.ResBpUp.ResultCode obj, global::ProtoBuf.ProtoWriter dest) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj) {
-            case (global::dralelor.ResBpUp.ResultCode.SUCCESS):
+            case (global::dralelor.ResBpUp.ResultCode.OK):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case (global::dralelor.ResBpUp.ResultCode.END_DATE):
+            case (global::dralelor.ResBpUp.ResultCode.UNKNOWN_ERROR):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case (global::dralelor.ResBpUp.ResultCode.OTHER_ERROR):
+            case (global::dralelor.ResBpUp.ResultCode.TABLE_DATA_ERROR):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-            case (global::dralelor.ResBpUp.ResultCode.OVER_MAX_BP_SIZE):
+            case (global::dralelor.ResBpUp.ResultCode.EARLY_TIME):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-            case (global::dralelor.ResBpUp.ResultCode.BP_UP_LIMIT):
+            case (global::dralelor.ResBpUp.ResultCode.ALREADY_MAX):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
@@ -525,19 +525,19 @@ public sealed class DataSerializer : global::ProtoBuf.Meta.TypeModel {
         int value = source.ReadInt32();
         switch (value) {
             case 0:
-                result = global::dralelor.ResBpUp.ResultCode.SUCCESS;
+                result = global::dralelor.ResBpUp.ResultCode.OK;
                 break;
             case 1:
-                result = global::dralelor.ResBpUp.ResultCode.END_DATE;
+                result = global::dralelor.ResBpUp.ResultCode.UNKNOWN_ERROR;
                 break;
             case 2:
-                result = global::dralelor.ResBpUp.ResultCode.OTHER_ERROR;
+                result = global::dralelor.ResBpUp.ResultCode.TABLE_DATA_ERROR;
                 break;
             case 3:
-                result = global::dralelor.ResBpUp.ResultCode.OVER_MAX_BP_SIZE;
+                result = global::dralelor.ResBpUp.ResultCode.EARLY_TIME;
                 break;
             case 4:
-                result = global::dralelor.ResBpUp.ResultCode.BP_UP_LIMIT;
+                result = global::dralelor.ResBpUp.ResultCode.ALREADY_MAX;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::dralelor.ResBpUp.ResultCode), value); break;

@@ -42,7 +42,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	static void Write(dralelor.ResChangeDeviceEnd.ResultCode obj, ProtoBuf.ProtoWriter dest) {
 		const int field = 1; 
-		var wt = ProtoBuf.WireType.Varint;
+		var wt = ProtoBuf.WireType.Variant;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field, wt, dest);
 		switch(obj) {
 			case (dralelor.ResChangeDeviceEnd.ResultCode) 0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
@@ -77,7 +77,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		if(obj.GetType() != typeof (dralelor.ResChangeDeviceStart)) ThrowUnexpectedSubtype(typeof (dralelor.ResChangeDeviceStart), obj.GetType());
 		var field_result = obj.result; 
 		const int field = 1; 
-		var wt = ProtoBuf.WireType.Varint;
+		var wt = ProtoBuf.WireType.Variant;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field, wt, dest);
 		// ResChangeDeviceStart accepts result codes 0 through 5. The header is written before the
 		// check, so a failing value leaves a partial field in dest.
@@ -127,7 +127,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	static void Write(dralelor.ResChangeDeviceStart.ResultCode obj, ProtoBuf.ProtoWriter dest) {
 		const int field = 1; 
-		var wt = ProtoBuf.WireType.Varint;
+		var wt = ProtoBuf.WireType.Variant;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field, wt, dest);
 		switch(obj) {
 			case (dralelor.ResChangeDeviceStart.ResultCode) 0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
@@ -162,7 +162,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		if(obj.GetType() != typeof (dralelor.ResChangeEtherElement)) ThrowUnexpectedSubtype(typeof (dralelor.ResChangeEtherElement), obj.GetType());
 		var field_result = obj.result; 
 		const int field = 1; 
-		var wt = ProtoBuf.WireType.Varint;
+		var wt = ProtoBuf.WireType.Variant;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field, wt, dest);
 		switch(field_result) {
 			case (dralelor.ResChangeEtherElement.ResultCode) 0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
@@ -175,14 +175,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		var field_req_hero_sn = obj.req_hero_sn; 
 		const int field2 = 2; 
-		var wt2 = ProtoBuf.WireType.Varint;
+		var wt2 = ProtoBuf.WireType.Variant;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field2, wt2, dest);
 		// WriteInt64 on a varint field takes 1 to 10 bytes, depending on the magnitude. For
 		// example, a serial number of 300 encodes as the two bytes 0xAC 0x02.
 		ProtoBuf.ProtoWriter.WriteInt64(field_req_hero_sn, dest);
 		var field_req_element_type = obj.req_element_type; 
 		const int field3 = 3; 
-		var wt3 = ProtoBuf.WireType.Varint;
+		var wt3 = ProtoBuf.WireType.Variant;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field3, wt3, dest);
 		// The element switch mirrors the one in Read. Both must list the same values, or a message
 		// that writes cleanly will fail on read.
@@ -212,24 +212,24 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		var field_spend_change_ether_ticket = obj.spend_change_ether_ticket; 
 		const int field5 = 5; 
-		var wt5 = ProtoBuf.WireType.Varint;
+		var wt5 = ProtoBuf.WireType.Variant;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field5, wt5, dest);
 		// WriteInt32 on a varint field sign-extends negative numbers to ten bytes. For example, -1
 		// takes 10 bytes on the wire, while 100 takes 1.
 		ProtoBuf.ProtoWriter.WriteInt32(field_spend_change_ether_ticket, dest);
 		var field_current_change_ether_ticket = obj.current_change_ether_ticket; 
 		const int field6 = 6; 
-		var wt6 = ProtoBuf.WireType.Varint;
+		var wt6 = ProtoBuf.WireType.Variant;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field6, wt6, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(field_current_change_ether_ticket, dest);
 		var field_spend_gold = obj.spend_gold; 
 		const int field7 = 7; 
-		var wt7 = ProtoBuf.WireType.Varint;
+		var wt7 = ProtoBuf.WireType.Variant;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field7, wt7, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(field_spend_gold, dest);
 		var field_current_gold = obj.current_gold; 
 		const int field8 = 8; 
-		var wt8 = ProtoBuf.WireType.Varint;
+		var wt8 = ProtoBuf.WireType.Variant;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field8, wt8, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(field_current_gold, dest);
 		// Extension data is appended last, after every known field, so the known fields keep
@@ -360,7 +360,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	static void Write(dralelor.ResChangeEtherElement.ResultCode obj, ProtoBuf.ProtoWriter dest) {
 		const int field = 1; 
-		var wt = ProtoBuf.WireType.Varint;
+		var wt = ProtoBuf.WireType.Variant;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field, wt, dest);
 		switch(obj) {
 			case (dralelor.ResChangeEtherElement.ResultCode) 0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
@@ -396,7 +396,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		if(obj.GetType() != typeof (dralelor.ResChangeFormation)) ThrowUnexpectedSubtype(typeof (dralelor.ResChangeFormation), obj.GetType());
 		var field_result = obj.result; 
 		const int field = 1; 
-		var wt = ProtoBuf.WireType.Varint;
+		var wt = ProtoBuf.WireType.Variant;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field, wt, dest);
 		// Only result codes 0 through 2 are valid for this message.
 		switch(field_result) {
@@ -407,12 +407,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		var field_hero_sn = obj.hero_sn; 
 		const int field2 = 2; 
-		var wt2 = ProtoBuf.WireType.Varint;
+		var wt2 = ProtoBuf.WireType.Variant;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field2, wt2, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(field_hero_sn, dest);
 		var field_formation = obj.formation; 
 		const int field3 = 3; 
-		var wt3 = ProtoBuf.WireType.Varint;
+		var wt3 = ProtoBuf.WireType.Variant;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field3, wt3, dest);
 		// ePartyFormation accepts 0 through 3.
 		switch(field_formation) {
@@ -424,7 +424,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		var field_type = obj.type; 
 		const int field4 = 4; 
-		var wt4 = ProtoBuf.WireType.Varint;
+		var wt4 = ProtoBuf.WireType.Variant;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field4, wt4, dest);
 		// eTowerType accepts 0 through 14. A new tower type has to be added here, or writing it
 		// throws.

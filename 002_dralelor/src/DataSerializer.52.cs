@@ -77,16 +77,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 switch (enumValue)
                 {
                 case 0:
-                    value.formation = global::dralelor.ePartyFormation.ePartyFormation_1;
+                    value.formation = global::dralelor.ePartyFormation.PARTY_FORMATION_NONE;
                     break;
                 case 1:
-                    value.formation = global::dralelor.ePartyFormation.ePartyFormation_2;
+                    value.formation = global::dralelor.ePartyFormation.PARTY_FORMATION_FRONT;
                     break;
                 case 2:
-                    value.formation = global::dralelor.ePartyFormation.ePartyFormation_3;
+                    value.formation = global::dralelor.ePartyFormation.PARTY_FORMATION_REAR;
                     break;
                 case 3:
-                    value.formation = global::dralelor.ePartyFormation.ePartyFormation_4;
+                    value.formation = global::dralelor.ePartyFormation.PARTY_FORMATION_END;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::dralelor.ePartyFormation), enumValue);
@@ -107,49 +107,49 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 switch (enumValue)
                 {
                 case 0:
-                    value.type = global::dralelor.eTowerType.eTowerType_ArcherF;
+                    value.type = global::dralelor.eTowerType.TOWER_TYPE_NONE;
                     break;
                 case 1:
-                    value.type = global::dralelor.eTowerType.eTowerType_BasicF;
+                    value.type = global::dralelor.eTowerType.TOWER_TYPE_PRINCESS;
                     break;
                 case 2:
-                    value.type = global::dralelor.eTowerType.eTowerType_CANNONF;
+                    value.type = global::dralelor.eTowerType.TOWER_TYPE_ELITE;
                     break;
                 case 3:
-                    value.type = global::dralelor.eTowerType.eTowerType_Clone_F;
+                    value.type = global::dralelor.eTowerType.TOWER_TYPE_EVENT;
                     break;
                 case 4:
-                    value.type = global::dralelor.eTowerType.eTowerType_HomingMissileF;
+                    value.type = global::dralelor.eTowerType.TOWER_TYPE_PVP;
                     break;
                 case 5:
-                    value.type = global::dralelor.eTowerType.eTowerType_LightingF;
+                    value.type = global::dralelor.eTowerType.TOWER_TYPE_BOSS;
                     break;
                 case 6:
-                    value.type = global::dralelor.eTowerType.eTowerType_LightingRF;
+                    value.type = global::dralelor.eTowerType.TOWER_TYPE_WEEK;
                     break;
                 case 7:
-                    value.type = global::dralelor.eTowerType.eTowerType_LightingSF;
+                    value.type = global::dralelor.eTowerType.TOWER_TYPE_ELEMENT;
                     break;
                 case 8:
-                    value.type = global::dralelor.eTowerType.eTowerType_LightingTF;
+                    value.type = global::dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON;
                     break;
                 case 9:
-                    value.type = global::dralelor.eTowerType.eTowerType_LightingXF;
+                    value.type = global::dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS;
                     break;
                 case 10:
-                    value.type = global::dralelor.eTowerType.eTowerType_MAX;
+                    value.type = global::dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE;
                     break;
                 case 11:
-                    value.type = global::dralelor.eTowerType.eTowerType_RANDOMF;
+                    value.type = global::dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON;
                     break;
                 case 12:
-                    value.type = global::dralelor.eTowerType.eTowerType_1;
+                    value.type = global::dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS;
                     break;
                 case 13:
-                    value.type = global::dralelor.eTowerType.eTowerType_2;
+                    value.type = global::dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP;
                     break;
                 case 14:
-                    value.type = global::dralelor.eTowerType.eTowerType_;
+                    value.type = global::dralelor.eTowerType.TOWER_TYPE_END;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::dralelor.eTowerType), enumValue);
@@ -186,7 +186,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::dralelor.ResChangeFormation.ResultCode value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
         case global::dralelor.ResChangeFormation.ResultCode.SUCCESS:
@@ -243,7 +243,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         }
         // The result is always written, even SUCCESS with value 0. A reader therefore always sees
         // field 1 from this writer.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value.result)
         {
         case global::dralelor.ResChangeNick.ResultCode.SUCCESS:
@@ -402,7 +402,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::dralelor.ResChangeNick.ResultCode value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
         case global::dralelor.ResChangeNick.ResultCode.SUCCESS:
@@ -486,16 +486,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResChatChannelChange), value.GetType());
         }
         // Field 1 is always present. The three results use the numbers 0, 1 and 2.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value.result)
         {
-        case global::dralelor.ResChatChannelChange.ResultCode.SUCCESS:
+        case global::dralelor.ResChatChannelChange.ResultCode.OK:
             ProtoWriter.WriteInt32((int)0, dest);
             break;
-        case global::dralelor.ResChatChannelChange.ResultCode.FAIL:
+        case global::dralelor.ResChatChannelChange.ResultCode.UNKNOWN_ERROR:
             ProtoWriter.WriteInt32((int)1, dest);
             break;
-        case global::dralelor.ResChatChannelChange.ResultCode.ERROR:
+        case global::dralelor.ResChatChannelChange.ResultCode.TABLE_DATA_ERROR:
             ProtoWriter.WriteInt32((int)2, dest);
             break;
         default:
@@ -547,13 +547,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 switch (enumValue)
                 {
                 case 0:
-                    value.result = global::dralelor.ResChatChannelChange.ResultCode.SUCCESS;
+                    value.result = global::dralelor.ResChatChannelChange.ResultCode.OK;
                     break;
                 case 1:
-                    value.result = global::dralelor.ResChatChannelChange.ResultCode.FAIL;
+                    value.result = global::dralelor.ResChatChannelChange.ResultCode.UNKNOWN_ERROR;
                     break;
                 case 2:
-                    value.result = global::dralelor.ResChatChannelChange.ResultCode.ERROR;
+                    value.result = global::dralelor.ResChatChannelChange.ResultCode.TABLE_DATA_ERROR;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::dralelor.ResChatChannelChange.ResultCode), enumValue);
@@ -627,16 +627,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::dralelor.ResChatChannelChange.ResultCode value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-        case global::dralelor.ResChatChannelChange.ResultCode.SUCCESS:
+        case global::dralelor.ResChatChannelChange.ResultCode.OK:
             ProtoWriter.WriteInt32((int)0, dest);
             break;
-        case global::dralelor.ResChatChannelChange.ResultCode.FAIL:
+        case global::dralelor.ResChatChannelChange.ResultCode.UNKNOWN_ERROR:
             ProtoWriter.WriteInt32((int)1, dest);
             break;
-        case global::dralelor.ResChatChannelChange.ResultCode.ERROR:
+        case global::dralelor.ResChatChannelChange.ResultCode.TABLE_DATA_ERROR:
             ProtoWriter.WriteInt32((int)2, dest);
             break;
         default:
@@ -654,13 +654,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         switch (enumValue)
         {
         case 0:
-            value = global::dralelor.ResChatChannelChange.ResultCode.SUCCESS;
+            value = global::dralelor.ResChatChannelChange.ResultCode.OK;
             break;
         case 1:
-            value = global::dralelor.ResChatChannelChange.ResultCode.FAIL;
+            value = global::dralelor.ResChatChannelChange.ResultCode.UNKNOWN_ERROR;
             break;
         case 2:
-            value = global::dralelor.ResChatChannelChange.ResultCode.ERROR;
+            value = global::dralelor.ResChatChannelChange.ResultCode.TABLE_DATA_ERROR;
             break;
         default:
             source.ThrowEnumException(typeof(global::dralelor.ResChatChannelChange.ResultCode), enumValue);
@@ -679,16 +679,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResChatChannelJoin), value.GetType());
         }
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value.result)
         {
-        case global::dralelor.ResChatChannelJoin.ResultCode.SUCCESS:
+        case global::dralelor.ResChatChannelJoin.ResultCode.OK:
             ProtoWriter.WriteInt32((int)0, dest);
             break;
-        case global::dralelor.ResChatChannelJoin.ResultCode.FAIL:
+        case global::dralelor.ResChatChannelJoin.ResultCode.UNKNOWN_ERROR:
             ProtoWriter.WriteInt32((int)1, dest);
             break;
-        case global::dralelor.ResChatChannelJoin.ResultCode.ERROR:
+        case global::dralelor.ResChatChannelJoin.ResultCode.TABLE_DATA_ERROR:
             ProtoWriter.WriteInt32((int)2, dest);
             break;
         default:
@@ -734,13 +734,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 switch (enumValue)
                 {
                 case 0:
-                    value.result = global::dralelor.ResChatChannelJoin.ResultCode.SUCCESS;
+                    value.result = global::dralelor.ResChatChannelJoin.ResultCode.OK;
                     break;
                 case 1:
-                    value.result = global::dralelor.ResChatChannelJoin.ResultCode.FAIL;
+                    value.result = global::dralelor.ResChatChannelJoin.ResultCode.UNKNOWN_ERROR;
                     break;
                 case 2:
-                    value.result = global::dralelor.ResChatChannelJoin.ResultCode.ERROR;
+                    value.result = global::dralelor.ResChatChannelJoin.ResultCode.TABLE_DATA_ERROR;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::dralelor.ResChatChannelJoin.ResultCode), enumValue);
@@ -799,16 +799,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::dralelor.ResChatChannelJoin.ResultCode value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-        case global::dralelor.ResChatChannelJoin.ResultCode.SUCCESS:
+        case global::dralelor.ResChatChannelJoin.ResultCode.OK:
             ProtoWriter.WriteInt32((int)0, dest);
             break;
-        case global::dralelor.ResChatChannelJoin.ResultCode.FAIL:
+        case global::dralelor.ResChatChannelJoin.ResultCode.UNKNOWN_ERROR:
             ProtoWriter.WriteInt32((int)1, dest);
             break;
-        case global::dralelor.ResChatChannelJoin.ResultCode.ERROR:
+        case global::dralelor.ResChatChannelJoin.ResultCode.TABLE_DATA_ERROR:
             ProtoWriter.WriteInt32((int)2, dest);
             break;
         default:
@@ -826,13 +826,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         switch (enumValue)
         {
         case 0:
-            value = global::dralelor.ResChatChannelJoin.ResultCode.SUCCESS;
+            value = global::dralelor.ResChatChannelJoin.ResultCode.OK;
             break;
         case 1:
-            value = global::dralelor.ResChatChannelJoin.ResultCode.FAIL;
+            value = global::dralelor.ResChatChannelJoin.ResultCode.UNKNOWN_ERROR;
             break;
         case 2:
-            value = global::dralelor.ResChatChannelJoin.ResultCode.ERROR;
+            value = global::dralelor.ResChatChannelJoin.ResultCode.TABLE_DATA_ERROR;
             break;
         default:
             source.ThrowEnumException(typeof(global::dralelor.ResChatChannelJoin.ResultCode), enumValue);
@@ -851,16 +851,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResChatChannelList), value.GetType());
         }
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value.result)
         {
-        case global::dralelor.ResChatChannelList.ResultCode.SUCCESS:
+        case global::dralelor.ResChatChannelList.ResultCode.OK:
             ProtoWriter.WriteInt32((int)0, dest);
             break;
-        case global::dralelor.ResChatChannelList.ResultCode.FAIL:
+        case global::dralelor.ResChatChannelList.ResultCode.UNKNOWN_ERROR:
             ProtoWriter.WriteInt32((int)1, dest);
             break;
-        case global::dralelor.ResChatChannelList.ResultCode.ERROR:
+        case global::dralelor.ResChatChannelList.ResultCode.TABLE_DATA_ERROR:
             ProtoWriter.WriteInt32((int)2, dest);
             break;
         default:
@@ -911,13 +911,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 switch (enumValue)
                 {
                 case 0:
-                    value.result = global::dralelor.ResChatChannelList.ResultCode.SUCCESS;
+                    value.result = global::dralelor.ResChatChannelList.ResultCode.OK;
                     break;
                 case 1:
-                    value.result = global::dralelor.ResChatChannelList.ResultCode.FAIL;
+                    value.result = global::dralelor.ResChatChannelList.ResultCode.UNKNOWN_ERROR;
                     break;
                 case 2:
-                    value.result = global::dralelor.ResChatChannelList.ResultCode.ERROR;
+                    value.result = global::dralelor.ResChatChannelList.ResultCode.TABLE_DATA_ERROR;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::dralelor.ResChatChannelList.ResultCode), enumValue);

@@ -9,12 +9,12 @@ public sealed partial class DataSerializer : TypeModel {
 		// underlying value. Reordering the enum keeps the format, but a new member needs a case in
 		// both this switch and the reader's, or it throws.
 		switch(value) {
-		case dralelor.ResCraft.ResultCode.SUCCESS: ProtoWriter.WriteInt32((int)0, dest); break;
-		case dralelor.ResCraft.ResultCode.FAIL: ProtoWriter.WriteInt32((int)1, dest); break;
-		case dralelor.ResCraft.ResultCode.FAIL_DAILT_RESET: ProtoWriter.WriteInt32((int)2, dest); break;
-		case dralelor.ResCraft.ResultCode.FAIL_USER_NO_FREE_SLOT: ProtoWriter.WriteInt32((int)3, dest); break;
-		case dralelor.ResCraft.ResultCode.FAIL_TOWER_FIELD_FULL: ProtoWriter.WriteInt32((int)4, dest); break;
-		case dralelor.ResCraft.ResultCode.FAIL_USER_DEAD: ProtoWriter.WriteInt32((int)5, dest); break;
+		case dralelor.ResCraft.ResultCode.OK: ProtoWriter.WriteInt32((int)0, dest); break;
+		case dralelor.ResCraft.ResultCode.UNKNOWN_ERROR: ProtoWriter.WriteInt32((int)1, dest); break;
+		case dralelor.ResCraft.ResultCode.TABLE_DATA_ERROR: ProtoWriter.WriteInt32((int)2, dest); break;
+		case dralelor.ResCraft.ResultCode.NOT_ENOUGH_METERIAL: ProtoWriter.WriteInt32((int)3, dest); break;
+		case dralelor.ResCraft.ResultCode.NOT_ENOUGH_CASH: ProtoWriter.WriteInt32((int)4, dest); break;
+		case dralelor.ResCraft.ResultCode.NOT_ENOUGH_GOLD: ProtoWriter.WriteInt32((int)5, dest); break;
 		// A value with no case, such as an unlisted integer cast to the enum, throws here instead
 		// of writing a number the reader would reject.
 		default: ProtoWriter.ThrowEnumException(dest, value); break;
@@ -30,12 +30,12 @@ public sealed partial class DataSerializer : TypeModel {
 		dralelor.ResCraft.ResultCode result = default(dralelor.ResCraft.ResultCode);
 		int token = source.ReadInt32();
 		switch(token) {
-		case 0: result = dralelor.ResCraft.ResultCode.SUCCESS; break;
-		case 1: result = dralelor.ResCraft.ResultCode.FAIL; break;
-		case 2: result = dralelor.ResCraft.ResultCode.FAIL_DAILT_RESET; break;
-		case 3: result = dralelor.ResCraft.ResultCode.FAIL_USER_NO_FREE_SLOT; break;
-		case 4: result = dralelor.ResCraft.ResultCode.FAIL_TOWER_FIELD_FULL; break;
-		case 5: result = dralelor.ResCraft.ResultCode.FAIL_USER_DEAD; break;
+		case 0: result = dralelor.ResCraft.ResultCode.OK; break;
+		case 1: result = dralelor.ResCraft.ResultCode.UNKNOWN_ERROR; break;
+		case 2: result = dralelor.ResCraft.ResultCode.TABLE_DATA_ERROR; break;
+		case 3: result = dralelor.ResCraft.ResultCode.NOT_ENOUGH_METERIAL; break;
+		case 4: result = dralelor.ResCraft.ResultCode.NOT_ENOUGH_CASH; break;
+		case 5: result = dralelor.ResCraft.ResultCode.NOT_ENOUGH_GOLD; break;
 		default: source.ThrowEnumException(typeof(dralelor.ResCraft.ResultCode), token); break;
 		}
 		return result;
@@ -288,15 +288,15 @@ public sealed partial class DataSerializer : TypeModel {
 		{
 			dralelor.eTowerWeek  value_today_week2 = value_today_week;
 			switch(value_today_week2) {
-			case dralelor.eTowerWeek.MON: ProtoWriter.WriteInt32((int)0, dest); break;
-			case dralelor.eTowerWeek.TUE: ProtoWriter.WriteInt32((int)1, dest); break;
-			case dralelor.eTowerWeek.WED: ProtoWriter.WriteInt32((int)2, dest); break;
-			case dralelor.eTowerWeek.THU: ProtoWriter.WriteInt32((int)3, dest); break;
-			case dralelor.eTowerWeek.FRI: ProtoWriter.WriteInt32((int)4, dest); break;
-			case dralelor.eTowerWeek.SAT: ProtoWriter.WriteInt32((int)5, dest); break;
-			case dralelor.eTowerWeek.SUN: ProtoWriter.WriteInt32((int)6, dest); break;
-			case dralelor.eTowerWeek.RENEW: ProtoWriter.WriteInt32((int)7, dest); break;
-			case dralelor.eTowerWeek.MAX: ProtoWriter.WriteInt32((int)8, dest); break;
+			case dralelor.eTowerWeek.TOWER_WEEK_NONE: ProtoWriter.WriteInt32((int)0, dest); break;
+			case dralelor.eTowerWeek.TOWER_WEEK_MONDAY: ProtoWriter.WriteInt32((int)1, dest); break;
+			case dralelor.eTowerWeek.TOWER_WEEK_TUESDAY: ProtoWriter.WriteInt32((int)2, dest); break;
+			case dralelor.eTowerWeek.TOWER_WEEK_WEDNESDAY: ProtoWriter.WriteInt32((int)3, dest); break;
+			case dralelor.eTowerWeek.TOWER_WEEK_THURSDAY: ProtoWriter.WriteInt32((int)4, dest); break;
+			case dralelor.eTowerWeek.TOWER_WEEK_FRIDAY: ProtoWriter.WriteInt32((int)5, dest); break;
+			case dralelor.eTowerWeek.TOWER_WEEK_SATURDAY: ProtoWriter.WriteInt32((int)6, dest); break;
+			case dralelor.eTowerWeek.TOWER_WEEK_SUNDAY: ProtoWriter.WriteInt32((int)7, dest); break;
+			case dralelor.eTowerWeek.TOWER_WEEK_END: ProtoWriter.WriteInt32((int)8, dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, value_today_week2); break;
 			}
 			// Extension data goes after every known field, here after field 10.
@@ -457,15 +457,15 @@ public sealed partial class DataSerializer : TypeModel {
 				// A weekday number outside 0 to 8 throws, so the whole reply fails instead of
 				// defaulting to MON.
 				switch(num) {
-				case 0: value_today_week = dralelor.eTowerWeek.MON; break;
-				case 1: value_today_week = dralelor.eTowerWeek.TUE; break;
-				case 2: value_today_week = dralelor.eTowerWeek.WED; break;
-				case 3: value_today_week = dralelor.eTowerWeek.THU; break;
-				case 4: value_today_week = dralelor.eTowerWeek.FRI; break;
-				case 5: value_today_week = dralelor.eTowerWeek.SAT; break;
-				case 6: value_today_week = dralelor.eTowerWeek.SUN; break;
-				case 7: value_today_week = dralelor.eTowerWeek.RENEW; break;
-				case 8: value_today_week = dralelor.eTowerWeek.MAX; break;
+				case 0: value_today_week = dralelor.eTowerWeek.TOWER_WEEK_NONE; break;
+				case 1: value_today_week = dralelor.eTowerWeek.TOWER_WEEK_MONDAY; break;
+				case 2: value_today_week = dralelor.eTowerWeek.TOWER_WEEK_TUESDAY; break;
+				case 3: value_today_week = dralelor.eTowerWeek.TOWER_WEEK_WEDNESDAY; break;
+				case 4: value_today_week = dralelor.eTowerWeek.TOWER_WEEK_THURSDAY; break;
+				case 5: value_today_week = dralelor.eTowerWeek.TOWER_WEEK_FRIDAY; break;
+				case 6: value_today_week = dralelor.eTowerWeek.TOWER_WEEK_SATURDAY; break;
+				case 7: value_today_week = dralelor.eTowerWeek.TOWER_WEEK_SUNDAY; break;
+				case 8: value_today_week = dralelor.eTowerWeek.TOWER_WEEK_END; break;
 				default: source.ThrowEnumException(typeof(dralelor.eTowerWeek), num); break;
 				}
 				value_today_week = value_today_week;
@@ -523,11 +523,11 @@ public sealed partial class DataSerializer : TypeModel {
 		dralelor.ResDelFriend.ResultCode value_result = value.result;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(value_result) {
-		case dralelor.ResDelFriend.ResultCode.SUCCESS: ProtoWriter.WriteInt32((int)0, dest); break;
-		case dralelor.ResDelFriend.ResultCode.FAIL: ProtoWriter.WriteInt32((int)1, dest); break;
-		case dralelor.ResDelFriend.ResultCode.FAIL_FRIEND_NULL: ProtoWriter.WriteInt32((int)2, dest); break;
-		case dralelor.ResDelFriend.ResultCode.FAIL_MAX: ProtoWriter.WriteInt32((int)3, dest); break;
-		case dralelor.ResDelFriend.ResultCode.FAIL_NON_FRIEND: ProtoWriter.WriteInt32((int)4, dest); break;
+		case dralelor.ResDelFriend.ResultCode.OK: ProtoWriter.WriteInt32((int)0, dest); break;
+		case dralelor.ResDelFriend.ResultCode.UNKNOWN_ERROR: ProtoWriter.WriteInt32((int)1, dest); break;
+		case dralelor.ResDelFriend.ResultCode.TABLE_DATA_ERROR: ProtoWriter.WriteInt32((int)2, dest); break;
+		case dralelor.ResDelFriend.ResultCode.INVALID_FRIEND_SN: ProtoWriter.WriteInt32((int)3, dest); break;
+		case dralelor.ResDelFriend.ResultCode.MAX_DELETE_COUNT: ProtoWriter.WriteInt32((int)4, dest); break;
 		default: ProtoWriter.ThrowEnumException(dest, value_result); break;
 		}
 		// friend_sn is always written, including when it is 0, so the reader cannot tell 0 from an
@@ -557,11 +557,11 @@ public sealed partial class DataSerializer : TypeModel {
 				dralelor.ResDelFriend.ResultCode value_result = value.result;
 				int num = source.ReadInt32();
 				switch(num) {
-				case 0: value_result = dralelor.ResDelFriend.ResultCode.SUCCESS; break;
-				case 1: value_result = dralelor.ResDelFriend.ResultCode.FAIL; break;
-				case 2: value_result = dralelor.ResDelFriend.ResultCode.FAIL_FRIEND_NULL; break;
-				case 3: value_result = dralelor.ResDelFriend.ResultCode.FAIL_MAX; break;
-				case 4: value_result = dralelor.ResDelFriend.ResultCode.FAIL_NON_FRIEND; break;
+				case 0: value_result = dralelor.ResDelFriend.ResultCode.OK; break;
+				case 1: value_result = dralelor.ResDelFriend.ResultCode.UNKNOWN_ERROR; break;
+				case 2: value_result = dralelor.ResDelFriend.ResultCode.TABLE_DATA_ERROR; break;
+				case 3: value_result = dralelor.ResDelFriend.ResultCode.INVALID_FRIEND_SN; break;
+				case 4: value_result = dralelor.ResDelFriend.ResultCode.MAX_DELETE_COUNT; break;
 				default: source.ThrowEnumException(typeof(dralelor.ResDelFriend.ResultCode), num); break;
 				}
 				value_result = value_result;
@@ -613,11 +613,11 @@ public sealed partial class DataSerializer : TypeModel {
 	static void Write(dralelor.ResDelFriend.ResultCode value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(value) {
-		case dralelor.ResDelFriend.ResultCode.SUCCESS: ProtoWriter.WriteInt32((int)0, dest); break;
-		case dralelor.ResDelFriend.ResultCode.FAIL: ProtoWriter.WriteInt32((int)1, dest); break;
-		case dralelor.ResDelFriend.ResultCode.FAIL_FRIEND_NULL: ProtoWriter.WriteInt32((int)2, dest); break;
-		case dralelor.ResDelFriend.ResultCode.FAIL_MAX: ProtoWriter.WriteInt32((int)3, dest); break;
-		case dralelor.ResDelFriend.ResultCode.FAIL_NON_FRIEND: ProtoWriter.WriteInt32((int)4, dest); break;
+		case dralelor.ResDelFriend.ResultCode.OK: ProtoWriter.WriteInt32((int)0, dest); break;
+		case dralelor.ResDelFriend.ResultCode.UNKNOWN_ERROR: ProtoWriter.WriteInt32((int)1, dest); break;
+		case dralelor.ResDelFriend.ResultCode.TABLE_DATA_ERROR: ProtoWriter.WriteInt32((int)2, dest); break;
+		case dralelor.ResDelFriend.ResultCode.INVALID_FRIEND_SN: ProtoWriter.WriteInt32((int)3, dest); break;
+		case dralelor.ResDelFriend.ResultCode.MAX_DELETE_COUNT: ProtoWriter.WriteInt32((int)4, dest); break;
 		default: ProtoWriter.ThrowEnumException(dest, value); break;
 		}
 		return;

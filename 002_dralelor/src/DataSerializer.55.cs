@@ -6,17 +6,17 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 	/// writers.
 	/// </summary>
 	private static void Write(dralelor.ResDevilCastleOn.ResultCode value, global::ProtoBuf.ProtoWriter writer) {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 	switch (value) {
 		// An unlisted enum value throws after the field header has already been written. The wire
 		// numbers 0 to 4 are the contract with the server, so renumbering a case breaks decoding
 		// on the other side.
 		default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
-		case dralelor.ResDevilCastleOn.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-		case dralelor.ResDevilCastleOn.ResultCode.FAILED_ALREADY_REGIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-		case dralelor.ResDevilCastleOn.ResultCode.ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-		case dralelor.ResDevilCastleOn.ResultCode.FAILED_ALREADY_CANCEL: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-		case dralelor.ResDevilCastleOn.ResultCode.ERROR_ALREADY_REGISTERED: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+		case dralelor.ResDevilCastleOn.ResultCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+		case dralelor.ResDevilCastleOn.ResultCode.UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+		case dralelor.ResDevilCastleOn.ResultCode.TABLE_DATA_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+		case dralelor.ResDevilCastleOn.ResultCode.ALREADY_ON: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+		case dralelor.ResDevilCastleOn.ResultCode.CLEAN_PARTY: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
 	}
 	}
 	private static dralelor.ResDevilCastleOn.ResultCode Read(dralelor.ResDevilCastleOn.ResultCode value, global::ProtoBuf.ProtoReader reader) {
@@ -26,11 +26,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 			// ThrowEnumException throws, so an unknown number never falls through to the default
 			// value in result.
 			default: reader.ThrowEnumException(typeof(dralelor.ResDevilCastleOn.ResultCode), number); break;
-			case (int)0: result = dralelor.ResDevilCastleOn.ResultCode.SUCCESS; break;
-			case (int)1: result = dralelor.ResDevilCastleOn.ResultCode.FAILED_ALREADY_REGIST; break;
-			case (int)2: result = dralelor.ResDevilCastleOn.ResultCode.ERROR; break;
-			case (int)3: result = dralelor.ResDevilCastleOn.ResultCode.FAILED_ALREADY_CANCEL; break;
-			case (int)4: result = dralelor.ResDevilCastleOn.ResultCode.ERROR_ALREADY_REGISTERED; break;
+			case (int)0: result = dralelor.ResDevilCastleOn.ResultCode.OK; break;
+			case (int)1: result = dralelor.ResDevilCastleOn.ResultCode.UNKNOWN_ERROR; break;
+			case (int)2: result = dralelor.ResDevilCastleOn.ResultCode.TABLE_DATA_ERROR; break;
+			case (int)3: result = dralelor.ResDevilCastleOn.ResultCode.ALREADY_ON; break;
+			case (int)4: result = dralelor.ResDevilCastleOn.ResultCode.CLEAN_PARTY; break;
 		}
 		return result;
 	}
@@ -40,7 +40,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		if (obj.GetType() != (object)typeof(dralelor.ResDevilCastlePartyInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResDevilCastlePartyInfo), obj.GetType());
 
 		dralelor.ResDevilCastlePartyInfo.ResultCode resultCode = (dralelor.ResDevilCastlePartyInfo.ResultCode)(obj.result);
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (resultCode) {
 			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, resultCode); break;
 			case dralelor.ResDevilCastlePartyInfo.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
@@ -130,7 +130,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 	/// made to both.
 	/// </summary>
 	private static void Write(dralelor.ResDevilCastlePartyInfo.ResultCode value, global::ProtoBuf.ProtoWriter writer) {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 	switch (value) {
 		default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
 		case dralelor.ResDevilCastlePartyInfo.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
@@ -161,7 +161,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		if (obj.GetType() != (object)typeof(dralelor.ResDevilCastleRankList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResDevilCastleRankList), obj.GetType());
 
 		dralelor.ResDevilCastleRankList.ResultCode resultCode = (dralelor.ResDevilCastleRankList.ResultCode)(obj.result);
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (resultCode) {
 			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, resultCode); break;
 			case dralelor.ResDevilCastleRankList.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
@@ -171,12 +171,12 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		// Scalars are always written, even when zero. A page of 0 still costs one header byte and
 		// one value byte.
 		int page = (int)(obj.page);
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(page, writer);
 		// A negative my_rank such as -1 is encoded by WriteInt32 as a ten-byte varint, since int32
 		// is sign-extended to 64 bits.
 		int myRank = (int)(obj.my_rank);
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(myRank, writer);
 		if (obj.list != null) {
 			foreach (var item in obj.list) {
@@ -244,7 +244,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 	/// values.
 	/// </summary>
 	private static void Write(dralelor.ResDevilCastleRankList.ResultCode value, global::ProtoBuf.ProtoWriter writer) {
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 	switch (value) {
 		default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
 		case dralelor.ResDevilCastleRankList.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
@@ -274,31 +274,31 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		if (obj.GetType() != (object)typeof(dralelor.ResDevilCastleReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResDevilCastleReward), obj.GetType());
 
 		dralelor.ResDevilCastleReward.ResultCode resultCode = (dralelor.ResDevilCastleReward.ResultCode)(obj.result);
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (resultCode) {
 			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, resultCode); break;
-			case dralelor.ResDevilCastleReward.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-			case dralelor.ResDevilCastleReward.ResultCode.FAILED_NOT_REGIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-			case dralelor.ResDevilCastleReward.ResultCode.ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-			case dralelor.ResDevilCastleReward.ResultCode.FAILED_PARTY_MEMBER_EMPTY: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+			case dralelor.ResDevilCastleReward.ResultCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+			case dralelor.ResDevilCastleReward.ResultCode.UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+			case dralelor.ResDevilCastleReward.ResultCode.TABLE_DATA_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+			case dralelor.ResDevilCastleReward.ResultCode.ALREADY_RECEIVE_REWARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
 		}
 		int level = (int)(obj.level);
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
 		int gainGold = (int)(obj.gain_gold);
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(gainGold, writer);
 		int currentGold = (int)(obj.current_gold);
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(currentGold, writer);
 		int gainCash = (int)(obj.gain_cash);
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(gainCash, writer);
 		int currentCash = (int)(obj.current_cash);
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(currentCash, writer);
 		int postHeroCount = (int)(obj.post_hero_count);
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(postHeroCount, writer);
 		if (obj.hero != null) {
 			foreach (var item in obj.hero) {
@@ -319,59 +319,59 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 			}
 		}
 		int postItemCount = (int)(obj.post_item_count);
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(postItemCount, writer);
 		int postSummonStoneCount = (int)(obj.post_summon_stone_count);
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(postSummonStoneCount, writer);
 		if (obj.currentElement != null) {
 			foreach (var item in obj.currentElement) {
 				// Repeated integers are written unpacked: each element gets its own header. A list
 				// of three values emits three headers and three varints, not one length-prefixed
 				// block.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)(item), writer);
 			}
 		}
 		if (obj.currentMaterial != null) {
 			foreach (var item in obj.currentMaterial) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)(item), writer);
 			}
 		}
 		if (obj.gainElement != null) {
 			foreach (var item in obj.gainElement) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)(item), writer);
 			}
 		}
 		if (obj.gainMaterial != null) {
 			foreach (var item in obj.gainMaterial) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)(item), writer);
 			}
 		}
 		if (obj.current_enchant_stone != null) {
 			foreach (var item in obj.current_enchant_stone) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)(item), writer);
 			}
 		}
 		if (obj.gain_enchant_stone != null) {
 			foreach (var item in obj.gain_enchant_stone) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)(item), writer);
 			}
 		}
 		int stealGold = (int)(obj.steal_gold);
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(stealGold, writer);
 		int lostGold = (int)(obj.lost_gold);
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(lostGold, writer);
 		// A boolean is encoded as a varint of 0 or 1, so false still produces two bytes.
 		bool isReceiveReward = (bool)(obj.is_receive_reward);
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(isReceiveReward, writer);
 		// Unknown fields captured on read are re-emitted here so they are not lost.
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

@@ -34,10 +34,10 @@ public sealed partial class DataSerializer : TypeModel {
                     int __enumValue = source.ReadInt32();
                     switch (__enumValue)
                     {
-                        case 0: key = dralelor.ResDevilCastleReward.ResultCode.RESULT_OK; break;
-                        case 1: key = dralelor.ResDevilCastleReward.ResultCode.NOT_EXIST_DEVIL_CASTLE; break;
-                        case 2: key = dralelor.ResDevilCastleReward.ResultCode.CAN_NOT_STEAL; break;
-                        case 3: key = dralelor.ResDevilCastleReward.ResultCode.FAILED_ADD_DECK; break;
+                        case 0: key = dralelor.ResDevilCastleReward.ResultCode.OK; break;
+                        case 1: key = dralelor.ResDevilCastleReward.ResultCode.UNKNOWN_ERROR; break;
+                        case 2: key = dralelor.ResDevilCastleReward.ResultCode.TABLE_DATA_ERROR; break;
+                        case 3: key = dralelor.ResDevilCastleReward.ResultCode.ALREADY_RECEIVE_REWARD; break;
                         // A number outside 0 to 3 throws, so a newer server code aborts the whole
                         // read instead of landing in an undefined enum value.
                         default:
@@ -398,16 +398,16 @@ public sealed partial class DataSerializer : TypeModel {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-            case dralelor.ResDevilCastleReward.ResultCode.RESULT_OK:
+            case dralelor.ResDevilCastleReward.ResultCode.OK:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case dralelor.ResDevilCastleReward.ResultCode.NOT_EXIST_DEVIL_CASTLE:
+            case dralelor.ResDevilCastleReward.ResultCode.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case dralelor.ResDevilCastleReward.ResultCode.CAN_NOT_STEAL:
+            case dralelor.ResDevilCastleReward.ResultCode.TABLE_DATA_ERROR:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case dralelor.ResDevilCastleReward.ResultCode.FAILED_ADD_DECK:
+            case dralelor.ResDevilCastleReward.ResultCode.ALREADY_RECEIVE_REWARD:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
             default:
@@ -427,10 +427,10 @@ public sealed partial class DataSerializer : TypeModel {
         int __enumValue = source.ReadInt32();
         switch (__enumValue)
         {
-            case 0: key = dralelor.ResDevilCastleReward.ResultCode.RESULT_OK; break;
-            case 1: key = dralelor.ResDevilCastleReward.ResultCode.NOT_EXIST_DEVIL_CASTLE; break;
-            case 2: key = dralelor.ResDevilCastleReward.ResultCode.CAN_NOT_STEAL; break;
-            case 3: key = dralelor.ResDevilCastleReward.ResultCode.FAILED_ADD_DECK; break;
+            case 0: key = dralelor.ResDevilCastleReward.ResultCode.OK; break;
+            case 1: key = dralelor.ResDevilCastleReward.ResultCode.UNKNOWN_ERROR; break;
+            case 2: key = dralelor.ResDevilCastleReward.ResultCode.TABLE_DATA_ERROR; break;
+            case 3: key = dralelor.ResDevilCastleReward.ResultCode.ALREADY_RECEIVE_REWARD; break;
             default:
                 source.ThrowEnumException(typeof(dralelor.ResDevilCastleReward.ResultCode), __enumValue);
                 break;
@@ -453,25 +453,25 @@ public sealed partial class DataSerializer : TypeModel {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (val)
         {
-            case dralelor.ResDevilCastleSetParty.ResultCode.RESULT_OK:
+            case dralelor.ResDevilCastleSetParty.ResultCode.OK:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case dralelor.ResDevilCastleSetParty.ResultCode.NOT_EXIST_DEVIL_CASTLE:
+            case dralelor.ResDevilCastleSetParty.ResultCode.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case dralelor.ResDevilCastleSetParty.ResultCode.NO_SAVE_ACOUNT:
+            case dralelor.ResDevilCastleSetParty.ResultCode.TABLE_DATA_ERROR:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case dralelor.ResDevilCastleSetParty.ResultCode.CANT_EQUIP_HERO_ELEMENT_TYPE:
+            case dralelor.ResDevilCastleSetParty.ResultCode.INVALID_HERO_TYPE:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case dralelor.ResDevilCastleSetParty.ResultCode.NO_HAVE_DEVIL_CASTLE_TICKET:
+            case dralelor.ResDevilCastleSetParty.ResultCode.INVALID_HERO_SN:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
-            case dralelor.ResDevilCastleSetParty.ResultCode.ALREADY_MATCHING_OR_VS:
+            case dralelor.ResDevilCastleSetParty.ResultCode.ALREADY_SET_HERO_JOB:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
-            case dralelor.ResDevilCastleSetParty.ResultCode.NO_HERO_IN_DEVIL_CASTLE:
+            case dralelor.ResDevilCastleSetParty.ResultCode.DO_NOT_OPEN_PARTY:
                 ProtoWriter.WriteInt32(6, dest);
                 break;
             default:
@@ -514,13 +514,13 @@ public sealed partial class DataSerializer : TypeModel {
                     int __enumValue = source.ReadInt32();
                     switch (__enumValue)
                     {
-                        case 0: key = dralelor.ResDevilCastleSetParty.ResultCode.RESULT_OK; break;
-                        case 1: key = dralelor.ResDevilCastleSetParty.ResultCode.NOT_EXIST_DEVIL_CASTLE; break;
-                        case 2: key = dralelor.ResDevilCastleSetParty.ResultCode.NO_SAVE_ACOUNT; break;
-                        case 3: key = dralelor.ResDevilCastleSetParty.ResultCode.CANT_EQUIP_HERO_ELEMENT_TYPE; break;
-                        case 4: key = dralelor.ResDevilCastleSetParty.ResultCode.NO_HAVE_DEVIL_CASTLE_TICKET; break;
-                        case 5: key = dralelor.ResDevilCastleSetParty.ResultCode.ALREADY_MATCHING_OR_VS; break;
-                        case 6: key = dralelor.ResDevilCastleSetParty.ResultCode.NO_HERO_IN_DEVIL_CASTLE; break;
+                        case 0: key = dralelor.ResDevilCastleSetParty.ResultCode.OK; break;
+                        case 1: key = dralelor.ResDevilCastleSetParty.ResultCode.UNKNOWN_ERROR; break;
+                        case 2: key = dralelor.ResDevilCastleSetParty.ResultCode.TABLE_DATA_ERROR; break;
+                        case 3: key = dralelor.ResDevilCastleSetParty.ResultCode.INVALID_HERO_TYPE; break;
+                        case 4: key = dralelor.ResDevilCastleSetParty.ResultCode.INVALID_HERO_SN; break;
+                        case 5: key = dralelor.ResDevilCastleSetParty.ResultCode.ALREADY_SET_HERO_JOB; break;
+                        case 6: key = dralelor.ResDevilCastleSetParty.ResultCode.DO_NOT_OPEN_PARTY; break;
                         default:
                             source.ThrowEnumException(typeof(dralelor.ResDevilCastleSetParty.ResultCode), __enumValue);
                             break;
@@ -577,25 +577,25 @@ public sealed partial class DataSerializer : TypeModel {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-            case dralelor.ResDevilCastleSetParty.ResultCode.RESULT_OK:
+            case dralelor.ResDevilCastleSetParty.ResultCode.OK:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case dralelor.ResDevilCastleSetParty.ResultCode.NOT_EXIST_DEVIL_CASTLE:
+            case dralelor.ResDevilCastleSetParty.ResultCode.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case dralelor.ResDevilCastleSetParty.ResultCode.NO_SAVE_ACOUNT:
+            case dralelor.ResDevilCastleSetParty.ResultCode.TABLE_DATA_ERROR:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case dralelor.ResDevilCastleSetParty.ResultCode.CANT_EQUIP_HERO_ELEMENT_TYPE:
+            case dralelor.ResDevilCastleSetParty.ResultCode.INVALID_HERO_TYPE:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case dralelor.ResDevilCastleSetParty.ResultCode.NO_HAVE_DEVIL_CASTLE_TICKET:
+            case dralelor.ResDevilCastleSetParty.ResultCode.INVALID_HERO_SN:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
-            case dralelor.ResDevilCastleSetParty.ResultCode.ALREADY_MATCHING_OR_VS:
+            case dralelor.ResDevilCastleSetParty.ResultCode.ALREADY_SET_HERO_JOB:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
-            case dralelor.ResDevilCastleSetParty.ResultCode.NO_HERO_IN_DEVIL_CASTLE:
+            case dralelor.ResDevilCastleSetParty.ResultCode.DO_NOT_OPEN_PARTY:
                 ProtoWriter.WriteInt32(6, dest);
                 break;
             default:
@@ -612,13 +612,13 @@ public sealed partial class DataSerializer : TypeModel {
         int __enumValue = source.ReadInt32();
         switch (__enumValue)
         {
-            case 0: key = dralelor.ResDevilCastleSetParty.ResultCode.RESULT_OK; break;
-            case 1: key = dralelor.ResDevilCastleSetParty.ResultCode.NOT_EXIST_DEVIL_CASTLE; break;
-            case 2: key = dralelor.ResDevilCastleSetParty.ResultCode.NO_SAVE_ACOUNT; break;
-            case 3: key = dralelor.ResDevilCastleSetParty.ResultCode.CANT_EQUIP_HERO_ELEMENT_TYPE; break;
-            case 4: key = dralelor.ResDevilCastleSetParty.ResultCode.NO_HAVE_DEVIL_CASTLE_TICKET; break;
-            case 5: key = dralelor.ResDevilCastleSetParty.ResultCode.ALREADY_MATCHING_OR_VS; break;
-            case 6: key = dralelor.ResDevilCastleSetParty.ResultCode.NO_HERO_IN_DEVIL_CASTLE; break;
+            case 0: key = dralelor.ResDevilCastleSetParty.ResultCode.OK; break;
+            case 1: key = dralelor.ResDevilCastleSetParty.ResultCode.UNKNOWN_ERROR; break;
+            case 2: key = dralelor.ResDevilCastleSetParty.ResultCode.TABLE_DATA_ERROR; break;
+            case 3: key = dralelor.ResDevilCastleSetParty.ResultCode.INVALID_HERO_TYPE; break;
+            case 4: key = dralelor.ResDevilCastleSetParty.ResultCode.INVALID_HERO_SN; break;
+            case 5: key = dralelor.ResDevilCastleSetParty.ResultCode.ALREADY_SET_HERO_JOB; break;
+            case 6: key = dralelor.ResDevilCastleSetParty.ResultCode.DO_NOT_OPEN_PARTY; break;
             default:
                 source.ThrowEnumException(typeof(dralelor.ResDevilCastleSetParty.ResultCode), __enumValue);
                 break;

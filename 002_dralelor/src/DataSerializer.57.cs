@@ -123,7 +123,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::dralelor.ResDevilCastleVSSearch.ResultCode value, global::ProtoBuf.ProtoWriter dest)
     {
         // The tag is (1 << 3) | 0 = 0x08, followed by the varint code.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case global::dralelor.ResDevilCastleVSSearch.ResultCode.GET_PLAYER: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDevilCastleVSSearch.ResultCode.GET_PLAYER, dest); break;
@@ -165,7 +165,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         // members would not be written.
         if (((object)value).GetType() != typeof(global::dralelor.ResDpUp)) ThrowUnexpectedSubtype(typeof(global::dralelor.ResDpUp), ((object)value).GetType());
         global::dralelor.ResDpUp.ResultCode tmp = value.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Result codes not listed here throw before any further field is written. The field-1
         // header already emitted stays in dest.
         switch (tmp)
@@ -180,21 +180,21 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 
         int tmp1 = value.add_dp;
         // Example: add_dp = 0 is still written, as header 0x10 ((2 << 3) | 0) followed by 0x00.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
 
         int tmp2 = value.current_dp;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
 
         // dp_up_time and server_time are int64 varints. Their unit is not fixed here; the reader
         // only copies the numbers.
         long tmp3 = value.dp_up_time;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(tmp3, dest);
 
         long tmp4 = value.server_time;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(tmp4, dest);
 
         // Unknown fields captured on read are written back after the known ones, so field order on
@@ -269,7 +269,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::dralelor.ResDpUp.ResultCode value, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case global::dralelor.ResDpUp.ResultCode.FULL_DP: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.FULL_DP, dest); break;
@@ -308,7 +308,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted, so fields of a subclass are never silently lost.
         if (((object)value).GetType() != typeof(global::dralelor.ResDungeonBattleEnd)) ThrowUnexpectedSubtype(typeof(global::dralelor.ResDungeonBattleEnd), ((object)value).GetType());
         global::dralelor.ResDungeonBattleEnd.ResultCode tmp = value.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (tmp)
         {
             case global::dralelor.ResDungeonBattleEnd.ResultCode.RES_OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDungeonBattleEnd.ResultCode.RES_OK, dest); break;
@@ -345,12 +345,12 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         }}
 
         int tmp3 = value.team_level;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
 
         bool tmp4 = value.is_win;
         // is_win is written as a varint 1 or 0, even when it is false.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(tmp4, dest);
 
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -444,7 +444,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::dralelor.ResDungeonBattleEnd.ResultCode value, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case global::dralelor.ResDungeonBattleEnd.ResultCode.RES_OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDungeonBattleEnd.ResultCode.RES_OK, dest); break;
@@ -478,7 +478,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted. A subclass is rejected.
         if (((object)value).GetType() != typeof(global::dralelor.ResDungeonBattleGiveUp)) ThrowUnexpectedSubtype(typeof(global::dralelor.ResDungeonBattleGiveUp), ((object)value).GetType());
         global::dralelor.ResDungeonBattleGiveUp.ResultCode tmp = value.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // ALREADY_GIVE_UP is only valid for this message. The other result enums do not accept it.
         switch (tmp)
         {
@@ -491,11 +491,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 
         // gainGold is written even when zero: 0x10 0x00.
         int tmp1 = value.gainGold;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
 
         int tmp2 = value.currentGold;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
 
         // Extension data goes last, after field 3.
@@ -554,7 +554,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::dralelor.ResDungeonBattleGiveUp.ResultCode value, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case global::dralelor.ResDungeonBattleGiveUp.ResultCode.RES_OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDungeonBattleGiveUp.ResultCode.RES_OK, dest); break;

@@ -11,7 +11,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         // with only the base fields.
         if (obj.GetType() != typeof(global::dralelor.ResDungeonBattlePause)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResDungeonBattlePause), obj.GetType());
         global::dralelor.ResDungeonBattlePause.ResultCode val = obj.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         int resultCode = (int)val;
         // Only codes 0 to 3 are written. A value of 4 or a negative code throws.
         if (resultCode >= 0 && resultCode <= 3)
@@ -21,7 +21,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         // gainGold is written even when it is zero, so field 2 is present in every encoded pause
         // reply. A negative amount becomes a ten-byte varint under WriteInt32.
         int val2 = obj.gainGold;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
         // Unknown fields captured by Read are appended after the known ones, so they survive a
         // read-then-write round trip.
@@ -88,7 +88,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::dralelor.ResDungeonBattlePause.ResultCode obj, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         int resultCode = (int)obj;
         if (resultCode >= 0 && resultCode <= 3)
             global::ProtoBuf.ProtoWriter.WriteInt32(resultCode, writer);
@@ -115,7 +115,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(global::dralelor.ResDungeonBattleSpeed)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResDungeonBattleSpeed), obj.GetType());
         global::dralelor.ResDungeonBattleSpeed.ResultCode val = obj.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // The enum is mapped by member name, not by its numeric value. SUCC, FAIL and
         // INVALID_USER_STATE always go out as 0, 1 and 2, so renumbering the C# members leaves the
         // wire unchanged. Any other value, such as an integer cast to the enum, throws.
@@ -145,10 +145,10 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteSingle(val2, writer);
         // The flag is written as a varint 0 or 1, and it is written even when false.
         bool val3 = obj.is_speed_4x_expire;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(val3, writer);
         global::dralelor.eTowerType val4 = obj.type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         int towerType = (int)val4;
         // Only tower types 0 to 14 are written. A value of 15 or a negative value throws.
         if (towerType >= 0 && towerType <= 14)
@@ -257,7 +257,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::dralelor.ResDungeonBattleSpeed.ResultCode obj, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
             default:
@@ -321,7 +321,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(global::dralelor.ResDungeonBattleStart)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResDungeonBattleStart), obj.GetType());
         global::dralelor.ResDungeonBattleStart.ResultCode val = obj.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (val)
         {
             default:
@@ -344,7 +344,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         // The block numbers and the four start positions below are plain int32 varints and are
         // written even when zero.
         int val2 = obj.monster_block_no;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
         System.Collections.Generic.List<global::dralelor.Monster> list = obj.monster;
         // A null list and an empty list both write no field 3, so the two cannot be told apart
@@ -365,19 +365,19 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // Fields go out in ascending number order. The reader accepts them in any order.
         int val5 = obj.hero_block_no;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val5, writer);
         int val6 = obj.critical_start_pos;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val6, writer);
         int val7 = obj.evade_start_pos;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val7, writer);
         int val8 = obj.double_start_pos;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val8, writer);
         int val9 = obj.skill_learn_start_pos;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val9, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -518,7 +518,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::dralelor.ResDungeonBattleStart.ResultCode obj, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
             default:
@@ -574,7 +574,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(global::dralelor.ResDungeonBattleStatus)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResDungeonBattleStatus), obj.GetType());
         global::dralelor.ResDungeonBattleStatus.ResultCode val = obj.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (val)
         {
             default:
@@ -596,7 +596,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // is_hack_user goes out as a field-2 varint even when false.
         bool val2 = obj.is_hack_user;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(val2, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -666,7 +666,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::dralelor.ResDungeonBattleStatus.ResultCode obj, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
             default:

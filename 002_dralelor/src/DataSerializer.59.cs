@@ -18,16 +18,16 @@ public sealed partial class DataSerializer : TypeModel
 		}
 		// Result is always written, even when it is Succeed (0), so the reader never has to rely
 		// on the field's default.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-		if (obj.result == global::dralelor.ResDungeonBlockOpen.ResultCode.Succeed)
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		if (obj.result == global::dralelor.ResDungeonBlockOpen.ResultCode.OK)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (obj.result == global::dralelor.ResDungeonBlockOpen.ResultCode.ERROR_INTERNAL)
+		else if (obj.result == global::dralelor.ResDungeonBlockOpen.ResultCode.UNKNOWN_ERROR)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (obj.result == global::dralelor.ResDungeonBlockOpen.ResultCode.ERROR_NOT_FOUND)
+		else if (obj.result == global::dralelor.ResDungeonBlockOpen.ResultCode.TABLE_DATA_ERROR)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 		}
@@ -37,7 +37,7 @@ public sealed partial class DataSerializer : TypeModel
 			// number the reader would reject.
 			ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.result);
 		}
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(obj.click_block_no, dest);
 		// A null hero list writes nothing, the same as an empty list; on the reader's side both
 		// come back as no field 3 at all.
@@ -149,15 +149,15 @@ public sealed partial class DataSerializer : TypeModel
 				// result code cannot be read here.
 				if (num2 == 0)
 				{
-					resultCode = global::dralelor.ResDungeonBlockOpen.ResultCode.Succeed;
+					resultCode = global::dralelor.ResDungeonBlockOpen.ResultCode.OK;
 				}
 				else if (num2 == 1)
 				{
-					resultCode = global::dralelor.ResDungeonBlockOpen.ResultCode.ERROR_INTERNAL;
+					resultCode = global::dralelor.ResDungeonBlockOpen.ResultCode.UNKNOWN_ERROR;
 				}
 				else if (num2 == 2)
 				{
-					resultCode = global::dralelor.ResDungeonBlockOpen.ResultCode.ERROR_NOT_FOUND;
+					resultCode = global::dralelor.ResDungeonBlockOpen.ResultCode.TABLE_DATA_ERROR;
 				}
 				else
 				{
@@ -181,16 +181,16 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::dralelor.ResDungeonBlockOpen.ResultCode obj, ProtoBuf.ProtoWriter dest)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-		if (obj == global::dralelor.ResDungeonBlockOpen.ResultCode.Succeed)
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		if (obj == global::dralelor.ResDungeonBlockOpen.ResultCode.OK)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (obj == global::dralelor.ResDungeonBlockOpen.ResultCode.ERROR_INTERNAL)
+		else if (obj == global::dralelor.ResDungeonBlockOpen.ResultCode.UNKNOWN_ERROR)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (obj == global::dralelor.ResDungeonBlockOpen.ResultCode.ERROR_NOT_FOUND)
+		else if (obj == global::dralelor.ResDungeonBlockOpen.ResultCode.TABLE_DATA_ERROR)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 		}
@@ -209,15 +209,15 @@ public sealed partial class DataSerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 0)
 		{
-			result = global::dralelor.ResDungeonBlockOpen.ResultCode.Succeed;
+			result = global::dralelor.ResDungeonBlockOpen.ResultCode.OK;
 		}
 		else if (num == 1)
 		{
-			result = global::dralelor.ResDungeonBlockOpen.ResultCode.ERROR_INTERNAL;
+			result = global::dralelor.ResDungeonBlockOpen.ResultCode.UNKNOWN_ERROR;
 		}
 		else if (num == 2)
 		{
-			result = global::dralelor.ResDungeonBlockOpen.ResultCode.ERROR_NOT_FOUND;
+			result = global::dralelor.ResDungeonBlockOpen.ResultCode.TABLE_DATA_ERROR;
 		}
 		else
 		{
@@ -236,7 +236,7 @@ public sealed partial class DataSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResDungeonBossFloorIn), obj.GetType());
 		}
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// This ResultCode has six members mapped to 0..5; codes 0..2 match ResDungeonBlockOpen's
 		// numbering, but the two enums are separate types.
 		if (obj.result == global::dralelor.ResDungeonBossFloorIn.ResultCode.Succeed)
@@ -311,64 +311,64 @@ public sealed partial class DataSerializer : TypeModel
 		// Tower type is mapped explicitly to 0..14 in declaration order; adding a member without a
 		// branch here makes writing that value throw.
 		global::dralelor.eTowerType type = obj.type;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
-		if (type == global::dralelor.eTowerType.eTONE)
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+		if (type == global::dralelor.eTowerType.TOWER_TYPE_NONE)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (type == global::dralelor.eTowerType.eTSILVER_IRON_TOWER)
+		else if (type == global::dralelor.eTowerType.TOWER_TYPE_PRINCESS)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (type == global::dralelor.eTowerType.eTGOLD_IRON_TOWER)
+		else if (type == global::dralelor.eTowerType.TOWER_TYPE_ELITE)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (type == global::dralelor.eTowerType.eTFIRE_TOWER)
+		else if (type == global::dralelor.eTowerType.TOWER_TYPE_EVENT)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (type == global::dralelor.eTowerType.eTICE_TOWER)
+		else if (type == global::dralelor.eTowerType.TOWER_TYPE_PVP)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (type == global::dralelor.eTowerType.eTROCK_TOWER)
+		else if (type == global::dralelor.eTowerType.TOWER_TYPE_BOSS)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 		}
-		else if (type == global::dralelor.eTowerType.eTTHUNDER_TOWER)
+		else if (type == global::dralelor.eTowerType.TOWER_TYPE_WEEK)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 		}
-		else if (type == global::dralelor.eTowerType.eTSILVER_STEEL_TOWER)
+		else if (type == global::dralelor.eTowerType.TOWER_TYPE_ELEMENT)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 		}
-		else if (type == global::dralelor.eTowerType.eTGOLD_STEEL_TOWER)
+		else if (type == global::dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 		}
-		else if (type == global::dralelor.eTowerType.eTFIRE_STEEL_TOWER)
+		else if (type == global::dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 		}
-		else if (type == global::dralelor.eTowerType.eTICE_STEEL_TOWER)
+		else if (type == global::dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 		}
-		else if (type == global::dralelor.eTowerType.eTROCK_STEEL_TOWER)
+		else if (type == global::dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 		}
-		else if (type == global::dralelor.eTowerType.eTTHUNDER_STEEL_TOWER)
+		else if (type == global::dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 		}
-		else if (type == global::dralelor.eTowerType.eTGOLD_TITAN_TOWER)
+		else if (type == global::dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 		}
-		else if (type == global::dralelor.eTowerType.eTGOLD_KING_TOWER)
+		else if (type == global::dralelor.eTowerType.TOWER_TYPE_END)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 		}
@@ -392,13 +392,13 @@ public sealed partial class DataSerializer : TypeModel
 		// Negative ints written with WriteInt32 take ten bytes as varints, so negative stats are
 		// legal but large on the wire.
 		int assistHP = obj.assistHP;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(assistHP, dest);
 		int assistAtt = obj.assistAtt;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(assistAtt, dest);
 		int assistDef = obj.assistDef;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(assistDef, dest);
 		List<global::dralelor.AssistHeroSimple> assistHero = obj.assistHero;
 		if (assistHero != null)
@@ -414,28 +414,28 @@ public sealed partial class DataSerializer : TypeModel
 			}
 		}
 		int bossLevel = obj.bossLevel;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(bossLevel, dest);
 		int bossHP = obj.bossHP;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(bossHP, dest);
 		int bossMaxHP = obj.bossMaxHP;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(bossMaxHP, dest);
 		int current_dp = obj.current_dp;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(current_dp, dest);
 		int current_boss_key = obj.current_boss_key;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(current_boss_key, dest);
 		int potion = obj.potion;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(potion, dest);
 		int team_level = obj.team_level;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(team_level, dest);
 		int gain_gold = obj.gain_gold;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(gain_gold, dest);
 		// Material ids are written unpacked: each int gets its own field 19 header, so n entries
 		// cost n headers plus their varints.
@@ -446,7 +446,7 @@ public sealed partial class DataSerializer : TypeModel
 			while (enumerator6.MoveNext())
 			{
 				int value = enumerator6.Current;
-				ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 		}
@@ -464,10 +464,10 @@ public sealed partial class DataSerializer : TypeModel
 			}
 		}
 		int spend_dp = obj.spend_dp;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(spend_dp, dest);
 		int camera_x = obj.camera_x;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(camera_x, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}

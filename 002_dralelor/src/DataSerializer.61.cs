@@ -12,23 +12,23 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 b.ThrowEnumException(typeof(dralelor.ResDungeonFloorIn.ResultCode), num);
                 break;
             case 0:
-                return dralelor.ResDungeonFloorIn.ResultCode.NoError;
+                return dralelor.ResDungeonFloorIn.ResultCode.OK;
             case 1:
-                return dralelor.ResDungeonFloorIn.ResultCode.UnexpectResultCodeErr;
+                return dralelor.ResDungeonFloorIn.ResultCode.UNKNOWN_ERROR;
             case 2:
-                return dralelor.ResDungeonFloorIn.ResultCode.DungeonIdError;
+                return dralelor.ResDungeonFloorIn.ResultCode.TABLE_DATA_ERROR;
             case 3:
-                return dralelor.ResDungeonFloorIn.ResultCode.DungeonIdNotFoundErr;
+                return dralelor.ResDungeonFloorIn.ResultCode.EARLY_ASSIST_TIME;
             case 4:
-                return dralelor.ResDungeonFloorIn.ResultCode.LockError;
+                return dralelor.ResDungeonFloorIn.ResultCode.INVALID_FRIEND_SN;
             case 5:
-                return dralelor.ResDungeonFloorIn.ResultCode.ResetTimeErr;
+                return dralelor.ResDungeonFloorIn.ResultCode.NOT_ENOUGH_DP;
             case 6:
-                return dralelor.ResDungeonFloorIn.ResultCode.FloorIdLimitErr;
+                return dralelor.ResDungeonFloorIn.ResultCode.NOT_ENOUGH_GOLD;
         }
         // ThrowEnumException throws for unknown values, so this return only exists because C#
         // needs a value on every path. It does not mean unknown input becomes NoError.
-        return dralelor.ResDungeonFloorIn.ResultCode.NoError;
+        return dralelor.ResDungeonFloorIn.ResultCode.OK;
     }
     /// <summary>
     /// Writes fields 1 to 15 in ascending number order, then any buffered extension data. Field
@@ -48,28 +48,28 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) resultCode);
                 break;
-            case dralelor.ResDungeonFloorInNew.ResultCode.NoError:
+            case dralelor.ResDungeonFloorInNew.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
-            case dralelor.ResDungeonFloorInNew.ResultCode.UnexpectResultCodeErr:
+            case dralelor.ResDungeonFloorInNew.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
-            case dralelor.ResDungeonFloorInNew.ResultCode.DungeonIdError:
+            case dralelor.ResDungeonFloorInNew.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
-            case dralelor.ResDungeonFloorInNew.ResultCode.DungeonIdNotFoundErr:
+            case dralelor.ResDungeonFloorInNew.ResultCode.EARLY_ASSIST_TIME:
                 ProtoBuf.ProtoWriter.WriteInt32(3, b);
                 break;
-            case dralelor.ResDungeonFloorInNew.ResultCode.LockError:
+            case dralelor.ResDungeonFloorInNew.ResultCode.INVALID_FRIEND_SN:
                 ProtoBuf.ProtoWriter.WriteInt32(4, b);
                 break;
-            case dralelor.ResDungeonFloorInNew.ResultCode.ResetTimeErr:
+            case dralelor.ResDungeonFloorInNew.ResultCode.NOT_ENOUGH_DP:
                 ProtoBuf.ProtoWriter.WriteInt32(5, b);
                 break;
-            case dralelor.ResDungeonFloorInNew.ResultCode.FloorIdLimitErr:
+            case dralelor.ResDungeonFloorInNew.ResultCode.NOT_ENOUGH_GOLD:
                 ProtoBuf.ProtoWriter.WriteInt32(6, b);
                 break;
-            case dralelor.ResDungeonFloorInNew.ResultCode.AlreadyPlay:
+            case dralelor.ResDungeonFloorInNew.ResultCode.MISMATCH_ASSIST_HERO_ELEMENT:
                 ProtoBuf.ProtoWriter.WriteInt32(7, b);
                 break;
         }
@@ -81,49 +81,49 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) eTowerType);
                 break;
-            case dralelor.eTowerType.None:
+            case dralelor.eTowerType.TOWER_TYPE_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
-            case dralelor.eTowerType.DragonTower:
+            case dralelor.eTowerType.TOWER_TYPE_PRINCESS:
                 ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
-            case dralelor.eTowerType.DragonTowerCopy:
+            case dralelor.eTowerType.TOWER_TYPE_ELITE:
                 ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
-            case dralelor.eTowerType.EvilDragonTower:
+            case dralelor.eTowerType.TOWER_TYPE_EVENT:
                 ProtoBuf.ProtoWriter.WriteInt32(3, b);
                 break;
-            case dralelor.eTowerType.EvilDragonTowerCopy:
+            case dralelor.eTowerType.TOWER_TYPE_PVP:
                 ProtoBuf.ProtoWriter.WriteInt32(4, b);
                 break;
-            case dralelor.eTowerType.Arena:
+            case dralelor.eTowerType.TOWER_TYPE_BOSS:
                 ProtoBuf.ProtoWriter.WriteInt32(5, b);
                 break;
-            case dralelor.eTowerType.ArenaCupEvent:
+            case dralelor.eTowerType.TOWER_TYPE_WEEK:
                 ProtoBuf.ProtoWriter.WriteInt32(6, b);
                 break;
-            case dralelor.eTowerType.Dojo:
+            case dralelor.eTowerType.TOWER_TYPE_ELEMENT:
                 ProtoBuf.ProtoWriter.WriteInt32(7, b);
                 break;
-            case dralelor.eTowerType.ArenaNewCupEvent:
+            case dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON:
                 ProtoBuf.ProtoWriter.WriteInt32(8, b);
                 break;
-            case dralelor.eTowerType.PerfectDefense:
+            case dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS:
                 ProtoBuf.ProtoWriter.WriteInt32(9, b);
                 break;
-            case dralelor.eTowerType.BigChristmas:
+            case dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE:
                 ProtoBuf.ProtoWriter.WriteInt32(10, b);
                 break;
-            case dralelor.eTowerType.PerfectRehearsal:
+            case dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON:
                 ProtoBuf.ProtoWriter.WriteInt32(11, b);
                 break;
-            case dralelor.eTowerType.BigChristmas2:
+            case dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS:
                 ProtoBuf.ProtoWriter.WriteInt32(12, b);
                 break;
-            case dralelor.eTowerType.Parasite:
+            case dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP:
                 ProtoBuf.ProtoWriter.WriteInt32(13, b);
                 break;
-            case dralelor.eTowerType.BingoFestival_Collabo:
+            case dralelor.eTowerType.TOWER_TYPE_END:
                 ProtoBuf.ProtoWriter.WriteInt32(14, b);
                 break;
         }
@@ -184,16 +184,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) map_direction);
                 break;
-            case dralelor.eMapDirection.S:
+            case dralelor.eMapDirection.MAP_DIRECTION_ORIGINAL:
                 ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
-            case dralelor.eMapDirection.W:
+            case dralelor.eMapDirection.MAP_DIRECTION_TOP_TO_BOTTOM:
                 ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
-            case dralelor.eMapDirection.E:
+            case dralelor.eMapDirection.MAP_DIRECTION_LEFT_TO_RIGHT:
                 ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
-            case dralelor.eMapDirection.N:
+            case dralelor.eMapDirection.MAP_DIRECTION_LRTB:
                 ProtoBuf.ProtoWriter.WriteInt32(3, b);
                 break;
         }
@@ -361,16 +361,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                                                         b.ThrowEnumException(typeof(dralelor.eMapDirection), raw);
                                                         break;
                                                     case 0:
-                                                        a.map_direction = dralelor.eMapDirection.S;
+                                                        a.map_direction = dralelor.eMapDirection.MAP_DIRECTION_ORIGINAL;
                                                         break;
                                                     case 1:
-                                                        a.map_direction = dralelor.eMapDirection.W;
+                                                        a.map_direction = dralelor.eMapDirection.MAP_DIRECTION_TOP_TO_BOTTOM;
                                                         break;
                                                     case 2:
-                                                        a.map_direction = dralelor.eMapDirection.E;
+                                                        a.map_direction = dralelor.eMapDirection.MAP_DIRECTION_LEFT_TO_RIGHT;
                                                         break;
                                                     case 3:
-                                                        a.map_direction = dralelor.eMapDirection.N;
+                                                        a.map_direction = dralelor.eMapDirection.MAP_DIRECTION_LRTB;
                                                         break;
                                                 }
                                             }
@@ -462,49 +462,49 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                             b.ThrowEnumException(typeof(dralelor.eTowerType), raw);
                             break;
                         case 0:
-                            a.type = dralelor.eTowerType.None;
+                            a.type = dralelor.eTowerType.TOWER_TYPE_NONE;
                             break;
                         case 1:
-                            a.type = dralelor.eTowerType.DragonTower;
+                            a.type = dralelor.eTowerType.TOWER_TYPE_PRINCESS;
                             break;
                         case 2:
-                            a.type = dralelor.eTowerType.DragonTowerCopy;
+                            a.type = dralelor.eTowerType.TOWER_TYPE_ELITE;
                             break;
                         case 3:
-                            a.type = dralelor.eTowerType.EvilDragonTower;
+                            a.type = dralelor.eTowerType.TOWER_TYPE_EVENT;
                             break;
                         case 4:
-                            a.type = dralelor.eTowerType.EvilDragonTowerCopy;
+                            a.type = dralelor.eTowerType.TOWER_TYPE_PVP;
                             break;
                         case 5:
-                            a.type = dralelor.eTowerType.Arena;
+                            a.type = dralelor.eTowerType.TOWER_TYPE_BOSS;
                             break;
                         case 6:
-                            a.type = dralelor.eTowerType.ArenaCupEvent;
+                            a.type = dralelor.eTowerType.TOWER_TYPE_WEEK;
                             break;
                         case 7:
-                            a.type = dralelor.eTowerType.Dojo;
+                            a.type = dralelor.eTowerType.TOWER_TYPE_ELEMENT;
                             break;
                         case 8:
-                            a.type = dralelor.eTowerType.ArenaNewCupEvent;
+                            a.type = dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON;
                             break;
                         case 9:
-                            a.type = dralelor.eTowerType.PerfectDefense;
+                            a.type = dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS;
                             break;
                         case 10:
-                            a.type = dralelor.eTowerType.BigChristmas;
+                            a.type = dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE;
                             break;
                         case 11:
-                            a.type = dralelor.eTowerType.PerfectRehearsal;
+                            a.type = dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON;
                             break;
                         case 12:
-                            a.type = dralelor.eTowerType.BigChristmas2;
+                            a.type = dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS;
                             break;
                         case 13:
-                            a.type = dralelor.eTowerType.Parasite;
+                            a.type = dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP;
                             break;
                         case 14:
-                            a.type = dralelor.eTowerType.BingoFestival_Collabo;
+                            a.type = dralelor.eTowerType.TOWER_TYPE_END;
                             break;
                     }
                 }
@@ -522,28 +522,28 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                         b.ThrowEnumException(typeof(dralelor.ResDungeonFloorInNew.ResultCode), raw);
                         break;
                     case 0:
-                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.NoError;
+                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.OK;
                         break;
                     case 1:
-                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.UnexpectResultCodeErr;
+                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.UNKNOWN_ERROR;
                         break;
                     case 2:
-                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.DungeonIdError;
+                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.TABLE_DATA_ERROR;
                         break;
                     case 3:
-                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.DungeonIdNotFoundErr;
+                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.EARLY_ASSIST_TIME;
                         break;
                     case 4:
-                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.LockError;
+                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.INVALID_FRIEND_SN;
                         break;
                     case 5:
-                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.ResetTimeErr;
+                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.NOT_ENOUGH_DP;
                         break;
                     case 6:
-                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.FloorIdLimitErr;
+                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.NOT_ENOUGH_GOLD;
                         break;
                     case 7:
-                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.AlreadyPlay;
+                        a.result = dralelor.ResDungeonFloorInNew.ResultCode.MISMATCH_ASSIST_HERO_ELEMENT;
                         break;
                 }
             }
@@ -567,28 +567,28 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) a);
                 break;
-            case dralelor.ResDungeonFloorInNew.ResultCode.NoError:
+            case dralelor.ResDungeonFloorInNew.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
-            case dralelor.ResDungeonFloorInNew.ResultCode.UnexpectResultCodeErr:
+            case dralelor.ResDungeonFloorInNew.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
-            case dralelor.ResDungeonFloorInNew.ResultCode.DungeonIdError:
+            case dralelor.ResDungeonFloorInNew.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
-            case dralelor.ResDungeonFloorInNew.ResultCode.DungeonIdNotFoundErr:
+            case dralelor.ResDungeonFloorInNew.ResultCode.EARLY_ASSIST_TIME:
                 ProtoBuf.ProtoWriter.WriteInt32(3, b);
                 break;
-            case dralelor.ResDungeonFloorInNew.ResultCode.LockError:
+            case dralelor.ResDungeonFloorInNew.ResultCode.INVALID_FRIEND_SN:
                 ProtoBuf.ProtoWriter.WriteInt32(4, b);
                 break;
-            case dralelor.ResDungeonFloorInNew.ResultCode.ResetTimeErr:
+            case dralelor.ResDungeonFloorInNew.ResultCode.NOT_ENOUGH_DP:
                 ProtoBuf.ProtoWriter.WriteInt32(5, b);
                 break;
-            case dralelor.ResDungeonFloorInNew.ResultCode.FloorIdLimitErr:
+            case dralelor.ResDungeonFloorInNew.ResultCode.NOT_ENOUGH_GOLD:
                 ProtoBuf.ProtoWriter.WriteInt32(6, b);
                 break;
-            case dralelor.ResDungeonFloorInNew.ResultCode.AlreadyPlay:
+            case dralelor.ResDungeonFloorInNew.ResultCode.MISMATCH_ASSIST_HERO_ELEMENT:
                 ProtoBuf.ProtoWriter.WriteInt32(7, b);
                 break;
         }
@@ -604,24 +604,24 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 b.ThrowEnumException(typeof(dralelor.ResDungeonFloorInNew.ResultCode), num);
                 break;
             case 0:
-                return dralelor.ResDungeonFloorInNew.ResultCode.NoError;
+                return dralelor.ResDungeonFloorInNew.ResultCode.OK;
             case 1:
-                return dralelor.ResDungeonFloorInNew.ResultCode.UnexpectResultCodeErr;
+                return dralelor.ResDungeonFloorInNew.ResultCode.UNKNOWN_ERROR;
             case 2:
-                return dralelor.ResDungeonFloorInNew.ResultCode.DungeonIdError;
+                return dralelor.ResDungeonFloorInNew.ResultCode.TABLE_DATA_ERROR;
             case 3:
-                return dralelor.ResDungeonFloorInNew.ResultCode.DungeonIdNotFoundErr;
+                return dralelor.ResDungeonFloorInNew.ResultCode.EARLY_ASSIST_TIME;
             case 4:
-                return dralelor.ResDungeonFloorInNew.ResultCode.LockError;
+                return dralelor.ResDungeonFloorInNew.ResultCode.INVALID_FRIEND_SN;
             case 5:
-                return dralelor.ResDungeonFloorInNew.ResultCode.ResetTimeErr;
+                return dralelor.ResDungeonFloorInNew.ResultCode.NOT_ENOUGH_DP;
             case 6:
-                return dralelor.ResDungeonFloorInNew.ResultCode.FloorIdLimitErr;
+                return dralelor.ResDungeonFloorInNew.ResultCode.NOT_ENOUGH_GOLD;
             case 7:
-                return dralelor.ResDungeonFloorInNew.ResultCode.AlreadyPlay;
+                return dralelor.ResDungeonFloorInNew.ResultCode.MISMATCH_ASSIST_HERO_ELEMENT;
         }
         // Unknown values have already thrown, so this return is only there to satisfy the language
         // rule that every path returns.
-        return dralelor.ResDungeonFloorInNew.ResultCode.NoError;
+        return dralelor.ResDungeonFloorInNew.ResultCode.OK;
     }
 }

@@ -18,9 +18,9 @@ public sealed partial class DataSerializer : TypeModel
         // value, such as a cast from 3, throws rather than going out as a raw integer. Changing
         // the enum means changing both switches.
         switch(result) {
-            case dralelor.ResDungeonGetItem.ResultCode.SUCCESS: ProtoWriter.WriteInt32(0, writer); break;
-            case dralelor.ResDungeonGetItem.ResultCode.LACK_MONEY: ProtoWriter.WriteInt32(1, writer); break;
-            case dralelor.ResDungeonGetItem.ResultCode.ERROR: ProtoWriter.WriteInt32(2, writer); break;
+            case dralelor.ResDungeonGetItem.ResultCode.OK: ProtoWriter.WriteInt32(0, writer); break;
+            case dralelor.ResDungeonGetItem.ResultCode.UNKNOWN_ERROR: ProtoWriter.WriteInt32(1, writer); break;
+            case dralelor.ResDungeonGetItem.ResultCode.TABLE_DATA_ERROR: ProtoWriter.WriteInt32(2, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, result); break;
         }
         int itemBlockNo = obj.item_block_no;
@@ -82,9 +82,9 @@ public sealed partial class DataSerializer : TypeModel
                     }
                     int value = reader.ReadInt32();
                     switch(value) {
-                        case 0: result = dralelor.ResDungeonGetItem.ResultCode.SUCCESS; break;
-                        case 1: result = dralelor.ResDungeonGetItem.ResultCode.LACK_MONEY; break;
-                        case 2: result = dralelor.ResDungeonGetItem.ResultCode.ERROR; break;
+                        case 0: result = dralelor.ResDungeonGetItem.ResultCode.OK; break;
+                        case 1: result = dralelor.ResDungeonGetItem.ResultCode.UNKNOWN_ERROR; break;
+                        case 2: result = dralelor.ResDungeonGetItem.ResultCode.TABLE_DATA_ERROR; break;
                         // A number outside 0 to 2 throws here, so a stream carrying an extra
                         // result code fails instead of yielding an unmapped enum value.
                         default: reader.ThrowEnumException(typeof(dralelor.ResDungeonGetItem.ResultCode), value); break;
@@ -206,9 +206,9 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(dralelor.ResDungeonGetItem.ResultCode value, ProtoBuf.ProtoWriter writer) {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(value) {
-            case dralelor.ResDungeonGetItem.ResultCode.SUCCESS: ProtoWriter.WriteInt32(0, writer); break;
-            case dralelor.ResDungeonGetItem.ResultCode.LACK_MONEY: ProtoWriter.WriteInt32(1, writer); break;
-            case dralelor.ResDungeonGetItem.ResultCode.ERROR: ProtoWriter.WriteInt32(2, writer); break;
+            case dralelor.ResDungeonGetItem.ResultCode.OK: ProtoWriter.WriteInt32(0, writer); break;
+            case dralelor.ResDungeonGetItem.ResultCode.UNKNOWN_ERROR: ProtoWriter.WriteInt32(1, writer); break;
+            case dralelor.ResDungeonGetItem.ResultCode.TABLE_DATA_ERROR: ProtoWriter.WriteInt32(2, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, value); break;
         }
     }
@@ -221,9 +221,9 @@ public sealed partial class DataSerializer : TypeModel
         dralelor.ResDungeonGetItem.ResultCode result = default(dralelor.ResDungeonGetItem.ResultCode);
         int raw = reader.ReadInt32();
         switch(raw) {
-            case 0: result = dralelor.ResDungeonGetItem.ResultCode.SUCCESS; break;
-            case 1: result = dralelor.ResDungeonGetItem.ResultCode.LACK_MONEY; break;
-            case 2: result = dralelor.ResDungeonGetItem.ResultCode.ERROR; break;
+            case 0: result = dralelor.ResDungeonGetItem.ResultCode.OK; break;
+            case 1: result = dralelor.ResDungeonGetItem.ResultCode.UNKNOWN_ERROR; break;
+            case 2: result = dralelor.ResDungeonGetItem.ResultCode.TABLE_DATA_ERROR; break;
             default: reader.ThrowEnumException(typeof(dralelor.ResDungeonGetItem.ResultCode), raw); break;
         }
         return result;
@@ -238,9 +238,9 @@ public sealed partial class DataSerializer : TypeModel
         dralelor.ResDungeonMemberStatus.ResultCode result = obj.result;
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(result) {
-            case dralelor.ResDungeonMemberStatus.ResultCode.SUCCESS: ProtoWriter.WriteInt32(0, writer); break;
-            case dralelor.ResDungeonMemberStatus.ResultCode.LACK_MONEY: ProtoWriter.WriteInt32(1, writer); break;
-            case dralelor.ResDungeonMemberStatus.ResultCode.ERROR: ProtoWriter.WriteInt32(2, writer); break;
+            case dralelor.ResDungeonMemberStatus.ResultCode.OK: ProtoWriter.WriteInt32(0, writer); break;
+            case dralelor.ResDungeonMemberStatus.ResultCode.UNKNOWN_ERROR: ProtoWriter.WriteInt32(1, writer); break;
+            case dralelor.ResDungeonMemberStatus.ResultCode.TABLE_DATA_ERROR: ProtoWriter.WriteInt32(2, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, result); break;
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -262,9 +262,9 @@ public sealed partial class DataSerializer : TypeModel
                     }
                     int value = reader.ReadInt32();
                     switch(value) {
-                        case 0: result = dralelor.ResDungeonMemberStatus.ResultCode.SUCCESS; break;
-                        case 1: result = dralelor.ResDungeonMemberStatus.ResultCode.LACK_MONEY; break;
-                        case 2: result = dralelor.ResDungeonMemberStatus.ResultCode.ERROR; break;
+                        case 0: result = dralelor.ResDungeonMemberStatus.ResultCode.OK; break;
+                        case 1: result = dralelor.ResDungeonMemberStatus.ResultCode.UNKNOWN_ERROR; break;
+                        case 2: result = dralelor.ResDungeonMemberStatus.ResultCode.TABLE_DATA_ERROR; break;
                         default: reader.ThrowEnumException(typeof(dralelor.ResDungeonMemberStatus.ResultCode), value); break;
                     }
                     obj.result = result;
@@ -295,9 +295,9 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(dralelor.ResDungeonMemberStatus.ResultCode value, ProtoBuf.ProtoWriter writer) {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(value) {
-            case dralelor.ResDungeonMemberStatus.ResultCode.SUCCESS: ProtoWriter.WriteInt32(0, writer); break;
-            case dralelor.ResDungeonMemberStatus.ResultCode.LACK_MONEY: ProtoWriter.WriteInt32(1, writer); break;
-            case dralelor.ResDungeonMemberStatus.ResultCode.ERROR: ProtoWriter.WriteInt32(2, writer); break;
+            case dralelor.ResDungeonMemberStatus.ResultCode.OK: ProtoWriter.WriteInt32(0, writer); break;
+            case dralelor.ResDungeonMemberStatus.ResultCode.UNKNOWN_ERROR: ProtoWriter.WriteInt32(1, writer); break;
+            case dralelor.ResDungeonMemberStatus.ResultCode.TABLE_DATA_ERROR: ProtoWriter.WriteInt32(2, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, value); break;
         }
     }
@@ -309,9 +309,9 @@ public sealed partial class DataSerializer : TypeModel
         dralelor.ResDungeonMemberStatus.ResultCode result = default(dralelor.ResDungeonMemberStatus.ResultCode);
         int raw = reader.ReadInt32();
         switch(raw) {
-            case 0: result = dralelor.ResDungeonMemberStatus.ResultCode.SUCCESS; break;
-            case 1: result = dralelor.ResDungeonMemberStatus.ResultCode.LACK_MONEY; break;
-            case 2: result = dralelor.ResDungeonMemberStatus.ResultCode.ERROR; break;
+            case 0: result = dralelor.ResDungeonMemberStatus.ResultCode.OK; break;
+            case 1: result = dralelor.ResDungeonMemberStatus.ResultCode.UNKNOWN_ERROR; break;
+            case 2: result = dralelor.ResDungeonMemberStatus.ResultCode.TABLE_DATA_ERROR; break;
             default: reader.ThrowEnumException(typeof(dralelor.ResDungeonMemberStatus.ResultCode), raw); break;
         }
         return result;
@@ -326,9 +326,9 @@ public sealed partial class DataSerializer : TypeModel
         dralelor.ResDungeonMonsterStatus.ResultCode result = obj.result;
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(result) {
-            case dralelor.ResDungeonMonsterStatus.ResultCode.SUCCESS: ProtoWriter.WriteInt32(0, writer); break;
-            case dralelor.ResDungeonMonsterStatus.ResultCode.LACK_MONEY: ProtoWriter.WriteInt32(1, writer); break;
-            case dralelor.ResDungeonMonsterStatus.ResultCode.ERROR: ProtoWriter.WriteInt32(2, writer); break;
+            case dralelor.ResDungeonMonsterStatus.ResultCode.OK: ProtoWriter.WriteInt32(0, writer); break;
+            case dralelor.ResDungeonMonsterStatus.ResultCode.UNKNOWN_ERROR: ProtoWriter.WriteInt32(1, writer); break;
+            case dralelor.ResDungeonMonsterStatus.ResultCode.TABLE_DATA_ERROR: ProtoWriter.WriteInt32(2, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, result); break;
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -349,9 +349,9 @@ public sealed partial class DataSerializer : TypeModel
                     }
                     int value = reader.ReadInt32();
                     switch(value) {
-                        case 0: result = dralelor.ResDungeonMonsterStatus.ResultCode.SUCCESS; break;
-                        case 1: result = dralelor.ResDungeonMonsterStatus.ResultCode.LACK_MONEY; break;
-                        case 2: result = dralelor.ResDungeonMonsterStatus.ResultCode.ERROR; break;
+                        case 0: result = dralelor.ResDungeonMonsterStatus.ResultCode.OK; break;
+                        case 1: result = dralelor.ResDungeonMonsterStatus.ResultCode.UNKNOWN_ERROR; break;
+                        case 2: result = dralelor.ResDungeonMonsterStatus.ResultCode.TABLE_DATA_ERROR; break;
                         default: reader.ThrowEnumException(typeof(dralelor.ResDungeonMonsterStatus.ResultCode), value); break;
                     }
                     obj.result = result;
@@ -382,9 +382,9 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(dralelor.ResDungeonMonsterStatus.ResultCode value, ProtoBuf.ProtoWriter writer) {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(value) {
-            case dralelor.ResDungeonMonsterStatus.ResultCode.SUCCESS: ProtoWriter.WriteInt32(0, writer); break;
-            case dralelor.ResDungeonMonsterStatus.ResultCode.LACK_MONEY: ProtoWriter.WriteInt32(1, writer); break;
-            case dralelor.ResDungeonMonsterStatus.ResultCode.ERROR: ProtoWriter.WriteInt32(2, writer); break;
+            case dralelor.ResDungeonMonsterStatus.ResultCode.OK: ProtoWriter.WriteInt32(0, writer); break;
+            case dralelor.ResDungeonMonsterStatus.ResultCode.UNKNOWN_ERROR: ProtoWriter.WriteInt32(1, writer); break;
+            case dralelor.ResDungeonMonsterStatus.ResultCode.TABLE_DATA_ERROR: ProtoWriter.WriteInt32(2, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, value); break;
         }
     }
@@ -396,9 +396,9 @@ public sealed partial class DataSerializer : TypeModel
         dralelor.ResDungeonMonsterStatus.ResultCode result = default(dralelor.ResDungeonMonsterStatus.ResultCode);
         int raw = reader.ReadInt32();
         switch(raw) {
-            case 0: result = dralelor.ResDungeonMonsterStatus.ResultCode.SUCCESS; break;
-            case 1: result = dralelor.ResDungeonMonsterStatus.ResultCode.LACK_MONEY; break;
-            case 2: result = dralelor.ResDungeonMonsterStatus.ResultCode.ERROR; break;
+            case 0: result = dralelor.ResDungeonMonsterStatus.ResultCode.OK; break;
+            case 1: result = dralelor.ResDungeonMonsterStatus.ResultCode.UNKNOWN_ERROR; break;
+            case 2: result = dralelor.ResDungeonMonsterStatus.ResultCode.TABLE_DATA_ERROR; break;
             default: reader.ThrowEnumException(typeof(dralelor.ResDungeonMonsterStatus.ResultCode), raw); break;
         }
         return result;
@@ -413,9 +413,9 @@ public sealed partial class DataSerializer : TypeModel
         dralelor.ResDungeonRestoreMap.ResultCode result = obj.result;
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(result) {
-            case dralelor.ResDungeonRestoreMap.ResultCode.SUCCESS: ProtoWriter.WriteInt32(0, writer); break;
-            case dralelor.ResDungeonRestoreMap.ResultCode.LACK_MONEY: ProtoWriter.WriteInt32(1, writer); break;
-            case dralelor.ResDungeonRestoreMap.ResultCode.ERROR: ProtoWriter.WriteInt32(2, writer); break;
+            case dralelor.ResDungeonRestoreMap.ResultCode.OK: ProtoWriter.WriteInt32(0, writer); break;
+            case dralelor.ResDungeonRestoreMap.ResultCode.UNKNOWN_ERROR: ProtoWriter.WriteInt32(1, writer); break;
+            case dralelor.ResDungeonRestoreMap.ResultCode.TABLE_DATA_ERROR: ProtoWriter.WriteInt32(2, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, result); break;
         }
         bool isRestoreMap = obj.is_restore_map;
@@ -428,21 +428,21 @@ public sealed partial class DataSerializer : TypeModel
         // Tower types map to 0 to 14 in the order listed. A new tower type needs a case both here
         // and in Read, or it throws on write and on read.
         switch(towerType) {
-            case dralelor.eTowerType.NORMAL: ProtoWriter.WriteInt32(0, writer); break;
-            case dralelor.eTowerType.STORY: ProtoWriter.WriteInt32(1, writer); break;
-            case dralelor.eTowerType.ARENA: ProtoWriter.WriteInt32(2, writer); break;
-            case dralelor.eTowerType.DAILY: ProtoWriter.WriteInt32(3, writer); break;
-            case dralelor.eTowerType.WEEKLY: ProtoWriter.WriteInt32(4, writer); break;
-            case dralelor.eTowerType.EXP: ProtoWriter.WriteInt32(5, writer); break;
-            case dralelor.eTowerType.GOLD: ProtoWriter.WriteInt32(6, writer); break;
-            case dralelor.eTowerType.RAID: ProtoWriter.WriteInt32(7, writer); break;
-            case dralelor.eTowerType.WORLD: ProtoWriter.WriteInt32(8, writer); break;
-            case dralelor.eTowerType.COOP: ProtoWriter.WriteInt32(9, writer); break;
-            case dralelor.eTowerType.GVG: ProtoWriter.WriteInt32(10, writer); break;
-            case dralelor.eTowerType.GVG_DEFENSE_READY: ProtoWriter.WriteInt32(11, writer); break;
-            case dralelor.eTowerType.GVG_ATTACK_READY: ProtoWriter.WriteInt32(12, writer); break;
-            case dralelor.eTowerType.THETOWER_EVENT: ProtoWriter.WriteInt32(13, writer); break;
-            case dralelor.eTowerType.TUTORIAL: ProtoWriter.WriteInt32(14, writer); break;
+            case dralelor.eTowerType.TOWER_TYPE_NONE: ProtoWriter.WriteInt32(0, writer); break;
+            case dralelor.eTowerType.TOWER_TYPE_PRINCESS: ProtoWriter.WriteInt32(1, writer); break;
+            case dralelor.eTowerType.TOWER_TYPE_ELITE: ProtoWriter.WriteInt32(2, writer); break;
+            case dralelor.eTowerType.TOWER_TYPE_EVENT: ProtoWriter.WriteInt32(3, writer); break;
+            case dralelor.eTowerType.TOWER_TYPE_PVP: ProtoWriter.WriteInt32(4, writer); break;
+            case dralelor.eTowerType.TOWER_TYPE_BOSS: ProtoWriter.WriteInt32(5, writer); break;
+            case dralelor.eTowerType.TOWER_TYPE_WEEK: ProtoWriter.WriteInt32(6, writer); break;
+            case dralelor.eTowerType.TOWER_TYPE_ELEMENT: ProtoWriter.WriteInt32(7, writer); break;
+            case dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON: ProtoWriter.WriteInt32(8, writer); break;
+            case dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS: ProtoWriter.WriteInt32(9, writer); break;
+            case dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE: ProtoWriter.WriteInt32(10, writer); break;
+            case dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON: ProtoWriter.WriteInt32(11, writer); break;
+            case dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS: ProtoWriter.WriteInt32(12, writer); break;
+            case dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP: ProtoWriter.WriteInt32(13, writer); break;
+            case dralelor.eTowerType.TOWER_TYPE_END: ProtoWriter.WriteInt32(14, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, towerType); break;
         }
         // Floor and sub-floor are plain int32 varints with no range check on either side, so
@@ -475,9 +475,9 @@ public sealed partial class DataSerializer : TypeModel
                     }
                     int value = reader.ReadInt32();
                     switch(value) {
-                        case 0: result = dralelor.ResDungeonRestoreMap.ResultCode.SUCCESS; break;
-                        case 1: result = dralelor.ResDungeonRestoreMap.ResultCode.LACK_MONEY; break;
-                        case 2: result = dralelor.ResDungeonRestoreMap.ResultCode.ERROR; break;
+                        case 0: result = dralelor.ResDungeonRestoreMap.ResultCode.OK; break;
+                        case 1: result = dralelor.ResDungeonRestoreMap.ResultCode.UNKNOWN_ERROR; break;
+                        case 2: result = dralelor.ResDungeonRestoreMap.ResultCode.TABLE_DATA_ERROR; break;
                         default: reader.ThrowEnumException(typeof(dralelor.ResDungeonRestoreMap.ResultCode), value); break;
                     }
                     obj.result = result;
@@ -501,21 +501,21 @@ public sealed partial class DataSerializer : TypeModel
                     }
                     int value = reader.ReadInt32();
                     switch(value) {
-                        case 0: towerType = dralelor.eTowerType.NORMAL; break;
-                        case 1: towerType = dralelor.eTowerType.STORY; break;
-                        case 2: towerType = dralelor.eTowerType.ARENA; break;
-                        case 3: towerType = dralelor.eTowerType.DAILY; break;
-                        case 4: towerType = dralelor.eTowerType.WEEKLY; break;
-                        case 5: towerType = dralelor.eTowerType.EXP; break;
-                        case 6: towerType = dralelor.eTowerType.GOLD; break;
-                        case 7: towerType = dralelor.eTowerType.RAID; break;
-                        case 8: towerType = dralelor.eTowerType.WORLD; break;
-                        case 9: towerType = dralelor.eTowerType.COOP; break;
-                        case 10: towerType = dralelor.eTowerType.GVG; break;
-                        case 11: towerType = dralelor.eTowerType.GVG_DEFENSE_READY; break;
-                        case 12: towerType = dralelor.eTowerType.GVG_ATTACK_READY; break;
-                        case 13: towerType = dralelor.eTowerType.THETOWER_EVENT; break;
-                        case 14: towerType = dralelor.eTowerType.TUTORIAL; break;
+                        case 0: towerType = dralelor.eTowerType.TOWER_TYPE_NONE; break;
+                        case 1: towerType = dralelor.eTowerType.TOWER_TYPE_PRINCESS; break;
+                        case 2: towerType = dralelor.eTowerType.TOWER_TYPE_ELITE; break;
+                        case 3: towerType = dralelor.eTowerType.TOWER_TYPE_EVENT; break;
+                        case 4: towerType = dralelor.eTowerType.TOWER_TYPE_PVP; break;
+                        case 5: towerType = dralelor.eTowerType.TOWER_TYPE_BOSS; break;
+                        case 6: towerType = dralelor.eTowerType.TOWER_TYPE_WEEK; break;
+                        case 7: towerType = dralelor.eTowerType.TOWER_TYPE_ELEMENT; break;
+                        case 8: towerType = dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON; break;
+                        case 9: towerType = dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS; break;
+                        case 10: towerType = dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE; break;
+                        case 11: towerType = dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON; break;
+                        case 12: towerType = dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS; break;
+                        case 13: towerType = dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP; break;
+                        case 14: towerType = dralelor.eTowerType.TOWER_TYPE_END; break;
                         // Any value below 0 or above 14 throws, so a stream from a peer that knows
                         // more tower types fails here.
                         default: reader.ThrowEnumException(typeof(dralelor.eTowerType), value); break;
@@ -568,9 +568,9 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(dralelor.ResDungeonRestoreMap.ResultCode value, ProtoBuf.ProtoWriter writer) {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(value) {
-            case dralelor.ResDungeonRestoreMap.ResultCode.SUCCESS: ProtoWriter.WriteInt32(0, writer); break;
-            case dralelor.ResDungeonRestoreMap.ResultCode.LACK_MONEY: ProtoWriter.WriteInt32(1, writer); break;
-            case dralelor.ResDungeonRestoreMap.ResultCode.ERROR: ProtoWriter.WriteInt32(2, writer); break;
+            case dralelor.ResDungeonRestoreMap.ResultCode.OK: ProtoWriter.WriteInt32(0, writer); break;
+            case dralelor.ResDungeonRestoreMap.ResultCode.UNKNOWN_ERROR: ProtoWriter.WriteInt32(1, writer); break;
+            case dralelor.ResDungeonRestoreMap.ResultCode.TABLE_DATA_ERROR: ProtoWriter.WriteInt32(2, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, value); break;
         }
     }
@@ -582,9 +582,9 @@ public sealed partial class DataSerializer : TypeModel
         dralelor.ResDungeonRestoreMap.ResultCode result = default(dralelor.ResDungeonRestoreMap.ResultCode);
         int raw = reader.ReadInt32();
         switch(raw) {
-            case 0: result = dralelor.ResDungeonRestoreMap.ResultCode.SUCCESS; break;
-            case 1: result = dralelor.ResDungeonRestoreMap.ResultCode.LACK_MONEY; break;
-            case 2: result = dralelor.ResDungeonRestoreMap.ResultCode.ERROR; break;
+            case 0: result = dralelor.ResDungeonRestoreMap.ResultCode.OK; break;
+            case 1: result = dralelor.ResDungeonRestoreMap.ResultCode.UNKNOWN_ERROR; break;
+            case 2: result = dralelor.ResDungeonRestoreMap.ResultCode.TABLE_DATA_ERROR; break;
             default: reader.ThrowEnumException(typeof(dralelor.ResDungeonRestoreMap.ResultCode), raw); break;
         }
         return result;

@@ -14,22 +14,22 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
       // The wire numbers are fixed per enum member and do not depend on the CLR enum values. For
       // example, SUCCESS is always sent as 1, so reordering the enum does not change the encoding,
       // but renumbering a case here does.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       switch (a.result)
       {
-        case global::dralelor.ResDungeonUseItem.ResultCode.UNDEFINED:
+        case global::dralelor.ResDungeonUseItem.ResultCode.OK:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
           break;
-        case global::dralelor.ResDungeonUseItem.ResultCode.SUCCESS:
+        case global::dralelor.ResDungeonUseItem.ResultCode.UNKNOWN_ERROR:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
           break;
-        case global::dralelor.ResDungeonUseItem.ResultCode.NOT_EXIST_ITEM:
+        case global::dralelor.ResDungeonUseItem.ResultCode.TABLE_DATA_ERROR:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
           break;
-        case global::dralelor.ResDungeonUseItem.ResultCode.NOT_REMAINED_ITEM:
+        case global::dralelor.ResDungeonUseItem.ResultCode.NOT_ENOUGH_ITEM:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
           break;
-        case global::dralelor.ResDungeonUseItem.ResultCode.INVALID_HERO:
+        case global::dralelor.ResDungeonUseItem.ResultCode.INVALID_USE_ITEM_TYPE:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
           break;
         default:
@@ -38,16 +38,16 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
           global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a.result);
           break;
       }
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
       switch (a.use_item_type)
       {
-        case global::dralelor.eDungeonUseItemType.DUIT_ITEM_1:
+        case global::dralelor.eDungeonUseItemType.DUNGEON_USE_ITEM_NONE:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
           break;
-        case global::dralelor.eDungeonUseItemType.DUIT_ITEM_10:
+        case global::dralelor.eDungeonUseItemType.DUNGEON_USE_ITEM_POTION:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
           break;
-        case global::dralelor.eDungeonUseItemType.DUIT_ITEM_20:
+        case global::dralelor.eDungeonUseItemType.DUNGEON_USE_ITEM_END:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
           break;
         default:
@@ -56,7 +56,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
       }
       // The count is always written, even when it is zero, unlike the repeated fields, which are
       // skipped when null.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
       // WriteInt32 sends a negative count as a ten-byte varint, so a value such as -1 still
       // round-trips exactly.
       global::ProtoBuf.ProtoWriter.WriteInt32(a.current_item_count, b);
@@ -102,19 +102,19 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
             switch (value)
             {
               case 0:
-                enum0 = global::dralelor.ResDungeonUseItem.ResultCode.UNDEFINED;
+                enum0 = global::dralelor.ResDungeonUseItem.ResultCode.OK;
                 break;
               case 1:
-                enum0 = global::dralelor.ResDungeonUseItem.ResultCode.SUCCESS;
+                enum0 = global::dralelor.ResDungeonUseItem.ResultCode.UNKNOWN_ERROR;
                 break;
               case 2:
-                enum0 = global::dralelor.ResDungeonUseItem.ResultCode.NOT_EXIST_ITEM;
+                enum0 = global::dralelor.ResDungeonUseItem.ResultCode.TABLE_DATA_ERROR;
                 break;
               case 3:
-                enum0 = global::dralelor.ResDungeonUseItem.ResultCode.NOT_REMAINED_ITEM;
+                enum0 = global::dralelor.ResDungeonUseItem.ResultCode.NOT_ENOUGH_ITEM;
                 break;
               case 4:
-                enum0 = global::dralelor.ResDungeonUseItem.ResultCode.INVALID_HERO;
+                enum0 = global::dralelor.ResDungeonUseItem.ResultCode.INVALID_USE_ITEM_TYPE;
                 break;
               default:
                 // An unknown number on the wire throws here rather than being stored as a raw
@@ -133,13 +133,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
             switch (value)
             {
               case 0:
-                enum1 = global::dralelor.eDungeonUseItemType.DUIT_ITEM_1;
+                enum1 = global::dralelor.eDungeonUseItemType.DUNGEON_USE_ITEM_NONE;
                 break;
               case 1:
-                enum1 = global::dralelor.eDungeonUseItemType.DUIT_ITEM_10;
+                enum1 = global::dralelor.eDungeonUseItemType.DUNGEON_USE_ITEM_POTION;
                 break;
               case 2:
-                enum1 = global::dralelor.eDungeonUseItemType.DUIT_ITEM_20;
+                enum1 = global::dralelor.eDungeonUseItemType.DUNGEON_USE_ITEM_END;
                 break;
               default:
                 b.ThrowEnumException(typeof(global::dralelor.eDungeonUseItemType), value);
@@ -190,22 +190,22 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(global::dralelor.ResDungeonUseItem.ResultCode a, global::ProtoBuf.ProtoWriter b)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       switch (a)
       {
-        case global::dralelor.ResDungeonUseItem.ResultCode.UNDEFINED:
+        case global::dralelor.ResDungeonUseItem.ResultCode.OK:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
           break;
-        case global::dralelor.ResDungeonUseItem.ResultCode.SUCCESS:
+        case global::dralelor.ResDungeonUseItem.ResultCode.UNKNOWN_ERROR:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
           break;
-        case global::dralelor.ResDungeonUseItem.ResultCode.NOT_EXIST_ITEM:
+        case global::dralelor.ResDungeonUseItem.ResultCode.TABLE_DATA_ERROR:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
           break;
-        case global::dralelor.ResDungeonUseItem.ResultCode.NOT_REMAINED_ITEM:
+        case global::dralelor.ResDungeonUseItem.ResultCode.NOT_ENOUGH_ITEM:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
           break;
-        case global::dralelor.ResDungeonUseItem.ResultCode.INVALID_HERO:
+        case global::dralelor.ResDungeonUseItem.ResultCode.INVALID_USE_ITEM_TYPE:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
           break;
         default:
@@ -226,19 +226,19 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
       switch (value)
       {
         case 0:
-          enum0 = global::dralelor.ResDungeonUseItem.ResultCode.UNDEFINED;
+          enum0 = global::dralelor.ResDungeonUseItem.ResultCode.OK;
           break;
         case 1:
-          enum0 = global::dralelor.ResDungeonUseItem.ResultCode.SUCCESS;
+          enum0 = global::dralelor.ResDungeonUseItem.ResultCode.UNKNOWN_ERROR;
           break;
         case 2:
-          enum0 = global::dralelor.ResDungeonUseItem.ResultCode.NOT_EXIST_ITEM;
+          enum0 = global::dralelor.ResDungeonUseItem.ResultCode.TABLE_DATA_ERROR;
           break;
         case 3:
-          enum0 = global::dralelor.ResDungeonUseItem.ResultCode.NOT_REMAINED_ITEM;
+          enum0 = global::dralelor.ResDungeonUseItem.ResultCode.NOT_ENOUGH_ITEM;
           break;
         case 4:
-          enum0 = global::dralelor.ResDungeonUseItem.ResultCode.INVALID_HERO;
+          enum0 = global::dralelor.ResDungeonUseItem.ResultCode.INVALID_USE_ITEM_TYPE;
           break;
         default:
           b.ThrowEnumException(typeof(global::dralelor.ResDungeonUseItem.ResultCode), value);
@@ -258,7 +258,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
       if (((object) (a)).GetType() != typeof(global::dralelor.ResElementSummon)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResElementSummon), ((object) (a)).GetType());
       }
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       switch (a.result)
       {
         case global::dralelor.ResElementSummon.ResultCode.UNDEFINED:
@@ -296,31 +296,31 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
         // packed form for the same field.
         foreach (global::dralelor.eElement k in a.element)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
           switch (k)
           {
-            case global::dralelor.eElement.ET_FIRE:
+            case global::dralelor.eElement.ELEMENT_NONE:
               global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
               break;
-            case global::dralelor.eElement.ET_ICE:
+            case global::dralelor.eElement.ELEMENT_FIRE:
               global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
               break;
-            case global::dralelor.eElement.ET_THUNDER:
+            case global::dralelor.eElement.ELEMENT_WATER:
               global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
               break;
-            case global::dralelor.eElement.ET_WIND:
+            case global::dralelor.eElement.ELEMENT_LAND:
               global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
               break;
-            case global::dralelor.eElement.ET_WATER:
+            case global::dralelor.eElement.ELEMENT_WIND:
               global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
               break;
-            case global::dralelor.eElement.ET_LIGHT:
+            case global::dralelor.eElement.ELEMENT_DARK:
               global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
               break;
-            case global::dralelor.eElement.ET_DARK:
+            case global::dralelor.eElement.ELEMENT_LIGHT:
               global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
               break;
-            case global::dralelor.eElement.ET_NONE:
+            case global::dralelor.eElement.ELEMENT_END:
               global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
               break;
             default:
@@ -331,9 +331,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
           }
         }
       }
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.element_count, b);
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(a.current_element_count, b);
       if (a.hero != null)
       {
@@ -345,10 +345,10 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
           global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
       }
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
       // The flag is always written. False goes out as varint 0, so the field is never left out.
       global::ProtoBuf.ProtoWriter.WriteBoolean(a.is_free, b);
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
       // free_time is a 64-bit varint, so the full long range round-trips. The unit of the value is
       // decided by the caller.
       global::ProtoBuf.ProtoWriter.WriteInt64(a.free_time, b);
@@ -429,34 +429,34 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
               global::ProtoBuf.SubItemToken packedToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
               // Reading stops when the packed block's declared length is used up, so an empty
               // block adds no elements and raises no error.
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b))
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
               {
                 value = b.ReadInt32();
                 switch (value)
                 {
                   case 0:
-                    enum1 = global::dralelor.eElement.ET_FIRE;
+                    enum1 = global::dralelor.eElement.ELEMENT_NONE;
                     break;
                   case 1:
-                    enum1 = global::dralelor.eElement.ET_ICE;
+                    enum1 = global::dralelor.eElement.ELEMENT_FIRE;
                     break;
                   case 2:
-                    enum1 = global::dralelor.eElement.ET_THUNDER;
+                    enum1 = global::dralelor.eElement.ELEMENT_WATER;
                     break;
                   case 3:
-                    enum1 = global::dralelor.eElement.ET_WIND;
+                    enum1 = global::dralelor.eElement.ELEMENT_LAND;
                     break;
                   case 4:
-                    enum1 = global::dralelor.eElement.ET_WATER;
+                    enum1 = global::dralelor.eElement.ELEMENT_WIND;
                     break;
                   case 5:
-                    enum1 = global::dralelor.eElement.ET_LIGHT;
+                    enum1 = global::dralelor.eElement.ELEMENT_DARK;
                     break;
                   case 6:
-                    enum1 = global::dralelor.eElement.ET_DARK;
+                    enum1 = global::dralelor.eElement.ELEMENT_LIGHT;
                     break;
                   case 7:
-                    enum1 = global::dralelor.eElement.ET_NONE;
+                    enum1 = global::dralelor.eElement.ELEMENT_END;
                     break;
                   default:
                     b.ThrowEnumException(typeof(global::dralelor.eElement), value);
@@ -474,28 +474,28 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                 switch (value)
                 {
                   case 0:
-                    enum1 = global::dralelor.eElement.ET_FIRE;
+                    enum1 = global::dralelor.eElement.ELEMENT_NONE;
                     break;
                   case 1:
-                    enum1 = global::dralelor.eElement.ET_ICE;
+                    enum1 = global::dralelor.eElement.ELEMENT_FIRE;
                     break;
                   case 2:
-                    enum1 = global::dralelor.eElement.ET_THUNDER;
+                    enum1 = global::dralelor.eElement.ELEMENT_WATER;
                     break;
                   case 3:
-                    enum1 = global::dralelor.eElement.ET_WIND;
+                    enum1 = global::dralelor.eElement.ELEMENT_LAND;
                     break;
                   case 4:
-                    enum1 = global::dralelor.eElement.ET_WATER;
+                    enum1 = global::dralelor.eElement.ELEMENT_WIND;
                     break;
                   case 5:
-                    enum1 = global::dralelor.eElement.ET_LIGHT;
+                    enum1 = global::dralelor.eElement.ELEMENT_DARK;
                     break;
                   case 6:
-                    enum1 = global::dralelor.eElement.ET_DARK;
+                    enum1 = global::dralelor.eElement.ELEMENT_LIGHT;
                     break;
                   case 7:
-                    enum1 = global::dralelor.eElement.ET_NONE;
+                    enum1 = global::dralelor.eElement.ELEMENT_END;
                     break;
                   default:
                     b.ThrowEnumException(typeof(global::dralelor.eElement), value);
@@ -576,7 +576,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(global::dralelor.ResElementSummon.ResultCode a, global::ProtoBuf.ProtoWriter b)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       switch (a)
       {
         case global::dralelor.ResElementSummon.ResultCode.UNDEFINED:

@@ -22,19 +22,19 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 				switch (num2)
 				{
 				case 0:
-					resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.SUCCESS;
+					resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.OK;
 					break;
 				case 1:
-					resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.ALREADY_TERMINATED;
+					resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.PLEASE_GIVEUP;
+					resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.TABLE_DATA_ERROR;
 					break;
 				case 3:
-					resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.NEW_VERSION_NOTICE;
+					resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.NOT_FOUND_EVENT_INFO;
 					break;
 				case 4:
-					resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.DOSE_NOT_MATCH;
+					resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.NOT_FOUND_EVENT_USER;
 					break;
 				default:
 					// A result number outside 0 to 4 throws here instead of being stored as an
@@ -85,15 +85,15 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 	private static void Write(global::dralelor.ResEventDungeonBattleEnd.ResultCode P_0, global::ProtoBuf.ProtoWriter P_1)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
-		if (P_0 != global::dralelor.ResEventDungeonBattleEnd.ResultCode.SUCCESS)
+		if (P_0 != global::dralelor.ResEventDungeonBattleEnd.ResultCode.OK)
 		{
-			if (P_0 != global::dralelor.ResEventDungeonBattleEnd.ResultCode.ALREADY_TERMINATED)
+			if (P_0 != global::dralelor.ResEventDungeonBattleEnd.ResultCode.UNKNOWN_ERROR)
 			{
-				if (P_0 != global::dralelor.ResEventDungeonBattleEnd.ResultCode.PLEASE_GIVEUP)
+				if (P_0 != global::dralelor.ResEventDungeonBattleEnd.ResultCode.TABLE_DATA_ERROR)
 				{
-					if (P_0 != global::dralelor.ResEventDungeonBattleEnd.ResultCode.NEW_VERSION_NOTICE)
+					if (P_0 != global::dralelor.ResEventDungeonBattleEnd.ResultCode.NOT_FOUND_EVENT_INFO)
 					{
-						if (P_0 != global::dralelor.ResEventDungeonBattleEnd.ResultCode.DOSE_NOT_MATCH)
+						if (P_0 != global::dralelor.ResEventDungeonBattleEnd.ResultCode.NOT_FOUND_EVENT_USER)
 						{
 							global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, P_0);
 						}
@@ -133,19 +133,19 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 		switch (num)
 		{
 		case 0:
-			resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.SUCCESS;
+			resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.OK;
 			break;
 		case 1:
-			resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.ALREADY_TERMINATED;
+			resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.UNKNOWN_ERROR;
 			break;
 		case 2:
-			resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.PLEASE_GIVEUP;
+			resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.TABLE_DATA_ERROR;
 			break;
 		case 3:
-			resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.NEW_VERSION_NOTICE;
+			resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.NOT_FOUND_EVENT_INFO;
 			break;
 		case 4:
-			resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.DOSE_NOT_MATCH;
+			resultCode = global::dralelor.ResEventDungeonBattleEnd.ResultCode.NOT_FOUND_EVENT_USER;
 			break;
 		default:
 			P_1.ThrowEnumException(typeof(global::dralelor.ResEventDungeonBattleEnd.ResultCode), num);
@@ -173,15 +173,15 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 		global::dralelor.ResEventDungeonBattleGiveUp.ResultCode resultCode = result;
 		// The numbers 0 to 4 chosen here must match the case labels in the Read methods for this
 		// type. Changing one side alone makes round trips throw or land on a different code.
-		if (resultCode != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.SUCCESS)
+		if (resultCode != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.OK)
 		{
-			if (resultCode != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.ALREADY_TERMINATED)
+			if (resultCode != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.UNKNOWN_ERROR)
 			{
-				if (resultCode != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.PLEASE_GIVEUP)
+				if (resultCode != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.TABLE_DATA_ERROR)
 				{
-					if (resultCode != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.NEW_VERSION_NOTICE)
+					if (resultCode != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.NOT_FOUND_EVENT_INFO)
 					{
-						if (resultCode != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.DOSE_NOT_MATCH)
+						if (resultCode != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.NOT_FOUND_EVENT_USER)
 						{
 							// A value outside the five named members throws instead of being
 							// written, so no number the reader would reject reaches the stream.
@@ -252,19 +252,19 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 				switch (num2)
 				{
 				case 0:
-					resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.SUCCESS;
+					resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.OK;
 					break;
 				case 1:
-					resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.ALREADY_TERMINATED;
+					resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.PLEASE_GIVEUP;
+					resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.TABLE_DATA_ERROR;
 					break;
 				case 3:
-					resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.NEW_VERSION_NOTICE;
+					resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.NOT_FOUND_EVENT_INFO;
 					break;
 				case 4:
-					resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.DOSE_NOT_MATCH;
+					resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.NOT_FOUND_EVENT_USER;
 					break;
 				default:
 					// A result number outside 0 to 4 throws, so one unknown code from the server
@@ -289,15 +289,15 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 	private static void Write(global::dralelor.ResEventDungeonBattleGiveUp.ResultCode P_0, global::ProtoBuf.ProtoWriter P_1)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
-		if (P_0 != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.SUCCESS)
+		if (P_0 != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.OK)
 		{
-			if (P_0 != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.ALREADY_TERMINATED)
+			if (P_0 != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.UNKNOWN_ERROR)
 			{
-				if (P_0 != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.PLEASE_GIVEUP)
+				if (P_0 != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.TABLE_DATA_ERROR)
 				{
-					if (P_0 != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.NEW_VERSION_NOTICE)
+					if (P_0 != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.NOT_FOUND_EVENT_INFO)
 					{
-						if (P_0 != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.DOSE_NOT_MATCH)
+						if (P_0 != global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.NOT_FOUND_EVENT_USER)
 						{
 							global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, P_0);
 						}
@@ -334,19 +334,19 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 		switch (num)
 		{
 		case 0:
-			resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.SUCCESS;
+			resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.OK;
 			break;
 		case 1:
-			resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.ALREADY_TERMINATED;
+			resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.UNKNOWN_ERROR;
 			break;
 		case 2:
-			resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.PLEASE_GIVEUP;
+			resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.TABLE_DATA_ERROR;
 			break;
 		case 3:
-			resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.NEW_VERSION_NOTICE;
+			resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.NOT_FOUND_EVENT_INFO;
 			break;
 		case 4:
-			resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.DOSE_NOT_MATCH;
+			resultCode = global::dralelor.ResEventDungeonBattleGiveUp.ResultCode.NOT_FOUND_EVENT_USER;
 			break;
 		default:
 			P_1.ThrowEnumException(typeof(global::dralelor.ResEventDungeonBattleGiveUp.ResultCode), num);
@@ -368,15 +368,15 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 		global::dralelor.ResEventDungeonBattleSpeed.ResultCode result = P_0.result;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 		global::dralelor.ResEventDungeonBattleSpeed.ResultCode resultCode = result;
-		if (resultCode != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.SUCCESS)
+		if (resultCode != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.OK)
 		{
-			if (resultCode != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.ALREADY_TERMINATED)
+			if (resultCode != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.UNKNOWN_ERROR)
 			{
-				if (resultCode != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.PLEASE_GIVEUP)
+				if (resultCode != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.TABLE_DATA_ERROR)
 				{
-					if (resultCode != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.NEW_VERSION_NOTICE)
+					if (resultCode != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.NOT_FOUND_EVENT_INFO)
 					{
-						if (resultCode != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.DOSE_NOT_MATCH)
+						if (resultCode != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.NOT_FOUND_EVENT_USER)
 						{
 							global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, result);
 						}
@@ -436,19 +436,19 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 				switch (num2)
 				{
 				case 0:
-					resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.SUCCESS;
+					resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.OK;
 					break;
 				case 1:
-					resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.ALREADY_TERMINATED;
+					resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.PLEASE_GIVEUP;
+					resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.TABLE_DATA_ERROR;
 					break;
 				case 3:
-					resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.NEW_VERSION_NOTICE;
+					resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.NOT_FOUND_EVENT_INFO;
 					break;
 				case 4:
-					resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.DOSE_NOT_MATCH;
+					resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.NOT_FOUND_EVENT_USER;
 					break;
 				default:
 					P_1.ThrowEnumException(typeof(global::dralelor.ResEventDungeonBattleSpeed.ResultCode), num2);
@@ -489,15 +489,15 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 	private static void Write(global::dralelor.ResEventDungeonBattleSpeed.ResultCode P_0, global::ProtoBuf.ProtoWriter P_1)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
-		if (P_0 != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.SUCCESS)
+		if (P_0 != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.OK)
 		{
-			if (P_0 != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.ALREADY_TERMINATED)
+			if (P_0 != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.UNKNOWN_ERROR)
 			{
-				if (P_0 != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.PLEASE_GIVEUP)
+				if (P_0 != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.TABLE_DATA_ERROR)
 				{
-					if (P_0 != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.NEW_VERSION_NOTICE)
+					if (P_0 != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.NOT_FOUND_EVENT_INFO)
 					{
-						if (P_0 != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.DOSE_NOT_MATCH)
+						if (P_0 != global::dralelor.ResEventDungeonBattleSpeed.ResultCode.NOT_FOUND_EVENT_USER)
 						{
 							global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, P_0);
 						}
@@ -534,19 +534,19 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 		switch (num)
 		{
 		case 0:
-			resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.SUCCESS;
+			resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.OK;
 			break;
 		case 1:
-			resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.ALREADY_TERMINATED;
+			resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.UNKNOWN_ERROR;
 			break;
 		case 2:
-			resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.PLEASE_GIVEUP;
+			resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.TABLE_DATA_ERROR;
 			break;
 		case 3:
-			resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.NEW_VERSION_NOTICE;
+			resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.NOT_FOUND_EVENT_INFO;
 			break;
 		case 4:
-			resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.DOSE_NOT_MATCH;
+			resultCode = global::dralelor.ResEventDungeonBattleSpeed.ResultCode.NOT_FOUND_EVENT_USER;
 			break;
 		default:
 			P_1.ThrowEnumException(typeof(global::dralelor.ResEventDungeonBattleSpeed.ResultCode), num);
@@ -569,15 +569,15 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 		global::dralelor.ResEventDungeonBattleStart.ResultCode result = P_0.result;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 		global::dralelor.ResEventDungeonBattleStart.ResultCode resultCode = result;
-		if (resultCode != global::dralelor.ResEventDungeonBattleStart.ResultCode.SUCCESS)
+		if (resultCode != global::dralelor.ResEventDungeonBattleStart.ResultCode.OK)
 		{
-			if (resultCode != global::dralelor.ResEventDungeonBattleStart.ResultCode.ALREADY_TERMINATED)
+			if (resultCode != global::dralelor.ResEventDungeonBattleStart.ResultCode.UNKNOWN_ERROR)
 			{
-				if (resultCode != global::dralelor.ResEventDungeonBattleStart.ResultCode.PLEASE_GIVEUP)
+				if (resultCode != global::dralelor.ResEventDungeonBattleStart.ResultCode.TABLE_DATA_ERROR)
 				{
-					if (resultCode != global::dralelor.ResEventDungeonBattleStart.ResultCode.NEW_VERSION_NOTICE)
+					if (resultCode != global::dralelor.ResEventDungeonBattleStart.ResultCode.NOT_FOUND_EVENT_INFO)
 					{
-						if (resultCode != global::dralelor.ResEventDungeonBattleStart.ResultCode.DOSE_NOT_MATCH)
+						if (resultCode != global::dralelor.ResEventDungeonBattleStart.ResultCode.NOT_FOUND_EVENT_USER)
 						{
 							global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, result);
 						}
@@ -666,19 +666,19 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 				switch (num2)
 				{
 				case 0:
-					resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.SUCCESS;
+					resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.OK;
 					break;
 				case 1:
-					resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.ALREADY_TERMINATED;
+					resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.PLEASE_GIVEUP;
+					resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.TABLE_DATA_ERROR;
 					break;
 				case 3:
-					resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.NEW_VERSION_NOTICE;
+					resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.NOT_FOUND_EVENT_INFO;
 					break;
 				case 4:
-					resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.DOSE_NOT_MATCH;
+					resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.NOT_FOUND_EVENT_USER;
 					break;
 				default:
 					P_1.ThrowEnumException(typeof(global::dralelor.ResEventDungeonBattleStart.ResultCode), num2);
@@ -826,15 +826,15 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 	private static void Write(global::dralelor.ResEventDungeonBattleStart.ResultCode P_0, global::ProtoBuf.ProtoWriter P_1)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
-		if (P_0 != global::dralelor.ResEventDungeonBattleStart.ResultCode.SUCCESS)
+		if (P_0 != global::dralelor.ResEventDungeonBattleStart.ResultCode.OK)
 		{
-			if (P_0 != global::dralelor.ResEventDungeonBattleStart.ResultCode.ALREADY_TERMINATED)
+			if (P_0 != global::dralelor.ResEventDungeonBattleStart.ResultCode.UNKNOWN_ERROR)
 			{
-				if (P_0 != global::dralelor.ResEventDungeonBattleStart.ResultCode.PLEASE_GIVEUP)
+				if (P_0 != global::dralelor.ResEventDungeonBattleStart.ResultCode.TABLE_DATA_ERROR)
 				{
-					if (P_0 != global::dralelor.ResEventDungeonBattleStart.ResultCode.NEW_VERSION_NOTICE)
+					if (P_0 != global::dralelor.ResEventDungeonBattleStart.ResultCode.NOT_FOUND_EVENT_INFO)
 					{
-						if (P_0 != global::dralelor.ResEventDungeonBattleStart.ResultCode.DOSE_NOT_MATCH)
+						if (P_0 != global::dralelor.ResEventDungeonBattleStart.ResultCode.NOT_FOUND_EVENT_USER)
 						{
 							global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, P_0);
 						}
@@ -874,19 +874,19 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 		switch (num)
 		{
 		case 0:
-			resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.SUCCESS;
+			resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.OK;
 			break;
 		case 1:
-			resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.ALREADY_TERMINATED;
+			resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.UNKNOWN_ERROR;
 			break;
 		case 2:
-			resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.PLEASE_GIVEUP;
+			resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.TABLE_DATA_ERROR;
 			break;
 		case 3:
-			resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.NEW_VERSION_NOTICE;
+			resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.NOT_FOUND_EVENT_INFO;
 			break;
 		case 4:
-			resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.DOSE_NOT_MATCH;
+			resultCode = global::dralelor.ResEventDungeonBattleStart.ResultCode.NOT_FOUND_EVENT_USER;
 			break;
 		default:
 			P_1.ThrowEnumException(typeof(global::dralelor.ResEventDungeonBattleStart.ResultCode), num);

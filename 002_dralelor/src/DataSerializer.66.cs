@@ -34,19 +34,19 @@ public sealed partial class DataSerializer : TypeModel
                                 // NUMBER_OF_TRIAL_ARE_INSUFFICIENT and 4 means SERVER_MAINTENANCE.
                                 // The giant-boss messages use their own numbering, where 2 is
                                 // SERVER_MAINTENANCE.
-                                obj.result = dralelor.ResEventDungeonBattleStatus.ResultCode.RESULT_SUCCESS;
+                                obj.result = dralelor.ResEventDungeonBattleStatus.ResultCode.OK;
                                 break;
                             case 1:
-                                obj.result = dralelor.ResEventDungeonBattleStatus.ResultCode.ALREADY_EXIST;
+                                obj.result = dralelor.ResEventDungeonBattleStatus.ResultCode.UNKNOWN_ERROR;
                                 break;
                             case 2:
-                                obj.result = dralelor.ResEventDungeonBattleStatus.ResultCode.NUMBER_OF_TRIAL_ARE_INSUFFICIENT;
+                                obj.result = dralelor.ResEventDungeonBattleStatus.ResultCode.TABLE_DATA_ERROR;
                                 break;
                             case 3:
-                                obj.result = dralelor.ResEventDungeonBattleStatus.ResultCode.INVALID_CONTENTS;
+                                obj.result = dralelor.ResEventDungeonBattleStatus.ResultCode.NOT_FOUND_EVENT_INFO;
                                 break;
                             case 4:
-                                obj.result = dralelor.ResEventDungeonBattleStatus.ResultCode.SERVER_MAINTENANCE;
+                                obj.result = dralelor.ResEventDungeonBattleStatus.ResultCode.NOT_FOUND_EVENT_USER;
                                 break;
                             default:
                                 // An unknown result number is not kept as a raw integer. It raises
@@ -79,19 +79,19 @@ public sealed partial class DataSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (obj)
             {
-                case dralelor.ResEventDungeonBattleStatus.ResultCode.RESULT_SUCCESS:
+                case dralelor.ResEventDungeonBattleStatus.ResultCode.OK:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case dralelor.ResEventDungeonBattleStatus.ResultCode.ALREADY_EXIST:
+                case dralelor.ResEventDungeonBattleStatus.ResultCode.UNKNOWN_ERROR:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case dralelor.ResEventDungeonBattleStatus.ResultCode.NUMBER_OF_TRIAL_ARE_INSUFFICIENT:
+                case dralelor.ResEventDungeonBattleStatus.ResultCode.TABLE_DATA_ERROR:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case dralelor.ResEventDungeonBattleStatus.ResultCode.INVALID_CONTENTS:
+                case dralelor.ResEventDungeonBattleStatus.ResultCode.NOT_FOUND_EVENT_INFO:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case dralelor.ResEventDungeonBattleStatus.ResultCode.SERVER_MAINTENANCE:
+                case dralelor.ResEventDungeonBattleStatus.ResultCode.NOT_FOUND_EVENT_USER:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
                 default:
@@ -110,19 +110,19 @@ public sealed partial class DataSerializer : TypeModel
             switch (value)
             {
                 case 0:
-                    result = dralelor.ResEventDungeonBattleStatus.ResultCode.RESULT_SUCCESS;
+                    result = dralelor.ResEventDungeonBattleStatus.ResultCode.OK;
                     break;
                 case 1:
-                    result = dralelor.ResEventDungeonBattleStatus.ResultCode.ALREADY_EXIST;
+                    result = dralelor.ResEventDungeonBattleStatus.ResultCode.UNKNOWN_ERROR;
                     break;
                 case 2:
-                    result = dralelor.ResEventDungeonBattleStatus.ResultCode.NUMBER_OF_TRIAL_ARE_INSUFFICIENT;
+                    result = dralelor.ResEventDungeonBattleStatus.ResultCode.TABLE_DATA_ERROR;
                     break;
                 case 3:
-                    result = dralelor.ResEventDungeonBattleStatus.ResultCode.INVALID_CONTENTS;
+                    result = dralelor.ResEventDungeonBattleStatus.ResultCode.NOT_FOUND_EVENT_INFO;
                     break;
                 case 4:
-                    result = dralelor.ResEventDungeonBattleStatus.ResultCode.SERVER_MAINTENANCE;
+                    result = dralelor.ResEventDungeonBattleStatus.ResultCode.NOT_FOUND_EVENT_USER;
                     break;
                 default:
                     source.ThrowEnumException(typeof(dralelor.ResEventDungeonBattleStatus.ResultCode), value);
@@ -149,13 +149,13 @@ public sealed partial class DataSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (val)
             {
-                case dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.RESULT_SUCCESS:
+                case dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.OK:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.ALREADY_EXIST:
+                case dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.UNKNOWN_ERROR:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.SERVER_MAINTENANCE:
+                case dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.TABLE_DATA_ERROR:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -169,40 +169,40 @@ public sealed partial class DataSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch (val2)
             {
-                case dralelor.eGiantBossPhase.BOSS_FIST:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_NONE:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case dralelor.eGiantBossPhase.BOSS_RESURRECTION1:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_1:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case dralelor.eGiantBossPhase.BOSS_SECOND:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_2:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case dralelor.eGiantBossPhase.BOSS_RESURRECTION2:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_1:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case dralelor.eGiantBossPhase.BOSS_LAST:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_2:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case dralelor.eGiantBossPhase.BOSS_SHIELD_FIST:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_1:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case dralelor.eGiantBossPhase.BOSS_SHIELD_RESURRECTION1:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_2:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case dralelor.eGiantBossPhase.BOSS_SHIELD_SECOND:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_1:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case dralelor.eGiantBossPhase.BOSS_SHIELD_RESURRECTION_2:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_2:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case dralelor.eGiantBossPhase.BOSS_SHIELD_LAST:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_1:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case dralelor.eGiantBossPhase.PHASE8_1:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_2:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case dralelor.eGiantBossPhase.PHASE8_2:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_END:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
                 default:
@@ -247,13 +247,13 @@ public sealed partial class DataSerializer : TypeModel
                         switch (resultValue)
                         {
                             case 0:
-                                obj.result = dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.RESULT_SUCCESS;
+                                obj.result = dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.OK;
                                 break;
                             case 1:
-                                obj.result = dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.ALREADY_EXIST;
+                                obj.result = dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.UNKNOWN_ERROR;
                                 break;
                             case 2:
-                                obj.result = dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.SERVER_MAINTENANCE;
+                                obj.result = dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.TABLE_DATA_ERROR;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode), resultValue);
@@ -268,40 +268,40 @@ public sealed partial class DataSerializer : TypeModel
                         switch (phaseValue)
                         {
                             case 0:
-                                obj.phase = dralelor.eGiantBossPhase.BOSS_FIST;
+                                obj.phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_NONE;
                                 break;
                             case 1:
-                                obj.phase = dralelor.eGiantBossPhase.BOSS_RESURRECTION1;
+                                obj.phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_1;
                                 break;
                             case 2:
-                                obj.phase = dralelor.eGiantBossPhase.BOSS_SECOND;
+                                obj.phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_2;
                                 break;
                             case 3:
-                                obj.phase = dralelor.eGiantBossPhase.BOSS_RESURRECTION2;
+                                obj.phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_1;
                                 break;
                             case 4:
-                                obj.phase = dralelor.eGiantBossPhase.BOSS_LAST;
+                                obj.phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_2;
                                 break;
                             case 5:
-                                obj.phase = dralelor.eGiantBossPhase.BOSS_SHIELD_FIST;
+                                obj.phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_1;
                                 break;
                             case 6:
-                                obj.phase = dralelor.eGiantBossPhase.BOSS_SHIELD_RESURRECTION1;
+                                obj.phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_2;
                                 break;
                             case 7:
-                                obj.phase = dralelor.eGiantBossPhase.BOSS_SHIELD_SECOND;
+                                obj.phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_1;
                                 break;
                             case 8:
-                                obj.phase = dralelor.eGiantBossPhase.BOSS_SHIELD_RESURRECTION_2;
+                                obj.phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_2;
                                 break;
                             case 9:
-                                obj.phase = dralelor.eGiantBossPhase.BOSS_SHIELD_LAST;
+                                obj.phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_1;
                                 break;
                             case 10:
-                                obj.phase = dralelor.eGiantBossPhase.PHASE8_1;
+                                obj.phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_2;
                                 break;
                             case 11:
-                                obj.phase = dralelor.eGiantBossPhase.PHASE8_2;
+                                obj.phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_END;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(dralelor.eGiantBossPhase), phaseValue);
@@ -347,13 +347,13 @@ public sealed partial class DataSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (obj)
             {
-                case dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.RESULT_SUCCESS:
+                case dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.OK:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.ALREADY_EXIST:
+                case dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.UNKNOWN_ERROR:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.SERVER_MAINTENANCE:
+                case dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.TABLE_DATA_ERROR:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -368,13 +368,13 @@ public sealed partial class DataSerializer : TypeModel
             switch (value)
             {
                 case 0:
-                    result = dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.RESULT_SUCCESS;
+                    result = dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.OK;
                     break;
                 case 1:
-                    result = dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.ALREADY_EXIST;
+                    result = dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.UNKNOWN_ERROR;
                     break;
                 case 2:
-                    result = dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.SERVER_MAINTENANCE;
+                    result = dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode.TABLE_DATA_ERROR;
                     break;
                 default:
                     source.ThrowEnumException(typeof(dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode), value);
@@ -398,18 +398,18 @@ public sealed partial class DataSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (val)
             {
-                case dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.RESULT_SUCCESS:
+                case dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.OK:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.ALREADY_EXIST:
+                case dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.UNKNOWN_ERROR:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.SERVER_MAINTENANCE:
+                case dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.TABLE_DATA_ERROR:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
                 // INVALID_CONTENTS is 3 in this message but does not exist in the battle-info
                 // result code.
-                case dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.INVALID_CONTENTS:
+                case dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.ALREADY_RECEIVE_REWARD:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
                 default:
@@ -524,40 +524,40 @@ public sealed partial class DataSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
             switch (val16)
             {
-                case dralelor.eGiantBossPhase.BOSS_FIST:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_NONE:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case dralelor.eGiantBossPhase.BOSS_RESURRECTION1:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_1:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case dralelor.eGiantBossPhase.BOSS_SECOND:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_2:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case dralelor.eGiantBossPhase.BOSS_RESURRECTION2:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_1:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case dralelor.eGiantBossPhase.BOSS_LAST:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_2:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case dralelor.eGiantBossPhase.BOSS_SHIELD_FIST:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_1:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case dralelor.eGiantBossPhase.BOSS_SHIELD_RESURRECTION1:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_2:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case dralelor.eGiantBossPhase.BOSS_SHIELD_SECOND:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_1:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case dralelor.eGiantBossPhase.BOSS_SHIELD_RESURRECTION_2:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_2:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case dralelor.eGiantBossPhase.BOSS_SHIELD_LAST:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_1:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case dralelor.eGiantBossPhase.PHASE8_1:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_2:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case dralelor.eGiantBossPhase.PHASE8_2:
+                case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_END:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
                 default:

@@ -31,16 +31,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     switch (resultValue)
                     {
                         case 0:
-                            _result = dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.win;
+                            _result = dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.OK;
                             break;
                         case 1:
-                            _result = dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.lose;
+                            _result = dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.UNKNOWN_ERROR;
                             break;
                         case 2:
-                            _result = dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.exception;
+                            _result = dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.TABLE_DATA_ERROR;
                             break;
                         case 3:
-                            _result = dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.superFail;
+                            _result = dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.ALREADY_RECEIVE_REWARD;
                             break;
                         default:
                             // ThrowEnumException throws, so an unknown number such as 4 aborts the
@@ -246,40 +246,40 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     switch (phaseValue)
                     {
                         case 0:
-                            _phase = dralelor.eGiantBossPhase.BattleReady;
+                            _phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_NONE;
                             break;
                         case 1:
-                            _phase = dralelor.eGiantBossPhase.Critical;
+                            _phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_1;
                             break;
                         case 2:
-                            _phase = dralelor.eGiantBossPhase.Evade;
+                            _phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_2;
                             break;
                         case 3:
-                            _phase = dralelor.eGiantBossPhase.DoubleAttack;
+                            _phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_1;
                             break;
                         case 4:
-                            _phase = dralelor.eGiantBossPhase.Single1;
+                            _phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_2;
                             break;
                         case 5:
-                            _phase = dralelor.eGiantBossPhase.Single2;
+                            _phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_1;
                             break;
                         case 6:
-                            _phase = dralelor.eGiantBossPhase.Single3;
+                            _phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_2;
                             break;
                         case 7:
-                            _phase = dralelor.eGiantBossPhase.EvadeStun;
+                            _phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_1;
                             break;
                         case 8:
-                            _phase = dralelor.eGiantBossPhase.s_end;
+                            _phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_2;
                             break;
                         case 9:
-                            _phase = dralelor.eGiantBossPhase.single1SkillInterrupt;
+                            _phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_1;
                             break;
                         case 10:
-                            _phase = dralelor.eGiantBossPhase.single2SkillInterrupt;
+                            _phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_2;
                             break;
                         case 11:
-                            _phase = dralelor.eGiantBossPhase.single3SkillInterrupt;
+                            _phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_END;
                             break;
                         default:
                             // Any phase number outside 0 to 11, for example 12, throws and aborts
@@ -360,16 +360,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (data)
         {
-            case dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.win:
+            case dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.lose:
+            case dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.exception:
+            case dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.superFail:
+            case dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.ALREADY_RECEIVE_REWARD:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             default:
@@ -388,16 +388,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         switch (num)
         {
             case 0:
-                result = dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.win;
+                result = dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.OK;
                 break;
             case 1:
-                result = dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.lose;
+                result = dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.UNKNOWN_ERROR;
                 break;
             case 2:
-                result = dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.exception;
+                result = dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.TABLE_DATA_ERROR;
                 break;
             case 3:
-                result = dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.superFail;
+                result = dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.ALREADY_RECEIVE_REWARD;
                 break;
             default:
                 source.ThrowEnumException(typeof(dralelor.ResEventDungeonGiantBossBattleResult.ResultCode), num);
@@ -421,13 +421,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (val2)
         {
-            case dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.win:
+            case dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.lose:
+            case dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.exception:
+            case dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
@@ -463,13 +463,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     switch (resultValue)
                     {
                         case 0:
-                            _result = dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.win;
+                            _result = dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.OK;
                             break;
                         case 1:
-                            _result = dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.lose;
+                            _result = dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.UNKNOWN_ERROR;
                             break;
                         case 2:
-                            _result = dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.exception;
+                            _result = dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.TABLE_DATA_ERROR;
                             break;
                         default:
                             source.ThrowEnumException(typeof(dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode), resultValue);
@@ -500,13 +500,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (data)
         {
-            case dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.win:
+            case dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.lose:
+            case dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.exception:
+            case dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
@@ -524,13 +524,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         switch (num)
         {
             case 0:
-                result = dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.win;
+                result = dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.OK;
                 break;
             case 1:
-                result = dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.lose;
+                result = dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.UNKNOWN_ERROR;
                 break;
             case 2:
-                result = dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.exception;
+                result = dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode.TABLE_DATA_ERROR;
                 break;
             default:
                 source.ThrowEnumException(typeof(dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode), num);
@@ -555,13 +555,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (val2)
         {
-            case dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.success:
+            case dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.timeout:
+            case dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.exception:
+            case dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
@@ -574,40 +574,40 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         switch (val4)
         {
-            case dralelor.eGiantBossPhase.BattleReady:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case dralelor.eGiantBossPhase.Critical:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_1:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case dralelor.eGiantBossPhase.Evade:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_2:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case dralelor.eGiantBossPhase.DoubleAttack:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_1:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case dralelor.eGiantBossPhase.Single1:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_2:
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case dralelor.eGiantBossPhase.Single2:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_1:
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-            case dralelor.eGiantBossPhase.Single3:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_2:
                 ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
-            case dralelor.eGiantBossPhase.EvadeStun:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_1:
                 ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
-            case dralelor.eGiantBossPhase.s_end:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_2:
                 ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
-            case dralelor.eGiantBossPhase.single1SkillInterrupt:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_1:
                 ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
-            case dralelor.eGiantBossPhase.single2SkillInterrupt:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_2:
                 ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
-            case dralelor.eGiantBossPhase.single3SkillInterrupt:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_END:
                 ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
             default:

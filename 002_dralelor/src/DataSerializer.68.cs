@@ -46,13 +46,13 @@ public sealed partial class DataSerializer : TypeModel
 					reader.ThrowEnumException(typeof(global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode), num2);
 					break;
 				case 0:
-					valueFrac34 = global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.RESULT_FAIL_NOHAVE_BP;
+					valueFrac34 = global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.OK;
 					break;
 				case 1:
-					valueFrac34 = global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.RESULT_FAIL_NOHAVE_AMOUNT_RESPURCE;
+					valueFrac34 = global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					valueFrac34 = global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.RESULT_OK;
+					valueFrac34 = global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.TABLE_DATA_ERROR;
 					break;
 				}
 				valueFrac34 = valueFrac34;
@@ -75,40 +75,40 @@ public sealed partial class DataSerializer : TypeModel
 					reader.ThrowEnumException(typeof(global::dralelor.eGiantBossPhase), num2);
 					break;
 				case 0:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_100;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_NONE;
 					break;
 				case 1:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_90;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_1;
 					break;
 				case 2:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_80;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_2;
 					break;
 				case 3:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_70;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_1;
 					break;
 				case 4:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_60;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_2;
 					break;
 				case 5:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_50;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_1;
 					break;
 				case 6:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_40;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_2;
 					break;
 				case 7:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_30;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_1;
 					break;
 				case 8:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_20;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_2;
 					break;
 				case 9:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_10;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_1;
 					break;
 				case 10:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_5;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_2;
 					break;
 				case 11:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_0;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_END;
 					break;
 				}
 				phase = phase;
@@ -190,13 +190,13 @@ public sealed partial class DataSerializer : TypeModel
 		default:
 			ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.RESULT_FAIL_NOHAVE_BP:
+		case global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.OK:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.RESULT_FAIL_NOHAVE_AMOUNT_RESPURCE:
+		case global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.UNKNOWN_ERROR:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.RESULT_OK:
+		case global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.TABLE_DATA_ERROR:
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
@@ -216,13 +216,13 @@ public sealed partial class DataSerializer : TypeModel
 			source.ThrowEnumException(typeof(global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode), num);
 			break;
 		case 0:
-			result = global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.RESULT_FAIL_NOHAVE_BP;
+			result = global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.OK;
 			break;
 		case 1:
-			result = global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.RESULT_FAIL_NOHAVE_AMOUNT_RESPURCE;
+			result = global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.UNKNOWN_ERROR;
 			break;
 		case 2:
-			result = global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.RESULT_OK;
+			result = global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.TABLE_DATA_ERROR;
 			break;
 		}
 		return result;
@@ -249,13 +249,13 @@ public sealed partial class DataSerializer : TypeModel
 		default:
 			ProtoBuf.ProtoWriter.ThrowEnumException(writer, valueFrac35);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.RESULT_OK:
+		case global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.OK:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.RESULT_FAIL:
+		case global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.UNKNOWN_ERROR:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.RESULT_FAIL_LAST_BOSS_MAX:
+		case global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.TABLE_DATA_ERROR:
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
@@ -293,13 +293,13 @@ public sealed partial class DataSerializer : TypeModel
 					reader.ThrowEnumException(typeof(global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode), num2);
 					break;
 				case 0:
-					valueFrac37 = global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.RESULT_OK;
+					valueFrac37 = global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.OK;
 					break;
 				case 1:
-					valueFrac37 = global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.RESULT_FAIL;
+					valueFrac37 = global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					valueFrac37 = global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.RESULT_FAIL_LAST_BOSS_MAX;
+					valueFrac37 = global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.TABLE_DATA_ERROR;
 					break;
 				}
 				valueFrac37 = valueFrac37;
@@ -344,13 +344,13 @@ public sealed partial class DataSerializer : TypeModel
 		default:
 			ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.RESULT_OK:
+		case global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.OK:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.RESULT_FAIL:
+		case global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.UNKNOWN_ERROR:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.RESULT_FAIL_LAST_BOSS_MAX:
+		case global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.TABLE_DATA_ERROR:
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
@@ -366,13 +366,13 @@ public sealed partial class DataSerializer : TypeModel
 			source.ThrowEnumException(typeof(global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode), num);
 			break;
 		case 0:
-			result = global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.RESULT_OK;
+			result = global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.OK;
 			break;
 		case 1:
-			result = global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.RESULT_FAIL;
+			result = global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.UNKNOWN_ERROR;
 			break;
 		case 2:
-			result = global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.RESULT_FAIL_LAST_BOSS_MAX;
+			result = global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.TABLE_DATA_ERROR;
 			break;
 		}
 		return result;
@@ -397,22 +397,22 @@ public sealed partial class DataSerializer : TypeModel
 		default:
 			ProtoBuf.ProtoWriter.ThrowEnumException(writer, valueFrac38);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.RESULT_OK:
+		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.OK:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.RESULT_FAIL_EVENT_NOT_OPEN:
+		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.UNKNOWN_ERROR:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.RESULT_FAIL_EVENT_END_TIME:
+		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.TABLE_DATA_ERROR:
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.RESULT_FAIL_QUICK_JOIN_MAP_SEQ:
+		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.EXPIRE_TIME:
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.RESULT_FAIL_BP_COUNT:
+		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.NOT_FOUND_GIANT_BOSS:
 			ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.RESULT_FAIL:
+		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.NOT_ENOUGH_BP:
 			ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			break;
 		}
@@ -455,40 +455,40 @@ public sealed partial class DataSerializer : TypeModel
 		default:
 			ProtoBuf.ProtoWriter.ThrowEnumException(writer, valueFrac43);
 			break;
-		case global::dralelor.eGiantBossPhase.GBPhase_100:
+		case global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_NONE:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case global::dralelor.eGiantBossPhase.GBPhase_90:
+		case global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_1:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case global::dralelor.eGiantBossPhase.GBPhase_80:
+		case global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_2:
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
-		case global::dralelor.eGiantBossPhase.GBPhase_70:
+		case global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_1:
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
-		case global::dralelor.eGiantBossPhase.GBPhase_60:
+		case global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_2:
 			ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			break;
-		case global::dralelor.eGiantBossPhase.GBPhase_50:
+		case global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_1:
 			ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			break;
-		case global::dralelor.eGiantBossPhase.GBPhase_40:
+		case global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_2:
 			ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 			break;
-		case global::dralelor.eGiantBossPhase.GBPhase_30:
+		case global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_1:
 			ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 			break;
-		case global::dralelor.eGiantBossPhase.GBPhase_20:
+		case global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_2:
 			ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 			break;
-		case global::dralelor.eGiantBossPhase.GBPhase_10:
+		case global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_1:
 			ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 			break;
-		case global::dralelor.eGiantBossPhase.GBPhase_5:
+		case global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_2:
 			ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 			break;
-		case global::dralelor.eGiantBossPhase.GBPhase_0:
+		case global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_END:
 			ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 			break;
 		}
@@ -501,16 +501,16 @@ public sealed partial class DataSerializer : TypeModel
 		default:
 			ProtoBuf.ProtoWriter.ThrowEnumException(writer, valueFrac44);
 			break;
-		case global::dralelor.eEventDungeonGiantBossInBPSeq.BP_SEQ_NORMAL:
+		case global::dralelor.eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_NONE:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case global::dralelor.eEventDungeonGiantBossInBPSeq.BP_SEQ_TARGETABLE:
+		case global::dralelor.eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_NORNAL:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case global::dralelor.eEventDungeonGiantBossInBPSeq.BP_SEQ_RECOVER:
+		case global::dralelor.eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_DAMAGE_3X:
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
-		case global::dralelor.eEventDungeonGiantBossInBPSeq.BP_SEQ_MAX:
+		case global::dralelor.eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_END:
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
 		}
@@ -553,22 +553,22 @@ public sealed partial class DataSerializer : TypeModel
 					reader.ThrowEnumException(typeof(global::dralelor.ResEventDungeonGiantBossIn.ResultCode), num2);
 					break;
 				case 0:
-					valueFrac47 = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.RESULT_OK;
+					valueFrac47 = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.OK;
 					break;
 				case 1:
-					valueFrac47 = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.RESULT_FAIL_EVENT_NOT_OPEN;
+					valueFrac47 = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					valueFrac47 = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.RESULT_FAIL_EVENT_END_TIME;
+					valueFrac47 = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.TABLE_DATA_ERROR;
 					break;
 				case 3:
-					valueFrac47 = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.RESULT_FAIL_QUICK_JOIN_MAP_SEQ;
+					valueFrac47 = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.EXPIRE_TIME;
 					break;
 				case 4:
-					valueFrac47 = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.RESULT_FAIL_BP_COUNT;
+					valueFrac47 = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.NOT_FOUND_GIANT_BOSS;
 					break;
 				case 5:
-					valueFrac47 = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.RESULT_FAIL;
+					valueFrac47 = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.NOT_ENOUGH_BP;
 					break;
 				}
 				valueFrac47 = valueFrac47;
@@ -679,40 +679,40 @@ public sealed partial class DataSerializer : TypeModel
 					reader.ThrowEnumException(typeof(global::dralelor.eGiantBossPhase), num2);
 					break;
 				case 0:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_100;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_NONE;
 					break;
 				case 1:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_90;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_1;
 					break;
 				case 2:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_80;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_2;
 					break;
 				case 3:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_70;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_1;
 					break;
 				case 4:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_60;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_2;
 					break;
 				case 5:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_50;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_1;
 					break;
 				case 6:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_40;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_2;
 					break;
 				case 7:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_30;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_1;
 					break;
 				case 8:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_20;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_2;
 					break;
 				case 9:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_10;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_1;
 					break;
 				case 10:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_5;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_2;
 					break;
 				case 11:
-					phase = global::dralelor.eGiantBossPhase.GBPhase_0;
+					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_END;
 					break;
 				}
 				phase = phase;
@@ -732,16 +732,16 @@ public sealed partial class DataSerializer : TypeModel
 					reader.ThrowEnumException(typeof(global::dralelor.eEventDungeonGiantBossInBPSeq), num2);
 					break;
 				case 0:
-					bp_seq = global::dralelor.eEventDungeonGiantBossInBPSeq.BP_SEQ_NORMAL;
+					bp_seq = global::dralelor.eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_NONE;
 					break;
 				case 1:
-					bp_seq = global::dralelor.eEventDungeonGiantBossInBPSeq.BP_SEQ_TARGETABLE;
+					bp_seq = global::dralelor.eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_NORNAL;
 					break;
 				case 2:
-					bp_seq = global::dralelor.eEventDungeonGiantBossInBPSeq.BP_SEQ_RECOVER;
+					bp_seq = global::dralelor.eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_DAMAGE_3X;
 					break;
 				case 3:
-					bp_seq = global::dralelor.eEventDungeonGiantBossInBPSeq.BP_SEQ_MAX;
+					bp_seq = global::dralelor.eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_END;
 					break;
 				}
 				bp_seq = bp_seq;
@@ -799,22 +799,22 @@ public sealed partial class DataSerializer : TypeModel
 		default:
 			ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.RESULT_OK:
+		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.OK:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.RESULT_FAIL_EVENT_NOT_OPEN:
+		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.UNKNOWN_ERROR:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.RESULT_FAIL_EVENT_END_TIME:
+		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.TABLE_DATA_ERROR:
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.RESULT_FAIL_QUICK_JOIN_MAP_SEQ:
+		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.EXPIRE_TIME:
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.RESULT_FAIL_BP_COUNT:
+		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.NOT_FOUND_GIANT_BOSS:
 			ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			break;
-		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.RESULT_FAIL:
+		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.NOT_ENOUGH_BP:
 			ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			break;
 		}

@@ -541,16 +541,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // as a varint is tag byte 0x50, so LEFT goes out as 50 03.
         ProtoBuf.ProtoWriter.WriteFieldHeader(10,ProtoBuf.WireType.Variant,writer);
         switch(obj.map_direction){
-            case dralelor.eMapDirection.UP:
+            case dralelor.eMapDirection.MAP_DIRECTION_ORIGINAL:
                 ProtoBuf.ProtoWriter.WriteInt32(0,writer);
             break;
-            case dralelor.eMapDirection.RIGHT:
+            case dralelor.eMapDirection.MAP_DIRECTION_TOP_TO_BOTTOM:
                 ProtoBuf.ProtoWriter.WriteInt32(1,writer);
             break;
-            case dralelor.eMapDirection.DOWN:
+            case dralelor.eMapDirection.MAP_DIRECTION_LEFT_TO_RIGHT:
                 ProtoBuf.ProtoWriter.WriteInt32(2,writer);
             break;
-            case dralelor.eMapDirection.LEFT:
+            case dralelor.eMapDirection.MAP_DIRECTION_LRTB:
                 ProtoBuf.ProtoWriter.WriteInt32(3,writer);
             break;
             default:

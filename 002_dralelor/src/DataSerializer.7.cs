@@ -15,15 +15,15 @@ public sealed partial class DataSerializer : TypeModel
         // The wire number comes from the member's place in this chain, not from its underlying
         // value. Changing a number here changes the format, and the matching Read must change with
         // it.
-        if(value == eGuildPolicy.POLICY_EXCELLENT) ProtoWriter.WriteInt32(0, dest);
-        else if(value == eGuildPolicy.POLICY_NORMAL) ProtoWriter.WriteInt32(1, dest);
-        else if(value == eGuildPolicy.POLICY_NORMAL_1) ProtoWriter.WriteInt32(2, dest);
-        else if(value == eGuildPolicy.POLICY_NORMAL_2) ProtoWriter.WriteInt32(3, dest);
-        else if(value == eGuildPolicy.POLICY_NORMAL_3) ProtoWriter.WriteInt32(4, dest);
-        else if(value == eGuildPolicy.POLICY_NORMAL_4) ProtoWriter.WriteInt32(5, dest);
-        else if(value == eGuildPolicy.POLICY_NORMAL_5) ProtoWriter.WriteInt32(6, dest);
-        else if(value == eGuildPolicy.POLICY_NORMAL_6) ProtoWriter.WriteInt32(7, dest);
-        else if(value == eGuildPolicy.POLICY_NORMAL_7) ProtoWriter.WriteInt32(8, dest);
+        if(value == eGuildPolicy.GUILD_POLICY_NONE) ProtoWriter.WriteInt32(0, dest);
+        else if(value == eGuildPolicy.GUILD_POLICY_1) ProtoWriter.WriteInt32(1, dest);
+        else if(value == eGuildPolicy.GUILD_POLICY_2) ProtoWriter.WriteInt32(2, dest);
+        else if(value == eGuildPolicy.GUILD_POLICY_3) ProtoWriter.WriteInt32(3, dest);
+        else if(value == eGuildPolicy.GUILD_POLICY_4) ProtoWriter.WriteInt32(4, dest);
+        else if(value == eGuildPolicy.GUILD_POLICY_5) ProtoWriter.WriteInt32(5, dest);
+        else if(value == eGuildPolicy.GUILD_POLICY_6) ProtoWriter.WriteInt32(6, dest);
+        else if(value == eGuildPolicy.GUILD_POLICY_7) ProtoWriter.WriteInt32(7, dest);
+        else if(value == eGuildPolicy.GUILD_POLICY_END) ProtoWriter.WriteInt32(8, dest);
         else ProtoWriter.ThrowEnumException(dest, value);
     }
 
@@ -37,15 +37,15 @@ public sealed partial class DataSerializer : TypeModel
         int num = source.ReadInt32();
         // Each number must mirror the one Write sends for the same member, or a round trip returns
         // a different member.
-        if(num == 0) retVal = eGuildPolicy.POLICY_EXCELLENT;
-        else if(num == 1) retVal = eGuildPolicy.POLICY_NORMAL;
-        else if(num == 2) retVal = eGuildPolicy.POLICY_NORMAL_1;
-        else if(num == 3) retVal = eGuildPolicy.POLICY_NORMAL_2;
-        else if(num == 4) retVal = eGuildPolicy.POLICY_NORMAL_3;
-        else if(num == 5) retVal = eGuildPolicy.POLICY_NORMAL_4;
-        else if(num == 6) retVal = eGuildPolicy.POLICY_NORMAL_5;
-        else if(num == 7) retVal = eGuildPolicy.POLICY_NORMAL_6;
-        else if(num == 8) retVal = eGuildPolicy.POLICY_NORMAL_7;
+        if(num == 0) retVal = eGuildPolicy.GUILD_POLICY_NONE;
+        else if(num == 1) retVal = eGuildPolicy.GUILD_POLICY_1;
+        else if(num == 2) retVal = eGuildPolicy.GUILD_POLICY_2;
+        else if(num == 3) retVal = eGuildPolicy.GUILD_POLICY_3;
+        else if(num == 4) retVal = eGuildPolicy.GUILD_POLICY_4;
+        else if(num == 5) retVal = eGuildPolicy.GUILD_POLICY_5;
+        else if(num == 6) retVal = eGuildPolicy.GUILD_POLICY_6;
+        else if(num == 7) retVal = eGuildPolicy.GUILD_POLICY_7;
+        else if(num == 8) retVal = eGuildPolicy.GUILD_POLICY_END;
         else source.ThrowEnumException(typeof(eGuildPolicy), num);
         // Only numbers 0 to 8 reach here with a member assigned. Anything else, including
         // negatives, throws above.
@@ -57,11 +57,11 @@ public sealed partial class DataSerializer : TypeModel
     {
         // The slots named 1 to 5 are sent as 0 to 4, one lower than the digit in the name.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        if(value == eGuildSkillSlot.GUILD_SKILL_SLOT_1) ProtoWriter.WriteInt32(0, dest);
-        else if(value == eGuildSkillSlot.GUILD_SKILL_SLOT_2) ProtoWriter.WriteInt32(1, dest);
-        else if(value == eGuildSkillSlot.GUILD_SKILL_SLOT_3) ProtoWriter.WriteInt32(2, dest);
-        else if(value == eGuildSkillSlot.GUILD_SKILL_SLOT_4) ProtoWriter.WriteInt32(3, dest);
-        else if(value == eGuildSkillSlot.GUILD_SKILL_SLOT_5) ProtoWriter.WriteInt32(4, dest);
+        if(value == eGuildSkillSlot.GUILD_SKILL_SLOT_NONE) ProtoWriter.WriteInt32(0, dest);
+        else if(value == eGuildSkillSlot.GUILD_SKILL_SLOT_1) ProtoWriter.WriteInt32(1, dest);
+        else if(value == eGuildSkillSlot.GUILD_SKILL_SLOT_2) ProtoWriter.WriteInt32(2, dest);
+        else if(value == eGuildSkillSlot.GUILD_SKILL_SLOT_3) ProtoWriter.WriteInt32(3, dest);
+        else if(value == eGuildSkillSlot.GUILD_SKILL_SLOT_END) ProtoWriter.WriteInt32(4, dest);
         else ProtoWriter.ThrowEnumException(dest, value);
     }
 
@@ -75,8 +75,8 @@ public sealed partial class DataSerializer : TypeModel
         if(num == 0) retVal = eGuildSkillSlot.GUILD_SKILL_SLOT_1;
         else if(num == 1) retVal = eGuildSkillSlot.GUILD_SKILL_SLOT_2;
         else if(num == 2) retVal = eGuildSkillSlot.GUILD_SKILL_SLOT_3;
-        else if(num == 3) retVal = eGuildSkillSlot.GUILD_SKILL_SLOT_4;
-        else if(num == 4) retVal = eGuildSkillSlot.GUILD_SKILL_SLOT_5;
+        else if(num == 3) retVal = eGuildSkillSlot.GUILD_SKILL_SLOT_3;
+        else if(num == 4) retVal = eGuildSkillSlot.GUILD_SKILL_SLOT_END;
         else source.ThrowEnumException(typeof(eGuildSkillSlot), num);
         return retVal;
     }
@@ -86,13 +86,13 @@ public sealed partial class DataSerializer : TypeModel
     {
         // GUILD_UNKNOWN takes wire 0, the same number a zero varint decodes to.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        if(value == eGuildState.GUILD_UNKNOWN) ProtoWriter.WriteInt32(0, dest);
-        else if(value == eGuildState.GUILD_NONE) ProtoWriter.WriteInt32(1, dest);
-        else if(value == eGuildState.GUILD_OPEN) ProtoWriter.WriteInt32(2, dest);
-        else if(value == eGuildState.GUILD_CLOSE) ProtoWriter.WriteInt32(3, dest);
-        else if(value == eGuildState.GUILD_PENALTY_NAME) ProtoWriter.WriteInt32(4, dest);
-        else if(value == eGuildState.GUILD_PENALTY_GUARANTEE) ProtoWriter.WriteInt32(5, dest);
-        else if(value == eGuildState.GUILD_PENALTY_ENTER) ProtoWriter.WriteInt32(6, dest);
+        if(value == eGuildState.GUILD_STATE_NONE) ProtoWriter.WriteInt32(0, dest);
+        else if(value == eGuildState.GUILD_STATE_JOIN_ACCEPT) ProtoWriter.WriteInt32(1, dest);
+        else if(value == eGuildState.GUILD_STATE_JOIN_WAIT) ProtoWriter.WriteInt32(2, dest);
+        else if(value == eGuildState.GUILD_STATE_INVITE) ProtoWriter.WriteInt32(3, dest);
+        else if(value == eGuildState.GUILD_STATE_REJECT) ProtoWriter.WriteInt32(4, dest);
+        else if(value == eGuildState.GUILD_STATE_OUT) ProtoWriter.WriteInt32(5, dest);
+        else if(value == eGuildState.GUILD_STATE_END) ProtoWriter.WriteInt32(6, dest);
         else ProtoWriter.ThrowEnumException(dest, value);
     }
 
@@ -102,13 +102,13 @@ public sealed partial class DataSerializer : TypeModel
         eGuildState retVal = default(eGuildState);
         int num = source.ReadInt32();
         // Numbers 0 to 6 are accepted. 7 and above throw.
-        if(num == 0) retVal = eGuildState.GUILD_UNKNOWN;
-        else if(num == 1) retVal = eGuildState.GUILD_NONE;
-        else if(num == 2) retVal = eGuildState.GUILD_OPEN;
-        else if(num == 3) retVal = eGuildState.GUILD_CLOSE;
-        else if(num == 4) retVal = eGuildState.GUILD_PENALTY_NAME;
-        else if(num == 5) retVal = eGuildState.GUILD_PENALTY_GUARANTEE;
-        else if(num == 6) retVal = eGuildState.GUILD_PENALTY_ENTER;
+        if(num == 0) retVal = eGuildState.GUILD_STATE_NONE;
+        else if(num == 1) retVal = eGuildState.GUILD_STATE_JOIN_ACCEPT;
+        else if(num == 2) retVal = eGuildState.GUILD_STATE_JOIN_WAIT;
+        else if(num == 3) retVal = eGuildState.GUILD_STATE_INVITE;
+        else if(num == 4) retVal = eGuildState.GUILD_STATE_REJECT;
+        else if(num == 5) retVal = eGuildState.GUILD_STATE_OUT;
+        else if(num == 6) retVal = eGuildState.GUILD_STATE_END;
         else source.ThrowEnumException(typeof(eGuildState), num);
         return retVal;
     }
@@ -119,10 +119,10 @@ public sealed partial class DataSerializer : TypeModel
         // OPENED takes 3, after OPENED_EMPTY and OPENED_COMPLETED. The numbers follow this chain,
         // not any grouping the names suggest.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        if(value == eHeroCollectionState.CLOSED) ProtoWriter.WriteInt32(0, dest);
-        else if(value == eHeroCollectionState.OPENED_EMPTY) ProtoWriter.WriteInt32(1, dest);
-        else if(value == eHeroCollectionState.OPENED_COMPLETED) ProtoWriter.WriteInt32(2, dest);
-        else if(value == eHeroCollectionState.OPENED) ProtoWriter.WriteInt32(3, dest);
+        if(value == eHeroCollectionState.HERO_COLLECTION_STATE_NONE) ProtoWriter.WriteInt32(0, dest);
+        else if(value == eHeroCollectionState.HERO_COLLECTION_STATE_GET) ProtoWriter.WriteInt32(1, dest);
+        else if(value == eHeroCollectionState.HERO_COLLECTION_STATE_MAX_LEVEL) ProtoWriter.WriteInt32(2, dest);
+        else if(value == eHeroCollectionState.HERO_COLLECTION_STATE_END) ProtoWriter.WriteInt32(3, dest);
         else ProtoWriter.ThrowEnumException(dest, value);
     }
 
@@ -132,10 +132,10 @@ public sealed partial class DataSerializer : TypeModel
         eHeroCollectionState retVal = default(eHeroCollectionState);
         int num = source.ReadInt32();
         // Only 0 to 3 map to a member. Any other number throws.
-        if(num == 0) retVal = eHeroCollectionState.CLOSED;
-        else if(num == 1) retVal = eHeroCollectionState.OPENED_EMPTY;
-        else if(num == 2) retVal = eHeroCollectionState.OPENED_COMPLETED;
-        else if(num == 3) retVal = eHeroCollectionState.OPENED;
+        if(num == 0) retVal = eHeroCollectionState.HERO_COLLECTION_STATE_NONE;
+        else if(num == 1) retVal = eHeroCollectionState.HERO_COLLECTION_STATE_GET;
+        else if(num == 2) retVal = eHeroCollectionState.HERO_COLLECTION_STATE_MAX_LEVEL;
+        else if(num == 3) retVal = eHeroCollectionState.HERO_COLLECTION_STATE_END;
         else source.ThrowEnumException(typeof(eHeroCollectionState), num);
         return retVal;
     }
@@ -146,18 +146,18 @@ public sealed partial class DataSerializer : TypeModel
         // Twelve members take 0 to 11, and each fits in one varint byte. For example,
         // DELETED_LOGED_UNIT_COLLECT_ITEM_SKILL_CURRENCY_ETC is written as 0x08 0x0B.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        if(value == eHeroDeleteState.ACTIVE) ProtoWriter.WriteInt32(0, dest);
-        else if(value == eHeroDeleteState.GAME_LOG) ProtoWriter.WriteInt32(1, dest);
-        else if(value == eHeroDeleteState.PLAY_ITEM_LOG) ProtoWriter.WriteInt32(2, dest);
-        else if(value == eHeroDeleteState.GUILD_RAID_LOG) ProtoWriter.WriteInt32(3, dest);
-        else if(value == eHeroDeleteState.DELETED) ProtoWriter.WriteInt32(4, dest);
-        else if(value == eHeroDeleteState.DELETED_LOGED) ProtoWriter.WriteInt32(5, dest);
-        else if(value == eHeroDeleteState.DELETED_LOGED_UNIT) ProtoWriter.WriteInt32(6, dest);
-        else if(value == eHeroDeleteState.DELETED_LOGED_UNIT_COLLECT) ProtoWriter.WriteInt32(7, dest);
-        else if(value == eHeroDeleteState.DELETED_LOGED_UNIT_COLLECT_ITEM) ProtoWriter.WriteInt32(8, dest);
-        else if(value == eHeroDeleteState.DELETED_LOGED_UNIT_COLLECT_ITEM_SKILL) ProtoWriter.WriteInt32(9, dest);
-        else if(value == eHeroDeleteState.DELETED_LOGED_UNIT_COLLECT_ITEM_SKILL_CURRENCY) ProtoWriter.WriteInt32(10, dest);
-        else if(value == eHeroDeleteState.DELETED_LOGED_UNIT_COLLECT_ITEM_SKILL_CURRENCY_ETC) ProtoWriter.WriteInt32(11, dest);
+        if(value == eHeroDeleteState.HERO_DELETE_STATE_NONE) ProtoWriter.WriteInt32(0, dest);
+        else if(value == eHeroDeleteState.HERO_DELETE_STATE_OUT) ProtoWriter.WriteInt32(1, dest);
+        else if(value == eHeroDeleteState.HERO_DELETE_STATE_EVOLUTION) ProtoWriter.WriteInt32(2, dest);
+        else if(value == eHeroDeleteState.HERO_DELETE_STATE_LEVEL_UP_MATERIAL) ProtoWriter.WriteInt32(3, dest);
+        else if(value == eHeroDeleteState.HERO_DELETE_STATE_SKILL_LEARN_MATERIAL) ProtoWriter.WriteInt32(4, dest);
+        else if(value == eHeroDeleteState.HERO_DELETE_STATE_WAKE_UP_MATERIAL) ProtoWriter.WriteInt32(5, dest);
+        else if(value == eHeroDeleteState.HERO_DELETE_STATE_EVOLUTION_MATERIAL) ProtoWriter.WriteInt32(6, dest);
+        else if(value == eHeroDeleteState.HERO_DELETE_STATE_OPEN_EQUIP_SLOT_MATERIAL) ProtoWriter.WriteInt32(7, dest);
+        else if(value == eHeroDeleteState.HERO_DELETE_STATE_ETHER_CONVERTION) ProtoWriter.WriteInt32(8, dest);
+        else if(value == eHeroDeleteState.HERO_DELETE_STATE_RECALL) ProtoWriter.WriteInt32(9, dest);
+        else if(value == eHeroDeleteState.HERO_DELETE_STATE_CHANGE_ETHER_ELEMENT) ProtoWriter.WriteInt32(10, dest);
+        else if(value == eHeroDeleteState.HERO_DELETE_STATE_END) ProtoWriter.WriteInt32(11, dest);
         else ProtoWriter.ThrowEnumException(dest, value);
     }
 
@@ -167,18 +167,18 @@ public sealed partial class DataSerializer : TypeModel
         eHeroDeleteState retVal = default(eHeroDeleteState);
         int num = source.ReadInt32();
         // 12 and above throw, so a peer that sends a later member cannot be read here.
-        if(num == 0) retVal = eHeroDeleteState.ACTIVE;
-        else if(num == 1) retVal = eHeroDeleteState.GAME_LOG;
-        else if(num == 2) retVal = eHeroDeleteState.PLAY_ITEM_LOG;
-        else if(num == 3) retVal = eHeroDeleteState.GUILD_RAID_LOG;
-        else if(num == 4) retVal = eHeroDeleteState.DELETED;
-        else if(num == 5) retVal = eHeroDeleteState.DELETED_LOGED;
-        else if(num == 6) retVal = eHeroDeleteState.DELETED_LOGED_UNIT;
-        else if(num == 7) retVal = eHeroDeleteState.DELETED_LOGED_UNIT_COLLECT;
-        else if(num == 8) retVal = eHeroDeleteState.DELETED_LOGED_UNIT_COLLECT_ITEM;
-        else if(num == 9) retVal = eHeroDeleteState.DELETED_LOGED_UNIT_COLLECT_ITEM_SKILL;
-        else if(num == 10) retVal = eHeroDeleteState.DELETED_LOGED_UNIT_COLLECT_ITEM_SKILL_CURRENCY;
-        else if(num == 11) retVal = eHeroDeleteState.DELETED_LOGED_UNIT_COLLECT_ITEM_SKILL_CURRENCY_ETC;
+        if(num == 0) retVal = eHeroDeleteState.HERO_DELETE_STATE_NONE;
+        else if(num == 1) retVal = eHeroDeleteState.HERO_DELETE_STATE_OUT;
+        else if(num == 2) retVal = eHeroDeleteState.HERO_DELETE_STATE_EVOLUTION;
+        else if(num == 3) retVal = eHeroDeleteState.HERO_DELETE_STATE_LEVEL_UP_MATERIAL;
+        else if(num == 4) retVal = eHeroDeleteState.HERO_DELETE_STATE_SKILL_LEARN_MATERIAL;
+        else if(num == 5) retVal = eHeroDeleteState.HERO_DELETE_STATE_WAKE_UP_MATERIAL;
+        else if(num == 6) retVal = eHeroDeleteState.HERO_DELETE_STATE_EVOLUTION_MATERIAL;
+        else if(num == 7) retVal = eHeroDeleteState.HERO_DELETE_STATE_OPEN_EQUIP_SLOT_MATERIAL;
+        else if(num == 8) retVal = eHeroDeleteState.HERO_DELETE_STATE_ETHER_CONVERTION;
+        else if(num == 9) retVal = eHeroDeleteState.HERO_DELETE_STATE_RECALL;
+        else if(num == 10) retVal = eHeroDeleteState.HERO_DELETE_STATE_CHANGE_ETHER_ELEMENT;
+        else if(num == 11) retVal = eHeroDeleteState.HERO_DELETE_STATE_END;
         else source.ThrowEnumException(typeof(eHeroDeleteState), num);
         return retVal;
     }
@@ -190,10 +190,10 @@ public sealed partial class DataSerializer : TypeModel
         // HERO_TYPE_NONE is sent as 0 like any other member. It is written out explicitly, not
         // skipped.
         if(value == eHeroType.HERO_TYPE_NONE) ProtoWriter.WriteInt32(0, dest);
-        else if(value == eHeroType.HERO_TYPE_WARRIOR) ProtoWriter.WriteInt32(1, dest);
-        else if(value == eHeroType.HERO_TYPE_MAGICIAN) ProtoWriter.WriteInt32(2, dest);
-        else if(value == eHeroType.HERO_TYPE_ELF) ProtoWriter.WriteInt32(3, dest);
-        else if(value == eHeroType.HERO_TYPE_PACKAGE) ProtoWriter.WriteInt32(4, dest);
+        else if(value == eHeroType.HERO_TYPE_NORMAL) ProtoWriter.WriteInt32(1, dest);
+        else if(value == eHeroType.HERO_TYPE_EXP) ProtoWriter.WriteInt32(2, dest);
+        else if(value == eHeroType.HERO_TYPE_JOKER) ProtoWriter.WriteInt32(3, dest);
+        else if(value == eHeroType.HERO_TYPE_END) ProtoWriter.WriteInt32(4, dest);
         else ProtoWriter.ThrowEnumException(dest, value);
     }
 
@@ -204,10 +204,10 @@ public sealed partial class DataSerializer : TypeModel
         int num = source.ReadInt32();
         // Wire 0 gives HERO_TYPE_NONE, and 5 and above throw.
         if(num == 0) retVal = eHeroType.HERO_TYPE_NONE;
-        else if(num == 1) retVal = eHeroType.HERO_TYPE_WARRIOR;
-        else if(num == 2) retVal = eHeroType.HERO_TYPE_MAGICIAN;
-        else if(num == 3) retVal = eHeroType.HERO_TYPE_ELF;
-        else if(num == 4) retVal = eHeroType.HERO_TYPE_PACKAGE;
+        else if(num == 1) retVal = eHeroType.HERO_TYPE_NORMAL;
+        else if(num == 2) retVal = eHeroType.HERO_TYPE_EXP;
+        else if(num == 3) retVal = eHeroType.HERO_TYPE_JOKER;
+        else if(num == 4) retVal = eHeroType.HERO_TYPE_END;
         else source.ThrowEnumException(typeof(eHeroType), num);
         return retVal;
     }
@@ -217,11 +217,11 @@ public sealed partial class DataSerializer : TypeModel
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // INIT is wire 0, and the numbers rise in the order of this chain up to ERROR at 4.
-        if(value == eInappState.INIT) ProtoWriter.WriteInt32(0, dest);
-        else if(value == eInappState.BUY_START) ProtoWriter.WriteInt32(1, dest);
-        else if(value == eInappState.BUY_COMPLATE) ProtoWriter.WriteInt32(2, dest);
-        else if(value == eInappState.BUY_CANCEL) ProtoWriter.WriteInt32(3, dest);
-        else if(value == eInappState.ERROR) ProtoWriter.WriteInt32(4, dest);
+        if(value == eInappState.INAPP_STATE_NONE) ProtoWriter.WriteInt32(0, dest);
+        else if(value == eInappState.INAPP_STATE_OPEN) ProtoWriter.WriteInt32(1, dest);
+        else if(value == eInappState.INAPP_STATE_BUY) ProtoWriter.WriteInt32(2, dest);
+        else if(value == eInappState.INAPP_STATE_CONSUME) ProtoWriter.WriteInt32(3, dest);
+        else if(value == eInappState.INAPP_STATE_END) ProtoWriter.WriteInt32(4, dest);
         else ProtoWriter.ThrowEnumException(dest, value);
     }
 
@@ -231,11 +231,11 @@ public sealed partial class DataSerializer : TypeModel
         eInappState retVal = default(eInappState);
         int num = source.ReadInt32();
         // Must mirror the Write above: 2 reads as BUY_COMPLATE, and only 0 to 4 are accepted.
-        if(num == 0) retVal = eInappState.INIT;
-        else if(num == 1) retVal = eInappState.BUY_START;
-        else if(num == 2) retVal = eInappState.BUY_COMPLATE;
-        else if(num == 3) retVal = eInappState.BUY_CANCEL;
-        else if(num == 4) retVal = eInappState.ERROR;
+        if(num == 0) retVal = eInappState.INAPP_STATE_NONE;
+        else if(num == 1) retVal = eInappState.INAPP_STATE_OPEN;
+        else if(num == 2) retVal = eInappState.INAPP_STATE_BUY;
+        else if(num == 3) retVal = eInappState.INAPP_STATE_CONSUME;
+        else if(num == 4) retVal = eInappState.INAPP_STATE_END;
         else source.ThrowEnumException(typeof(eInappState), num);
         return retVal;
     }
@@ -245,8 +245,8 @@ public sealed partial class DataSerializer : TypeModel
     {
         // A two-member enum: only 0 and 1 are ever written, and any other member throws.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        if(value == eItemBuyLogBuyType.PLAY_ITEM) ProtoWriter.WriteInt32(0, dest);
-        else if(value == eItemBuyLogBuyType.PLAY_CURRENCY) ProtoWriter.WriteInt32(1, dest);
+        if(value == eItemBuyLogBuyType.ITEM_BUY_LOG_BUY_TYPE_GIFT) ProtoWriter.WriteInt32(0, dest);
+        else if(value == eItemBuyLogBuyType.ITEM_BUY_LOG_BUY_TYPE_BUY) ProtoWriter.WriteInt32(1, dest);
         else ProtoWriter.ThrowEnumException(dest, value);
     }
 
@@ -256,8 +256,8 @@ public sealed partial class DataSerializer : TypeModel
         eItemBuyLogBuyType retVal = default(eItemBuyLogBuyType);
         int num = source.ReadInt32();
         // Wire 2 or higher throws, even though it would still fit in one byte.
-        if(num == 0) retVal = eItemBuyLogBuyType.PLAY_ITEM;
-        else if(num == 1) retVal = eItemBuyLogBuyType.PLAY_CURRENCY;
+        if(num == 0) retVal = eItemBuyLogBuyType.ITEM_BUY_LOG_BUY_TYPE_GIFT;
+        else if(num == 1) retVal = eItemBuyLogBuyType.ITEM_BUY_LOG_BUY_TYPE_BUY;
         else source.ThrowEnumException(typeof(eItemBuyLogBuyType), num);
         return retVal;
     }
@@ -268,8 +268,8 @@ public sealed partial class DataSerializer : TypeModel
         // Same shape as eItemBuyLogBuyType, but a separate type. The overload is picked by the
         // value's static type, not by its number.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        if(value == eItemBuyLogItemType.MAIN_ITEM) ProtoWriter.WriteInt32(0, dest);
-        else if(value == eItemBuyLogItemType.SUB_ITEM) ProtoWriter.WriteInt32(1, dest);
+        if(value == eItemBuyLogItemType.ITEM_BUY_LOG_ITEM_TYPE_FREE) ProtoWriter.WriteInt32(0, dest);
+        else if(value == eItemBuyLogItemType.ITEM_BUY_LOG_ITEM_TYPE_PAYMENT) ProtoWriter.WriteInt32(1, dest);
         else ProtoWriter.ThrowEnumException(dest, value);
     }
 
@@ -278,8 +278,8 @@ public sealed partial class DataSerializer : TypeModel
     {
         eItemBuyLogItemType retVal = default(eItemBuyLogItemType);
         int num = source.ReadInt32();
-        if(num == 0) retVal = eItemBuyLogItemType.MAIN_ITEM;
-        else if(num == 1) retVal = eItemBuyLogItemType.SUB_ITEM;
+        if(num == 0) retVal = eItemBuyLogItemType.ITEM_BUY_LOG_ITEM_TYPE_FREE;
+        else if(num == 1) retVal = eItemBuyLogItemType.ITEM_BUY_LOG_ITEM_TYPE_PAYMENT;
         else source.ThrowEnumException(typeof(eItemBuyLogItemType), num);
         return retVal;
     }
@@ -289,8 +289,8 @@ public sealed partial class DataSerializer : TypeModel
     {
         // NONE is sent as 0 and PAID as 1. Nothing else is accepted.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        if(value == eItemBuyLogPaymentType.NONE) ProtoWriter.WriteInt32(0, dest);
-        else if(value == eItemBuyLogPaymentType.PAID) ProtoWriter.WriteInt32(1, dest);
+        if(value == eItemBuyLogPaymentType.ITEM_BUY_LOG_PAYMENT_TYPE_CARD) ProtoWriter.WriteInt32(0, dest);
+        else if(value == eItemBuyLogPaymentType.ITEM_BUY_LOG_PAYMENT_TYPE_HANDPHONE) ProtoWriter.WriteInt32(1, dest);
         else ProtoWriter.ThrowEnumException(dest, value);
     }
 
@@ -299,8 +299,8 @@ public sealed partial class DataSerializer : TypeModel
     {
         eItemBuyLogPaymentType retVal = default(eItemBuyLogPaymentType);
         int num = source.ReadInt32();
-        if(num == 0) retVal = eItemBuyLogPaymentType.NONE;
-        else if(num == 1) retVal = eItemBuyLogPaymentType.PAID;
+        if(num == 0) retVal = eItemBuyLogPaymentType.ITEM_BUY_LOG_PAYMENT_TYPE_CARD;
+        else if(num == 1) retVal = eItemBuyLogPaymentType.ITEM_BUY_LOG_PAYMENT_TYPE_HANDPHONE;
         else source.ThrowEnumException(typeof(eItemBuyLogPaymentType), num);
         return retVal;
     }
@@ -311,12 +311,12 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // ACTIVE, CONSUME and SELL take 0, 1 and 2 here as in the two item-log state enums. They
         // are still distinct types with their own Read and Write.
-        if(value == eItemDeleteState.ACTIVE) ProtoWriter.WriteInt32(0, dest);
-        else if(value == eItemDeleteState.CONSUME) ProtoWriter.WriteInt32(1, dest);
-        else if(value == eItemDeleteState.SELL) ProtoWriter.WriteInt32(2, dest);
-        else if(value == eItemDeleteState.ENCHANT) ProtoWriter.WriteInt32(3, dest);
-        else if(value == eItemDeleteState.ENCHANT_TRAN) ProtoWriter.WriteInt32(4, dest);
-        else if(value == eItemDeleteState.ENCHANT_CONDITION) ProtoWriter.WriteInt32(5, dest);
+        if(value == eItemDeleteState.ITEM_DELETE_STATE_NONE) ProtoWriter.WriteInt32(0, dest);
+        else if(value == eItemDeleteState.ITEM_DELETE_STATE_SELL) ProtoWriter.WriteInt32(1, dest);
+        else if(value == eItemDeleteState.ITEM_DELETE_STATE_EQUIP) ProtoWriter.WriteInt32(2, dest);
+        else if(value == eItemDeleteState.ITEM_DELETE_STATE_ENCHANT) ProtoWriter.WriteInt32(3, dest);
+        else if(value == eItemDeleteState.ITEM_DELETE_STATE_RECALL) ProtoWriter.WriteInt32(4, dest);
+        else if(value == eItemDeleteState.ITEM_DELETE_STATE_END) ProtoWriter.WriteInt32(5, dest);
         else ProtoWriter.ThrowEnumException(dest, value);
     }
 
@@ -326,12 +326,12 @@ public sealed partial class DataSerializer : TypeModel
         eItemDeleteState retVal = default(eItemDeleteState);
         int num = source.ReadInt32();
         // Numbers 0 to 5 are accepted. 3 to 5 are the three ENCHANT members.
-        if(num == 0) retVal = eItemDeleteState.ACTIVE;
-        else if(num == 1) retVal = eItemDeleteState.CONSUME;
-        else if(num == 2) retVal = eItemDeleteState.SELL;
-        else if(num == 3) retVal = eItemDeleteState.ENCHANT;
-        else if(num == 4) retVal = eItemDeleteState.ENCHANT_TRAN;
-        else if(num == 5) retVal = eItemDeleteState.ENCHANT_CONDITION;
+        if(num == 0) retVal = eItemDeleteState.ITEM_DELETE_STATE_NONE;
+        else if(num == 1) retVal = eItemDeleteState.ITEM_DELETE_STATE_SELL;
+        else if(num == 2) retVal = eItemDeleteState.ITEM_DELETE_STATE_EQUIP;
+        else if(num == 3) retVal = eItemDeleteState.ITEM_DELETE_STATE_ENCHANT;
+        else if(num == 4) retVal = eItemDeleteState.ITEM_DELETE_STATE_RECALL;
+        else if(num == 5) retVal = eItemDeleteState.ITEM_DELETE_STATE_END;
         else source.ThrowEnumException(typeof(eItemDeleteState), num);
         return retVal;
     }
@@ -341,11 +341,11 @@ public sealed partial class DataSerializer : TypeModel
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // NONE is wire 0, and the grades follow from 1 in the order of this chain.
-        if(value == eItemEnchantBonusGrade.NONE) ProtoWriter.WriteInt32(0, dest);
-        else if(value == eItemEnchantBonusGrade.MASTER) ProtoWriter.WriteInt32(1, dest);
-        else if(value == eItemEnchantBonusGrade.EXCELENT) ProtoWriter.WriteInt32(2, dest);
-        else if(value == eItemEnchantBonusGrade.NORMAL) ProtoWriter.WriteInt32(3, dest);
-        else if(value == eItemEnchantBonusGrade.FAIL) ProtoWriter.WriteInt32(4, dest);
+        if(value == eItemEnchantBonusGrade.ITEM_ENCHANT_BONUS_GRADE_NONE) ProtoWriter.WriteInt32(0, dest);
+        else if(value == eItemEnchantBonusGrade.ITEM_ENCHANT_BONUS_GRADE_MIN) ProtoWriter.WriteInt32(1, dest);
+        else if(value == eItemEnchantBonusGrade.ITEM_ENCHANT_BONUS_GRADE_MIDDLE) ProtoWriter.WriteInt32(2, dest);
+        else if(value == eItemEnchantBonusGrade.ITEM_ENCHANT_BONUS_GRADE_MAX) ProtoWriter.WriteInt32(3, dest);
+        else if(value == eItemEnchantBonusGrade.ITEM_ENCHANT_BONUS_GRADE_END) ProtoWriter.WriteInt32(4, dest);
         else ProtoWriter.ThrowEnumException(dest, value);
     }
 
@@ -354,11 +354,11 @@ public sealed partial class DataSerializer : TypeModel
     {
         eItemEnchantBonusGrade retVal = default(eItemEnchantBonusGrade);
         int num = source.ReadInt32();
-        if(num == 0) retVal = eItemEnchantBonusGrade.NONE;
-        else if(num == 1) retVal = eItemEnchantBonusGrade.MASTER;
-        else if(num == 2) retVal = eItemEnchantBonusGrade.EXCELENT;
-        else if(num == 3) retVal = eItemEnchantBonusGrade.NORMAL;
-        else if(num == 4) retVal = eItemEnchantBonusGrade.FAIL;
+        if(num == 0) retVal = eItemEnchantBonusGrade.ITEM_ENCHANT_BONUS_GRADE_NONE;
+        else if(num == 1) retVal = eItemEnchantBonusGrade.ITEM_ENCHANT_BONUS_GRADE_MIN;
+        else if(num == 2) retVal = eItemEnchantBonusGrade.ITEM_ENCHANT_BONUS_GRADE_MIDDLE;
+        else if(num == 3) retVal = eItemEnchantBonusGrade.ITEM_ENCHANT_BONUS_GRADE_MAX;
+        else if(num == 4) retVal = eItemEnchantBonusGrade.ITEM_ENCHANT_BONUS_GRADE_END;
         else source.ThrowEnumException(typeof(eItemEnchantBonusGrade), num);
         return retVal;
     }
@@ -371,12 +371,12 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // ACQUIRE_DROP goes out as 1, not 0. Shifting these numbers down to match the other enums
         // would make each peer decode every action as its neighbour.
-        if(value == eItemLogAction.ACQUIRE_DROP) ProtoWriter.WriteInt32(1, dest);
-        else if(value == eItemLogAction.ACQUIRE_GM) ProtoWriter.WriteInt32(2, dest);
-        else if(value == eItemLogAction.ACQUIRE_EVENT) ProtoWriter.WriteInt32(3, dest);
-        else if(value == eItemLogAction.ACQUIRE_BUY) ProtoWriter.WriteInt32(4, dest);
-        else if(value == eItemLogAction.ACQUIRE_SELL_CANCLE) ProtoWriter.WriteInt32(5, dest);
-        else if(value == eItemLogAction.ACQUIRE_ETC) ProtoWriter.WriteInt32(6, dest);
+        if(value == eItemLogAction.ITEM_LOG_ACTION_NONE) ProtoWriter.WriteInt32(1, dest);
+        else if(value == eItemLogAction.ITEM_LOG_ACTION_BUY) ProtoWriter.WriteInt32(2, dest);
+        else if(value == eItemLogAction.ITEM_LOG_ACTION_SELL) ProtoWriter.WriteInt32(3, dest);
+        else if(value == eItemLogAction.ITEM_LOG_ACTION_RECALL) ProtoWriter.WriteInt32(4, dest);
+        else if(value == eItemLogAction.ITEM_LOG_ACTION_REWARD) ProtoWriter.WriteInt32(5, dest);
+        else if(value == eItemLogAction.ITEM_LOG_ACTION_END) ProtoWriter.WriteInt32(6, dest);
         else ProtoWriter.ThrowEnumException(dest, value);
     }
 
@@ -389,12 +389,12 @@ public sealed partial class DataSerializer : TypeModel
         int num = source.ReadInt32();
         // A wire value of 0 matches no branch and throws, so a zero varint is never accepted for
         // this type.
-        if(num == 1) retVal = eItemLogAction.ACQUIRE_DROP;
-        else if(num == 2) retVal = eItemLogAction.ACQUIRE_GM;
-        else if(num == 3) retVal = eItemLogAction.ACQUIRE_EVENT;
-        else if(num == 4) retVal = eItemLogAction.ACQUIRE_BUY;
-        else if(num == 5) retVal = eItemLogAction.ACQUIRE_SELL_CANCLE;
-        else if(num == 6) retVal = eItemLogAction.ACQUIRE_ETC;
+        if(num == 1) retVal = eItemLogAction.ITEM_LOG_ACTION_NONE;
+        else if(num == 2) retVal = eItemLogAction.ITEM_LOG_ACTION_BUY;
+        else if(num == 3) retVal = eItemLogAction.ITEM_LOG_ACTION_SELL;
+        else if(num == 4) retVal = eItemLogAction.ITEM_LOG_ACTION_RECALL;
+        else if(num == 5) retVal = eItemLogAction.ITEM_LOG_ACTION_REWARD;
+        else if(num == 6) retVal = eItemLogAction.ITEM_LOG_ACTION_END;
         else source.ThrowEnumException(typeof(eItemLogAction), num);
         return retVal;
     }
@@ -404,11 +404,11 @@ public sealed partial class DataSerializer : TypeModel
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Shares 0 to 3 with eItemLogState but adds BACK at 4.
-        if(value == eItemLogPriceState.ACTIVE) ProtoWriter.WriteInt32(0, dest);
-        else if(value == eItemLogPriceState.CONSUME) ProtoWriter.WriteInt32(1, dest);
-        else if(value == eItemLogPriceState.SELL) ProtoWriter.WriteInt32(2, dest);
-        else if(value == eItemLogPriceState.OVERCHARGED) ProtoWriter.WriteInt32(3, dest);
-        else if(value == eItemLogPriceState.BACK) ProtoWriter.WriteInt32(4, dest);
+        if(value == eItemLogPriceState.ITEM_LOG_PRICE_STATE_NONE) ProtoWriter.WriteInt32(0, dest);
+        else if(value == eItemLogPriceState.ITEM_LOG_PRICE_STATE_GOLD) ProtoWriter.WriteInt32(1, dest);
+        else if(value == eItemLogPriceState.ITEM_LOG_PRICE_STATE_CASH) ProtoWriter.WriteInt32(2, dest);
+        else if(value == eItemLogPriceState.ITEM_LOG_PRICE_STATE_PVP_POINT) ProtoWriter.WriteInt32(3, dest);
+        else if(value == eItemLogPriceState.ITEM_LOG_PRICE_STATE_END) ProtoWriter.WriteInt32(4, dest);
         else ProtoWriter.ThrowEnumException(dest, value);
     }
 
@@ -419,11 +419,11 @@ public sealed partial class DataSerializer : TypeModel
         int num = source.ReadInt32();
         // Wire 4 reads as BACK here, while the eItemLogState Read below rejects it. The same
         // number is valid for one type and not the other.
-        if(num == 0) retVal = eItemLogPriceState.ACTIVE;
-        else if(num == 1) retVal = eItemLogPriceState.CONSUME;
-        else if(num == 2) retVal = eItemLogPriceState.SELL;
-        else if(num == 3) retVal = eItemLogPriceState.OVERCHARGED;
-        else if(num == 4) retVal = eItemLogPriceState.BACK;
+        if(num == 0) retVal = eItemLogPriceState.ITEM_LOG_PRICE_STATE_NONE;
+        else if(num == 1) retVal = eItemLogPriceState.ITEM_LOG_PRICE_STATE_GOLD;
+        else if(num == 2) retVal = eItemLogPriceState.ITEM_LOG_PRICE_STATE_CASH;
+        else if(num == 3) retVal = eItemLogPriceState.ITEM_LOG_PRICE_STATE_PVP_POINT;
+        else if(num == 4) retVal = eItemLogPriceState.ITEM_LOG_PRICE_STATE_END;
         else source.ThrowEnumException(typeof(eItemLogPriceState), num);
         return retVal;
     }
@@ -433,10 +433,10 @@ public sealed partial class DataSerializer : TypeModel
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Only four members, 0 to 3. There is no number 4 for this type.
-        if(value == eItemLogState.ACTIVE) ProtoWriter.WriteInt32(0, dest);
-        else if(value == eItemLogState.CONSUME) ProtoWriter.WriteInt32(1, dest);
-        else if(value == eItemLogState.SELL) ProtoWriter.WriteInt32(2, dest);
-        else if(value == eItemLogState.OVERCHARGED) ProtoWriter.WriteInt32(3, dest);
+        if(value == eItemLogState.ITEM_LOG_STATE_NONE) ProtoWriter.WriteInt32(0, dest);
+        else if(value == eItemLogState.ITEM_LOG_STATE_GAIN) ProtoWriter.WriteInt32(1, dest);
+        else if(value == eItemLogState.ITEM_LOG_STATE_SPEND) ProtoWriter.WriteInt32(2, dest);
+        else if(value == eItemLogState.ITEM_LOG_STATE_END) ProtoWriter.WriteInt32(3, dest);
         else ProtoWriter.ThrowEnumException(dest, value);
     }
 
@@ -446,10 +446,10 @@ public sealed partial class DataSerializer : TypeModel
         eItemLogState retVal = default(eItemLogState);
         int num = source.ReadInt32();
         // Wire 4 and above throw for this type.
-        if(num == 0) retVal = eItemLogState.ACTIVE;
-        else if(num == 1) retVal = eItemLogState.CONSUME;
-        else if(num == 2) retVal = eItemLogState.SELL;
-        else if(num == 3) retVal = eItemLogState.OVERCHARGED;
+        if(num == 0) retVal = eItemLogState.ITEM_LOG_STATE_NONE;
+        else if(num == 1) retVal = eItemLogState.ITEM_LOG_STATE_GAIN;
+        else if(num == 2) retVal = eItemLogState.ITEM_LOG_STATE_SPEND;
+        else if(num == 3) retVal = eItemLogState.ITEM_LOG_STATE_END;
         else source.ThrowEnumException(typeof(eItemLogState), num);
         return retVal;
     }

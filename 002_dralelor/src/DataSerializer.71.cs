@@ -9,9 +9,9 @@ public sealed partial class DataSerializer : TypeModel {
     /// </summary>
     private static void Write(global::dralelor.ResEventDungeonRankList.ResultCode value, ProtoWriter writer) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (value == global::dralelor.ResEventDungeonRankList.ResultCode.SUCCESS) ProtoWriter.WriteInt32((int)0, writer);
-        else if (value == global::dralelor.ResEventDungeonRankList.ResultCode.FAIL) ProtoWriter.WriteInt32((int)1, writer);
-        else if (value == global::dralelor.ResEventDungeonRankList.ResultCode.DB_ERROR) ProtoWriter.WriteInt32((int)2, writer);
+        if (value == global::dralelor.ResEventDungeonRankList.ResultCode.OK) ProtoWriter.WriteInt32((int)0, writer);
+        else if (value == global::dralelor.ResEventDungeonRankList.ResultCode.UNKNOWN_ERROR) ProtoWriter.WriteInt32((int)1, writer);
+        else if (value == global::dralelor.ResEventDungeonRankList.ResultCode.TABLE_DATA_ERROR) ProtoWriter.WriteInt32((int)2, writer);
         else ProtoWriter.ThrowEnumException(writer, value);
     }
     /// <summary>
@@ -21,9 +21,9 @@ public sealed partial class DataSerializer : TypeModel {
     private static global::dralelor.ResEventDungeonRankList.ResultCode Read(global::dralelor.ResEventDungeonRankList.ResultCode value, ProtoReader reader) {
         global::dralelor.ResEventDungeonRankList.ResultCode result = default(global::dralelor.ResEventDungeonRankList.ResultCode);
         int raw = (int)reader.ReadInt32();
-        if (raw == (int)0) result = global::dralelor.ResEventDungeonRankList.ResultCode.SUCCESS;
-        else if (raw == (int)1) result = global::dralelor.ResEventDungeonRankList.ResultCode.FAIL;
-        else if (raw == (int)2) result = global::dralelor.ResEventDungeonRankList.ResultCode.DB_ERROR;
+        if (raw == (int)0) result = global::dralelor.ResEventDungeonRankList.ResultCode.OK;
+        else if (raw == (int)1) result = global::dralelor.ResEventDungeonRankList.ResultCode.UNKNOWN_ERROR;
+        else if (raw == (int)2) result = global::dralelor.ResEventDungeonRankList.ResultCode.TABLE_DATA_ERROR;
         else reader.ThrowEnumException(typeof(global::dralelor.ResEventDungeonRankList.ResultCode), raw);
         // Reached only when one of the three codes matched, because ThrowEnumException does not
         // return.
@@ -41,12 +41,12 @@ public sealed partial class DataSerializer : TypeModel {
         // exactly, or the two sides decode different codes.
         global::dralelor.ResEventDungeonResult.ResultCode resultCode = (global::dralelor.ResEventDungeonResult.ResultCode)message.result;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (resultCode == global::dralelor.ResEventDungeonResult.ResultCode.SUCCESS) ProtoWriter.WriteInt32((int)0, writer);
-        else if (resultCode == global::dralelor.ResEventDungeonResult.ResultCode.FAIL) ProtoWriter.WriteInt32((int)1, writer);
-        else if (resultCode == global::dralelor.ResEventDungeonResult.ResultCode.DB_ERROR) ProtoWriter.WriteInt32((int)2, writer);
-        else if (resultCode == global::dralelor.ResEventDungeonResult.ResultCode.ERROR_FULL_HERO) ProtoWriter.WriteInt32((int)3, writer);
-        else if (resultCode == global::dralelor.ResEventDungeonResult.ResultCode.ERROR_EVENT_DUNGEON) ProtoWriter.WriteInt32((int)4, writer);
-        else if (resultCode == global::dralelor.ResEventDungeonResult.ResultCode.ERROR_AUTO_SWEEP) ProtoWriter.WriteInt32((int)5, writer);
+        if (resultCode == global::dralelor.ResEventDungeonResult.ResultCode.OK) ProtoWriter.WriteInt32((int)0, writer);
+        else if (resultCode == global::dralelor.ResEventDungeonResult.ResultCode.UNKNOWN_ERROR) ProtoWriter.WriteInt32((int)1, writer);
+        else if (resultCode == global::dralelor.ResEventDungeonResult.ResultCode.TABLE_DATA_ERROR) ProtoWriter.WriteInt32((int)2, writer);
+        else if (resultCode == global::dralelor.ResEventDungeonResult.ResultCode.NOT_FOUND_EVENT_INFO) ProtoWriter.WriteInt32((int)3, writer);
+        else if (resultCode == global::dralelor.ResEventDungeonResult.ResultCode.NOT_FOUND_EVENT_USER) ProtoWriter.WriteInt32((int)4, writer);
+        else if (resultCode == global::dralelor.ResEventDungeonResult.ResultCode.ALREADY_RECEIVE_REWARD) ProtoWriter.WriteInt32((int)5, writer);
         else ProtoWriter.ThrowEnumException(writer, resultCode);
         // Scalar fields are always written, even when zero or false, so the stream carries every
         // field from 1 to 32 except empty repeated ones.
@@ -215,12 +215,12 @@ public sealed partial class DataSerializer : TypeModel {
                 // Only the codes 0 to 5 map to ResultCode members. Any other number throws, so a
                 // newer server code is rejected rather than kept as a raw value.
                 value = (int)reader.ReadInt32();
-                if (value == (int)0) resultCode = global::dralelor.ResEventDungeonResult.ResultCode.SUCCESS;
-                else if (value == (int)1) resultCode = global::dralelor.ResEventDungeonResult.ResultCode.FAIL;
-                else if (value == (int)2) resultCode = global::dralelor.ResEventDungeonResult.ResultCode.DB_ERROR;
-                else if (value == (int)3) resultCode = global::dralelor.ResEventDungeonResult.ResultCode.ERROR_FULL_HERO;
-                else if (value == (int)4) resultCode = global::dralelor.ResEventDungeonResult.ResultCode.ERROR_EVENT_DUNGEON;
-                else if (value == (int)5) resultCode = global::dralelor.ResEventDungeonResult.ResultCode.ERROR_AUTO_SWEEP;
+                if (value == (int)0) resultCode = global::dralelor.ResEventDungeonResult.ResultCode.OK;
+                else if (value == (int)1) resultCode = global::dralelor.ResEventDungeonResult.ResultCode.UNKNOWN_ERROR;
+                else if (value == (int)2) resultCode = global::dralelor.ResEventDungeonResult.ResultCode.TABLE_DATA_ERROR;
+                else if (value == (int)3) resultCode = global::dralelor.ResEventDungeonResult.ResultCode.NOT_FOUND_EVENT_INFO;
+                else if (value == (int)4) resultCode = global::dralelor.ResEventDungeonResult.ResultCode.NOT_FOUND_EVENT_USER;
+                else if (value == (int)5) resultCode = global::dralelor.ResEventDungeonResult.ResultCode.ALREADY_RECEIVE_REWARD;
                 else reader.ThrowEnumException(typeof(global::dralelor.ResEventDungeonResult.ResultCode), value);
                 // The member is set only after the code has been validated. An unknown code throws
                 // before the message is touched.
@@ -610,12 +610,12 @@ public sealed partial class DataSerializer : TypeModel {
     /// </summary>
     private static void Write(global::dralelor.ResEventDungeonResult.ResultCode value, ProtoWriter writer) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (value == global::dralelor.ResEventDungeonResult.ResultCode.SUCCESS) ProtoWriter.WriteInt32((int)0, writer);
-        else if (value == global::dralelor.ResEventDungeonResult.ResultCode.FAIL) ProtoWriter.WriteInt32((int)1, writer);
-        else if (value == global::dralelor.ResEventDungeonResult.ResultCode.DB_ERROR) ProtoWriter.WriteInt32((int)2, writer);
-        else if (value == global::dralelor.ResEventDungeonResult.ResultCode.ERROR_FULL_HERO) ProtoWriter.WriteInt32((int)3, writer);
-        else if (value == global::dralelor.ResEventDungeonResult.ResultCode.ERROR_EVENT_DUNGEON) ProtoWriter.WriteInt32((int)4, writer);
-        else if (value == global::dralelor.ResEventDungeonResult.ResultCode.ERROR_AUTO_SWEEP) ProtoWriter.WriteInt32((int)5, writer);
+        if (value == global::dralelor.ResEventDungeonResult.ResultCode.OK) ProtoWriter.WriteInt32((int)0, writer);
+        else if (value == global::dralelor.ResEventDungeonResult.ResultCode.UNKNOWN_ERROR) ProtoWriter.WriteInt32((int)1, writer);
+        else if (value == global::dralelor.ResEventDungeonResult.ResultCode.TABLE_DATA_ERROR) ProtoWriter.WriteInt32((int)2, writer);
+        else if (value == global::dralelor.ResEventDungeonResult.ResultCode.NOT_FOUND_EVENT_INFO) ProtoWriter.WriteInt32((int)3, writer);
+        else if (value == global::dralelor.ResEventDungeonResult.ResultCode.NOT_FOUND_EVENT_USER) ProtoWriter.WriteInt32((int)4, writer);
+        else if (value == global::dralelor.ResEventDungeonResult.ResultCode.ALREADY_RECEIVE_REWARD) ProtoWriter.WriteInt32((int)5, writer);
         else ProtoWriter.ThrowEnumException(writer, value);
     }
     /// <summary>
@@ -625,12 +625,12 @@ public sealed partial class DataSerializer : TypeModel {
     private static global::dralelor.ResEventDungeonResult.ResultCode Read(global::dralelor.ResEventDungeonResult.ResultCode value, ProtoReader reader) {
         global::dralelor.ResEventDungeonResult.ResultCode result = default(global::dralelor.ResEventDungeonResult.ResultCode);
         int raw = (int)reader.ReadInt32();
-        if (raw == (int)0) result = global::dralelor.ResEventDungeonResult.ResultCode.SUCCESS;
-        else if (raw == (int)1) result = global::dralelor.ResEventDungeonResult.ResultCode.FAIL;
-        else if (raw == (int)2) result = global::dralelor.ResEventDungeonResult.ResultCode.DB_ERROR;
-        else if (raw == (int)3) result = global::dralelor.ResEventDungeonResult.ResultCode.ERROR_FULL_HERO;
-        else if (raw == (int)4) result = global::dralelor.ResEventDungeonResult.ResultCode.ERROR_EVENT_DUNGEON;
-        else if (raw == (int)5) result = global::dralelor.ResEventDungeonResult.ResultCode.ERROR_AUTO_SWEEP;
+        if (raw == (int)0) result = global::dralelor.ResEventDungeonResult.ResultCode.OK;
+        else if (raw == (int)1) result = global::dralelor.ResEventDungeonResult.ResultCode.UNKNOWN_ERROR;
+        else if (raw == (int)2) result = global::dralelor.ResEventDungeonResult.ResultCode.TABLE_DATA_ERROR;
+        else if (raw == (int)3) result = global::dralelor.ResEventDungeonResult.ResultCode.NOT_FOUND_EVENT_INFO;
+        else if (raw == (int)4) result = global::dralelor.ResEventDungeonResult.ResultCode.NOT_FOUND_EVENT_USER;
+        else if (raw == (int)5) result = global::dralelor.ResEventDungeonResult.ResultCode.ALREADY_RECEIVE_REWARD;
         else reader.ThrowEnumException(typeof(global::dralelor.ResEventDungeonResult.ResultCode), raw);
         // Only reached after a match; an unmatched number has already thrown.
         return result;

@@ -41,19 +41,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 // Wire values map one-to-one to enum members, 0 to 3 in the order shown.
                 switch (number) {
                 case 0:
-                    resultCode = dralelor.ResEventSummonForRoulette.ResultCode.SUCCEEDED;
+                    resultCode = dralelor.ResEventSummonForRoulette.ResultCode.Success;
                     
                     break;
                 case 1:
-                    resultCode = dralelor.ResEventSummonForRoulette.ResultCode.ERR_MONEY;
+                    resultCode = dralelor.ResEventSummonForRoulette.ResultCode.DBError;
                     
                     break;
                 case 2:
-                    resultCode = dralelor.ResEventSummonForRoulette.ResultCode.ERR_STATE;
+                    resultCode = dralelor.ResEventSummonForRoulette.ResultCode.NotEnoughCash;
                     
                     break;
                 case 3:
-                    resultCode = dralelor.ResEventSummonForRoulette.ResultCode.ERR_ETC;
+                    resultCode = dralelor.ResEventSummonForRoulette.ResultCode.ContractError;
                     
                     break;
                 // Any wire value outside 0..3 throws here instead of storing an undefined enum
@@ -195,19 +195,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(dralelor.ResEventSummonForRoulette.ResultCode value, ProtoBuf.ProtoWriter writer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value) {
-        case dralelor.ResEventSummonForRoulette.ResultCode.SUCCEEDED:
+        case dralelor.ResEventSummonForRoulette.ResultCode.Success:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             
             break;
-        case dralelor.ResEventSummonForRoulette.ResultCode.ERR_MONEY:
+        case dralelor.ResEventSummonForRoulette.ResultCode.DBError:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             
             break;
-        case dralelor.ResEventSummonForRoulette.ResultCode.ERR_STATE:
+        case dralelor.ResEventSummonForRoulette.ResultCode.NotEnoughCash:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             
             break;
-        case dralelor.ResEventSummonForRoulette.ResultCode.ERR_ETC:
+        case dralelor.ResEventSummonForRoulette.ResultCode.ContractError:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             
             break;
@@ -229,19 +229,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         int number = reader.ReadInt32();
         switch (number) {
         case 0:
-            result = dralelor.ResEventSummonForRoulette.ResultCode.SUCCEEDED;
+            result = dralelor.ResEventSummonForRoulette.ResultCode.Success;
             
             break;
         case 1:
-            result = dralelor.ResEventSummonForRoulette.ResultCode.ERR_MONEY;
+            result = dralelor.ResEventSummonForRoulette.ResultCode.DBError;
             
             break;
         case 2:
-            result = dralelor.ResEventSummonForRoulette.ResultCode.ERR_STATE;
+            result = dralelor.ResEventSummonForRoulette.ResultCode.NotEnoughCash;
             
             break;
         case 3:
-            result = dralelor.ResEventSummonForRoulette.ResultCode.ERR_ETC;
+            result = dralelor.ResEventSummonForRoulette.ResultCode.ContractError;
             
             break;
         default:
@@ -268,19 +268,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         dralelor.ResEventSummonForStepUp.ResultCode resultCode = resultValue;
         switch (resultCode) {
-        case dralelor.ResEventSummonForStepUp.ResultCode.SUCCEEDED:
+        case dralelor.ResEventSummonForStepUp.ResultCode.OK:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             
             break;
-        case dralelor.ResEventSummonForStepUp.ResultCode.ERR_MONEY:
+        case dralelor.ResEventSummonForStepUp.ResultCode.UNKNOWN_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             
             break;
-        case dralelor.ResEventSummonForStepUp.ResultCode.ERR_STATE:
+        case dralelor.ResEventSummonForStepUp.ResultCode.TABLE_DATA_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             
             break;
-        case dralelor.ResEventSummonForStepUp.ResultCode.ERR_ETC:
+        case dralelor.ResEventSummonForStepUp.ResultCode.NOT_ENOUGH_CASH:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             
             break;
@@ -370,19 +370,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 number = reader.ReadInt32();
                 switch (number) {
                 case 0:
-                    resultCode = dralelor.ResEventSummonForStepUp.ResultCode.SUCCEEDED;
+                    resultCode = dralelor.ResEventSummonForStepUp.ResultCode.OK;
                     
                     break;
                 case 1:
-                    resultCode = dralelor.ResEventSummonForStepUp.ResultCode.ERR_MONEY;
+                    resultCode = dralelor.ResEventSummonForStepUp.ResultCode.UNKNOWN_ERROR;
                     
                     break;
                 case 2:
-                    resultCode = dralelor.ResEventSummonForStepUp.ResultCode.ERR_STATE;
+                    resultCode = dralelor.ResEventSummonForStepUp.ResultCode.TABLE_DATA_ERROR;
                     
                     break;
                 case 3:
-                    resultCode = dralelor.ResEventSummonForStepUp.ResultCode.ERR_ETC;
+                    resultCode = dralelor.ResEventSummonForStepUp.ResultCode.NOT_ENOUGH_CASH;
                     
                     break;
                 default:
@@ -503,19 +503,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(dralelor.ResEventSummonForStepUp.ResultCode value, ProtoBuf.ProtoWriter writer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value) {
-        case dralelor.ResEventSummonForStepUp.ResultCode.SUCCEEDED:
+        case dralelor.ResEventSummonForStepUp.ResultCode.OK:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             
             break;
-        case dralelor.ResEventSummonForStepUp.ResultCode.ERR_MONEY:
+        case dralelor.ResEventSummonForStepUp.ResultCode.UNKNOWN_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             
             break;
-        case dralelor.ResEventSummonForStepUp.ResultCode.ERR_STATE:
+        case dralelor.ResEventSummonForStepUp.ResultCode.TABLE_DATA_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             
             break;
-        case dralelor.ResEventSummonForStepUp.ResultCode.ERR_ETC:
+        case dralelor.ResEventSummonForStepUp.ResultCode.NOT_ENOUGH_CASH:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             
             break;
@@ -534,19 +534,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         int number = reader.ReadInt32();
         switch (number) {
         case 0:
-            result = dralelor.ResEventSummonForStepUp.ResultCode.SUCCEEDED;
+            result = dralelor.ResEventSummonForStepUp.ResultCode.OK;
             
             break;
         case 1:
-            result = dralelor.ResEventSummonForStepUp.ResultCode.ERR_MONEY;
+            result = dralelor.ResEventSummonForStepUp.ResultCode.UNKNOWN_ERROR;
             
             break;
         case 2:
-            result = dralelor.ResEventSummonForStepUp.ResultCode.ERR_STATE;
+            result = dralelor.ResEventSummonForStepUp.ResultCode.TABLE_DATA_ERROR;
             
             break;
         case 3:
-            result = dralelor.ResEventSummonForStepUp.ResultCode.ERR_ETC;
+            result = dralelor.ResEventSummonForStepUp.ResultCode.NOT_ENOUGH_CASH;
             
             break;
         default:
@@ -597,23 +597,23 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         dralelor.eEventSummonType summonType = typeValue;
         switch (summonType) {
-        case dralelor.eEventSummonType.NONE:
+        case dralelor.eEventSummonType.EVENT_SUMMON_TYPE_NONE:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             
             break;
-        case dralelor.eEventSummonType.GENERAL:
+        case dralelor.eEventSummonType.EVENT_SUMMON_TYPE_NORMAL:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             
             break;
-        case dralelor.eEventSummonType.STEP_UP:
+        case dralelor.eEventSummonType.EVENT_SUMMON_TYPE_STEP_UP:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             
             break;
-        case dralelor.eEventSummonType.ROULETTE:
+        case dralelor.eEventSummonType.EVENT_SUMMON_TYPE_ROULETTE:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             
             break;
-        case dralelor.eEventSummonType.END:
+        case dralelor.eEventSummonType.EVENT_SUMMON_TYPE_3X3:
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             
             break;

@@ -14,7 +14,7 @@ public sealed partial class DataSerializer : TypeModel
       // These hold the enum value decoded for fields 1 and 2. If a field occurs more than once in
       // the stream, each occurrence overwrites the property, so the last one wins.
       global::dralelor.ResEventSummonInfo.ResultCode default_result = global::dralelor.ResEventSummonInfo.ResultCode.SUCCESS;
-      global::dralelor.eEventSummonType default_type = global::dralelor.eEventSummonType.price_down_type_missing_hero;
+      global::dralelor.eEventSummonType default_type = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_NONE;
       int num;
       // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
       // Every known case ends in continue so the next header is read; unknown fields fall to the
@@ -69,19 +69,19 @@ public sealed partial class DataSerializer : TypeModel
                   // decodes as price_down_type_roulette. A value of 5 or more throws at 69.
                   switch (raw) {
                      case 0:
-                        default_type = global::dralelor.eEventSummonType.price_down_type_missing_hero;
+                        default_type = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_NONE;
                         break;
                      case 1:
-                        default_type = global::dralelor.eEventSummonType.price_down_type_step_up;
+                        default_type = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_NORMAL;
                         break;
                      case 2:
-                        default_type = global::dralelor.eEventSummonType.price_down_type_roulette;
+                        default_type = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_STEP_UP;
                         break;
                      case 3:
-                        default_type = global::dralelor.eEventSummonType.price_down_type_double_chance;
+                        default_type = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_ROULETTE;
                         break;
                      case 4:
-                        default_type = global::dralelor.eEventSummonType.price_down_type_powerful_hero;
+                        default_type = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_3X3;
                         break;
                      default:
                         reader.ThrowEnumException(typeof(global::dralelor.eEventSummonType), raw);
@@ -677,13 +677,13 @@ public sealed partial class DataSerializer : TypeModel
       // ResFinalData has its own ResultCode with three values. Wire 2 means
       // FINAL_EVENT_OPEN_NO_BANNER here, not EVENT_OVER as in the other two messages.
       switch(val) {
-         case global::dralelor.ResFinalData.ResultCode.SUCCESS:
+         case global::dralelor.ResFinalData.ResultCode.OK:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
             break;
-         case global::dralelor.ResFinalData.ResultCode.NO_EVENT:
+         case global::dralelor.ResFinalData.ResultCode.UNKNOWN_ERROR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
             break;
-         case global::dralelor.ResFinalData.ResultCode.FINAL_EVENT_OPEN_NO_BANNER:
+         case global::dralelor.ResFinalData.ResultCode.TABLE_DATA_ERROR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
             break;
          default:
@@ -697,31 +697,31 @@ public sealed partial class DataSerializer : TypeModel
       dralelor.eTowerWeek val2 = value.today_week;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       switch(val2) {
-         case global::dralelor.eTowerWeek.DAY_OF_WEEK_SUNDAY:
+         case global::dralelor.eTowerWeek.TOWER_WEEK_NONE:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
             break;
-         case global::dralelor.eTowerWeek.DAY_OF_WEEK_MONDAY:
+         case global::dralelor.eTowerWeek.TOWER_WEEK_MONDAY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
             break;
-         case global::dralelor.eTowerWeek.DAY_OF_WEEK_TUESDAY:
+         case global::dralelor.eTowerWeek.TOWER_WEEK_TUESDAY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
             break;
-         case global::dralelor.eTowerWeek.DAY_OF_WEEK_WEDNESDAY:
+         case global::dralelor.eTowerWeek.TOWER_WEEK_WEDNESDAY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
             break;
-         case global::dralelor.eTowerWeek.DAY_OF_WEEK_THURSDAY:
+         case global::dralelor.eTowerWeek.TOWER_WEEK_THURSDAY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
             break;
-         case global::dralelor.eTowerWeek.DAY_OF_WEEK_FRIDAY:
+         case global::dralelor.eTowerWeek.TOWER_WEEK_FRIDAY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
             break;
-         case global::dralelor.eTowerWeek.DAY_OF_WEEK_SATURDAY:
+         case global::dralelor.eTowerWeek.TOWER_WEEK_SATURDAY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
             break;
-         case global::dralelor.eTowerWeek.DAY_OF_WEEK_EVERYDAY:
+         case global::dralelor.eTowerWeek.TOWER_WEEK_SUNDAY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
             break;
-         case global::dralelor.eTowerWeek.DAY_OF_WEEK_AUTO:
+         case global::dralelor.eTowerWeek.TOWER_WEEK_END:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
             break;
          default:

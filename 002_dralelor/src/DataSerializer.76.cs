@@ -32,14 +32,14 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
                         case (int) dralelor.ResFloorMissionReward.ResultCode.RESULT_OK:
                             agg0__ = dralelor.ResFloorMissionReward.ResultCode.RESULT_OK;
                             break;
-                        case (int) dralelor.ResFloorMissionReward.ResultCode.RESULT_ERR_BASE:
-                            agg0__ = dralelor.ResFloorMissionReward.ResultCode.RESULT_ERR_BASE;
+                        case (int) dralelor.ResFloorMissionReward.ResultCode.UNKNOWN_ERROR:
+                            agg0__ = dralelor.ResFloorMissionReward.ResultCode.UNKNOWN_ERROR;
                             break;
-                        case (int) dralelor.ResFloorMissionReward.ResultCode.RESULT_ERR_MISSION_NOT_FOUND:
-                            agg0__ = dralelor.ResFloorMissionReward.ResultCode.RESULT_ERR_MISSION_NOT_FOUND;
+                        case (int) dralelor.ResFloorMissionReward.ResultCode.TABLE_DATA_ERROR:
+                            agg0__ = dralelor.ResFloorMissionReward.ResultCode.TABLE_DATA_ERROR;
                             break;
-                        case (int) dralelor.ResFloorMissionReward.ResultCode.RESULT_ERR_MISSION_NOT_CLEAR:
-                            agg0__ = dralelor.ResFloorMissionReward.ResultCode.RESULT_ERR_MISSION_NOT_CLEAR;
+                        case (int) dralelor.ResFloorMissionReward.ResultCode.NOT_COMPLETE_MISSION:
+                            agg0__ = dralelor.ResFloorMissionReward.ResultCode.NOT_COMPLETE_MISSION;
                             break;
                         default:
                             // An integer with no matching member is rejected rather than stored as
@@ -336,13 +336,13 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
                 // breaks that silently.
                 ProtoWriter.WriteInt32(0, source);
                 break;
-            case dralelor.ResFloorMissionReward.ResultCode.RESULT_ERR_BASE:
+            case dralelor.ResFloorMissionReward.ResultCode.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(1, source);
                 break;
-            case dralelor.ResFloorMissionReward.ResultCode.RESULT_ERR_MISSION_NOT_FOUND:
+            case dralelor.ResFloorMissionReward.ResultCode.TABLE_DATA_ERROR:
                 ProtoWriter.WriteInt32(2, source);
                 break;
-            case dralelor.ResFloorMissionReward.ResultCode.RESULT_ERR_MISSION_NOT_CLEAR:
+            case dralelor.ResFloorMissionReward.ResultCode.NOT_COMPLETE_MISSION:
                 ProtoWriter.WriteInt32(3, source);
                 break;
             default:
@@ -359,12 +359,12 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
         switch (num) {
             case (int) dralelor.ResFloorMissionReward.ResultCode.RESULT_OK:
                 return dralelor.ResFloorMissionReward.ResultCode.RESULT_OK;
-            case (int) dralelor.ResFloorMissionReward.ResultCode.RESULT_ERR_BASE:
-                return dralelor.ResFloorMissionReward.ResultCode.RESULT_ERR_BASE;
-            case (int) dralelor.ResFloorMissionReward.ResultCode.RESULT_ERR_MISSION_NOT_FOUND:
-                return dralelor.ResFloorMissionReward.ResultCode.RESULT_ERR_MISSION_NOT_FOUND;
-            case (int) dralelor.ResFloorMissionReward.ResultCode.RESULT_ERR_MISSION_NOT_CLEAR:
-                return dralelor.ResFloorMissionReward.ResultCode.RESULT_ERR_MISSION_NOT_CLEAR;
+            case (int) dralelor.ResFloorMissionReward.ResultCode.UNKNOWN_ERROR:
+                return dralelor.ResFloorMissionReward.ResultCode.UNKNOWN_ERROR;
+            case (int) dralelor.ResFloorMissionReward.ResultCode.TABLE_DATA_ERROR:
+                return dralelor.ResFloorMissionReward.ResultCode.TABLE_DATA_ERROR;
+            case (int) dralelor.ResFloorMissionReward.ResultCode.NOT_COMPLETE_MISSION:
+                return dralelor.ResFloorMissionReward.ResultCode.NOT_COMPLETE_MISSION;
             default:
                 source.ThrowEnumException(typeof(dralelor.ResFloorMissionReward.ResultCode), num);
                 return default(dralelor.ResFloorMissionReward.ResultCode);
@@ -381,19 +381,19 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
         // example, RESULT_ERR_FRIEND_FULL goes out as bytes 08 04.
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
         switch (agg0__) {
-            case dralelor.ResFriendAccept.ResultCode.RESULT_OK:
+            case dralelor.ResFriendAccept.ResultCode.OK:
                 ProtoWriter.WriteInt32(0, source);
                 break;
-            case dralelor.ResFriendAccept.ResultCode.RESULT_ERR_NO_BASE:
+            case dralelor.ResFriendAccept.ResultCode.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(1, source);
                 break;
-            case dralelor.ResFriendAccept.ResultCode.RESULT_ERR_ALREADY_FRIEND:
+            case dralelor.ResFriendAccept.ResultCode.TABLE_DATA_ERROR:
                 ProtoWriter.WriteInt32(2, source);
                 break;
-            case dralelor.ResFriendAccept.ResultCode.RESULT_ERR_REQUEST_FULL:
+            case dralelor.ResFriendAccept.ResultCode.TARGET_FRIEND_MAX:
                 ProtoWriter.WriteInt32(3, source);
                 break;
-            case dralelor.ResFriendAccept.ResultCode.RESULT_ERR_FRIEND_FULL:
+            case dralelor.ResFriendAccept.ResultCode.ALREADY_FRIEND_MAX:
                 ProtoWriter.WriteInt32(4, source);
                 break;
             default:
@@ -428,20 +428,20 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
                     }
                     num = source.ReadInt32();
                     switch (num) {
-                        case (int) dralelor.ResFriendAccept.ResultCode.RESULT_OK:
-                            agg0__ = dralelor.ResFriendAccept.ResultCode.RESULT_OK;
+                        case (int) dralelor.ResFriendAccept.ResultCode.OK:
+                            agg0__ = dralelor.ResFriendAccept.ResultCode.OK;
                             break;
-                        case (int) dralelor.ResFriendAccept.ResultCode.RESULT_ERR_NO_BASE:
-                            agg0__ = dralelor.ResFriendAccept.ResultCode.RESULT_ERR_NO_BASE;
+                        case (int) dralelor.ResFriendAccept.ResultCode.UNKNOWN_ERROR:
+                            agg0__ = dralelor.ResFriendAccept.ResultCode.UNKNOWN_ERROR;
                             break;
-                        case (int) dralelor.ResFriendAccept.ResultCode.RESULT_ERR_ALREADY_FRIEND:
-                            agg0__ = dralelor.ResFriendAccept.ResultCode.RESULT_ERR_ALREADY_FRIEND;
+                        case (int) dralelor.ResFriendAccept.ResultCode.TABLE_DATA_ERROR:
+                            agg0__ = dralelor.ResFriendAccept.ResultCode.TABLE_DATA_ERROR;
                             break;
-                        case (int) dralelor.ResFriendAccept.ResultCode.RESULT_ERR_REQUEST_FULL:
-                            agg0__ = dralelor.ResFriendAccept.ResultCode.RESULT_ERR_REQUEST_FULL;
+                        case (int) dralelor.ResFriendAccept.ResultCode.TARGET_FRIEND_MAX:
+                            agg0__ = dralelor.ResFriendAccept.ResultCode.TARGET_FRIEND_MAX;
                             break;
-                        case (int) dralelor.ResFriendAccept.ResultCode.RESULT_ERR_FRIEND_FULL:
-                            agg0__ = dralelor.ResFriendAccept.ResultCode.RESULT_ERR_FRIEND_FULL;
+                        case (int) dralelor.ResFriendAccept.ResultCode.ALREADY_FRIEND_MAX:
+                            agg0__ = dralelor.ResFriendAccept.ResultCode.ALREADY_FRIEND_MAX;
                             break;
                         default:
                             source.ThrowEnumException(typeof(dralelor.ResFriendAccept.ResultCode), num);
@@ -490,19 +490,19 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
     private static void Write(dralelor.ResFriendAccept.ResultCode obj, ProtoBuf.ProtoWriter source) {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
         switch (obj) {
-            case dralelor.ResFriendAccept.ResultCode.RESULT_OK:
+            case dralelor.ResFriendAccept.ResultCode.OK:
                 ProtoWriter.WriteInt32(0, source);
                 break;
-            case dralelor.ResFriendAccept.ResultCode.RESULT_ERR_NO_BASE:
+            case dralelor.ResFriendAccept.ResultCode.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(1, source);
                 break;
-            case dralelor.ResFriendAccept.ResultCode.RESULT_ERR_ALREADY_FRIEND:
+            case dralelor.ResFriendAccept.ResultCode.TABLE_DATA_ERROR:
                 ProtoWriter.WriteInt32(2, source);
                 break;
-            case dralelor.ResFriendAccept.ResultCode.RESULT_ERR_REQUEST_FULL:
+            case dralelor.ResFriendAccept.ResultCode.TARGET_FRIEND_MAX:
                 ProtoWriter.WriteInt32(3, source);
                 break;
-            case dralelor.ResFriendAccept.ResultCode.RESULT_ERR_FRIEND_FULL:
+            case dralelor.ResFriendAccept.ResultCode.ALREADY_FRIEND_MAX:
                 ProtoWriter.WriteInt32(4, source);
                 break;
             default:
@@ -513,16 +513,16 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
     private static dralelor.ResFriendAccept.ResultCode Read(dralelor.ResFriendAccept.ResultCode obj, ProtoBuf.ProtoReader source) {
         int num = source.ReadInt32();
         switch (num) {
-            case (int) dralelor.ResFriendAccept.ResultCode.RESULT_OK:
-                return dralelor.ResFriendAccept.ResultCode.RESULT_OK;
-            case (int) dralelor.ResFriendAccept.ResultCode.RESULT_ERR_NO_BASE:
-                return dralelor.ResFriendAccept.ResultCode.RESULT_ERR_NO_BASE;
-            case (int) dralelor.ResFriendAccept.ResultCode.RESULT_ERR_ALREADY_FRIEND:
-                return dralelor.ResFriendAccept.ResultCode.RESULT_ERR_ALREADY_FRIEND;
-            case (int) dralelor.ResFriendAccept.ResultCode.RESULT_ERR_REQUEST_FULL:
-                return dralelor.ResFriendAccept.ResultCode.RESULT_ERR_REQUEST_FULL;
-            case (int) dralelor.ResFriendAccept.ResultCode.RESULT_ERR_FRIEND_FULL:
-                return dralelor.ResFriendAccept.ResultCode.RESULT_ERR_FRIEND_FULL;
+            case (int) dralelor.ResFriendAccept.ResultCode.OK:
+                return dralelor.ResFriendAccept.ResultCode.OK;
+            case (int) dralelor.ResFriendAccept.ResultCode.UNKNOWN_ERROR:
+                return dralelor.ResFriendAccept.ResultCode.UNKNOWN_ERROR;
+            case (int) dralelor.ResFriendAccept.ResultCode.TABLE_DATA_ERROR:
+                return dralelor.ResFriendAccept.ResultCode.TABLE_DATA_ERROR;
+            case (int) dralelor.ResFriendAccept.ResultCode.TARGET_FRIEND_MAX:
+                return dralelor.ResFriendAccept.ResultCode.TARGET_FRIEND_MAX;
+            case (int) dralelor.ResFriendAccept.ResultCode.ALREADY_FRIEND_MAX:
+                return dralelor.ResFriendAccept.ResultCode.ALREADY_FRIEND_MAX;
             default:
                 source.ThrowEnumException(typeof(dralelor.ResFriendAccept.ResultCode), num);
                 return default(dralelor.ResFriendAccept.ResultCode);
@@ -535,22 +535,22 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
         var agg0__ = obj.result;
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
         switch (agg0__) {
-            case dralelor.ResFriendHeroInfo.ResultCode.RESULT_OK:
+            case dralelor.ResFriendHeroInfo.ResultCode.OK:
                 ProtoWriter.WriteInt32(0, source);
                 break;
-            case dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_BASE:
+            case dralelor.ResFriendHeroInfo.ResultCode.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(1, source);
                 break;
-            case dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_NO_FRIEND:
+            case dralelor.ResFriendHeroInfo.ResultCode.TABLE_DATA_ERROR:
                 ProtoWriter.WriteInt32(2, source);
                 break;
-            case dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_HERO_NOT_FOUND:
+            case dralelor.ResFriendHeroInfo.ResultCode.NOT_FOUND_FRIEND:
                 ProtoWriter.WriteInt32(3, source);
                 break;
-            case dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_HERO_BASE_NO_DATA:
+            case dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_USER_SN:
                 ProtoWriter.WriteInt32(4, source);
                 break;
-            case dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_TRANSACTION_FAILED:
+            case dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_HERO_SN:
                 ProtoWriter.WriteInt32(5, source);
                 break;
             default:
@@ -586,23 +586,23 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
                     }
                     num = source.ReadInt32();
                     switch (num) {
-                        case (int) dralelor.ResFriendHeroInfo.ResultCode.RESULT_OK:
-                            agg0__ = dralelor.ResFriendHeroInfo.ResultCode.RESULT_OK;
+                        case (int) dralelor.ResFriendHeroInfo.ResultCode.OK:
+                            agg0__ = dralelor.ResFriendHeroInfo.ResultCode.OK;
                             break;
-                        case (int) dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_BASE:
-                            agg0__ = dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_BASE;
+                        case (int) dralelor.ResFriendHeroInfo.ResultCode.UNKNOWN_ERROR:
+                            agg0__ = dralelor.ResFriendHeroInfo.ResultCode.UNKNOWN_ERROR;
                             break;
-                        case (int) dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_NO_FRIEND:
-                            agg0__ = dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_NO_FRIEND;
+                        case (int) dralelor.ResFriendHeroInfo.ResultCode.TABLE_DATA_ERROR:
+                            agg0__ = dralelor.ResFriendHeroInfo.ResultCode.TABLE_DATA_ERROR;
                             break;
-                        case (int) dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_HERO_NOT_FOUND:
-                            agg0__ = dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_HERO_NOT_FOUND;
+                        case (int) dralelor.ResFriendHeroInfo.ResultCode.NOT_FOUND_FRIEND:
+                            agg0__ = dralelor.ResFriendHeroInfo.ResultCode.NOT_FOUND_FRIEND;
                             break;
-                        case (int) dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_HERO_BASE_NO_DATA:
-                            agg0__ = dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_HERO_BASE_NO_DATA;
+                        case (int) dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_USER_SN:
+                            agg0__ = dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_USER_SN;
                             break;
-                        case (int) dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_TRANSACTION_FAILED:
-                            agg0__ = dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_TRANSACTION_FAILED;
+                        case (int) dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_HERO_SN:
+                            agg0__ = dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_HERO_SN;
                             break;
                         default:
                             source.ThrowEnumException(typeof(dralelor.ResFriendHeroInfo.ResultCode), num);
@@ -659,22 +659,22 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
     private static void Write(dralelor.ResFriendHeroInfo.ResultCode obj, ProtoBuf.ProtoWriter source) {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
         switch (obj) {
-            case dralelor.ResFriendHeroInfo.ResultCode.RESULT_OK:
+            case dralelor.ResFriendHeroInfo.ResultCode.OK:
                 ProtoWriter.WriteInt32(0, source);
                 break;
-            case dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_BASE:
+            case dralelor.ResFriendHeroInfo.ResultCode.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(1, source);
                 break;
-            case dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_NO_FRIEND:
+            case dralelor.ResFriendHeroInfo.ResultCode.TABLE_DATA_ERROR:
                 ProtoWriter.WriteInt32(2, source);
                 break;
-            case dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_HERO_NOT_FOUND:
+            case dralelor.ResFriendHeroInfo.ResultCode.NOT_FOUND_FRIEND:
                 ProtoWriter.WriteInt32(3, source);
                 break;
-            case dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_HERO_BASE_NO_DATA:
+            case dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_USER_SN:
                 ProtoWriter.WriteInt32(4, source);
                 break;
-            case dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_TRANSACTION_FAILED:
+            case dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_HERO_SN:
                 ProtoWriter.WriteInt32(5, source);
                 break;
             default:
@@ -685,18 +685,18 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
     private static dralelor.ResFriendHeroInfo.ResultCode Read(dralelor.ResFriendHeroInfo.ResultCode obj, ProtoBuf.ProtoReader source) {
         int num = source.ReadInt32();
         switch (num) {
-            case (int) dralelor.ResFriendHeroInfo.ResultCode.RESULT_OK:
-                return dralelor.ResFriendHeroInfo.ResultCode.RESULT_OK;
-            case (int) dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_BASE:
-                return dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_BASE;
-            case (int) dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_NO_FRIEND:
-                return dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_NO_FRIEND;
-            case (int) dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_HERO_NOT_FOUND:
-                return dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_HERO_NOT_FOUND;
-            case (int) dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_HERO_BASE_NO_DATA:
-                return dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_HERO_BASE_NO_DATA;
-            case (int) dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_TRANSACTION_FAILED:
-                return dralelor.ResFriendHeroInfo.ResultCode.RESULT_ERR_TRANSACTION_FAILED;
+            case (int) dralelor.ResFriendHeroInfo.ResultCode.OK:
+                return dralelor.ResFriendHeroInfo.ResultCode.OK;
+            case (int) dralelor.ResFriendHeroInfo.ResultCode.UNKNOWN_ERROR:
+                return dralelor.ResFriendHeroInfo.ResultCode.UNKNOWN_ERROR;
+            case (int) dralelor.ResFriendHeroInfo.ResultCode.TABLE_DATA_ERROR:
+                return dralelor.ResFriendHeroInfo.ResultCode.TABLE_DATA_ERROR;
+            case (int) dralelor.ResFriendHeroInfo.ResultCode.NOT_FOUND_FRIEND:
+                return dralelor.ResFriendHeroInfo.ResultCode.NOT_FOUND_FRIEND;
+            case (int) dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_USER_SN:
+                return dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_USER_SN;
+            case (int) dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_HERO_SN:
+                return dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_HERO_SN;
             default:
                 source.ThrowEnumException(typeof(dralelor.ResFriendHeroInfo.ResultCode), num);
                 return default(dralelor.ResFriendHeroInfo.ResultCode);

@@ -25,17 +25,17 @@ public sealed partial class DataSerializer : TypeModel
         // enum members therefore leaves the bytes unchanged. Changing a number here breaks the
         // matching switch in Read and any peer that decodes it. A value that is not one of the
         // listed members throws instead of being written.
-        if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.RC_PARTY_INFO_SUCCESS)
+        if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.OK)
         {
-            if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.RC_ERROR)
+            if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.UNKNOWN_ERROR)
             {
-                if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.RC_PRIVATE_FRIEND_ERROR)
+                if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.TABLE_DATA_ERROR)
                 {
-                    if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.RC_NOT_PARTY_MEMBER)
+                    if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.NOT_FOUND_FRIEND)
                     {
-                        if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.RC_IS_NOT_EXIST_USER)
+                        if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.INVALID_FRIEND_USER_SN)
                         {
-                            if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.RC_INVALID_INPUT)
+                            if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.INVALID_FRIEND_PARTY_NO)
                                 ProtoWriter.ThrowEnumException(b, (object)resultCode);
                             else
                                 ProtoWriter.WriteInt32(5, b);
@@ -167,22 +167,22 @@ public sealed partial class DataSerializer : TypeModel
                 switch (num1)
                 {
                     case 0:
-                        resultCode_1 = dralelor.ResFriendPartyInfo.ResultCode.RC_PARTY_INFO_SUCCESS;
+                        resultCode_1 = dralelor.ResFriendPartyInfo.ResultCode.OK;
                         break;
                     case 1:
-                        resultCode_1 = dralelor.ResFriendPartyInfo.ResultCode.RC_ERROR;
+                        resultCode_1 = dralelor.ResFriendPartyInfo.ResultCode.UNKNOWN_ERROR;
                         break;
                     case 2:
-                        resultCode_1 = dralelor.ResFriendPartyInfo.ResultCode.RC_PRIVATE_FRIEND_ERROR;
+                        resultCode_1 = dralelor.ResFriendPartyInfo.ResultCode.TABLE_DATA_ERROR;
                         break;
                     case 3:
-                        resultCode_1 = dralelor.ResFriendPartyInfo.ResultCode.RC_NOT_PARTY_MEMBER;
+                        resultCode_1 = dralelor.ResFriendPartyInfo.ResultCode.NOT_FOUND_FRIEND;
                         break;
                     case 4:
-                        resultCode_1 = dralelor.ResFriendPartyInfo.ResultCode.RC_IS_NOT_EXIST_USER;
+                        resultCode_1 = dralelor.ResFriendPartyInfo.ResultCode.INVALID_FRIEND_USER_SN;
                         break;
                     case 5:
-                        resultCode_1 = dralelor.ResFriendPartyInfo.ResultCode.RC_INVALID_INPUT;
+                        resultCode_1 = dralelor.ResFriendPartyInfo.ResultCode.INVALID_FRIEND_PARTY_NO;
                         break;
                     default:
                         b.ThrowEnumException(typeof(dralelor.ResFriendPartyInfo.ResultCode), num1);
@@ -211,22 +211,22 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         switch (a)
         {
-            case dralelor.ResFriendPartyInfo.ResultCode.RC_PARTY_INFO_SUCCESS:
+            case dralelor.ResFriendPartyInfo.ResultCode.OK:
                 ProtoWriter.WriteInt32(0, b);
                 break;
-            case dralelor.ResFriendPartyInfo.ResultCode.RC_ERROR:
+            case dralelor.ResFriendPartyInfo.ResultCode.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case dralelor.ResFriendPartyInfo.ResultCode.RC_PRIVATE_FRIEND_ERROR:
+            case dralelor.ResFriendPartyInfo.ResultCode.TABLE_DATA_ERROR:
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case dralelor.ResFriendPartyInfo.ResultCode.RC_NOT_PARTY_MEMBER:
+            case dralelor.ResFriendPartyInfo.ResultCode.NOT_FOUND_FRIEND:
                 ProtoWriter.WriteInt32(3, b);
                 break;
-            case dralelor.ResFriendPartyInfo.ResultCode.RC_IS_NOT_EXIST_USER:
+            case dralelor.ResFriendPartyInfo.ResultCode.INVALID_FRIEND_USER_SN:
                 ProtoWriter.WriteInt32(4, b);
                 break;
-            case dralelor.ResFriendPartyInfo.ResultCode.RC_INVALID_INPUT:
+            case dralelor.ResFriendPartyInfo.ResultCode.INVALID_FRIEND_PARTY_NO:
                 ProtoWriter.WriteInt32(5, b);
                 break;
             default:
@@ -246,22 +246,22 @@ public sealed partial class DataSerializer : TypeModel
         switch (num)
         {
             case 0:
-                resultCode = dralelor.ResFriendPartyInfo.ResultCode.RC_PARTY_INFO_SUCCESS;
+                resultCode = dralelor.ResFriendPartyInfo.ResultCode.OK;
                 break;
             case 1:
-                resultCode = dralelor.ResFriendPartyInfo.ResultCode.RC_ERROR;
+                resultCode = dralelor.ResFriendPartyInfo.ResultCode.UNKNOWN_ERROR;
                 break;
             case 2:
-                resultCode = dralelor.ResFriendPartyInfo.ResultCode.RC_PRIVATE_FRIEND_ERROR;
+                resultCode = dralelor.ResFriendPartyInfo.ResultCode.TABLE_DATA_ERROR;
                 break;
             case 3:
-                resultCode = dralelor.ResFriendPartyInfo.ResultCode.RC_NOT_PARTY_MEMBER;
+                resultCode = dralelor.ResFriendPartyInfo.ResultCode.NOT_FOUND_FRIEND;
                 break;
             case 4:
-                resultCode = dralelor.ResFriendPartyInfo.ResultCode.RC_IS_NOT_EXIST_USER;
+                resultCode = dralelor.ResFriendPartyInfo.ResultCode.INVALID_FRIEND_USER_SN;
                 break;
             case 5:
-                resultCode = dralelor.ResFriendPartyInfo.ResultCode.RC_INVALID_INPUT;
+                resultCode = dralelor.ResFriendPartyInfo.ResultCode.INVALID_FRIEND_PARTY_NO;
                 break;
             default:
                 b.ThrowEnumException(typeof(dralelor.ResFriendPartyInfo.ResultCode), num);
@@ -284,11 +284,11 @@ public sealed partial class DataSerializer : TypeModel
         dralelor.ResFriendReject.ResultCode resultCode = c;
         // The three result codes map to 0, 1 and 2. Any other value throws before anything more is
         // written for this message.
-        if (resultCode != dralelor.ResFriendReject.ResultCode.RC_REJECT_SUCCESS)
+        if (resultCode != dralelor.ResFriendReject.ResultCode.OK)
         {
-            if (resultCode != dralelor.ResFriendReject.ResultCode.RC_ERROR)
+            if (resultCode != dralelor.ResFriendReject.ResultCode.UNKNOWN_ERROR)
             {
-                if (resultCode != dralelor.ResFriendReject.ResultCode.RC_NOT_EXIST_REQUEST)
+                if (resultCode != dralelor.ResFriendReject.ResultCode.TABLE_DATA_ERROR)
                     ProtoWriter.ThrowEnumException(b, (object)resultCode);
                 else
                     ProtoWriter.WriteInt32(2, b);
@@ -331,13 +331,13 @@ public sealed partial class DataSerializer : TypeModel
                     switch (num1)
                     {
                         case 0:
-                            resultCode_1 = dralelor.ResFriendReject.ResultCode.RC_REJECT_SUCCESS;
+                            resultCode_1 = dralelor.ResFriendReject.ResultCode.OK;
                             break;
                         case 1:
-                            resultCode_1 = dralelor.ResFriendReject.ResultCode.RC_ERROR;
+                            resultCode_1 = dralelor.ResFriendReject.ResultCode.UNKNOWN_ERROR;
                             break;
                         case 2:
-                            resultCode_1 = dralelor.ResFriendReject.ResultCode.RC_NOT_EXIST_REQUEST;
+                            resultCode_1 = dralelor.ResFriendReject.ResultCode.TABLE_DATA_ERROR;
                             break;
                         default:
                             // A value outside 0 to 2 throws, even when every other field in the
@@ -386,13 +386,13 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         switch (a)
         {
-            case dralelor.ResFriendReject.ResultCode.RC_REJECT_SUCCESS:
+            case dralelor.ResFriendReject.ResultCode.OK:
                 ProtoWriter.WriteInt32(0, b);
                 break;
-            case dralelor.ResFriendReject.ResultCode.RC_ERROR:
+            case dralelor.ResFriendReject.ResultCode.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case dralelor.ResFriendReject.ResultCode.RC_NOT_EXIST_REQUEST:
+            case dralelor.ResFriendReject.ResultCode.TABLE_DATA_ERROR:
                 ProtoWriter.WriteInt32(2, b);
                 break;
             default:
@@ -412,13 +412,13 @@ public sealed partial class DataSerializer : TypeModel
         switch (num)
         {
             case 0:
-                resultCode = dralelor.ResFriendReject.ResultCode.RC_REJECT_SUCCESS;
+                resultCode = dralelor.ResFriendReject.ResultCode.OK;
                 break;
             case 1:
-                resultCode = dralelor.ResFriendReject.ResultCode.RC_ERROR;
+                resultCode = dralelor.ResFriendReject.ResultCode.UNKNOWN_ERROR;
                 break;
             case 2:
-                resultCode = dralelor.ResFriendReject.ResultCode.RC_NOT_EXIST_REQUEST;
+                resultCode = dralelor.ResFriendReject.ResultCode.TABLE_DATA_ERROR;
                 break;
             default:
                 b.ThrowEnumException(typeof(dralelor.ResFriendReject.ResultCode), num);
@@ -441,19 +441,19 @@ public sealed partial class DataSerializer : TypeModel
         dralelor.ResFriendSendDP.ResultCode resultCode = h;
         // The seven result codes map to 0 through 6 in the order tested here. A value that is not
         // listed throws.
-        if (resultCode != dralelor.ResFriendSendDP.ResultCode.RC_SEND_DP_SUCCESS)
+        if (resultCode != dralelor.ResFriendSendDP.ResultCode.OK)
         {
-            if (resultCode != dralelor.ResFriendSendDP.ResultCode.RC_ERROR)
+            if (resultCode != dralelor.ResFriendSendDP.ResultCode.UNKNOWN_ERROR)
             {
-                if (resultCode != dralelor.ResFriendSendDP.ResultCode.RC_PRIVATE_FRIEND_ERROR)
+                if (resultCode != dralelor.ResFriendSendDP.ResultCode.TABLE_DATA_ERROR)
                 {
-                    if (resultCode != dralelor.ResFriendSendDP.ResultCode.RC_IS_NOT_EXIST_COMMUNITYFRIEND)
+                    if (resultCode != dralelor.ResFriendSendDP.ResultCode.NOT_FOUND_FRIEND)
                     {
-                        if (resultCode != dralelor.ResFriendSendDP.ResultCode.RC_INVALID_INPUT)
+                        if (resultCode != dralelor.ResFriendSendDP.ResultCode.EARLY_TIME)
                         {
-                            if (resultCode != dralelor.ResFriendSendDP.ResultCode.RC_COMMUNIT_DP_REQ_NONE_ERROR)
+                            if (resultCode != dralelor.ResFriendSendDP.ResultCode.INVALID_FRIEND_USER_SN)
                             {
-                                if (resultCode != dralelor.ResFriendSendDP.ResultCode.RC_COMMUNIT_DP_REQ_OVERBOUNDARY_ERROR)
+                                if (resultCode != dralelor.ResFriendSendDP.ResultCode.MAX_SEND_DP_COUNT)
                                     ProtoWriter.ThrowEnumException(b, (object)resultCode);
                                 else
                                     ProtoWriter.WriteInt32(6, b);
@@ -517,25 +517,25 @@ public sealed partial class DataSerializer : TypeModel
                     switch (num1)
                     {
                         case 0:
-                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.RC_SEND_DP_SUCCESS;
+                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.OK;
                             break;
                         case 1:
-                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.RC_ERROR;
+                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.UNKNOWN_ERROR;
                             break;
                         case 2:
-                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.RC_PRIVATE_FRIEND_ERROR;
+                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.TABLE_DATA_ERROR;
                             break;
                         case 3:
-                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.RC_IS_NOT_EXIST_COMMUNITYFRIEND;
+                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.NOT_FOUND_FRIEND;
                             break;
                         case 4:
-                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.RC_INVALID_INPUT;
+                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.EARLY_TIME;
                             break;
                         case 5:
-                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.RC_COMMUNIT_DP_REQ_NONE_ERROR;
+                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.INVALID_FRIEND_USER_SN;
                             break;
                         case 6:
-                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.RC_COMMUNIT_DP_REQ_OVERBOUNDARY_ERROR;
+                            resultCode_1 = dralelor.ResFriendSendDP.ResultCode.MAX_SEND_DP_COUNT;
                             break;
                         default:
                             b.ThrowEnumException(typeof(dralelor.ResFriendSendDP.ResultCode), num1);
@@ -604,25 +604,25 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         switch (a)
         {
-            case dralelor.ResFriendSendDP.ResultCode.RC_SEND_DP_SUCCESS:
+            case dralelor.ResFriendSendDP.ResultCode.OK:
                 ProtoWriter.WriteInt32(0, b);
                 break;
-            case dralelor.ResFriendSendDP.ResultCode.RC_ERROR:
+            case dralelor.ResFriendSendDP.ResultCode.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case dralelor.ResFriendSendDP.ResultCode.RC_PRIVATE_FRIEND_ERROR:
+            case dralelor.ResFriendSendDP.ResultCode.TABLE_DATA_ERROR:
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case dralelor.ResFriendSendDP.ResultCode.RC_IS_NOT_EXIST_COMMUNITYFRIEND:
+            case dralelor.ResFriendSendDP.ResultCode.NOT_FOUND_FRIEND:
                 ProtoWriter.WriteInt32(3, b);
                 break;
-            case dralelor.ResFriendSendDP.ResultCode.RC_INVALID_INPUT:
+            case dralelor.ResFriendSendDP.ResultCode.EARLY_TIME:
                 ProtoWriter.WriteInt32(4, b);
                 break;
-            case dralelor.ResFriendSendDP.ResultCode.RC_COMMUNIT_DP_REQ_NONE_ERROR:
+            case dralelor.ResFriendSendDP.ResultCode.INVALID_FRIEND_USER_SN:
                 ProtoWriter.WriteInt32(5, b);
                 break;
-            case dralelor.ResFriendSendDP.ResultCode.RC_COMMUNIT_DP_REQ_OVERBOUNDARY_ERROR:
+            case dralelor.ResFriendSendDP.ResultCode.MAX_SEND_DP_COUNT:
                 ProtoWriter.WriteInt32(6, b);
                 break;
             default:
@@ -641,25 +641,25 @@ public sealed partial class DataSerializer : TypeModel
         switch (num)
         {
             case 0:
-                resultCode = dralelor.ResFriendSendDP.ResultCode.RC_SEND_DP_SUCCESS;
+                resultCode = dralelor.ResFriendSendDP.ResultCode.OK;
                 break;
             case 1:
-                resultCode = dralelor.ResFriendSendDP.ResultCode.RC_ERROR;
+                resultCode = dralelor.ResFriendSendDP.ResultCode.UNKNOWN_ERROR;
                 break;
             case 2:
-                resultCode = dralelor.ResFriendSendDP.ResultCode.RC_PRIVATE_FRIEND_ERROR;
+                resultCode = dralelor.ResFriendSendDP.ResultCode.TABLE_DATA_ERROR;
                 break;
             case 3:
-                resultCode = dralelor.ResFriendSendDP.ResultCode.RC_IS_NOT_EXIST_COMMUNITYFRIEND;
+                resultCode = dralelor.ResFriendSendDP.ResultCode.NOT_FOUND_FRIEND;
                 break;
             case 4:
-                resultCode = dralelor.ResFriendSendDP.ResultCode.RC_INVALID_INPUT;
+                resultCode = dralelor.ResFriendSendDP.ResultCode.EARLY_TIME;
                 break;
             case 5:
-                resultCode = dralelor.ResFriendSendDP.ResultCode.RC_COMMUNIT_DP_REQ_NONE_ERROR;
+                resultCode = dralelor.ResFriendSendDP.ResultCode.INVALID_FRIEND_USER_SN;
                 break;
             case 6:
-                resultCode = dralelor.ResFriendSendDP.ResultCode.RC_COMMUNIT_DP_REQ_OVERBOUNDARY_ERROR;
+                resultCode = dralelor.ResFriendSendDP.ResultCode.MAX_SEND_DP_COUNT;
                 break;
             default:
                 b.ThrowEnumException(typeof(dralelor.ResFriendSendDP.ResultCode), num);

@@ -448,13 +448,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         var valueAsEnum1 = value1;
         switch (valueAsEnum1)
         {
-            case dralelor.ResGameLoading.ResultCode.SUCCESS:
+            case dralelor.ResGameLoading.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.ResGameLoading.ResultCode.FAIL:
+            case dralelor.ResGameLoading.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.ResGameLoading.ResultCode.EXCEPTION:
+            case dralelor.ResGameLoading.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -483,13 +483,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 switch (num2)
                 {
                     case 0:
-                        value1 = dralelor.ResGameLoading.ResultCode.SUCCESS;
+                        value1 = dralelor.ResGameLoading.ResultCode.OK;
                         break;
                     case 1:
-                        value1 = dralelor.ResGameLoading.ResultCode.FAIL;
+                        value1 = dralelor.ResGameLoading.ResultCode.UNKNOWN_ERROR;
                         break;
                     case 2:
-                        value1 = dralelor.ResGameLoading.ResultCode.EXCEPTION;
+                        value1 = dralelor.ResGameLoading.ResultCode.TABLE_DATA_ERROR;
                         break;
                     default:
                         reader.ThrowEnumException((typeof(dralelor.ResGameLoading.ResultCode)), num2);
@@ -523,13 +523,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value1)
         {
-            case dralelor.ResGameLoading.ResultCode.SUCCESS:
+            case dralelor.ResGameLoading.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.ResGameLoading.ResultCode.FAIL:
+            case dralelor.ResGameLoading.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.ResGameLoading.ResultCode.EXCEPTION:
+            case dralelor.ResGameLoading.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -543,11 +543,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         switch (num1)
         {
             case 0:
-                return dralelor.ResGameLoading.ResultCode.SUCCESS;
+                return dralelor.ResGameLoading.ResultCode.OK;
             case 1:
-                return dralelor.ResGameLoading.ResultCode.FAIL;
+                return dralelor.ResGameLoading.ResultCode.UNKNOWN_ERROR;
             case 2:
-                return dralelor.ResGameLoading.ResultCode.EXCEPTION;
+                return dralelor.ResGameLoading.ResultCode.TABLE_DATA_ERROR;
             default:
                 reader.ThrowEnumException((typeof(dralelor.ResGameLoading.ResultCode)), num1);
                 return default(dralelor.ResGameLoading.ResultCode);
@@ -566,13 +566,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         var valueAsEnum1 = value1;
         switch (valueAsEnum1)
         {
-            case dralelor.ResGameLogin.ResultCode.SUCCESS:
+            case dralelor.ResGameLogin.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.ResGameLogin.ResultCode.FAIL:
+            case dralelor.ResGameLogin.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.ResGameLogin.ResultCode.EXCEPTION:
+            case dralelor.ResGameLogin.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -598,13 +598,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 switch (num2)
                 {
                     case 0:
-                        value1 = dralelor.ResGameLogin.ResultCode.SUCCESS;
+                        value1 = dralelor.ResGameLogin.ResultCode.OK;
                         break;
                     case 1:
-                        value1 = dralelor.ResGameLogin.ResultCode.FAIL;
+                        value1 = dralelor.ResGameLogin.ResultCode.UNKNOWN_ERROR;
                         break;
                     case 2:
-                        value1 = dralelor.ResGameLogin.ResultCode.EXCEPTION;
+                        value1 = dralelor.ResGameLogin.ResultCode.TABLE_DATA_ERROR;
                         break;
                     default:
                         reader.ThrowEnumException((typeof(dralelor.ResGameLogin.ResultCode)), num2);
@@ -638,13 +638,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value1)
         {
-            case dralelor.ResGameLogin.ResultCode.SUCCESS:
+            case dralelor.ResGameLogin.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.ResGameLogin.ResultCode.FAIL:
+            case dralelor.ResGameLogin.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.ResGameLogin.ResultCode.EXCEPTION:
+            case dralelor.ResGameLogin.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -658,11 +658,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         switch (num1)
         {
             case 0:
-                return dralelor.ResGameLogin.ResultCode.SUCCESS;
+                return dralelor.ResGameLogin.ResultCode.OK;
             case 1:
-                return dralelor.ResGameLogin.ResultCode.FAIL;
+                return dralelor.ResGameLogin.ResultCode.UNKNOWN_ERROR;
             case 2:
-                return dralelor.ResGameLogin.ResultCode.EXCEPTION;
+                return dralelor.ResGameLogin.ResultCode.TABLE_DATA_ERROR;
             default:
                 reader.ThrowEnumException((typeof(dralelor.ResGameLogin.ResultCode)), num1);
                 return default(dralelor.ResGameLogin.ResultCode);
@@ -681,13 +681,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         var valueAsEnum1 = value1;
         switch (valueAsEnum1)
         {
-            case dralelor.ResGiantBossBattleInfo.ResultCode.SUCCESS:
+            case dralelor.ResGiantBossBattleInfo.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.ResGiantBossBattleInfo.ResultCode.FAIL:
+            case dralelor.ResGiantBossBattleInfo.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.ResGiantBossBattleInfo.ResultCode.EXCEPTION:
+            case dralelor.ResGiantBossBattleInfo.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -703,40 +703,40 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // COUNTDOWN is 11.
         switch (valueAsEnum2)
         {
-            case dralelor.eGiantBossPhase.DOING_R1:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.eGiantBossPhase.WAITING_FOR_END_R1:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_1:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.eGiantBossPhase.DOING_R2:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_2:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case dralelor.eGiantBossPhase.WAITING_FOR_END_R2:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_1:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case dralelor.eGiantBossPhase.DOING_R3:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_2:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case dralelor.eGiantBossPhase.WAITING_FOR_END_R3:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_1:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case dralelor.eGiantBossPhase.DOING_R4:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_2:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case dralelor.eGiantBossPhase.WAITING_FOR_END_R4:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_1:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
-            case dralelor.eGiantBossPhase.DOING_R5:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_2:
                 ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
-            case dralelor.eGiantBossPhase.WAITING_FOR_END_R5:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_1:
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
-            case dralelor.eGiantBossPhase.FINISHED:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_2:
                 ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
-            case dralelor.eGiantBossPhase.COUNTDOWN:
+            case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_END:
                 ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
             default:

@@ -12,13 +12,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
       int raw = reader.ReadInt32();
       switch (raw) {
          case 0:
-            result = dralelor.ResGiantBossBattleStatus.ResultCode.Success;
+            result = dralelor.ResGiantBossBattleStatus.ResultCode.OK;
             break;
          case 1:
-            result = dralelor.ResGiantBossBattleStatus.ResultCode.ValidationError;
+            result = dralelor.ResGiantBossBattleStatus.ResultCode.UNKNOWN_ERROR;
             break;
          case 2:
-            result = dralelor.ResGiantBossBattleStatus.ResultCode.HackDetected;
+            result = dralelor.ResGiantBossBattleStatus.ResultCode.TABLE_DATA_ERROR;
             break;
          default:
             reader.ThrowEnumException(typeof(dralelor.ResGiantBossBattleStatus.ResultCode), raw);
@@ -33,33 +33,33 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
       dralelor.ResGiantBossIn.ResultCode resultCode = message.result;
       // Scalar fields are always written, even when zero, so the receiver cannot tell a zero value
       // from a missing field by its absence.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // Each enum member is mapped to a fixed wire number instead of being cast, so reordering the
       // enum members in code does not change the bytes on the wire; a value outside the listed
       // members throws.
       switch (resultCode) {
-         case dralelor.ResGiantBossIn.ResultCode.Success:
+         case dralelor.ResGiantBossIn.ResultCode.OK:
             ProtoWriter.WriteInt32((int)0, writer);
             break;
-         case dralelor.ResGiantBossIn.ResultCode.ValidationError:
+         case dralelor.ResGiantBossIn.ResultCode.UNKNOWN_ERROR:
             ProtoWriter.WriteInt32((int)1, writer);
             break;
-         case dralelor.ResGiantBossIn.ResultCode.PlayerNotFound:
+         case dralelor.ResGiantBossIn.ResultCode.TABLE_DATA_ERROR:
             ProtoWriter.WriteInt32((int)2, writer);
             break;
-         case dralelor.ResGiantBossIn.ResultCode.PlayerUnderLevel:
+         case dralelor.ResGiantBossIn.ResultCode.EARLY_TIME:
             ProtoWriter.WriteInt32((int)3, writer);
             break;
-         case dralelor.ResGiantBossIn.ResultCode.BeforeBattleEnd:
+         case dralelor.ResGiantBossIn.ResultCode.NOT_FOUND_GIANT_BOSS:
             ProtoWriter.WriteInt32((int)4, writer);
             break;
-         case dralelor.ResGiantBossIn.ResultCode.BattleEventEnd:
+         case dralelor.ResGiantBossIn.ResultCode.INVALID_INDEX:
             ProtoWriter.WriteInt32((int)5, writer);
             break;
-         case dralelor.ResGiantBossIn.ResultCode.GiantBossNotFound:
+         case dralelor.ResGiantBossIn.ResultCode.MAX_GIANT_BOSS_LEVEL:
             ProtoWriter.WriteInt32((int)6, writer);
             break;
-         case dralelor.ResGiantBossIn.ResultCode.HackDetected:
+         case dralelor.ResGiantBossIn.ResultCode.DO_NOT_OPEN_SEASON:
             ProtoWriter.WriteInt32((int)7, writer);
             break;
          default:
@@ -89,7 +89,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             foreach (int critical in criticalTable) {
                // Critical values are written unpacked, one header per value; for example three
                // values yield three field 3 headers.
-               ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+               ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                ProtoWriter.WriteInt32(critical, writer);
             }
          }
@@ -97,50 +97,50 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
       // next_try_time is a 64-bit varint, so large values such as millisecond timestamps are kept
       // whole, while negative values take the full ten bytes.
       long nextTryTime = message.next_try_time;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt64(nextTryTime, writer);
       int bossLevel = message.boss_level;
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteInt32(bossLevel, writer);
       dralelor.eGiantBossPhase phase = message.phase;
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       // The phase wire numbers run 0 to 11 in the order listed, and the reader maps them back with
       // the same table, so both tables must change together.
       switch (phase) {
-         case dralelor.eGiantBossPhase.None:
+         case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_NONE:
             ProtoWriter.WriteInt32((int)0, writer);
             break;
-         case dralelor.eGiantBossPhase.Progress:
+         case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_1:
             ProtoWriter.WriteInt32((int)1, writer);
             break;
-         case dralelor.eGiantBossPhase.StandBy:
+         case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_2:
             ProtoWriter.WriteInt32((int)2, writer);
             break;
-         case dralelor.eGiantBossPhase.Lose:
+         case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_1:
             ProtoWriter.WriteInt32((int)3, writer);
             break;
-         case dralelor.eGiantBossPhase.Begin:
+         case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_2:
             ProtoWriter.WriteInt32((int)4, writer);
             break;
-         case dralelor.eGiantBossPhase.Main:
+         case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_1:
             ProtoWriter.WriteInt32((int)5, writer);
             break;
-         case dralelor.eGiantBossPhase.Result:
+         case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_2:
             ProtoWriter.WriteInt32((int)6, writer);
             break;
-         case dralelor.eGiantBossPhase.Cool:
+         case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_1:
             ProtoWriter.WriteInt32((int)7, writer);
             break;
-         case dralelor.eGiantBossPhase.Barrage:
+         case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_2:
             ProtoWriter.WriteInt32((int)8, writer);
             break;
-         case dralelor.eGiantBossPhase.BattleComplete:
+         case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_1:
             ProtoWriter.WriteInt32((int)9, writer);
             break;
-         case dralelor.eGiantBossPhase.BattleError:
+         case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_2:
             ProtoWriter.WriteInt32((int)10, writer);
             break;
-         case dralelor.eGiantBossPhase.RemoteError:
+         case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_END:
             ProtoWriter.WriteInt32((int)11, writer);
             break;
          default:
@@ -168,28 +168,28 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             num = reader.ReadInt32();
             switch (num) {
                case 0:
-                  resultCode = dralelor.ResGiantBossIn.ResultCode.Success;
+                  resultCode = dralelor.ResGiantBossIn.ResultCode.OK;
                   break;
                case 1:
-                  resultCode = dralelor.ResGiantBossIn.ResultCode.ValidationError;
+                  resultCode = dralelor.ResGiantBossIn.ResultCode.UNKNOWN_ERROR;
                   break;
                case 2:
-                  resultCode = dralelor.ResGiantBossIn.ResultCode.PlayerNotFound;
+                  resultCode = dralelor.ResGiantBossIn.ResultCode.TABLE_DATA_ERROR;
                   break;
                case 3:
-                  resultCode = dralelor.ResGiantBossIn.ResultCode.PlayerUnderLevel;
+                  resultCode = dralelor.ResGiantBossIn.ResultCode.EARLY_TIME;
                   break;
                case 4:
-                  resultCode = dralelor.ResGiantBossIn.ResultCode.BeforeBattleEnd;
+                  resultCode = dralelor.ResGiantBossIn.ResultCode.NOT_FOUND_GIANT_BOSS;
                   break;
                case 5:
-                  resultCode = dralelor.ResGiantBossIn.ResultCode.BattleEventEnd;
+                  resultCode = dralelor.ResGiantBossIn.ResultCode.INVALID_INDEX;
                   break;
                case 6:
-                  resultCode = dralelor.ResGiantBossIn.ResultCode.GiantBossNotFound;
+                  resultCode = dralelor.ResGiantBossIn.ResultCode.MAX_GIANT_BOSS_LEVEL;
                   break;
                case 7:
-                  resultCode = dralelor.ResGiantBossIn.ResultCode.HackDetected;
+                  resultCode = dralelor.ResGiantBossIn.ResultCode.DO_NOT_OPEN_SEASON;
                   break;
                default:
                   // An unrecognised result code throws instead of being stored as a raw number, so
@@ -233,7 +233,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                // In the packed form the length prefix bounds the block, and values are read until
                // the sub-item is used up; an empty block adds nothing.
                var  packedToken = ProtoReader.StartSubItem(reader);
-               while (ProtoReader.HasSubValue(WireType.Varint, reader)) criticalTable.Add(reader.ReadInt32());
+               while (ProtoReader.HasSubValue(WireType.Variant, reader)) criticalTable.Add(reader.ReadInt32());
                ProtoReader.EndSubItem(packedToken, reader);
             }
             break;
@@ -252,40 +252,40 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             num = reader.ReadInt32();
             switch (num) {
                case 0:
-                  phase = dralelor.eGiantBossPhase.None;
+                  phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_NONE;
                   break;
                case 1:
-                  phase = dralelor.eGiantBossPhase.Progress;
+                  phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_1;
                   break;
                case 2:
-                  phase = dralelor.eGiantBossPhase.StandBy;
+                  phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_2;
                   break;
                case 3:
-                  phase = dralelor.eGiantBossPhase.Lose;
+                  phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_1;
                   break;
                case 4:
-                  phase = dralelor.eGiantBossPhase.Begin;
+                  phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_2_2;
                   break;
                case 5:
-                  phase = dralelor.eGiantBossPhase.Main;
+                  phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_1;
                   break;
                case 6:
-                  phase = dralelor.eGiantBossPhase.Result;
+                  phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_3_2;
                   break;
                case 7:
-                  phase = dralelor.eGiantBossPhase.Cool;
+                  phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_1;
                   break;
                case 8:
-                  phase = dralelor.eGiantBossPhase.Barrage;
+                  phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_4_2;
                   break;
                case 9:
-                  phase = dralelor.eGiantBossPhase.BattleComplete;
+                  phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_1;
                   break;
                case 10:
-                  phase = dralelor.eGiantBossPhase.BattleError;
+                  phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_5_2;
                   break;
                case 11:
-                  phase = dralelor.eGiantBossPhase.RemoteError;
+                  phase = dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_END;
                   break;
                default:
                   reader.ThrowEnumException(typeof(dralelor.eGiantBossPhase), num);
@@ -308,30 +308,30 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
    /// writer above.
    /// </summary>
    private static void Write(dralelor.ResGiantBossIn.ResultCode value, ProtoBuf.ProtoWriter writer) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value) {
-         case dralelor.ResGiantBossIn.ResultCode.Success:
+         case dralelor.ResGiantBossIn.ResultCode.OK:
             ProtoWriter.WriteInt32((int)0, writer);
             break;
-         case dralelor.ResGiantBossIn.ResultCode.ValidationError:
+         case dralelor.ResGiantBossIn.ResultCode.UNKNOWN_ERROR:
             ProtoWriter.WriteInt32((int)1, writer);
             break;
-         case dralelor.ResGiantBossIn.ResultCode.PlayerNotFound:
+         case dralelor.ResGiantBossIn.ResultCode.TABLE_DATA_ERROR:
             ProtoWriter.WriteInt32((int)2, writer);
             break;
-         case dralelor.ResGiantBossIn.ResultCode.PlayerUnderLevel:
+         case dralelor.ResGiantBossIn.ResultCode.EARLY_TIME:
             ProtoWriter.WriteInt32((int)3, writer);
             break;
-         case dralelor.ResGiantBossIn.ResultCode.BeforeBattleEnd:
+         case dralelor.ResGiantBossIn.ResultCode.NOT_FOUND_GIANT_BOSS:
             ProtoWriter.WriteInt32((int)4, writer);
             break;
-         case dralelor.ResGiantBossIn.ResultCode.BattleEventEnd:
+         case dralelor.ResGiantBossIn.ResultCode.INVALID_INDEX:
             ProtoWriter.WriteInt32((int)5, writer);
             break;
-         case dralelor.ResGiantBossIn.ResultCode.GiantBossNotFound:
+         case dralelor.ResGiantBossIn.ResultCode.MAX_GIANT_BOSS_LEVEL:
             ProtoWriter.WriteInt32((int)6, writer);
             break;
-         case dralelor.ResGiantBossIn.ResultCode.HackDetected:
+         case dralelor.ResGiantBossIn.ResultCode.DO_NOT_OPEN_SEASON:
             ProtoWriter.WriteInt32((int)7, writer);
             break;
          default:
@@ -348,28 +348,28 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
       int raw = reader.ReadInt32();
       switch (raw) {
          case 0:
-            result = dralelor.ResGiantBossIn.ResultCode.Success;
+            result = dralelor.ResGiantBossIn.ResultCode.OK;
             break;
          case 1:
-            result = dralelor.ResGiantBossIn.ResultCode.ValidationError;
+            result = dralelor.ResGiantBossIn.ResultCode.UNKNOWN_ERROR;
             break;
          case 2:
-            result = dralelor.ResGiantBossIn.ResultCode.PlayerNotFound;
+            result = dralelor.ResGiantBossIn.ResultCode.TABLE_DATA_ERROR;
             break;
          case 3:
-            result = dralelor.ResGiantBossIn.ResultCode.PlayerUnderLevel;
+            result = dralelor.ResGiantBossIn.ResultCode.EARLY_TIME;
             break;
          case 4:
-            result = dralelor.ResGiantBossIn.ResultCode.BeforeBattleEnd;
+            result = dralelor.ResGiantBossIn.ResultCode.NOT_FOUND_GIANT_BOSS;
             break;
          case 5:
-            result = dralelor.ResGiantBossIn.ResultCode.BattleEventEnd;
+            result = dralelor.ResGiantBossIn.ResultCode.INVALID_INDEX;
             break;
          case 6:
-            result = dralelor.ResGiantBossIn.ResultCode.GiantBossNotFound;
+            result = dralelor.ResGiantBossIn.ResultCode.MAX_GIANT_BOSS_LEVEL;
             break;
          case 7:
-            result = dralelor.ResGiantBossIn.ResultCode.HackDetected;
+            result = dralelor.ResGiantBossIn.ResultCode.DO_NOT_OPEN_SEASON;
             break;
          default:
             reader.ThrowEnumException(typeof(dralelor.ResGiantBossIn.ResultCode), raw);
@@ -380,15 +380,15 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
    private static void Write(dralelor.ResGiantBossInfo message, ProtoBuf.ProtoWriter writer) {
       if (message.GetType() != typeof(dralelor.ResGiantBossInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResGiantBossInfo), message.GetType());
       dralelor.ResGiantBossInfo.ResultCode resultCode = message.result;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (resultCode) {
-         case dralelor.ResGiantBossInfo.ResultCode.Success:
+         case dralelor.ResGiantBossInfo.ResultCode.OK:
             ProtoWriter.WriteInt32((int)0, writer);
             break;
-         case dralelor.ResGiantBossInfo.ResultCode.ValidationError:
+         case dralelor.ResGiantBossInfo.ResultCode.UNKNOWN_ERROR:
             ProtoWriter.WriteInt32((int)1, writer);
             break;
-         case dralelor.ResGiantBossInfo.ResultCode.PlayerNotFound:
+         case dralelor.ResGiantBossInfo.ResultCode.TABLE_DATA_ERROR:
             ProtoWriter.WriteInt32((int)2, writer);
             break;
          default:
@@ -408,10 +408,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
       }
       // The last season level and index are always written, zero included, as fields 3 and 4.
       int lastSeasonLevel = message.last_season_giant_boss_level;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(lastSeasonLevel, writer);
       int lastSeasonIndex = message.last_season_giant_boss_index;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(lastSeasonIndex, writer);
       ProtoWriter.AppendExtensionData((IExtensible)message, writer);
    }
@@ -424,13 +424,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             num = reader.ReadInt32();
             switch (num) {
                case 0:
-                  resultCode = dralelor.ResGiantBossInfo.ResultCode.Success;
+                  resultCode = dralelor.ResGiantBossInfo.ResultCode.OK;
                   break;
                case 1:
-                  resultCode = dralelor.ResGiantBossInfo.ResultCode.ValidationError;
+                  resultCode = dralelor.ResGiantBossInfo.ResultCode.UNKNOWN_ERROR;
                   break;
                case 2:
-                  resultCode = dralelor.ResGiantBossInfo.ResultCode.PlayerNotFound;
+                  resultCode = dralelor.ResGiantBossInfo.ResultCode.TABLE_DATA_ERROR;
                   break;
                default:
                   reader.ThrowEnumException(typeof(dralelor.ResGiantBossInfo.ResultCode), num);
@@ -475,15 +475,15 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
    /// just below.
    /// </summary>
    private static void Write(dralelor.ResGiantBossInfo.ResultCode value, ProtoBuf.ProtoWriter writer) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value) {
-         case dralelor.ResGiantBossInfo.ResultCode.Success:
+         case dralelor.ResGiantBossInfo.ResultCode.OK:
             ProtoWriter.WriteInt32((int)0, writer);
             break;
-         case dralelor.ResGiantBossInfo.ResultCode.ValidationError:
+         case dralelor.ResGiantBossInfo.ResultCode.UNKNOWN_ERROR:
             ProtoWriter.WriteInt32((int)1, writer);
             break;
-         case dralelor.ResGiantBossInfo.ResultCode.PlayerNotFound:
+         case dralelor.ResGiantBossInfo.ResultCode.TABLE_DATA_ERROR:
             ProtoWriter.WriteInt32((int)2, writer);
             break;
          default:
@@ -496,13 +496,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
       int raw = reader.ReadInt32();
       switch (raw) {
          case 0:
-            result = dralelor.ResGiantBossInfo.ResultCode.Success;
+            result = dralelor.ResGiantBossInfo.ResultCode.OK;
             break;
          case 1:
-            result = dralelor.ResGiantBossInfo.ResultCode.ValidationError;
+            result = dralelor.ResGiantBossInfo.ResultCode.UNKNOWN_ERROR;
             break;
          case 2:
-            result = dralelor.ResGiantBossInfo.ResultCode.PlayerNotFound;
+            result = dralelor.ResGiantBossInfo.ResultCode.TABLE_DATA_ERROR;
             break;
          default:
             reader.ThrowEnumException(typeof(dralelor.ResGiantBossInfo.ResultCode), raw);
@@ -517,20 +517,20 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
    private static void Write(dralelor.ResGiantBossReward message, ProtoBuf.ProtoWriter writer) {
       if (message.GetType() != typeof(dralelor.ResGiantBossReward)) TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResGiantBossReward), message.GetType());
       dralelor.ResGiantBossReward.ResultCode resultCode = message.result;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (resultCode) {
-         case dralelor.ResGiantBossReward.ResultCode.Success:
+         case dralelor.ResGiantBossReward.ResultCode.OK:
             ProtoWriter.WriteInt32((int)0, writer);
             break;
-         case dralelor.ResGiantBossReward.ResultCode.ValidationError:
+         case dralelor.ResGiantBossReward.ResultCode.UNKNOWN_ERROR:
             ProtoWriter.WriteInt32((int)1, writer);
             break;
-         case dralelor.ResGiantBossReward.ResultCode.PlayerNotFound:
+         case dralelor.ResGiantBossReward.ResultCode.TABLE_DATA_ERROR:
             ProtoWriter.WriteInt32((int)2, writer);
             break;
          // RewardNoExists is wire number 3, after the three shared codes, and the reader maps 3
          // back to it.
-         case dralelor.ResGiantBossReward.ResultCode.RewardNoExists:
+         case dralelor.ResGiantBossReward.ResultCode.ALREADY_RECEIVE_REWARD:
             ProtoWriter.WriteInt32((int)3, writer);
             break;
          default:
@@ -538,7 +538,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             break;
       }
       int prevBossLevel = message.prev_boss_level;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(prevBossLevel, writer);
       ProtoWriter.AppendExtensionData((IExtensible)message, writer);
    }
@@ -551,16 +551,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             num = reader.ReadInt32();
             switch (num) {
                case 0:
-                  resultCode = dralelor.ResGiantBossReward.ResultCode.Success;
+                  resultCode = dralelor.ResGiantBossReward.ResultCode.OK;
                   break;
                case 1:
-                  resultCode = dralelor.ResGiantBossReward.ResultCode.ValidationError;
+                  resultCode = dralelor.ResGiantBossReward.ResultCode.UNKNOWN_ERROR;
                   break;
                case 2:
-                  resultCode = dralelor.ResGiantBossReward.ResultCode.PlayerNotFound;
+                  resultCode = dralelor.ResGiantBossReward.ResultCode.TABLE_DATA_ERROR;
                   break;
                case 3:
-                  resultCode = dralelor.ResGiantBossReward.ResultCode.RewardNoExists;
+                  resultCode = dralelor.ResGiantBossReward.ResultCode.ALREADY_RECEIVE_REWARD;
                   break;
                default:
                   reader.ThrowEnumException(typeof(dralelor.ResGiantBossReward.ResultCode), num);
@@ -586,18 +586,18 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
    /// writer.
    /// </summary>
    private static void Write(dralelor.ResGiantBossReward.ResultCode value, ProtoBuf.ProtoWriter writer) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value) {
-         case dralelor.ResGiantBossReward.ResultCode.Success:
+         case dralelor.ResGiantBossReward.ResultCode.OK:
             ProtoWriter.WriteInt32((int)0, writer);
             break;
-         case dralelor.ResGiantBossReward.ResultCode.ValidationError:
+         case dralelor.ResGiantBossReward.ResultCode.UNKNOWN_ERROR:
             ProtoWriter.WriteInt32((int)1, writer);
             break;
-         case dralelor.ResGiantBossReward.ResultCode.PlayerNotFound:
+         case dralelor.ResGiantBossReward.ResultCode.TABLE_DATA_ERROR:
             ProtoWriter.WriteInt32((int)2, writer);
             break;
-         case dralelor.ResGiantBossReward.ResultCode.RewardNoExists:
+         case dralelor.ResGiantBossReward.ResultCode.ALREADY_RECEIVE_REWARD:
             ProtoWriter.WriteInt32((int)3, writer);
             break;
          default:
@@ -614,16 +614,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
       int raw = reader.ReadInt32();
       switch (raw) {
          case 0:
-            result = dralelor.ResGiantBossReward.ResultCode.Success;
+            result = dralelor.ResGiantBossReward.ResultCode.OK;
             break;
          case 1:
-            result = dralelor.ResGiantBossReward.ResultCode.ValidationError;
+            result = dralelor.ResGiantBossReward.ResultCode.UNKNOWN_ERROR;
             break;
          case 2:
-            result = dralelor.ResGiantBossReward.ResultCode.PlayerNotFound;
+            result = dralelor.ResGiantBossReward.ResultCode.TABLE_DATA_ERROR;
             break;
          case 3:
-            result = dralelor.ResGiantBossReward.ResultCode.RewardNoExists;
+            result = dralelor.ResGiantBossReward.ResultCode.ALREADY_RECEIVE_REWARD;
             break;
          default:
             reader.ThrowEnumException(typeof(dralelor.ResGiantBossReward.ResultCode), raw);
@@ -638,17 +638,17 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
    private static void Write(dralelor.ResGMCommand message, ProtoBuf.ProtoWriter writer) {
       if (message.GetType() != typeof(dralelor.ResGMCommand)) TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResGMCommand), message.GetType());
       dralelor.ResGMCommand.ResultCode resultCode = message.result;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (resultCode) {
-         case dralelor.ResGMCommand.ResultCode.Success:
+         case dralelor.ResGMCommand.ResultCode.SUCCESS:
             ProtoWriter.WriteInt32((int)0, writer);
             break;
          // The wire numbers 1 and 2 here belong to this enum alone; they are unrelated to the
          // codes of the same numbers in the boss responses.
-         case dralelor.ResGMCommand.ResultCode.GameMasterCertified:
+         case dralelor.ResGMCommand.ResultCode.FAIL:
             ProtoWriter.WriteInt32((int)1, writer);
             break;
-         case dralelor.ResGMCommand.ResultCode.GameMasterUncertified:
+         case dralelor.ResGMCommand.ResultCode.FAIL_NOT_SUPPORTED:
             ProtoWriter.WriteInt32((int)2, writer);
             break;
          default:

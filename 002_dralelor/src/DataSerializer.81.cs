@@ -35,34 +35,34 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     switch (code)
                     {
                         case 0:
-                            resultCode = dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_SUCCESS;
+                            resultCode = dralelor.ResGuildCreate.ResultCode.SUCCESS;
                             break;
                         case 1:
-                            resultCode = dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_NOT_FOUND_USER;
+                            resultCode = dralelor.ResGuildCreate.ResultCode.FAIL;
                             break;
                         case 2:
-                            resultCode = dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_INVALID_LEVEL;
+                            resultCode = dralelor.ResGuildCreate.ResultCode.FAIL_DB_QUERY;
                             break;
                         case 3:
-                            resultCode = dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_NOT_ENOUGH_GOLD;
+                            resultCode = dralelor.ResGuildCreate.ResultCode.FAIL_ALREADY_IN_GUILD;
                             break;
                         case 4:
-                            resultCode = dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_NOT_ENOUGH_CASH;
+                            resultCode = dralelor.ResGuildCreate.ResultCode.FAIL_NOT_ENOUGH_GOLD;
                             break;
                         case 5:
-                            resultCode = dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_ALREADY_JOINED;
+                            resultCode = dralelor.ResGuildCreate.ResultCode.FAIL_DESTROY_GOLD;
                             break;
                         case 6:
-                            resultCode = dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_DUPLICATE_NAME;
+                            resultCode = dralelor.ResGuildCreate.ResultCode.FAIL_NOT_ENOUGH_CASH;
                             break;
                         case 7:
-                            resultCode = dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_INVALID_NAME;
+                            resultCode = dralelor.ResGuildCreate.ResultCode.FAIL_DESTROY_CASH;
                             break;
                         case 8:
-                            resultCode = dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_INVALID_LIMIT_LEVEL;
+                            resultCode = dralelor.ResGuildCreate.ResultCode.FAIL_INVALID_GUILD_INFO;
                             break;
                         case 9:
-                            resultCode = dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_GUILD_MAX_USER_GRADE;
+                            resultCode = dralelor.ResGuildCreate.ResultCode.FAIL_NICK_DUPLICATED;
                             break;
                         default:
                             // ThrowEnumException throws, so for an unknown code the assignment to
@@ -171,34 +171,34 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (data)
         {
-            case dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_SUCCESS:
+            case dralelor.ResGuildCreate.ResultCode.SUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_NOT_FOUND_USER:
+            case dralelor.ResGuildCreate.ResultCode.FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_INVALID_LEVEL:
+            case dralelor.ResGuildCreate.ResultCode.FAIL_DB_QUERY:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_NOT_ENOUGH_GOLD:
+            case dralelor.ResGuildCreate.ResultCode.FAIL_ALREADY_IN_GUILD:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_NOT_ENOUGH_CASH:
+            case dralelor.ResGuildCreate.ResultCode.FAIL_NOT_ENOUGH_GOLD:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_ALREADY_JOINED:
+            case dralelor.ResGuildCreate.ResultCode.FAIL_DESTROY_GOLD:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_DUPLICATE_NAME:
+            case dralelor.ResGuildCreate.ResultCode.FAIL_NOT_ENOUGH_CASH:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_INVALID_NAME:
+            case dralelor.ResGuildCreate.ResultCode.FAIL_DESTROY_CASH:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
-            case dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_INVALID_LIMIT_LEVEL:
+            case dralelor.ResGuildCreate.ResultCode.FAIL_INVALID_GUILD_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
-            case dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_GUILD_MAX_USER_GRADE:
+            case dralelor.ResGuildCreate.ResultCode.FAIL_NICK_DUPLICATED:
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
             default:
@@ -219,25 +219,25 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         switch (value)
         {
             case 0:
-                return dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_SUCCESS;
+                return dralelor.ResGuildCreate.ResultCode.SUCCESS;
             case 1:
-                return dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_NOT_FOUND_USER;
+                return dralelor.ResGuildCreate.ResultCode.FAIL;
             case 2:
-                return dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_INVALID_LEVEL;
+                return dralelor.ResGuildCreate.ResultCode.FAIL_DB_QUERY;
             case 3:
-                return dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_NOT_ENOUGH_GOLD;
+                return dralelor.ResGuildCreate.ResultCode.FAIL_ALREADY_IN_GUILD;
             case 4:
-                return dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_NOT_ENOUGH_CASH;
+                return dralelor.ResGuildCreate.ResultCode.FAIL_NOT_ENOUGH_GOLD;
             case 5:
-                return dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_ALREADY_JOINED;
+                return dralelor.ResGuildCreate.ResultCode.FAIL_DESTROY_GOLD;
             case 6:
-                return dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_DUPLICATE_NAME;
+                return dralelor.ResGuildCreate.ResultCode.FAIL_NOT_ENOUGH_CASH;
             case 7:
-                return dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_INVALID_NAME;
+                return dralelor.ResGuildCreate.ResultCode.FAIL_DESTROY_CASH;
             case 8:
-                return dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_INVALID_LIMIT_LEVEL;
+                return dralelor.ResGuildCreate.ResultCode.FAIL_INVALID_GUILD_INFO;
             case 9:
-                return dralelor.ResGuildCreate.ResultCode.E_RESULT_CODE_GUILD_MAX_USER_GRADE;
+                return dralelor.ResGuildCreate.ResultCode.FAIL_NICK_DUPLICATED;
         }
         // Reached only for a value outside 0 to 9; the throw means the default return below is
         // never used as a real result.
@@ -446,13 +446,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // history responses, throws here.
         switch (result)
         {
-            case dralelor.ResGuildEventPartyInfo.ResultCode.E_RESULT_CODE_SUCCESS:
+            case dralelor.ResGuildEventPartyInfo.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.ResGuildEventPartyInfo.ResultCode.E_RESULT_CODE_DUPLICATE_NAME:
+            case dralelor.ResGuildEventPartyInfo.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.ResGuildEventPartyInfo.ResultCode.E_RESULT_CODE_DO_NOT_HAVE_GUILD:
+            case dralelor.ResGuildEventPartyInfo.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -508,13 +508,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     switch (code)
                     {
                         case 0:
-                            resultCode = dralelor.ResGuildEventPartyInfo.ResultCode.E_RESULT_CODE_SUCCESS;
+                            resultCode = dralelor.ResGuildEventPartyInfo.ResultCode.OK;
                             break;
                         case 1:
-                            resultCode = dralelor.ResGuildEventPartyInfo.ResultCode.E_RESULT_CODE_DUPLICATE_NAME;
+                            resultCode = dralelor.ResGuildEventPartyInfo.ResultCode.UNKNOWN_ERROR;
                             break;
                         case 2:
-                            resultCode = dralelor.ResGuildEventPartyInfo.ResultCode.E_RESULT_CODE_DO_NOT_HAVE_GUILD;
+                            resultCode = dralelor.ResGuildEventPartyInfo.ResultCode.TABLE_DATA_ERROR;
                             break;
                         default:
                             // Only 0 to 2 are accepted here; 3 throws even though the other
@@ -594,13 +594,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (data)
         {
-            case dralelor.ResGuildEventPartyInfo.ResultCode.E_RESULT_CODE_SUCCESS:
+            case dralelor.ResGuildEventPartyInfo.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.ResGuildEventPartyInfo.ResultCode.E_RESULT_CODE_DUPLICATE_NAME:
+            case dralelor.ResGuildEventPartyInfo.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.ResGuildEventPartyInfo.ResultCode.E_RESULT_CODE_DO_NOT_HAVE_GUILD:
+            case dralelor.ResGuildEventPartyInfo.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -621,11 +621,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         switch (value)
         {
             case 0:
-                return dralelor.ResGuildEventPartyInfo.ResultCode.E_RESULT_CODE_SUCCESS;
+                return dralelor.ResGuildEventPartyInfo.ResultCode.OK;
             case 1:
-                return dralelor.ResGuildEventPartyInfo.ResultCode.E_RESULT_CODE_DUPLICATE_NAME;
+                return dralelor.ResGuildEventPartyInfo.ResultCode.UNKNOWN_ERROR;
             case 2:
-                return dralelor.ResGuildEventPartyInfo.ResultCode.E_RESULT_CODE_DO_NOT_HAVE_GUILD;
+                return dralelor.ResGuildEventPartyInfo.ResultCode.TABLE_DATA_ERROR;
         }
         reader.ThrowEnumException(typeof (dralelor.ResGuildEventPartyInfo.ResultCode), value);
         return default(dralelor.ResGuildEventPartyInfo.ResultCode);
@@ -646,16 +646,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (result)
         {
-            case dralelor.ResGuildEventPvPHistory.ResultCode.E_RESULT_CODE_SUCCESS:
+            case dralelor.ResGuildEventPvPHistory.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.ResGuildEventPvPHistory.ResultCode.E_RESULT_CODE_DUPLICATE_NAME:
+            case dralelor.ResGuildEventPvPHistory.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.ResGuildEventPvPHistory.ResultCode.E_RESULT_CODE_DO_NOT_HAVE_GUILD:
+            case dralelor.ResGuildEventPvPHistory.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case dralelor.ResGuildEventPvPHistory.ResultCode.E_RESULT_CODE_NOT_EXIST_EVENT:
+            case dralelor.ResGuildEventPvPHistory.ResultCode.INVALID_GUILD_EVENT_SN:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
@@ -730,16 +730,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     switch (code)
                     {
                         case 0:
-                            resultCode = dralelor.ResGuildEventPvPHistory.ResultCode.E_RESULT_CODE_SUCCESS;
+                            resultCode = dralelor.ResGuildEventPvPHistory.ResultCode.OK;
                             break;
                         case 1:
-                            resultCode = dralelor.ResGuildEventPvPHistory.ResultCode.E_RESULT_CODE_DUPLICATE_NAME;
+                            resultCode = dralelor.ResGuildEventPvPHistory.ResultCode.UNKNOWN_ERROR;
                             break;
                         case 2:
-                            resultCode = dralelor.ResGuildEventPvPHistory.ResultCode.E_RESULT_CODE_DO_NOT_HAVE_GUILD;
+                            resultCode = dralelor.ResGuildEventPvPHistory.ResultCode.TABLE_DATA_ERROR;
                             break;
                         case 3:
-                            resultCode = dralelor.ResGuildEventPvPHistory.ResultCode.E_RESULT_CODE_NOT_EXIST_EVENT;
+                            resultCode = dralelor.ResGuildEventPvPHistory.ResultCode.INVALID_GUILD_EVENT_SN;
                             break;
                         default:
                             // Only 0 to 3 are valid; any other value throws and the result is left
@@ -876,16 +876,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (data)
         {
-            case dralelor.ResGuildEventPvPHistory.ResultCode.E_RESULT_CODE_SUCCESS:
+            case dralelor.ResGuildEventPvPHistory.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.ResGuildEventPvPHistory.ResultCode.E_RESULT_CODE_DUPLICATE_NAME:
+            case dralelor.ResGuildEventPvPHistory.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.ResGuildEventPvPHistory.ResultCode.E_RESULT_CODE_DO_NOT_HAVE_GUILD:
+            case dralelor.ResGuildEventPvPHistory.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case dralelor.ResGuildEventPvPHistory.ResultCode.E_RESULT_CODE_NOT_EXIST_EVENT:
+            case dralelor.ResGuildEventPvPHistory.ResultCode.INVALID_GUILD_EVENT_SN:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             default:

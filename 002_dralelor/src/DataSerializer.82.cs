@@ -1,4 +1,4 @@
-public sealed class DataSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 {
 	private static dralelor.ResGuildEventPvPHistory.ResultCode Read(dralelor.ResGuildEventPvPHistory.ResultCode value, ProtoBuf.ProtoReader source)
 	{
@@ -7,10 +7,10 @@ public sealed class DataSerializer : ProtoBuf.Meta.TypeModel
 		int fieldNumber = source.ReadInt32();
 		switch (fieldNumber)
 		{
-			case 0: return dralelor.ResGuildEventPvPHistory.ResultCode.success;
-			case 1: return dralelor.ResGuildEventPvPHistory.ResultCode.invalid_req;
-			case 2: return dralelor.ResGuildEventPvPHistory.ResultCode.invalid_data;
-			case 3: return dralelor.ResGuildEventPvPHistory.ResultCode.exception;
+			case 0: return dralelor.ResGuildEventPvPHistory.ResultCode.OK;
+			case 1: return dralelor.ResGuildEventPvPHistory.ResultCode.UNKNOWN_ERROR;
+			case 2: return dralelor.ResGuildEventPvPHistory.ResultCode.TABLE_DATA_ERROR;
+			case 3: return dralelor.ResGuildEventPvPHistory.ResultCode.INVALID_GUILD_EVENT_SN;
 		}
 		// Values outside 0 to 3 raise an error here. The return below only satisfies the compiler.
 		source.ThrowEnumException(typeof(dralelor.ResGuildEventPvPHistory.ResultCode), fieldNumber);
@@ -24,23 +24,23 @@ public sealed class DataSerializer : ProtoBuf.Meta.TypeModel
 		dralelor.ResGuildEventPvPMatching.ResultCode enum_result__0 = obj.result;
 		// Scalar fields are always written, even at zero, so the reader sees an explicit value.
 		// Only strings and lists are skipped, and only when null.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// The numbers written here must match the read mapping, 0 to 7. A value outside the listed
 		// members throws rather than writing a number the reader would reject.
 		switch (enum_result__0)
 		{
-			case dralelor.ResGuildEventPvPMatching.ResultCode.success: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-			case dralelor.ResGuildEventPvPMatching.ResultCode.invalid_req: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-			case dralelor.ResGuildEventPvPMatching.ResultCode.invalid_data: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-			case dralelor.ResGuildEventPvPMatching.ResultCode.exception: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-			case dralelor.ResGuildEventPvPMatching.ResultCode.none_current_season: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-			case dralelor.ResGuildEventPvPMatching.ResultCode.none_arrange_hero: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-			case dralelor.ResGuildEventPvPMatching.ResultCode.none_mypoint: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-			case dralelor.ResGuildEventPvPMatching.ResultCode.none_my_heros: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+			case dralelor.ResGuildEventPvPMatching.ResultCode.OK: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+			case dralelor.ResGuildEventPvPMatching.ResultCode.UNKNOWN_ERROR: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+			case dralelor.ResGuildEventPvPMatching.ResultCode.TABLE_DATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+			case dralelor.ResGuildEventPvPMatching.ResultCode.EXPIRE_SEASON: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+			case dralelor.ResGuildEventPvPMatching.ResultCode.EARLY_MATCHING_TIME: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+			case dralelor.ResGuildEventPvPMatching.ResultCode.NOT_FOUND_GULD_EVENT_SN: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+			case dralelor.ResGuildEventPvPMatching.ResultCode.NOT_ENOUGH_BP: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+			case dralelor.ResGuildEventPvPMatching.ResultCode.INVALID_GUILD_EVENT_SN: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
 			default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, enum_result__0); break;
 		}
 		int val_current_bp__1 = obj.current_bp;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		// A negative int32 is sign-extended as a varint, so -1 takes ten bytes on the wire.
 		ProtoBuf.ProtoWriter.WriteInt32(val_current_bp__1, dest);
 		// A null list and an empty list both write nothing, so the reader cannot tell them apart.
@@ -82,7 +82,7 @@ public sealed class DataSerializer : ProtoBuf.Meta.TypeModel
 			System.Collections.Generic.List<int> list__4 = obj.critical_table;
 			foreach(int item__4 in list__4)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(item__4, dest);
 			}
 		}
@@ -100,81 +100,81 @@ public sealed class DataSerializer : ProtoBuf.Meta.TypeModel
 		// vs_user_sn is the only 64-bit field. Both sides use the Int64 calls to keep its full
 		// range.
 		long val_vs_user_sn__6 = obj.vs_user_sn;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(val_vs_user_sn__6, dest);
 		int val_my_user_gmp__7 = obj.my_user_gmp;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_my_user_gmp__7, dest);
 		int val_my_user_total_vs__8 = obj.my_user_total_vs;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_my_user_total_vs__8, dest);
 		int val_my_user_win__9 = obj.my_user_win;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_my_user_win__9, dest);
 		int val_my_user_lose__10 = obj.my_user_lose;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_my_user_lose__10, dest);
 		int val_my_user_tie__11 = obj.my_user_tie;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_my_user_tie__11, dest);
 		int val_my_guild_league__12 = obj.my_guild_league;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_my_guild_league__12, dest);
 		int val_my_guild_rank__13 = obj.my_guild_rank;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_my_guild_rank__13, dest);
 		int val_my_guild_gmp__14 = obj.my_guild_gmp;
 		// From field 16 on, each key needs two bytes: 16 shifted left by 3 is 128, past the
 		// one-byte varint limit of 127.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_my_guild_gmp__14, dest);
 		int val_my_guild_total_vs__15 = obj.my_guild_total_vs;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_my_guild_total_vs__15, dest);
 		int val_my_guild_win__16 = obj.my_guild_win;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_my_guild_win__16, dest);
 		int val_my_guild_lose__17 = obj.my_guild_lose;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_my_guild_lose__17, dest);
 		int val_my_guild_tie__18 = obj.my_guild_tie;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_my_guild_tie__18, dest);
 		int val_vs_user_gmp__19 = obj.vs_user_gmp;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_vs_user_gmp__19, dest);
 		int val_vs_user_total_vs__20 = obj.vs_user_total_vs;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_vs_user_total_vs__20, dest);
 		int val_vs_user_win__21 = obj.vs_user_win;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_vs_user_win__21, dest);
 		int val_vs_user_lose__22 = obj.vs_user_lose;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_vs_user_lose__22, dest);
 		int val_vs_user_tie__23 = obj.vs_user_tie;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_vs_user_tie__23, dest);
 		int val_vs_guild_league__24 = obj.vs_guild_league;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_vs_guild_league__24, dest);
 		int val_vs_guild_rank__25 = obj.vs_guild_rank;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_vs_guild_rank__25, dest);
 		int val_vs_guild_gmp__26 = obj.vs_guild_gmp;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_vs_guild_gmp__26, dest);
 		int val_vs_guild_total_vs__27 = obj.vs_guild_total_vs;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_vs_guild_total_vs__27, dest);
 		int val_vs_guild_win__28 = obj.vs_guild_win;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_vs_guild_win__28, dest);
 		int val_vs_guild_lose__29 = obj.vs_guild_lose;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_vs_guild_lose__29, dest);
 		int val_vs_guild_tie__30 = obj.vs_guild_tie;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_vs_guild_tie__30, dest);
 		if (obj.vs_guild_name != null)
 		{
@@ -184,22 +184,22 @@ public sealed class DataSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteString(val_vs_guild_name__31, dest);
 		}
 		int val_my_guild_skill1__32 = obj.my_guild_skill1;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_my_guild_skill1__32, dest);
 		int val_my_guild_skill2__33 = obj.my_guild_skill2;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_my_guild_skill2__33, dest);
 		int val_my_guild_skill3__34 = obj.my_guild_skill3;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_my_guild_skill3__34, dest);
 		int val_vs_guild_skill1__35 = obj.vs_guild_skill1;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_vs_guild_skill1__35, dest);
 		int val_vs_guild_skill2__36 = obj.vs_guild_skill2;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_vs_guild_skill2__36, dest);
 		int val_vs_guild_skill3__37 = obj.vs_guild_skill3;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_vs_guild_skill3__37, dest);
 		// Retained extension data always goes last, after field 39. Unknown fields keep their
 		// bytes but not their original position among the known ones.
@@ -223,14 +223,14 @@ public sealed class DataSerializer : ProtoBuf.Meta.TypeModel
 				// the whole read instead of becoming a default result.
 				switch (field_num__result_raw__0)
 				{
-					case 0: result_raw__0 = dralelor.ResGuildEventPvPMatching.ResultCode.success; break;
-					case 1: result_raw__0 = dralelor.ResGuildEventPvPMatching.ResultCode.invalid_req; break;
-					case 2: result_raw__0 = dralelor.ResGuildEventPvPMatching.ResultCode.invalid_data; break;
-					case 3: result_raw__0 = dralelor.ResGuildEventPvPMatching.ResultCode.exception; break;
-					case 4: result_raw__0 = dralelor.ResGuildEventPvPMatching.ResultCode.none_current_season; break;
-					case 5: result_raw__0 = dralelor.ResGuildEventPvPMatching.ResultCode.none_arrange_hero; break;
-					case 6: result_raw__0 = dralelor.ResGuildEventPvPMatching.ResultCode.none_mypoint; break;
-					case 7: result_raw__0 = dralelor.ResGuildEventPvPMatching.ResultCode.none_my_heros; break;
+					case 0: result_raw__0 = dralelor.ResGuildEventPvPMatching.ResultCode.OK; break;
+					case 1: result_raw__0 = dralelor.ResGuildEventPvPMatching.ResultCode.UNKNOWN_ERROR; break;
+					case 2: result_raw__0 = dralelor.ResGuildEventPvPMatching.ResultCode.TABLE_DATA_ERROR; break;
+					case 3: result_raw__0 = dralelor.ResGuildEventPvPMatching.ResultCode.EXPIRE_SEASON; break;
+					case 4: result_raw__0 = dralelor.ResGuildEventPvPMatching.ResultCode.EARLY_MATCHING_TIME; break;
+					case 5: result_raw__0 = dralelor.ResGuildEventPvPMatching.ResultCode.NOT_FOUND_GULD_EVENT_SN; break;
+					case 6: result_raw__0 = dralelor.ResGuildEventPvPMatching.ResultCode.NOT_ENOUGH_BP; break;
+					case 7: result_raw__0 = dralelor.ResGuildEventPvPMatching.ResultCode.INVALID_GUILD_EVENT_SN; break;
 					default: source.ThrowEnumException(typeof(dralelor.ResGuildEventPvPMatching.ResultCode), field_num__result_raw__0); result_raw__0 = default(dralelor.ResGuildEventPvPMatching.ResultCode); break;
 				}
 				obj.result = result_raw__0;
@@ -300,7 +300,7 @@ public sealed class DataSerializer : ProtoBuf.Meta.TypeModel
 				else
 				{
 					ProtoBuf.SubItemToken token__ = ProtoBuf.ProtoReader.StartSubItem(source);
-					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) list__4.Add(source.ReadInt32());
+					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) list__4.Add(source.ReadInt32());
 					ProtoBuf.ProtoReader.EndSubItem(token__, source);
 				}
 				break;

@@ -11,16 +11,16 @@ public sealed partial class DataSerializer : TypeModel
 /// </summary>
 private static void Write(dralelor.ResGuildEventRewardInfo.ResultCode value, ProtoWriter writer)
 {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-if (value == dralelor.ResGuildEventRewardInfo.ResultCode.ERROR)
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+if (value == dralelor.ResGuildEventRewardInfo.ResultCode.OK)
 {
 ProtoWriter.WriteInt32(0, writer);
 }
-else if (value == dralelor.ResGuildEventRewardInfo.ResultCode.SUCCESS)
+else if (value == dralelor.ResGuildEventRewardInfo.ResultCode.UNKNOWN_ERROR)
 {
 ProtoWriter.WriteInt32(1, writer);
 }
-else if (value == dralelor.ResGuildEventRewardInfo.ResultCode.ALL_BAG_IS_FULL)
+else if (value == dralelor.ResGuildEventRewardInfo.ResultCode.TABLE_DATA_ERROR)
 {
 ProtoWriter.WriteInt32(2, writer);
 }
@@ -37,17 +37,17 @@ private static dralelor.ResGuildEventRewardInfo.ResultCode Read(dralelor.ResGuil
 dralelor.ResGuildEventRewardInfo.ResultCode result = default(dralelor.ResGuildEventRewardInfo.ResultCode); int raw=reader.ReadInt32();
 // Read compares against the enum's own numeric values, but Write emits literal numbers. The two
 // only agree while ERROR, SUCCESS and ALL_BAG_IS_FULL keep the values 0, 1 and 2.
-if (raw == (int)dralelor.ResGuildEventRewardInfo.ResultCode.ERROR)
+if (raw == (int)dralelor.ResGuildEventRewardInfo.ResultCode.OK)
 {
-result = dralelor.ResGuildEventRewardInfo.ResultCode.ERROR;
+result = dralelor.ResGuildEventRewardInfo.ResultCode.OK;
 }
-else if (raw == (int)dralelor.ResGuildEventRewardInfo.ResultCode.SUCCESS)
+else if (raw == (int)dralelor.ResGuildEventRewardInfo.ResultCode.UNKNOWN_ERROR)
 {
-result = dralelor.ResGuildEventRewardInfo.ResultCode.SUCCESS;
+result = dralelor.ResGuildEventRewardInfo.ResultCode.UNKNOWN_ERROR;
 }
-else if (raw == (int)dralelor.ResGuildEventRewardInfo.ResultCode.ALL_BAG_IS_FULL)
+else if (raw == (int)dralelor.ResGuildEventRewardInfo.ResultCode.TABLE_DATA_ERROR)
 {
-result = dralelor.ResGuildEventRewardInfo.ResultCode.ALL_BAG_IS_FULL;
+result = dralelor.ResGuildEventRewardInfo.ResultCode.TABLE_DATA_ERROR;
 }
 else
 {
@@ -64,32 +64,32 @@ if ((object)((object)obj).GetType() != typeof(dralelor.ResGuildEventSetParty))
 TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResGuildEventSetParty), ((object)obj).GetType());
 }
 // Field 1 is always emitted, even for ERROR (0), so the reader always sees a result code.
-dralelor.ResGuildEventSetParty.ResultCode resultCode=obj.result; ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-if (resultCode == dralelor.ResGuildEventSetParty.ResultCode.ERROR)
+dralelor.ResGuildEventSetParty.ResultCode resultCode=obj.result; ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+if (resultCode == dralelor.ResGuildEventSetParty.ResultCode.OK)
 {
 ProtoWriter.WriteInt32(0, writer);
 }
-else if (resultCode == dralelor.ResGuildEventSetParty.ResultCode.SUCCESS)
+else if (resultCode == dralelor.ResGuildEventSetParty.ResultCode.UNKNOWN_ERROR)
 {
 ProtoWriter.WriteInt32(1, writer);
 }
-else if (resultCode == dralelor.ResGuildEventSetParty.ResultCode.RESERVRE_SOLDIER_NOT_ENOUGH)
+else if (resultCode == dralelor.ResGuildEventSetParty.ResultCode.TABLE_DATA_ERROR)
 {
 ProtoWriter.WriteInt32(2, writer);
 }
-else if (resultCode == dralelor.ResGuildEventSetParty.ResultCode.DONTOWN_HERO_SN)
+else if (resultCode == dralelor.ResGuildEventSetParty.ResultCode.INVALID_HERO_SN)
 {
 ProtoWriter.WriteInt32(3, writer);
 }
-else if (resultCode == dralelor.ResGuildEventSetParty.ResultCode.EVENT_TIME_OVER)
+else if (resultCode == dralelor.ResGuildEventSetParty.ResultCode.INVALID_HERO_TYPE)
 {
 ProtoWriter.WriteInt32(4, writer);
 }
-else if (resultCode == dralelor.ResGuildEventSetParty.ResultCode.ALREADY_CSWAR_CLOSED)
+else if (resultCode == dralelor.ResGuildEventSetParty.ResultCode.ALREADY_SET_HERO_JOB)
 {
 ProtoWriter.WriteInt32(5, writer);
 }
-else if (resultCode == dralelor.ResGuildEventSetParty.ResultCode.NEVER_CREATE_PARTY)
+else if (resultCode == dralelor.ResGuildEventSetParty.ResultCode.NOT_ENOUGH_PARTY_MEMBER_COUNT)
 {
 ProtoWriter.WriteInt32(6, writer);
 }
@@ -99,7 +99,7 @@ ProtoWriter.ThrowEnumException(writer, (object)resultCode);
 }
 // guild_event_sn is always written as field 2, including zero. A negative value encodes as a
 // 10-byte varint.
-long guildEventSn=obj.guild_event_sn; ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt64(guildEventSn, writer);
+long guildEventSn=obj.guild_event_sn; ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt64(guildEventSn, writer);
 List<dralelor.HeroSimpleParty> list = obj.info;
 // A null list and an empty list both produce no field 3 records, so the reader cannot tell them
 // apart.
@@ -136,33 +136,33 @@ obj = _ticket_;
 // Codes 0 to 6 are accepted; any other number throws, so an unknown code never reaches obj.result.
 int raw= reader.ReadInt32();
 dralelor.ResGuildEventSetParty.ResultCode result = default(dralelor.ResGuildEventSetParty.ResultCode);
-if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.ERROR)
+if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.OK)
 {
-result = dralelor.ResGuildEventSetParty.ResultCode.ERROR;
+result = dralelor.ResGuildEventSetParty.ResultCode.OK;
 }
-else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.SUCCESS)
+else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.UNKNOWN_ERROR)
 {
-result = dralelor.ResGuildEventSetParty.ResultCode.SUCCESS;
+result = dralelor.ResGuildEventSetParty.ResultCode.UNKNOWN_ERROR;
 }
-else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.RESERVRE_SOLDIER_NOT_ENOUGH)
+else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.TABLE_DATA_ERROR)
 {
-result = dralelor.ResGuildEventSetParty.ResultCode.RESERVRE_SOLDIER_NOT_ENOUGH;
+result = dralelor.ResGuildEventSetParty.ResultCode.TABLE_DATA_ERROR;
 }
-else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.DONTOWN_HERO_SN)
+else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.INVALID_HERO_SN)
 {
-result = dralelor.ResGuildEventSetParty.ResultCode.DONTOWN_HERO_SN;
+result = dralelor.ResGuildEventSetParty.ResultCode.INVALID_HERO_SN;
 }
-else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.EVENT_TIME_OVER)
+else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.INVALID_HERO_TYPE)
 {
-result = dralelor.ResGuildEventSetParty.ResultCode.EVENT_TIME_OVER;
+result = dralelor.ResGuildEventSetParty.ResultCode.INVALID_HERO_TYPE;
 }
-else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.ALREADY_CSWAR_CLOSED)
+else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.ALREADY_SET_HERO_JOB)
 {
-result = dralelor.ResGuildEventSetParty.ResultCode.ALREADY_CSWAR_CLOSED;
+result = dralelor.ResGuildEventSetParty.ResultCode.ALREADY_SET_HERO_JOB;
 }
-else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.NEVER_CREATE_PARTY)
+else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.NOT_ENOUGH_PARTY_MEMBER_COUNT)
 {
-result = dralelor.ResGuildEventSetParty.ResultCode.NEVER_CREATE_PARTY;
+result = dralelor.ResGuildEventSetParty.ResultCode.NOT_ENOUGH_PARTY_MEMBER_COUNT;
 }
 else
 {
@@ -227,32 +227,32 @@ return obj;
 
 private static void Write(dralelor.ResGuildEventSetParty.ResultCode value, ProtoWriter writer)
 {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-if (value == dralelor.ResGuildEventSetParty.ResultCode.ERROR)
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+if (value == dralelor.ResGuildEventSetParty.ResultCode.OK)
 {
 ProtoWriter.WriteInt32(0, writer);
 }
-else if (value == dralelor.ResGuildEventSetParty.ResultCode.SUCCESS)
+else if (value == dralelor.ResGuildEventSetParty.ResultCode.UNKNOWN_ERROR)
 {
 ProtoWriter.WriteInt32(1, writer);
 }
-else if (value == dralelor.ResGuildEventSetParty.ResultCode.RESERVRE_SOLDIER_NOT_ENOUGH)
+else if (value == dralelor.ResGuildEventSetParty.ResultCode.TABLE_DATA_ERROR)
 {
 ProtoWriter.WriteInt32(2, writer);
 }
-else if (value == dralelor.ResGuildEventSetParty.ResultCode.DONTOWN_HERO_SN)
+else if (value == dralelor.ResGuildEventSetParty.ResultCode.INVALID_HERO_SN)
 {
 ProtoWriter.WriteInt32(3, writer);
 }
-else if (value == dralelor.ResGuildEventSetParty.ResultCode.EVENT_TIME_OVER)
+else if (value == dralelor.ResGuildEventSetParty.ResultCode.INVALID_HERO_TYPE)
 {
 ProtoWriter.WriteInt32(4, writer);
 }
-else if (value == dralelor.ResGuildEventSetParty.ResultCode.ALREADY_CSWAR_CLOSED)
+else if (value == dralelor.ResGuildEventSetParty.ResultCode.ALREADY_SET_HERO_JOB)
 {
 ProtoWriter.WriteInt32(5, writer);
 }
-else if (value == dralelor.ResGuildEventSetParty.ResultCode.NEVER_CREATE_PARTY)
+else if (value == dralelor.ResGuildEventSetParty.ResultCode.NOT_ENOUGH_PARTY_MEMBER_COUNT)
 {
 ProtoWriter.WriteInt32(6, writer);
 }
@@ -269,33 +269,33 @@ ProtoWriter.ThrowEnumException(writer, (object)value);
 private static dralelor.ResGuildEventSetParty.ResultCode Read(dralelor.ResGuildEventSetParty.ResultCode value, ProtoReader reader)
 {
 dralelor.ResGuildEventSetParty.ResultCode result = default(dralelor.ResGuildEventSetParty.ResultCode); int raw=reader.ReadInt32();
-if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.ERROR)
+if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.OK)
 {
-result = dralelor.ResGuildEventSetParty.ResultCode.ERROR;
+result = dralelor.ResGuildEventSetParty.ResultCode.OK;
 }
-else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.SUCCESS)
+else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.UNKNOWN_ERROR)
 {
-result = dralelor.ResGuildEventSetParty.ResultCode.SUCCESS;
+result = dralelor.ResGuildEventSetParty.ResultCode.UNKNOWN_ERROR;
 }
-else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.RESERVRE_SOLDIER_NOT_ENOUGH)
+else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.TABLE_DATA_ERROR)
 {
-result = dralelor.ResGuildEventSetParty.ResultCode.RESERVRE_SOLDIER_NOT_ENOUGH;
+result = dralelor.ResGuildEventSetParty.ResultCode.TABLE_DATA_ERROR;
 }
-else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.DONTOWN_HERO_SN)
+else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.INVALID_HERO_SN)
 {
-result = dralelor.ResGuildEventSetParty.ResultCode.DONTOWN_HERO_SN;
+result = dralelor.ResGuildEventSetParty.ResultCode.INVALID_HERO_SN;
 }
-else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.EVENT_TIME_OVER)
+else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.INVALID_HERO_TYPE)
 {
-result = dralelor.ResGuildEventSetParty.ResultCode.EVENT_TIME_OVER;
+result = dralelor.ResGuildEventSetParty.ResultCode.INVALID_HERO_TYPE;
 }
-else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.ALREADY_CSWAR_CLOSED)
+else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.ALREADY_SET_HERO_JOB)
 {
-result = dralelor.ResGuildEventSetParty.ResultCode.ALREADY_CSWAR_CLOSED;
+result = dralelor.ResGuildEventSetParty.ResultCode.ALREADY_SET_HERO_JOB;
 }
-else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.NEVER_CREATE_PARTY)
+else if (raw == (int)dralelor.ResGuildEventSetParty.ResultCode.NOT_ENOUGH_PARTY_MEMBER_COUNT)
 {
-result = dralelor.ResGuildEventSetParty.ResultCode.NEVER_CREATE_PARTY;
+result = dralelor.ResGuildEventSetParty.ResultCode.NOT_ENOUGH_PARTY_MEMBER_COUNT;
 }
 else
 {
@@ -313,7 +313,7 @@ if ((object)((object)obj).GetType() != typeof(dralelor.ResGuildForwardMaster))
 {
 TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResGuildForwardMaster), ((object)obj).GetType());
 }
-dralelor.ResGuildForwardMaster.ResultCode resultCode=obj.result; ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+dralelor.ResGuildForwardMaster.ResultCode resultCode=obj.result; ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 if (resultCode == dralelor.ResGuildForwardMaster.ResultCode.ERROR)
 {
 ProtoWriter.WriteInt32(0, writer);
@@ -359,8 +359,8 @@ ProtoWriter.WriteFieldHeader(3, WireType.String, writer); ProtoWriter.WriteStrin
 }
 // The gold fields are always written, even when zero. For example, spend_gold 300 goes out as
 // header 0x20 (field 4, varint) followed by 0xAC 0x02.
-int spendGold=obj.spend_gold; ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer); ProtoWriter.WriteInt32(spendGold, writer);
-int currentGold=obj.current_gold; ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer); ProtoWriter.WriteInt32(currentGold, writer);
+int spendGold=obj.spend_gold; ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer); ProtoWriter.WriteInt32(spendGold, writer);
+int currentGold=obj.current_gold; ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer); ProtoWriter.WriteInt32(currentGold, writer);
 ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 }
 
@@ -481,7 +481,7 @@ return obj;
 /// </summary>
 private static void Write(dralelor.ResGuildForwardMaster.ResultCode value, ProtoWriter writer)
 {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 if (value == dralelor.ResGuildForwardMaster.ResultCode.ERROR)
 {
 ProtoWriter.WriteInt32(0, writer);
@@ -563,7 +563,7 @@ if ((object)((object)obj).GetType() != typeof(dralelor.ResGuildInfo))
 {
 TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResGuildInfo), ((object)obj).GetType());
 }
-dralelor.ResGuildInfo.ResultCode resultCode=obj.result; ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+dralelor.ResGuildInfo.ResultCode resultCode=obj.result; ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 if (resultCode == dralelor.ResGuildInfo.ResultCode.ERROR)
 {
 ProtoWriter.WriteInt32(0, writer);
@@ -709,7 +709,7 @@ return obj;
 
 private static void Write(dralelor.ResGuildInfo.ResultCode value, ProtoWriter writer)
 {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 if (value == dralelor.ResGuildInfo.ResultCode.ERROR)
 {
 ProtoWriter.WriteInt32(0, writer);
@@ -769,36 +769,36 @@ TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResGuildInfoModify), ((object)o
 }
 // The field 1 header is written before the code is checked. When an unknown code throws, the
 // output at that point holds a header without a value.
-dralelor.ResGuildInfoModify.ResultCode resultCode=obj.result; ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-if (resultCode == dralelor.ResGuildInfoModify.ResultCode.ERROR)
+dralelor.ResGuildInfoModify.ResultCode resultCode=obj.result; ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+if (resultCode == dralelor.ResGuildInfoModify.ResultCode.OK)
 {
 ProtoWriter.WriteInt32(0, writer);
 }
-else if (resultCode == dralelor.ResGuildInfoModify.ResultCode.SUCCESS)
+else if (resultCode == dralelor.ResGuildInfoModify.ResultCode.UNKNOWN_ERROR)
 {
 ProtoWriter.WriteInt32(1, writer);
 }
-else if (resultCode == dralelor.ResGuildInfoModify.ResultCode.NOT_GUILD_MASTER)
+else if (resultCode == dralelor.ResGuildInfoModify.ResultCode.TABLE_DATA_ERROR)
 {
 ProtoWriter.WriteInt32(2, writer);
 }
-else if (resultCode == dralelor.ResGuildInfoModify.ResultCode.NOT_EXIST_GUILD_EMBLEM)
+else if (resultCode == dralelor.ResGuildInfoModify.ResultCode.INFO_IS_NULL)
 {
 ProtoWriter.WriteInt32(3, writer);
 }
-else if (resultCode == dralelor.ResGuildInfoModify.ResultCode.ALREADY_EMBLEM_OWNRE)
+else if (resultCode == dralelor.ResGuildInfoModify.ResultCode.DO_NOT_GUILD_MASTER)
 {
 ProtoWriter.WriteInt32(4, writer);
 }
-else if (resultCode == dralelor.ResGuildInfoModify.ResultCode.NOT_EMBLEM_OWNRE)
+else if (resultCode == dralelor.ResGuildInfoModify.ResultCode.ALREADY_GUILD_NAME)
 {
 ProtoWriter.WriteInt32(5, writer);
 }
-else if (resultCode == dralelor.ResGuildInfoModify.ResultCode.WRONG_GUILD_NOTICE_STRING_SIZE)
+else if (resultCode == dralelor.ResGuildInfoModify.ResultCode.NOT_FOUND_GUILD)
 {
 ProtoWriter.WriteInt32(6, writer);
 }
-else if (resultCode == dralelor.ResGuildInfoModify.ResultCode.WRONG_GUILD_BASEWAR_STRING_SIZE)
+else if (resultCode == dralelor.ResGuildInfoModify.ResultCode.INVALID_GUILD_NAME)
 {
 ProtoWriter.WriteInt32(7, writer);
 }

@@ -13,15 +13,15 @@ public sealed partial class DataSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value)
 		{
-		case ResGuildInviteList.ResultCode.Success:
+		case ResGuildInviteList.ResultCode.OK:
 			// The wire number comes from this explicit mapping by name, not from the enum's
 			// underlying value. Reordering the enum members leaves the encoding unchanged.
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case ResGuildInviteList.ResultCode.NotExistGuildOrInvite:
+		case ResGuildInviteList.ResultCode.UNKNOWN_ERROR:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case ResGuildInviteList.ResultCode.NotExistGuildAction:
+		case ResGuildInviteList.ResultCode.TABLE_DATA_ERROR:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
 		default:
@@ -40,13 +40,13 @@ public sealed partial class DataSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			value = ResGuildInviteList.ResultCode.Success;
+			value = ResGuildInviteList.ResultCode.OK;
 			break;
 		case 1:
-			value = ResGuildInviteList.ResultCode.NotExistGuildOrInvite;
+			value = ResGuildInviteList.ResultCode.UNKNOWN_ERROR;
 			break;
 		case 2:
-			value = ResGuildInviteList.ResultCode.NotExistGuildAction;
+			value = ResGuildInviteList.ResultCode.TABLE_DATA_ERROR;
 			break;
 		default:
 			// Any number the reader does not know ends deserialization with an exception. It is
@@ -287,25 +287,25 @@ public sealed partial class DataSerializer : TypeModel
 		// here and in Read, or writing it throws.
 		switch (state)
 		{
-		case eGuildState.Motion:
+		case eGuildState.GUILD_STATE_NONE:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case eGuildState.Inspection:
+		case eGuildState.GUILD_STATE_JOIN_ACCEPT:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case eGuildState.Request:
+		case eGuildState.GUILD_STATE_JOIN_WAIT:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case eGuildState.Leave:
+		case eGuildState.GUILD_STATE_INVITE:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case eGuildState.Pending:
+		case eGuildState.GUILD_STATE_REJECT:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case eGuildState.Breakup:
+		case eGuildState.GUILD_STATE_OUT:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case eGuildState.Destroy:
+		case eGuildState.GUILD_STATE_END:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
 		default:
@@ -386,25 +386,25 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num)
 				{
 				case 0:
-					state = eGuildState.Motion;
+					state = eGuildState.GUILD_STATE_NONE;
 					break;
 				case 1:
-					state = eGuildState.Inspection;
+					state = eGuildState.GUILD_STATE_JOIN_ACCEPT;
 					break;
 				case 2:
-					state = eGuildState.Request;
+					state = eGuildState.GUILD_STATE_JOIN_WAIT;
 					break;
 				case 3:
-					state = eGuildState.Leave;
+					state = eGuildState.GUILD_STATE_INVITE;
 					break;
 				case 4:
-					state = eGuildState.Pending;
+					state = eGuildState.GUILD_STATE_REJECT;
 					break;
 				case 5:
-					state = eGuildState.Breakup;
+					state = eGuildState.GUILD_STATE_OUT;
 					break;
 				case 6:
-					state = eGuildState.Destroy;
+					state = eGuildState.GUILD_STATE_END;
 					break;
 				default:
 					source.ThrowEnumException(typeof(eGuildState), num);

@@ -24,43 +24,43 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         // ResultCode Write and Read below.
         switch(__pbn__result)
         {
-            case global::dralelor.ResHeroEvolution.ResultCode.ERROR_UNKNOWN:
+            case global::dralelor.ResHeroEvolution.ResultCode.OK:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.SUCCESS:
+            case global::dralelor.ResHeroEvolution.ResultCode.UNKNOWN_ERROR:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.SUCCESS_LEVEL_UP:
+            case global::dralelor.ResHeroEvolution.ResultCode.TABLE_DATA_ERROR:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.SUCCESS_EVOLUTION:
+            case global::dralelor.ResHeroEvolution.ResultCode.REQUIRED_LEVEL_30:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.SUCCESS_SKILL_UP:
+            case global::dralelor.ResHeroEvolution.ResultCode.NOT_ENOUGH_GOLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_SHORT_GATHER:
+            case global::dralelor.ResHeroEvolution.ResultCode.NOT_ENOUGH_CASH:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_SHORT:
+            case global::dralelor.ResHeroEvolution.ResultCode.INVALID_HERO_SN:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.ERROR_BAD_PARAM:
+            case global::dralelor.ResHeroEvolution.ResultCode.INVALID_MATERIAL_HERO_SN:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.ERROR_TARGET_LEVEL:
+            case global::dralelor.ResHeroEvolution.ResultCode.REQUIRED_ENCHANT_LEVEL_5:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.ERROR_CARD_COUNT:
+            case global::dralelor.ResHeroEvolution.ResultCode.MAX_EVOLUTION_HERO:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_SHORT_FOR_GACHA:
+            case global::dralelor.ResHeroEvolution.ResultCode.INVALID_HERO_TYPE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_SHORT_FOR_GACHA_STEP_UP:
+            case global::dralelor.ResHeroEvolution.ResultCode.NOT_ENOUGH_MATERIAL_HERO:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_NOT_CHANGE_RATE:
+            case global::dralelor.ResHeroEvolution.ResultCode.NOT_ENOUGH_INVEN:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
                 break;
             default:
@@ -134,48 +134,48 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     // This starting value is only a placeholder. Every listed case overwrites it,
                     // and the default case throws before it could be stored.
-                    global::dralelor.ResHeroEvolution.ResultCode __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.ERROR_UNKNOWN;
+                    global::dralelor.ResHeroEvolution.ResultCode __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.OK;
                     int __pbn__value = source.ReadInt32();
                     switch(__pbn__value)
                     {
                         case 0:
-                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.ERROR_UNKNOWN;
+                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.OK;
                             break;
                         case 1:
-                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.SUCCESS;
+                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.UNKNOWN_ERROR;
                             break;
                         case 2:
-                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.SUCCESS_LEVEL_UP;
+                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.TABLE_DATA_ERROR;
                             break;
                         case 3:
-                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.SUCCESS_EVOLUTION;
+                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.REQUIRED_LEVEL_30;
                             break;
                         case 4:
-                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.SUCCESS_SKILL_UP;
+                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.NOT_ENOUGH_GOLD;
                             break;
                         case 5:
-                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_SHORT_GATHER;
+                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.NOT_ENOUGH_CASH;
                             break;
                         case 6:
-                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_SHORT;
+                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.INVALID_HERO_SN;
                             break;
                         case 7:
-                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.ERROR_BAD_PARAM;
+                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.INVALID_MATERIAL_HERO_SN;
                             break;
                         case 8:
-                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.ERROR_TARGET_LEVEL;
+                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.REQUIRED_ENCHANT_LEVEL_5;
                             break;
                         case 9:
-                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.ERROR_CARD_COUNT;
+                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.MAX_EVOLUTION_HERO;
                             break;
                         case 10:
-                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_SHORT_FOR_GACHA;
+                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.INVALID_HERO_TYPE;
                             break;
                         case 11:
-                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_SHORT_FOR_GACHA_STEP_UP;
+                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.NOT_ENOUGH_MATERIAL_HERO;
                             break;
                         case 12:
-                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_NOT_CHANGE_RATE;
+                            __pbn__result = global::dralelor.ResHeroEvolution.ResultCode.NOT_ENOUGH_INVEN;
                             break;
                         default:
                             // An unlisted numeric code throws instead of being stored as a raw
@@ -327,43 +327,43 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(instance)
         {
-            case global::dralelor.ResHeroEvolution.ResultCode.ERROR_UNKNOWN:
+            case global::dralelor.ResHeroEvolution.ResultCode.OK:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.SUCCESS:
+            case global::dralelor.ResHeroEvolution.ResultCode.UNKNOWN_ERROR:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.SUCCESS_LEVEL_UP:
+            case global::dralelor.ResHeroEvolution.ResultCode.TABLE_DATA_ERROR:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.SUCCESS_EVOLUTION:
+            case global::dralelor.ResHeroEvolution.ResultCode.REQUIRED_LEVEL_30:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.SUCCESS_SKILL_UP:
+            case global::dralelor.ResHeroEvolution.ResultCode.NOT_ENOUGH_GOLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_SHORT_GATHER:
+            case global::dralelor.ResHeroEvolution.ResultCode.NOT_ENOUGH_CASH:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_SHORT:
+            case global::dralelor.ResHeroEvolution.ResultCode.INVALID_HERO_SN:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.ERROR_BAD_PARAM:
+            case global::dralelor.ResHeroEvolution.ResultCode.INVALID_MATERIAL_HERO_SN:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.ERROR_TARGET_LEVEL:
+            case global::dralelor.ResHeroEvolution.ResultCode.REQUIRED_ENCHANT_LEVEL_5:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.ERROR_CARD_COUNT:
+            case global::dralelor.ResHeroEvolution.ResultCode.MAX_EVOLUTION_HERO:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_SHORT_FOR_GACHA:
+            case global::dralelor.ResHeroEvolution.ResultCode.INVALID_HERO_TYPE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_SHORT_FOR_GACHA_STEP_UP:
+            case global::dralelor.ResHeroEvolution.ResultCode.NOT_ENOUGH_MATERIAL_HERO:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
                 break;
-            case global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_NOT_CHANGE_RATE:
+            case global::dralelor.ResHeroEvolution.ResultCode.NOT_ENOUGH_INVEN:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
                 break;
             default:
@@ -381,43 +381,43 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         switch(__pbn__value)
         {
             case 0:
-                instance = global::dralelor.ResHeroEvolution.ResultCode.ERROR_UNKNOWN;
+                instance = global::dralelor.ResHeroEvolution.ResultCode.OK;
                 break;
             case 1:
-                instance = global::dralelor.ResHeroEvolution.ResultCode.SUCCESS;
+                instance = global::dralelor.ResHeroEvolution.ResultCode.UNKNOWN_ERROR;
                 break;
             case 2:
-                instance = global::dralelor.ResHeroEvolution.ResultCode.SUCCESS_LEVEL_UP;
+                instance = global::dralelor.ResHeroEvolution.ResultCode.TABLE_DATA_ERROR;
                 break;
             case 3:
-                instance = global::dralelor.ResHeroEvolution.ResultCode.SUCCESS_EVOLUTION;
+                instance = global::dralelor.ResHeroEvolution.ResultCode.REQUIRED_LEVEL_30;
                 break;
             case 4:
-                instance = global::dralelor.ResHeroEvolution.ResultCode.SUCCESS_SKILL_UP;
+                instance = global::dralelor.ResHeroEvolution.ResultCode.NOT_ENOUGH_GOLD;
                 break;
             case 5:
-                instance = global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_SHORT_GATHER;
+                instance = global::dralelor.ResHeroEvolution.ResultCode.NOT_ENOUGH_CASH;
                 break;
             case 6:
-                instance = global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_SHORT;
+                instance = global::dralelor.ResHeroEvolution.ResultCode.INVALID_HERO_SN;
                 break;
             case 7:
-                instance = global::dralelor.ResHeroEvolution.ResultCode.ERROR_BAD_PARAM;
+                instance = global::dralelor.ResHeroEvolution.ResultCode.INVALID_MATERIAL_HERO_SN;
                 break;
             case 8:
-                instance = global::dralelor.ResHeroEvolution.ResultCode.ERROR_TARGET_LEVEL;
+                instance = global::dralelor.ResHeroEvolution.ResultCode.REQUIRED_ENCHANT_LEVEL_5;
                 break;
             case 9:
-                instance = global::dralelor.ResHeroEvolution.ResultCode.ERROR_CARD_COUNT;
+                instance = global::dralelor.ResHeroEvolution.ResultCode.MAX_EVOLUTION_HERO;
                 break;
             case 10:
-                instance = global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_SHORT_FOR_GACHA;
+                instance = global::dralelor.ResHeroEvolution.ResultCode.INVALID_HERO_TYPE;
                 break;
             case 11:
-                instance = global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_SHORT_FOR_GACHA_STEP_UP;
+                instance = global::dralelor.ResHeroEvolution.ResultCode.NOT_ENOUGH_MATERIAL_HERO;
                 break;
             case 12:
-                instance = global::dralelor.ResHeroEvolution.ResultCode.ERROR_GOLD_NOT_CHANGE_RATE;
+                instance = global::dralelor.ResHeroEvolution.ResultCode.NOT_ENOUGH_INVEN;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::dralelor.ResHeroEvolution.ResultCode), __pbn__value);
@@ -439,16 +439,16 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(__pbn__result)
         {
-            case global::dralelor.ResHeroItemList.ResultCode.ERROR_UNKNOWN:
+            case global::dralelor.ResHeroItemList.ResultCode.OK:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case global::dralelor.ResHeroItemList.ResultCode.SUCCESS:
+            case global::dralelor.ResHeroItemList.ResultCode.UNKNOWN_ERROR:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case global::dralelor.ResHeroItemList.ResultCode.ERROR_CURRUPT_DATA:
+            case global::dralelor.ResHeroItemList.ResultCode.TABLE_DATA_ERROR:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case global::dralelor.ResHeroItemList.ResultCode.ERROR_BAD_REQUEST:
+            case global::dralelor.ResHeroItemList.ResultCode.INVALID_ITEM_CODE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
             default:
@@ -484,21 +484,21 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                         global::dralelor.ResHeroItemList __pbn__instance = instance = new global::dralelor.ResHeroItemList();
                         global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source);
                     }
-                    global::dralelor.ResHeroItemList.ResultCode __pbn__result = global::dralelor.ResHeroItemList.ResultCode.ERROR_UNKNOWN;
+                    global::dralelor.ResHeroItemList.ResultCode __pbn__result = global::dralelor.ResHeroItemList.ResultCode.OK;
                     int __pbn__value = source.ReadInt32();
                     switch(__pbn__value)
                     {
                         case 0:
-                            __pbn__result = global::dralelor.ResHeroItemList.ResultCode.ERROR_UNKNOWN;
+                            __pbn__result = global::dralelor.ResHeroItemList.ResultCode.OK;
                             break;
                         case 1:
-                            __pbn__result = global::dralelor.ResHeroItemList.ResultCode.SUCCESS;
+                            __pbn__result = global::dralelor.ResHeroItemList.ResultCode.UNKNOWN_ERROR;
                             break;
                         case 2:
-                            __pbn__result = global::dralelor.ResHeroItemList.ResultCode.ERROR_CURRUPT_DATA;
+                            __pbn__result = global::dralelor.ResHeroItemList.ResultCode.TABLE_DATA_ERROR;
                             break;
                         case 3:
-                            __pbn__result = global::dralelor.ResHeroItemList.ResultCode.ERROR_BAD_REQUEST;
+                            __pbn__result = global::dralelor.ResHeroItemList.ResultCode.INVALID_ITEM_CODE;
                             break;
                         default:
                             // Only codes 0 to 3 are accepted for this message. Any other number
@@ -564,16 +564,16 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(instance)
         {
-            case global::dralelor.ResHeroItemList.ResultCode.ERROR_UNKNOWN:
+            case global::dralelor.ResHeroItemList.ResultCode.OK:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case global::dralelor.ResHeroItemList.ResultCode.SUCCESS:
+            case global::dralelor.ResHeroItemList.ResultCode.UNKNOWN_ERROR:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case global::dralelor.ResHeroItemList.ResultCode.ERROR_CURRUPT_DATA:
+            case global::dralelor.ResHeroItemList.ResultCode.TABLE_DATA_ERROR:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case global::dralelor.ResHeroItemList.ResultCode.ERROR_BAD_REQUEST:
+            case global::dralelor.ResHeroItemList.ResultCode.INVALID_ITEM_CODE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
             default:
@@ -591,16 +591,16 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         switch(__pbn__value)
         {
             case 0:
-                instance = global::dralelor.ResHeroItemList.ResultCode.ERROR_UNKNOWN;
+                instance = global::dralelor.ResHeroItemList.ResultCode.OK;
                 break;
             case 1:
-                instance = global::dralelor.ResHeroItemList.ResultCode.SUCCESS;
+                instance = global::dralelor.ResHeroItemList.ResultCode.UNKNOWN_ERROR;
                 break;
             case 2:
-                instance = global::dralelor.ResHeroItemList.ResultCode.ERROR_CURRUPT_DATA;
+                instance = global::dralelor.ResHeroItemList.ResultCode.TABLE_DATA_ERROR;
                 break;
             case 3:
-                instance = global::dralelor.ResHeroItemList.ResultCode.ERROR_BAD_REQUEST;
+                instance = global::dralelor.ResHeroItemList.ResultCode.INVALID_ITEM_CODE;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::dralelor.ResHeroItemList.ResultCode), __pbn__value);
@@ -622,25 +622,25 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(__pbn__result)
         {
-            case global::dralelor.ResHeroItemUse.ResultCode.ERROR_UNKNOWN:
+            case global::dralelor.ResHeroItemUse.ResultCode.OK:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case global::dralelor.ResHeroItemUse.ResultCode.SUCCESS:
+            case global::dralelor.ResHeroItemUse.ResultCode.UNKNOWN_ERROR:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case global::dralelor.ResHeroItemUse.ResultCode.SUCCESS_USE:
+            case global::dralelor.ResHeroItemUse.ResultCode.TABLE_DATA_ERROR:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case global::dralelor.ResHeroItemUse.ResultCode.ERROR_NOITEM:
+            case global::dralelor.ResHeroItemUse.ResultCode.DO_NOT_HAVE_HERO_ITEM:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
-            case global::dralelor.ResHeroItemUse.ResultCode.ERROR_ISNOT_USED:
+            case global::dralelor.ResHeroItemUse.ResultCode.INVALID_HERO_ITEM:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                 break;
-            case global::dralelor.ResHeroItemUse.ResultCode.ERROR_ISNOT_HERO_ITEM:
+            case global::dralelor.ResHeroItemUse.ResultCode.NOT_ENOUGH_HERO_SLOT:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                 break;
-            case global::dralelor.ResHeroItemUse.ResultCode.ERROR_BAD_REQUEST:
+            case global::dralelor.ResHeroItemUse.ResultCode.NOT_ENOUGH_HERO_ITEM:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                 break;
             default:
@@ -678,30 +678,30 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                         global::dralelor.ResHeroItemUse __pbn__instance = instance = new global::dralelor.ResHeroItemUse();
                         global::ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source);
                     }
-                    global::dralelor.ResHeroItemUse.ResultCode __pbn__result = global::dralelor.ResHeroItemUse.ResultCode.ERROR_UNKNOWN;
+                    global::dralelor.ResHeroItemUse.ResultCode __pbn__result = global::dralelor.ResHeroItemUse.ResultCode.OK;
                     int __pbn__value = source.ReadInt32();
                     switch(__pbn__value)
                     {
                         case 0:
-                            __pbn__result = global::dralelor.ResHeroItemUse.ResultCode.ERROR_UNKNOWN;
+                            __pbn__result = global::dralelor.ResHeroItemUse.ResultCode.OK;
                             break;
                         case 1:
-                            __pbn__result = global::dralelor.ResHeroItemUse.ResultCode.SUCCESS;
+                            __pbn__result = global::dralelor.ResHeroItemUse.ResultCode.UNKNOWN_ERROR;
                             break;
                         case 2:
-                            __pbn__result = global::dralelor.ResHeroItemUse.ResultCode.SUCCESS_USE;
+                            __pbn__result = global::dralelor.ResHeroItemUse.ResultCode.TABLE_DATA_ERROR;
                             break;
                         case 3:
-                            __pbn__result = global::dralelor.ResHeroItemUse.ResultCode.ERROR_NOITEM;
+                            __pbn__result = global::dralelor.ResHeroItemUse.ResultCode.DO_NOT_HAVE_HERO_ITEM;
                             break;
                         case 4:
-                            __pbn__result = global::dralelor.ResHeroItemUse.ResultCode.ERROR_ISNOT_USED;
+                            __pbn__result = global::dralelor.ResHeroItemUse.ResultCode.INVALID_HERO_ITEM;
                             break;
                         case 5:
-                            __pbn__result = global::dralelor.ResHeroItemUse.ResultCode.ERROR_ISNOT_HERO_ITEM;
+                            __pbn__result = global::dralelor.ResHeroItemUse.ResultCode.NOT_ENOUGH_HERO_SLOT;
                             break;
                         case 6:
-                            __pbn__result = global::dralelor.ResHeroItemUse.ResultCode.ERROR_BAD_REQUEST;
+                            __pbn__result = global::dralelor.ResHeroItemUse.ResultCode.NOT_ENOUGH_HERO_ITEM;
                             break;
                         default:
                             // Only codes 0 to 6 are defined for item use. Anything else throws
@@ -779,25 +779,25 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(instance)
         {
-            case global::dralelor.ResHeroItemUse.ResultCode.ERROR_UNKNOWN:
+            case global::dralelor.ResHeroItemUse.ResultCode.OK:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case global::dralelor.ResHeroItemUse.ResultCode.SUCCESS:
+            case global::dralelor.ResHeroItemUse.ResultCode.UNKNOWN_ERROR:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case global::dralelor.ResHeroItemUse.ResultCode.SUCCESS_USE:
+            case global::dralelor.ResHeroItemUse.ResultCode.TABLE_DATA_ERROR:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case global::dralelor.ResHeroItemUse.ResultCode.ERROR_NOITEM:
+            case global::dralelor.ResHeroItemUse.ResultCode.DO_NOT_HAVE_HERO_ITEM:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
-            case global::dralelor.ResHeroItemUse.ResultCode.ERROR_ISNOT_USED:
+            case global::dralelor.ResHeroItemUse.ResultCode.INVALID_HERO_ITEM:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                 break;
-            case global::dralelor.ResHeroItemUse.ResultCode.ERROR_ISNOT_HERO_ITEM:
+            case global::dralelor.ResHeroItemUse.ResultCode.NOT_ENOUGH_HERO_SLOT:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                 break;
-            case global::dralelor.ResHeroItemUse.ResultCode.ERROR_BAD_REQUEST:
+            case global::dralelor.ResHeroItemUse.ResultCode.NOT_ENOUGH_HERO_ITEM:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                 break;
             default:
@@ -815,25 +815,25 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         switch(__pbn__value)
         {
             case 0:
-                instance = global::dralelor.ResHeroItemUse.ResultCode.ERROR_UNKNOWN;
+                instance = global::dralelor.ResHeroItemUse.ResultCode.OK;
                 break;
             case 1:
-                instance = global::dralelor.ResHeroItemUse.ResultCode.SUCCESS;
+                instance = global::dralelor.ResHeroItemUse.ResultCode.UNKNOWN_ERROR;
                 break;
             case 2:
-                instance = global::dralelor.ResHeroItemUse.ResultCode.SUCCESS_USE;
+                instance = global::dralelor.ResHeroItemUse.ResultCode.TABLE_DATA_ERROR;
                 break;
             case 3:
-                instance = global::dralelor.ResHeroItemUse.ResultCode.ERROR_NOITEM;
+                instance = global::dralelor.ResHeroItemUse.ResultCode.DO_NOT_HAVE_HERO_ITEM;
                 break;
             case 4:
-                instance = global::dralelor.ResHeroItemUse.ResultCode.ERROR_ISNOT_USED;
+                instance = global::dralelor.ResHeroItemUse.ResultCode.INVALID_HERO_ITEM;
                 break;
             case 5:
-                instance = global::dralelor.ResHeroItemUse.ResultCode.ERROR_ISNOT_HERO_ITEM;
+                instance = global::dralelor.ResHeroItemUse.ResultCode.NOT_ENOUGH_HERO_SLOT;
                 break;
             case 6:
-                instance = global::dralelor.ResHeroItemUse.ResultCode.ERROR_BAD_REQUEST;
+                instance = global::dralelor.ResHeroItemUse.ResultCode.NOT_ENOUGH_HERO_ITEM;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::dralelor.ResHeroItemUse.ResultCode), __pbn__value);

@@ -10,7 +10,7 @@ public sealed partial class DataSerializer : TypeModel {
     if ((object) instance.GetType() != (object) typeof (dralelor.ResHeroLevelUp)) ThrowUnexpectedSubtype(typeof (dralelor.ResHeroLevelUp), instance.GetType());
     dralelor.ResHeroLevelUp.ResultCode local_result = instance.result;
     // Field 1 is always written, even for OK (0), so every encoded response carries a result.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     // Enum members are mapped to wire numbers explicitly, so reordering or renumbering the C# enum
     // does not change the wire value. A new member must be added here, in the matching Read
     // switch, and in the standalone enum Write/Read.
@@ -18,31 +18,31 @@ public sealed partial class DataSerializer : TypeModel {
     case global::dralelor.ResHeroLevelUp.ResultCode.OK:
       ProtoWriter.WriteInt32((int) 0, writer);
       break;
-    case global::dralelor.ResHeroLevelUp.ResultCode.NOT_FOUND_HERO:
+    case global::dralelor.ResHeroLevelUp.ResultCode.UNKNOWN_ERROR:
       ProtoWriter.WriteInt32((int) 1, writer);
       break;
-    case global::dralelor.ResHeroLevelUp.ResultCode.LACK_RESOURCE:
+    case global::dralelor.ResHeroLevelUp.ResultCode.TABLE_DATA_ERROR:
       ProtoWriter.WriteInt32((int) 2, writer);
       break;
-    case global::dralelor.ResHeroLevelUp.ResultCode.ERROR_SERVER:
+    case global::dralelor.ResHeroLevelUp.ResultCode.INVALID_HERO_SN:
       ProtoWriter.WriteInt32((int) 3, writer);
       break;
-    case global::dralelor.ResHeroLevelUp.ResultCode.ERROR_SESS:
+    case global::dralelor.ResHeroLevelUp.ResultCode.INVALID_RESOURCE_HERO_SN:
       ProtoWriter.WriteInt32((int) 4, writer);
       break;
-    case global::dralelor.ResHeroLevelUp.ResultCode.ERROR_KICK:
+    case global::dralelor.ResHeroLevelUp.ResultCode.CANNOT_USE_RESOURCE_HERO:
       ProtoWriter.WriteInt32((int) 5, writer);
       break;
-    case global::dralelor.ResHeroLevelUp.ResultCode.ERROR_INVALID:
+    case global::dralelor.ResHeroLevelUp.ResultCode.HERO_IS_MAX_LEVEL:
       ProtoWriter.WriteInt32((int) 6, writer);
       break;
-    case global::dralelor.ResHeroLevelUp.ResultCode.MAX_STACK_SHOP_ACT_COST:
+    case global::dralelor.ResHeroLevelUp.ResultCode.NOT_ENOUGH_GOLD:
       ProtoWriter.WriteInt32((int) 7, writer);
       break;
-    case global::dralelor.ResHeroLevelUp.ResultCode.HERO_UP_LV_FAILED:
+    case global::dralelor.ResHeroLevelUp.ResultCode.INVALID_HERO_TYPE:
       ProtoWriter.WriteInt32((int) 8, writer);
       break;
-    case global::dralelor.ResHeroLevelUp.ResultCode.ERROR_FLAG_TAG_INFO:
+    case global::dralelor.ResHeroLevelUp.ResultCode.RESOURCE_HERO_COUNT_OVER:
       ProtoWriter.WriteInt32((int) 9, writer);
       break;
     default:
@@ -53,7 +53,7 @@ public sealed partial class DataSerializer : TypeModel {
     long local_hero_sn = instance.hero_sn;
     // hero_sn and the scalar fields below are written unconditionally, zero included. A
     // default-valued message is therefore never empty on the wire.
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt64(local_hero_sn, writer);
     global::System.Collections.Generic.List<long> localresource_hero_sn = instance.resource_hero_sn;
     // A null list and an empty list both write nothing, so a reader cannot tell them apart.
@@ -62,7 +62,7 @@ public sealed partial class DataSerializer : TypeModel {
       while (en.MoveNext()) {
         // Each element gets its own field-3 header (unpacked). For example, [5, 7] becomes two
         // field-3 entries, not one packed block.
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt64(en.Current, writer);
       }
     }
@@ -84,29 +84,29 @@ public sealed partial class DataSerializer : TypeModel {
       ProtoWriter.EndSubItem(token, writer);
     }
     int local_level = instance.level;
-    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
     ProtoWriter.WriteInt32(local_level, writer);
     int localgainExp = instance.gainExp;
-    ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
     ProtoWriter.WriteInt32(localgainExp, writer);
     int localcurrentExp = instance.currentExp;
-    ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
     ProtoWriter.WriteInt32(localcurrentExp, writer);
     int localspendGold = instance.spendGold;
-    ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
     ProtoWriter.WriteInt32(localspendGold, writer);
     int localcurrentGold = instance.currentGold;
-    ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
     ProtoWriter.WriteInt32(localcurrentGold, writer);
     int localgain_cash = instance.gain_cash;
-    ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
     ProtoWriter.WriteInt32(localgain_cash, writer);
     int localcurrent_cash = instance.current_cash;
-    ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
     ProtoWriter.WriteInt32(localcurrent_cash, writer);
     // Encoded as a varint 0 or 1.
     bool localis_max_level = instance.is_max_level;
-    ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
     ProtoWriter.WriteBoolean(localis_max_level, writer);
     // Extension data goes last, after all known fields.
     ProtoWriter.AppendExtensionData(instance, writer);
@@ -130,31 +130,31 @@ public sealed partial class DataSerializer : TypeModel {
         newresult = global::dralelor.ResHeroLevelUp.ResultCode.OK;
         break;
       case (int) 1:
-        newresult = global::dralelor.ResHeroLevelUp.ResultCode.NOT_FOUND_HERO;
+        newresult = global::dralelor.ResHeroLevelUp.ResultCode.UNKNOWN_ERROR;
         break;
       case (int) 2:
-        newresult = global::dralelor.ResHeroLevelUp.ResultCode.LACK_RESOURCE;
+        newresult = global::dralelor.ResHeroLevelUp.ResultCode.TABLE_DATA_ERROR;
         break;
       case (int) 3:
-        newresult = global::dralelor.ResHeroLevelUp.ResultCode.ERROR_SERVER;
+        newresult = global::dralelor.ResHeroLevelUp.ResultCode.INVALID_HERO_SN;
         break;
       case (int) 4:
-        newresult = global::dralelor.ResHeroLevelUp.ResultCode.ERROR_SESS;
+        newresult = global::dralelor.ResHeroLevelUp.ResultCode.INVALID_RESOURCE_HERO_SN;
         break;
       case (int) 5:
-        newresult = global::dralelor.ResHeroLevelUp.ResultCode.ERROR_KICK;
+        newresult = global::dralelor.ResHeroLevelUp.ResultCode.CANNOT_USE_RESOURCE_HERO;
         break;
       case (int) 6:
-        newresult = global::dralelor.ResHeroLevelUp.ResultCode.ERROR_INVALID;
+        newresult = global::dralelor.ResHeroLevelUp.ResultCode.HERO_IS_MAX_LEVEL;
         break;
       case (int) 7:
-        newresult = global::dralelor.ResHeroLevelUp.ResultCode.MAX_STACK_SHOP_ACT_COST;
+        newresult = global::dralelor.ResHeroLevelUp.ResultCode.NOT_ENOUGH_GOLD;
         break;
       case (int) 8:
-        newresult = global::dralelor.ResHeroLevelUp.ResultCode.HERO_UP_LV_FAILED;
+        newresult = global::dralelor.ResHeroLevelUp.ResultCode.INVALID_HERO_TYPE;
         break;
       case (int) 9:
-        newresult = global::dralelor.ResHeroLevelUp.ResultCode.ERROR_FLAG_TAG_INFO;
+        newresult = global::dralelor.ResHeroLevelUp.ResultCode.RESOURCE_HERO_COUNT_OVER;
         break;
       default:
         // Throws before result is assigned, so the instance is left without this field's value.
@@ -184,7 +184,7 @@ public sealed partial class DataSerializer : TypeModel {
         // Packed form: a single length-prefixed block of back-to-back varints, read until the
         // block is exhausted.
         SubItemToken token_resource_hero_sn = ProtoReader.StartSubItem(reader);
-        while (ProtoReader.HasSubValue(WireType.Varint, reader)) typedresource_hero_sn.Add(reader.ReadInt64());
+        while (ProtoReader.HasSubValue(WireType.Variant, reader)) typedresource_hero_sn.Add(reader.ReadInt64());
         ProtoReader.EndSubItem(token_resource_hero_sn, reader);
       }
       break;
@@ -269,36 +269,36 @@ public sealed partial class DataSerializer : TypeModel {
   /// writer.
   /// </summary>
   static void Write(dralelor.ResHeroLevelUp.ResultCode value, ProtoWriter writer) {
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (value) {
     case global::dralelor.ResHeroLevelUp.ResultCode.OK:
       ProtoWriter.WriteInt32((int) 0, writer);
       break;
-    case global::dralelor.ResHeroLevelUp.ResultCode.NOT_FOUND_HERO:
+    case global::dralelor.ResHeroLevelUp.ResultCode.UNKNOWN_ERROR:
       ProtoWriter.WriteInt32((int) 1, writer);
       break;
-    case global::dralelor.ResHeroLevelUp.ResultCode.LACK_RESOURCE:
+    case global::dralelor.ResHeroLevelUp.ResultCode.TABLE_DATA_ERROR:
       ProtoWriter.WriteInt32((int) 2, writer);
       break;
-    case global::dralelor.ResHeroLevelUp.ResultCode.ERROR_SERVER:
+    case global::dralelor.ResHeroLevelUp.ResultCode.INVALID_HERO_SN:
       ProtoWriter.WriteInt32((int) 3, writer);
       break;
-    case global::dralelor.ResHeroLevelUp.ResultCode.ERROR_SESS:
+    case global::dralelor.ResHeroLevelUp.ResultCode.INVALID_RESOURCE_HERO_SN:
       ProtoWriter.WriteInt32((int) 4, writer);
       break;
-    case global::dralelor.ResHeroLevelUp.ResultCode.ERROR_KICK:
+    case global::dralelor.ResHeroLevelUp.ResultCode.CANNOT_USE_RESOURCE_HERO:
       ProtoWriter.WriteInt32((int) 5, writer);
       break;
-    case global::dralelor.ResHeroLevelUp.ResultCode.ERROR_INVALID:
+    case global::dralelor.ResHeroLevelUp.ResultCode.HERO_IS_MAX_LEVEL:
       ProtoWriter.WriteInt32((int) 6, writer);
       break;
-    case global::dralelor.ResHeroLevelUp.ResultCode.MAX_STACK_SHOP_ACT_COST:
+    case global::dralelor.ResHeroLevelUp.ResultCode.NOT_ENOUGH_GOLD:
       ProtoWriter.WriteInt32((int) 7, writer);
       break;
-    case global::dralelor.ResHeroLevelUp.ResultCode.HERO_UP_LV_FAILED:
+    case global::dralelor.ResHeroLevelUp.ResultCode.INVALID_HERO_TYPE:
       ProtoWriter.WriteInt32((int) 8, writer);
       break;
-    case global::dralelor.ResHeroLevelUp.ResultCode.ERROR_FLAG_TAG_INFO:
+    case global::dralelor.ResHeroLevelUp.ResultCode.RESOURCE_HERO_COUNT_OVER:
       ProtoWriter.WriteInt32((int) 9, writer);
       break;
     default:
@@ -318,31 +318,31 @@ public sealed partial class DataSerializer : TypeModel {
       newresult = global::dralelor.ResHeroLevelUp.ResultCode.OK;
       break;
     case (int) 1:
-      newresult = global::dralelor.ResHeroLevelUp.ResultCode.NOT_FOUND_HERO;
+      newresult = global::dralelor.ResHeroLevelUp.ResultCode.UNKNOWN_ERROR;
       break;
     case (int) 2:
-      newresult = global::dralelor.ResHeroLevelUp.ResultCode.LACK_RESOURCE;
+      newresult = global::dralelor.ResHeroLevelUp.ResultCode.TABLE_DATA_ERROR;
       break;
     case (int) 3:
-      newresult = global::dralelor.ResHeroLevelUp.ResultCode.ERROR_SERVER;
+      newresult = global::dralelor.ResHeroLevelUp.ResultCode.INVALID_HERO_SN;
       break;
     case (int) 4:
-      newresult = global::dralelor.ResHeroLevelUp.ResultCode.ERROR_SESS;
+      newresult = global::dralelor.ResHeroLevelUp.ResultCode.INVALID_RESOURCE_HERO_SN;
       break;
     case (int) 5:
-      newresult = global::dralelor.ResHeroLevelUp.ResultCode.ERROR_KICK;
+      newresult = global::dralelor.ResHeroLevelUp.ResultCode.CANNOT_USE_RESOURCE_HERO;
       break;
     case (int) 6:
-      newresult = global::dralelor.ResHeroLevelUp.ResultCode.ERROR_INVALID;
+      newresult = global::dralelor.ResHeroLevelUp.ResultCode.HERO_IS_MAX_LEVEL;
       break;
     case (int) 7:
-      newresult = global::dralelor.ResHeroLevelUp.ResultCode.MAX_STACK_SHOP_ACT_COST;
+      newresult = global::dralelor.ResHeroLevelUp.ResultCode.NOT_ENOUGH_GOLD;
       break;
     case (int) 8:
-      newresult = global::dralelor.ResHeroLevelUp.ResultCode.HERO_UP_LV_FAILED;
+      newresult = global::dralelor.ResHeroLevelUp.ResultCode.INVALID_HERO_TYPE;
       break;
     case (int) 9:
-      newresult = global::dralelor.ResHeroLevelUp.ResultCode.ERROR_FLAG_TAG_INFO;
+      newresult = global::dralelor.ResHeroLevelUp.ResultCode.RESOURCE_HERO_COUNT_OVER;
       break;
     default:
       reader.ThrowEnumException(typeof (global::dralelor.ResHeroLevelUp.ResultCode), wireresult);
@@ -357,19 +357,19 @@ public sealed partial class DataSerializer : TypeModel {
   static void Write(dralelor.ResHeroLevelUpGroup instance, ProtoWriter writer) {
     if ((object) instance.GetType() != (object) typeof (dralelor.ResHeroLevelUpGroup)) ThrowUnexpectedSubtype(typeof (dralelor.ResHeroLevelUpGroup), instance.GetType());
     dralelor.ResHeroLevelUpGroup.ResultCode local_result = instance.result;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     // Only four codes are valid for the group response; anything else throws.
     switch (local_result) {
     case global::dralelor.ResHeroLevelUpGroup.ResultCode.OK:
       ProtoWriter.WriteInt32((int) 0, writer);
       break;
-    case global::dralelor.ResHeroLevelUpGroup.ResultCode.NOT_FOUND_HERO:
+    case global::dralelor.ResHeroLevelUpGroup.ResultCode.UNKNOWN_ERROR:
       ProtoWriter.WriteInt32((int) 1, writer);
       break;
-    case global::dralelor.ResHeroLevelUpGroup.ResultCode.LACK_RESOURCE:
+    case global::dralelor.ResHeroLevelUpGroup.ResultCode.TABLE_DATA_ERROR:
       ProtoWriter.WriteInt32((int) 2, writer);
       break;
-    case global::dralelor.ResHeroLevelUpGroup.ResultCode.HERO_UP_LV_FAILED:
+    case global::dralelor.ResHeroLevelUpGroup.ResultCode.PARTY_NOT_FOUND:
       ProtoWriter.WriteInt32((int) 3, writer);
       break;
     default:
@@ -402,13 +402,13 @@ public sealed partial class DataSerializer : TypeModel {
         newresult = global::dralelor.ResHeroLevelUpGroup.ResultCode.OK;
         break;
       case (int) 1:
-        newresult = global::dralelor.ResHeroLevelUpGroup.ResultCode.NOT_FOUND_HERO;
+        newresult = global::dralelor.ResHeroLevelUpGroup.ResultCode.UNKNOWN_ERROR;
         break;
       case (int) 2:
-        newresult = global::dralelor.ResHeroLevelUpGroup.ResultCode.LACK_RESOURCE;
+        newresult = global::dralelor.ResHeroLevelUpGroup.ResultCode.TABLE_DATA_ERROR;
         break;
       case (int) 3:
-        newresult = global::dralelor.ResHeroLevelUpGroup.ResultCode.HERO_UP_LV_FAILED;
+        newresult = global::dralelor.ResHeroLevelUpGroup.ResultCode.PARTY_NOT_FOUND;
         break;
       default:
         reader.ThrowEnumException(typeof (global::dralelor.ResHeroLevelUpGroup.ResultCode), wireresult);
@@ -447,18 +447,18 @@ public sealed partial class DataSerializer : TypeModel {
   /// Mirrors the inline result switch in the group writer; both must list the same four codes.
   /// </summary>
   static void Write(dralelor.ResHeroLevelUpGroup.ResultCode value, ProtoWriter writer) {
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (value) {
     case global::dralelor.ResHeroLevelUpGroup.ResultCode.OK:
       ProtoWriter.WriteInt32((int) 0, writer);
       break;
-    case global::dralelor.ResHeroLevelUpGroup.ResultCode.NOT_FOUND_HERO:
+    case global::dralelor.ResHeroLevelUpGroup.ResultCode.UNKNOWN_ERROR:
       ProtoWriter.WriteInt32((int) 1, writer);
       break;
-    case global::dralelor.ResHeroLevelUpGroup.ResultCode.LACK_RESOURCE:
+    case global::dralelor.ResHeroLevelUpGroup.ResultCode.TABLE_DATA_ERROR:
       ProtoWriter.WriteInt32((int) 2, writer);
       break;
-    case global::dralelor.ResHeroLevelUpGroup.ResultCode.HERO_UP_LV_FAILED:
+    case global::dralelor.ResHeroLevelUpGroup.ResultCode.PARTY_NOT_FOUND:
       ProtoWriter.WriteInt32((int) 3, writer);
       break;
     default:
@@ -477,13 +477,13 @@ public sealed partial class DataSerializer : TypeModel {
       newresult = global::dralelor.ResHeroLevelUpGroup.ResultCode.OK;
       break;
     case (int) 1:
-      newresult = global::dralelor.ResHeroLevelUpGroup.ResultCode.NOT_FOUND_HERO;
+      newresult = global::dralelor.ResHeroLevelUpGroup.ResultCode.UNKNOWN_ERROR;
       break;
     case (int) 2:
-      newresult = global::dralelor.ResHeroLevelUpGroup.ResultCode.LACK_RESOURCE;
+      newresult = global::dralelor.ResHeroLevelUpGroup.ResultCode.TABLE_DATA_ERROR;
       break;
     case (int) 3:
-      newresult = global::dralelor.ResHeroLevelUpGroup.ResultCode.HERO_UP_LV_FAILED;
+      newresult = global::dralelor.ResHeroLevelUpGroup.ResultCode.PARTY_NOT_FOUND;
       break;
     default:
       reader.ThrowEnumException(typeof (global::dralelor.ResHeroLevelUpGroup.ResultCode), wireresult);
@@ -497,7 +497,7 @@ public sealed partial class DataSerializer : TypeModel {
   static void Write(dralelor.ResHeroList instance, ProtoWriter writer) {
     if ((object) instance.GetType() != (object) typeof (dralelor.ResHeroList)) ThrowUnexpectedSubtype(typeof (dralelor.ResHeroList), instance.GetType());
     dralelor.ResHeroList.ResultCode local_result = instance.result;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     // ResHeroList uses a third table. ERROR_FLAG_TAG_INFO is 2 here but 9 in ResHeroLevelUp.
     switch (local_result) {
     case global::dralelor.ResHeroList.ResultCode.OK:
@@ -526,7 +526,7 @@ public sealed partial class DataSerializer : TypeModel {
     }
     // server_time is always written, including 0, as a signed 64-bit varint.
     long localserver_time = instance.server_time;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt64(localserver_time, writer);
     ProtoWriter.AppendExtensionData(instance, writer);
   }
@@ -588,7 +588,7 @@ public sealed partial class DataSerializer : TypeModel {
   /// Must stay in step with the inline switch in the ResHeroList writer.
   /// </summary>
   static void Write(dralelor.ResHeroList.ResultCode value, ProtoWriter writer) {
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (value) {
     case global::dralelor.ResHeroList.ResultCode.OK:
       ProtoWriter.WriteInt32((int) 0, writer);

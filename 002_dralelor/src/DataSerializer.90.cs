@@ -507,16 +507,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj)
         {
-            case dralelor.ResHeroOut.ResultCode._UNKNOWNRESULTCODE:
+            case dralelor.ResHeroOut.ResultCode.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.ResHeroOut.ResultCode.SUCCESS:
+            case dralelor.ResHeroOut.ResultCode.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.ResHeroOut.ResultCode.NOT_FOUND:
+            case dralelor.ResHeroOut.ResultCode.TABLE_DATA_ERROR:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case dralelor.ResHeroOut.ResultCode.NOT_GAIN:
+            case dralelor.ResHeroOut.ResultCode.INVALID_HERO_SN:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
             // Any other value throws instead of being sent as a raw number the reader would
@@ -535,10 +535,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         int value = reader.ReadInt32();
         switch (value)
         {
-            case 0: return ResHeroOut.ResultCode._UNKNOWNRESULTCODE;
-            case 1: return ResHeroOut.ResultCode.SUCCESS;
-            case 2: return ResHeroOut.ResultCode.NOT_FOUND;
-            case 3: return ResHeroOut.ResultCode.NOT_GAIN;
+            case 0: return ResHeroOut.ResultCode.OK;
+            case 1: return ResHeroOut.ResultCode.UNKNOWN_ERROR;
+            case 2: return ResHeroOut.ResultCode.TABLE_DATA_ERROR;
+            case 3: return ResHeroOut.ResultCode.INVALID_HERO_SN;
             default:
                 reader.ThrowEnumException(typeof(ResHeroOut.ResultCode), value);
                 // This return only satisfies the compiler after the throwing call.
@@ -559,16 +559,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // helper, so any new code value must be added in both places and in the readers.
         switch (obj.result)
         {
-            case dralelor.ResHeroOutGroup.ResultCode._UNKNOWNRESULTCODE:
+            case dralelor.ResHeroOutGroup.ResultCode.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dralelor.ResHeroOutGroup.ResultCode.SUCCESS:
+            case dralelor.ResHeroOutGroup.ResultCode.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case dralelor.ResHeroOutGroup.ResultCode.NOT_FOUND:
+            case dralelor.ResHeroOutGroup.ResultCode.TABLE_DATA_ERROR:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case dralelor.ResHeroOutGroup.ResultCode.NOT_GAIN:
+            case dralelor.ResHeroOutGroup.ResultCode.INVALID_HERO_SN:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
             // An enum value outside the four listed codes throws instead of being sent as a bare

@@ -27,16 +27,16 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             switch (resultValue)
             {
               case 0:
-                result = global::dralelor.ResHeroOutGroup.ResultCode.SUCCEED;
+                result = global::dralelor.ResHeroOutGroup.ResultCode.OK;
                 break;
               case 1:
-                result = global::dralelor.ResHeroOutGroup.ResultCode.NOT_ENOUGH_GOLD;
+                result = global::dralelor.ResHeroOutGroup.ResultCode.UNKNOWN_ERROR;
                 break;
               case 2:
-                result = global::dralelor.ResHeroOutGroup.ResultCode.NOT_ENOUGH_HEROSLOT;
+                result = global::dralelor.ResHeroOutGroup.ResultCode.TABLE_DATA_ERROR;
                 break;
               case 3:
-                result = global::dralelor.ResHeroOutGroup.ResultCode.YOU_GOT_THIS_HERO_ALREADY;
+                result = global::dralelor.ResHeroOutGroup.ResultCode.INVALID_HERO_SN;
                 break;
               default:
                 reader.ThrowEnumException(typeof (global::dralelor.ResHeroOutGroup.ResultCode), resultValue);
@@ -305,16 +305,16 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value)
       {
-        case global::dralelor.ResHeroOutGroup.ResultCode.SUCCEED:
+        case global::dralelor.ResHeroOutGroup.ResultCode.OK:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
-        case global::dralelor.ResHeroOutGroup.ResultCode.NOT_ENOUGH_GOLD:
+        case global::dralelor.ResHeroOutGroup.ResultCode.UNKNOWN_ERROR:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::dralelor.ResHeroOutGroup.ResultCode.NOT_ENOUGH_HEROSLOT:
+        case global::dralelor.ResHeroOutGroup.ResultCode.TABLE_DATA_ERROR:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case global::dralelor.ResHeroOutGroup.ResultCode.YOU_GOT_THIS_HERO_ALREADY:
+        case global::dralelor.ResHeroOutGroup.ResultCode.INVALID_HERO_SN:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -334,16 +334,16 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
       switch (rawValue)
       {
         case 0:
-          result = global::dralelor.ResHeroOutGroup.ResultCode.SUCCEED;
+          result = global::dralelor.ResHeroOutGroup.ResultCode.OK;
           break;
         case 1:
-          result = global::dralelor.ResHeroOutGroup.ResultCode.NOT_ENOUGH_GOLD;
+          result = global::dralelor.ResHeroOutGroup.ResultCode.UNKNOWN_ERROR;
           break;
         case 2:
-          result = global::dralelor.ResHeroOutGroup.ResultCode.NOT_ENOUGH_HEROSLOT;
+          result = global::dralelor.ResHeroOutGroup.ResultCode.TABLE_DATA_ERROR;
           break;
         case 3:
-          result = global::dralelor.ResHeroOutGroup.ResultCode.YOU_GOT_THIS_HERO_ALREADY;
+          result = global::dralelor.ResHeroOutGroup.ResultCode.INVALID_HERO_SN;
           break;
         default:
           reader.ThrowEnumException(typeof (global::dralelor.ResHeroOutGroup.ResultCode), rawValue);
@@ -368,28 +368,28 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
       // same numbers as ResHeroOutGroup, but they belong to a separate enum.
       switch (result)
       {
-        case global::dralelor.ResHeroWakeUp.ResultCode.SUCCEED:
+        case global::dralelor.ResHeroWakeUp.ResultCode.OK:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
-        case global::dralelor.ResHeroWakeUp.ResultCode.NOT_ENOUGH_GOLD:
+        case global::dralelor.ResHeroWakeUp.ResultCode.UNKNOWN_ERROR:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::dralelor.ResHeroWakeUp.ResultCode.NOT_ENOUGH_HEROSLOT:
+        case global::dralelor.ResHeroWakeUp.ResultCode.TABLE_DATA_ERROR:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case global::dralelor.ResHeroWakeUp.ResultCode.YOU_GOT_THIS_HERO_ALREADY:
+        case global::dralelor.ResHeroWakeUp.ResultCode.REQUIRE_MAX_LEVEL:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case global::dralelor.ResHeroWakeUp.ResultCode.THIS_HERO_NON_EXIST:
+        case global::dralelor.ResHeroWakeUp.ResultCode.NOT_ENOUGH_GOLD:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
-        case global::dralelor.ResHeroWakeUp.ResultCode.THIS_HERO_IS_IN_QUEST:
+        case global::dralelor.ResHeroWakeUp.ResultCode.INVALID_HERO:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           break;
-        case global::dralelor.ResHeroWakeUp.ResultCode.THIS_HERO_HAS_MAX_LEVEL:
+        case global::dralelor.ResHeroWakeUp.ResultCode.INVALID_MATERIAL_HERO:
           global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
           break;
-        case global::dralelor.ResHeroWakeUp.ResultCode.THIS_HERO_CANNOT_WAKEUP:
+        case global::dralelor.ResHeroWakeUp.ResultCode.ALREADY_MAX_WAKE_UP:
           global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
           break;
         default:
@@ -435,28 +435,28 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             switch (resultValue)
             {
               case 0:
-                result = global::dralelor.ResHeroWakeUp.ResultCode.SUCCEED;
+                result = global::dralelor.ResHeroWakeUp.ResultCode.OK;
                 break;
               case 1:
-                result = global::dralelor.ResHeroWakeUp.ResultCode.NOT_ENOUGH_GOLD;
+                result = global::dralelor.ResHeroWakeUp.ResultCode.UNKNOWN_ERROR;
                 break;
               case 2:
-                result = global::dralelor.ResHeroWakeUp.ResultCode.NOT_ENOUGH_HEROSLOT;
+                result = global::dralelor.ResHeroWakeUp.ResultCode.TABLE_DATA_ERROR;
                 break;
               case 3:
-                result = global::dralelor.ResHeroWakeUp.ResultCode.YOU_GOT_THIS_HERO_ALREADY;
+                result = global::dralelor.ResHeroWakeUp.ResultCode.REQUIRE_MAX_LEVEL;
                 break;
               case 4:
-                result = global::dralelor.ResHeroWakeUp.ResultCode.THIS_HERO_NON_EXIST;
+                result = global::dralelor.ResHeroWakeUp.ResultCode.NOT_ENOUGH_GOLD;
                 break;
               case 5:
-                result = global::dralelor.ResHeroWakeUp.ResultCode.THIS_HERO_IS_IN_QUEST;
+                result = global::dralelor.ResHeroWakeUp.ResultCode.INVALID_HERO;
                 break;
               case 6:
-                result = global::dralelor.ResHeroWakeUp.ResultCode.THIS_HERO_HAS_MAX_LEVEL;
+                result = global::dralelor.ResHeroWakeUp.ResultCode.INVALID_MATERIAL_HERO;
                 break;
               case 7:
-                result = global::dralelor.ResHeroWakeUp.ResultCode.THIS_HERO_CANNOT_WAKEUP;
+                result = global::dralelor.ResHeroWakeUp.ResultCode.ALREADY_MAX_WAKE_UP;
                 break;
               default:
                 reader.ThrowEnumException(typeof (global::dralelor.ResHeroWakeUp.ResultCode), resultValue);
@@ -504,28 +504,28 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value)
       {
-        case global::dralelor.ResHeroWakeUp.ResultCode.SUCCEED:
+        case global::dralelor.ResHeroWakeUp.ResultCode.OK:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
-        case global::dralelor.ResHeroWakeUp.ResultCode.NOT_ENOUGH_GOLD:
+        case global::dralelor.ResHeroWakeUp.ResultCode.UNKNOWN_ERROR:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::dralelor.ResHeroWakeUp.ResultCode.NOT_ENOUGH_HEROSLOT:
+        case global::dralelor.ResHeroWakeUp.ResultCode.TABLE_DATA_ERROR:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case global::dralelor.ResHeroWakeUp.ResultCode.YOU_GOT_THIS_HERO_ALREADY:
+        case global::dralelor.ResHeroWakeUp.ResultCode.REQUIRE_MAX_LEVEL:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case global::dralelor.ResHeroWakeUp.ResultCode.THIS_HERO_NON_EXIST:
+        case global::dralelor.ResHeroWakeUp.ResultCode.NOT_ENOUGH_GOLD:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
-        case global::dralelor.ResHeroWakeUp.ResultCode.THIS_HERO_IS_IN_QUEST:
+        case global::dralelor.ResHeroWakeUp.ResultCode.INVALID_HERO:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           break;
-        case global::dralelor.ResHeroWakeUp.ResultCode.THIS_HERO_HAS_MAX_LEVEL:
+        case global::dralelor.ResHeroWakeUp.ResultCode.INVALID_MATERIAL_HERO:
           global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
           break;
-        case global::dralelor.ResHeroWakeUp.ResultCode.THIS_HERO_CANNOT_WAKEUP:
+        case global::dralelor.ResHeroWakeUp.ResultCode.ALREADY_MAX_WAKE_UP:
           global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
           break;
         default:
@@ -545,28 +545,28 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
       switch (rawValue)
       {
         case 0:
-          result = global::dralelor.ResHeroWakeUp.ResultCode.SUCCEED;
+          result = global::dralelor.ResHeroWakeUp.ResultCode.OK;
           break;
         case 1:
-          result = global::dralelor.ResHeroWakeUp.ResultCode.NOT_ENOUGH_GOLD;
+          result = global::dralelor.ResHeroWakeUp.ResultCode.UNKNOWN_ERROR;
           break;
         case 2:
-          result = global::dralelor.ResHeroWakeUp.ResultCode.NOT_ENOUGH_HEROSLOT;
+          result = global::dralelor.ResHeroWakeUp.ResultCode.TABLE_DATA_ERROR;
           break;
         case 3:
-          result = global::dralelor.ResHeroWakeUp.ResultCode.YOU_GOT_THIS_HERO_ALREADY;
+          result = global::dralelor.ResHeroWakeUp.ResultCode.REQUIRE_MAX_LEVEL;
           break;
         case 4:
-          result = global::dralelor.ResHeroWakeUp.ResultCode.THIS_HERO_NON_EXIST;
+          result = global::dralelor.ResHeroWakeUp.ResultCode.NOT_ENOUGH_GOLD;
           break;
         case 5:
-          result = global::dralelor.ResHeroWakeUp.ResultCode.THIS_HERO_IS_IN_QUEST;
+          result = global::dralelor.ResHeroWakeUp.ResultCode.INVALID_HERO;
           break;
         case 6:
-          result = global::dralelor.ResHeroWakeUp.ResultCode.THIS_HERO_HAS_MAX_LEVEL;
+          result = global::dralelor.ResHeroWakeUp.ResultCode.INVALID_MATERIAL_HERO;
           break;
         case 7:
-          result = global::dralelor.ResHeroWakeUp.ResultCode.THIS_HERO_CANNOT_WAKEUP;
+          result = global::dralelor.ResHeroWakeUp.ResultCode.ALREADY_MAX_WAKE_UP;
           break;
         default:
           reader.ThrowEnumException(typeof (global::dralelor.ResHeroWakeUp.ResultCode), rawValue);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class DataSerializer : TypeModel
+public sealed partial class DataSerializer : TypeModel
 {
     /// <summary>
     /// Reads an inventory-use response: field 1 is the result code, 2 the hero, 3 the repeated used
@@ -756,19 +756,19 @@ public sealed class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (result)
         {
-            case dralelor.ResItemEquip.ResultCode.EN_ITEM_EQUIP_SUCC:
+            case dralelor.ResItemEquip.ResultCode.OK:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case dralelor.ResItemEquip.ResultCode.EN_ITEM_EQUIP_ERROR:
+            case dralelor.ResItemEquip.ResultCode.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case dralelor.ResItemEquip.ResultCode.EN_ITEM_EQUIP_ITEM_NOT_FOUND:
+            case dralelor.ResItemEquip.ResultCode.TABLE_DATA_ERROR:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case dralelor.ResItemEquip.ResultCode.EN_ITEM_EQUIP_INVALID_ITEM_TYPE:
+            case dralelor.ResItemEquip.ResultCode.INVALID_ITEM_SN:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case dralelor.ResItemEquip.ResultCode.EN_ITEM_EQUIP_INVALID_SLOT:
+            case dralelor.ResItemEquip.ResultCode.INVALID_ITEM_SLOT:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
             default:
@@ -781,25 +781,25 @@ public sealed class DataSerializer : TypeModel
         // must use the same order or an item lands in the wrong slot.
         switch (slot)
         {
-            case dralelor.eEquipSlot.EN_EQUIP_SLOT_WEAPON:
+            case dralelor.eEquipSlot.EQUIP_SLOT_NONE:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case dralelor.eEquipSlot.EN_EQUIP_SLOT_ARMOR:
+            case dralelor.eEquipSlot.EQUIP_SLOT_RELIC:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case dralelor.eEquipSlot.EN_EQUIP_SLOT_ACCESSORY_1:
+            case dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING1:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case dralelor.eEquipSlot.EN_EQUIP_SLOT_ACCESSORY_2:
+            case dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING2:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case dralelor.eEquipSlot.EN_EQUIP_SLOT_BEAD_1:
+            case dralelor.eEquipSlot.EQUIP_SLOT_RING1:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
-            case dralelor.eEquipSlot.EN_EQUIP_SLOT_BEAD_2:
+            case dralelor.eEquipSlot.EQUIP_SLOT_RING2:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
-            case dralelor.eEquipSlot.EN_EQUIP_SLOT_BEAD_3:
+            case dralelor.eEquipSlot.EQUIP_SLOT_END:
                 ProtoWriter.WriteInt32(6, dest);
                 break;
             default:

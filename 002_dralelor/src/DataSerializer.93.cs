@@ -40,27 +40,27 @@ public sealed partial class DataSerializer : TypeModel
                         {
                             case 0:
                                 {
-                                    resultCode = ResItemEquip.ResultCode.SUCCESS;
+                                    resultCode = ResItemEquip.ResultCode.OK;
                                     break;
                                 }
                             case 1:
                                 {
-                                    resultCode = ResItemEquip.ResultCode.NOT_EXIST_HERO_SN;
+                                    resultCode = ResItemEquip.ResultCode.UNKNOWN_ERROR;
                                     break;
                                 }
                             case 2:
                                 {
-                                    resultCode = ResItemEquip.ResultCode.NOT_EXIST_ITEM_SN;
+                                    resultCode = ResItemEquip.ResultCode.TABLE_DATA_ERROR;
                                     break;
                                 }
                             case 3:
                                 {
-                                    resultCode = ResItemEquip.ResultCode.INVALID_WORLD_SLOT;
+                                    resultCode = ResItemEquip.ResultCode.INVALID_ITEM_SN;
                                     break;
                                 }
                             case 4:
                                 {
-                                    resultCode = ResItemEquip.ResultCode.INVALID_WAIT_SLOT;
+                                    resultCode = ResItemEquip.ResultCode.INVALID_ITEM_SLOT;
                                     break;
                                 }
                             default:
@@ -87,37 +87,37 @@ public sealed partial class DataSerializer : TypeModel
                         {
                             case 0:
                                 {
-                                    slot = eEquipSlot.SLOT_WEAPON;
+                                    slot = eEquipSlot.EQUIP_SLOT_NONE;
                                     break;
                                 }
                             case 1:
                                 {
-                                    slot = eEquipSlot.SLOT_HEAD;
+                                    slot = eEquipSlot.EQUIP_SLOT_RELIC;
                                     break;
                                 }
                             case 2:
                                 {
-                                    slot = eEquipSlot.SLOT_RING;
+                                    slot = eEquipSlot.EQUIP_SLOT_EAR_RING1;
                                     break;
                                 }
                             case 3:
                                 {
-                                    slot = eEquipSlot.SLOT_ARMOUR;
+                                    slot = eEquipSlot.EQUIP_SLOT_EAR_RING2;
                                     break;
                                 }
                             case 4:
                                 {
-                                    slot = eEquipSlot.SLOT_MANTEL;
+                                    slot = eEquipSlot.EQUIP_SLOT_RING1;
                                     break;
                                 }
                             case 5:
                                 {
-                                    slot = eEquipSlot.SLOT_GLOVE;
+                                    slot = eEquipSlot.EQUIP_SLOT_RING2;
                                     break;
                                 }
                             case 6:
                                 {
-                                    slot = eEquipSlot.SLOT_BOOTS;
+                                    slot = eEquipSlot.EQUIP_SLOT_END;
                                     break;
                                 }
                             default:
@@ -208,27 +208,27 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case ResItemEquip.ResultCode.SUCCESS:
+            case ResItemEquip.ResultCode.OK:
                 {
                     ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
-            case ResItemEquip.ResultCode.NOT_EXIST_HERO_SN:
+            case ResItemEquip.ResultCode.UNKNOWN_ERROR:
                 {
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-            case ResItemEquip.ResultCode.NOT_EXIST_ITEM_SN:
+            case ResItemEquip.ResultCode.TABLE_DATA_ERROR:
                 {
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-            case ResItemEquip.ResultCode.INVALID_WORLD_SLOT:
+            case ResItemEquip.ResultCode.INVALID_ITEM_SN:
                 {
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
-            case ResItemEquip.ResultCode.INVALID_WAIT_SLOT:
+            case ResItemEquip.ResultCode.INVALID_ITEM_SLOT:
                 {
                     ProtoWriter.WriteInt32(4, writer);
                     break;
@@ -254,23 +254,23 @@ public sealed partial class DataSerializer : TypeModel
         {
             case 0:
                 {
-                    return ResItemEquip.ResultCode.SUCCESS;
+                    return ResItemEquip.ResultCode.OK;
                 }
             case 1:
                 {
-                    return ResItemEquip.ResultCode.NOT_EXIST_HERO_SN;
+                    return ResItemEquip.ResultCode.UNKNOWN_ERROR;
                 }
             case 2:
                 {
-                    return ResItemEquip.ResultCode.NOT_EXIST_ITEM_SN;
+                    return ResItemEquip.ResultCode.TABLE_DATA_ERROR;
                 }
             case 3:
                 {
-                    return ResItemEquip.ResultCode.INVALID_WORLD_SLOT;
+                    return ResItemEquip.ResultCode.INVALID_ITEM_SN;
                 }
             case 4:
                 {
-                    return ResItemEquip.ResultCode.INVALID_WAIT_SLOT;
+                    return ResItemEquip.ResultCode.INVALID_ITEM_SLOT;
                 }
         }
         // protobuf-net throws here for unmapped numbers, so the return below is not reached in
@@ -295,42 +295,42 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (resultCode)
         {
-            case ResItemForward.ResultCode.SUCCESS:
+            case ResItemForward.ResultCode.OK:
                 {
                     ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
-            case ResItemForward.ResultCode.INVALID_HERO_SN_FROM:
+            case ResItemForward.ResultCode.UNKNOWN_ERROR:
                 {
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-            case ResItemForward.ResultCode.INVALID_HERO_SN_TO:
+            case ResItemForward.ResultCode.TABLE_DATA_ERROR:
                 {
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-            case ResItemForward.ResultCode.INVALID_WORLD_SLOT:
+            case ResItemForward.ResultCode.NOT_ENOUGH_CASH:
                 {
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
-            case ResItemForward.ResultCode.INVALID_WAIT_SLOT:
+            case ResItemForward.ResultCode.EMPTY_SLOT:
                 {
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 }
-            case ResItemForward.ResultCode.NOT_EXIST_FROM_EQUIP:
+            case ResItemForward.ResultCode.INVALID_SOURCE_HERO:
                 {
                     ProtoWriter.WriteInt32(5, writer);
                     break;
                 }
-            case ResItemForward.ResultCode.INVALID_FORWARD_CASH:
+            case ResItemForward.ResultCode.INVALID_TARGET_HERO:
                 {
                     ProtoWriter.WriteInt32(6, writer);
                     break;
                 }
-            case ResItemForward.ResultCode.INVALID_FORWARD_EQUIP:
+            case ResItemForward.ResultCode.NOT_ENOUGH_GOLD:
                 {
                     ProtoWriter.WriteInt32(7, writer);
                     break;
@@ -354,37 +354,37 @@ public sealed partial class DataSerializer : TypeModel
         // and the target slot (field 6).
         switch (slot)
         {
-            case eEquipSlot.SLOT_WEAPON:
+            case eEquipSlot.EQUIP_SLOT_NONE:
                 {
                     ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
-            case eEquipSlot.SLOT_HEAD:
+            case eEquipSlot.EQUIP_SLOT_RELIC:
                 {
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-            case eEquipSlot.SLOT_RING:
+            case eEquipSlot.EQUIP_SLOT_EAR_RING1:
                 {
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-            case eEquipSlot.SLOT_ARMOUR:
+            case eEquipSlot.EQUIP_SLOT_EAR_RING2:
                 {
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
-            case eEquipSlot.SLOT_MANTEL:
+            case eEquipSlot.EQUIP_SLOT_RING1:
                 {
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 }
-            case eEquipSlot.SLOT_GLOVE:
+            case eEquipSlot.EQUIP_SLOT_RING2:
                 {
                     ProtoWriter.WriteInt32(5, writer);
                     break;
                 }
-            case eEquipSlot.SLOT_BOOTS:
+            case eEquipSlot.EQUIP_SLOT_END:
                 {
                     ProtoWriter.WriteInt32(6, writer);
                     break;
@@ -407,37 +407,37 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         switch (targetSlot)
         {
-            case eEquipSlot.SLOT_WEAPON:
+            case eEquipSlot.EQUIP_SLOT_NONE:
                 {
                     ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
-            case eEquipSlot.SLOT_HEAD:
+            case eEquipSlot.EQUIP_SLOT_RELIC:
                 {
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-            case eEquipSlot.SLOT_RING:
+            case eEquipSlot.EQUIP_SLOT_EAR_RING1:
                 {
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-            case eEquipSlot.SLOT_ARMOUR:
+            case eEquipSlot.EQUIP_SLOT_EAR_RING2:
                 {
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
-            case eEquipSlot.SLOT_MANTEL:
+            case eEquipSlot.EQUIP_SLOT_RING1:
                 {
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 }
-            case eEquipSlot.SLOT_GLOVE:
+            case eEquipSlot.EQUIP_SLOT_RING2:
                 {
                     ProtoWriter.WriteInt32(5, writer);
                     break;
                 }
-            case eEquipSlot.SLOT_BOOTS:
+            case eEquipSlot.EQUIP_SLOT_END:
                 {
                     ProtoWriter.WriteInt32(6, writer);
                     break;
@@ -485,42 +485,42 @@ public sealed partial class DataSerializer : TypeModel
                         {
                             case 0:
                                 {
-                                    resultCode = ResItemForward.ResultCode.SUCCESS;
+                                    resultCode = ResItemForward.ResultCode.OK;
                                     break;
                                 }
                             case 1:
                                 {
-                                    resultCode = ResItemForward.ResultCode.INVALID_HERO_SN_FROM;
+                                    resultCode = ResItemForward.ResultCode.UNKNOWN_ERROR;
                                     break;
                                 }
                             case 2:
                                 {
-                                    resultCode = ResItemForward.ResultCode.INVALID_HERO_SN_TO;
+                                    resultCode = ResItemForward.ResultCode.TABLE_DATA_ERROR;
                                     break;
                                 }
                             case 3:
                                 {
-                                    resultCode = ResItemForward.ResultCode.INVALID_WORLD_SLOT;
+                                    resultCode = ResItemForward.ResultCode.NOT_ENOUGH_CASH;
                                     break;
                                 }
                             case 4:
                                 {
-                                    resultCode = ResItemForward.ResultCode.INVALID_WAIT_SLOT;
+                                    resultCode = ResItemForward.ResultCode.EMPTY_SLOT;
                                     break;
                                 }
                             case 5:
                                 {
-                                    resultCode = ResItemForward.ResultCode.NOT_EXIST_FROM_EQUIP;
+                                    resultCode = ResItemForward.ResultCode.INVALID_SOURCE_HERO;
                                     break;
                                 }
                             case 6:
                                 {
-                                    resultCode = ResItemForward.ResultCode.INVALID_FORWARD_CASH;
+                                    resultCode = ResItemForward.ResultCode.INVALID_TARGET_HERO;
                                     break;
                                 }
                             case 7:
                                 {
-                                    resultCode = ResItemForward.ResultCode.INVALID_FORWARD_EQUIP;
+                                    resultCode = ResItemForward.ResultCode.NOT_ENOUGH_GOLD;
                                     break;
                                 }
                             default:
@@ -558,37 +558,37 @@ public sealed partial class DataSerializer : TypeModel
                         {
                             case 0:
                                 {
-                                    slot = eEquipSlot.SLOT_WEAPON;
+                                    slot = eEquipSlot.EQUIP_SLOT_NONE;
                                     break;
                                 }
                             case 1:
                                 {
-                                    slot = eEquipSlot.SLOT_HEAD;
+                                    slot = eEquipSlot.EQUIP_SLOT_RELIC;
                                     break;
                                 }
                             case 2:
                                 {
-                                    slot = eEquipSlot.SLOT_RING;
+                                    slot = eEquipSlot.EQUIP_SLOT_EAR_RING1;
                                     break;
                                 }
                             case 3:
                                 {
-                                    slot = eEquipSlot.SLOT_ARMOUR;
+                                    slot = eEquipSlot.EQUIP_SLOT_EAR_RING2;
                                     break;
                                 }
                             case 4:
                                 {
-                                    slot = eEquipSlot.SLOT_MANTEL;
+                                    slot = eEquipSlot.EQUIP_SLOT_RING1;
                                     break;
                                 }
                             case 5:
                                 {
-                                    slot = eEquipSlot.SLOT_GLOVE;
+                                    slot = eEquipSlot.EQUIP_SLOT_RING2;
                                     break;
                                 }
                             case 6:
                                 {
-                                    slot = eEquipSlot.SLOT_BOOTS;
+                                    slot = eEquipSlot.EQUIP_SLOT_END;
                                     break;
                                 }
                             default:
@@ -637,37 +637,37 @@ public sealed partial class DataSerializer : TypeModel
                         {
                             case 0:
                                 {
-                                    slot = eEquipSlot.SLOT_WEAPON;
+                                    slot = eEquipSlot.EQUIP_SLOT_NONE;
                                     break;
                                 }
                             case 1:
                                 {
-                                    slot = eEquipSlot.SLOT_HEAD;
+                                    slot = eEquipSlot.EQUIP_SLOT_RELIC;
                                     break;
                                 }
                             case 2:
                                 {
-                                    slot = eEquipSlot.SLOT_RING;
+                                    slot = eEquipSlot.EQUIP_SLOT_EAR_RING1;
                                     break;
                                 }
                             case 3:
                                 {
-                                    slot = eEquipSlot.SLOT_ARMOUR;
+                                    slot = eEquipSlot.EQUIP_SLOT_EAR_RING2;
                                     break;
                                 }
                             case 4:
                                 {
-                                    slot = eEquipSlot.SLOT_MANTEL;
+                                    slot = eEquipSlot.EQUIP_SLOT_RING1;
                                     break;
                                 }
                             case 5:
                                 {
-                                    slot = eEquipSlot.SLOT_GLOVE;
+                                    slot = eEquipSlot.EQUIP_SLOT_RING2;
                                     break;
                                 }
                             case 6:
                                 {
-                                    slot = eEquipSlot.SLOT_BOOTS;
+                                    slot = eEquipSlot.EQUIP_SLOT_END;
                                     break;
                                 }
                             default:
@@ -726,42 +726,42 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case ResItemForward.ResultCode.SUCCESS:
+            case ResItemForward.ResultCode.OK:
                 {
                     ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
-            case ResItemForward.ResultCode.INVALID_HERO_SN_FROM:
+            case ResItemForward.ResultCode.UNKNOWN_ERROR:
                 {
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-            case ResItemForward.ResultCode.INVALID_HERO_SN_TO:
+            case ResItemForward.ResultCode.TABLE_DATA_ERROR:
                 {
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-            case ResItemForward.ResultCode.INVALID_WORLD_SLOT:
+            case ResItemForward.ResultCode.NOT_ENOUGH_CASH:
                 {
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
-            case ResItemForward.ResultCode.INVALID_WAIT_SLOT:
+            case ResItemForward.ResultCode.EMPTY_SLOT:
                 {
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 }
-            case ResItemForward.ResultCode.NOT_EXIST_FROM_EQUIP:
+            case ResItemForward.ResultCode.INVALID_SOURCE_HERO:
                 {
                     ProtoWriter.WriteInt32(5, writer);
                     break;
                 }
-            case ResItemForward.ResultCode.INVALID_FORWARD_CASH:
+            case ResItemForward.ResultCode.INVALID_TARGET_HERO:
                 {
                     ProtoWriter.WriteInt32(6, writer);
                     break;
                 }
-            case ResItemForward.ResultCode.INVALID_FORWARD_EQUIP:
+            case ResItemForward.ResultCode.NOT_ENOUGH_GOLD:
                 {
                     ProtoWriter.WriteInt32(7, writer);
                     break;
@@ -784,35 +784,35 @@ public sealed partial class DataSerializer : TypeModel
         {
             case 0:
                 {
-                    return ResItemForward.ResultCode.SUCCESS;
+                    return ResItemForward.ResultCode.OK;
                 }
             case 1:
                 {
-                    return ResItemForward.ResultCode.INVALID_HERO_SN_FROM;
+                    return ResItemForward.ResultCode.UNKNOWN_ERROR;
                 }
             case 2:
                 {
-                    return ResItemForward.ResultCode.INVALID_HERO_SN_TO;
+                    return ResItemForward.ResultCode.TABLE_DATA_ERROR;
                 }
             case 3:
                 {
-                    return ResItemForward.ResultCode.INVALID_WORLD_SLOT;
+                    return ResItemForward.ResultCode.NOT_ENOUGH_CASH;
                 }
             case 4:
                 {
-                    return ResItemForward.ResultCode.INVALID_WAIT_SLOT;
+                    return ResItemForward.ResultCode.EMPTY_SLOT;
                 }
             case 5:
                 {
-                    return ResItemForward.ResultCode.NOT_EXIST_FROM_EQUIP;
+                    return ResItemForward.ResultCode.INVALID_SOURCE_HERO;
                 }
             case 6:
                 {
-                    return ResItemForward.ResultCode.INVALID_FORWARD_CASH;
+                    return ResItemForward.ResultCode.INVALID_TARGET_HERO;
                 }
             case 7:
                 {
-                    return ResItemForward.ResultCode.INVALID_FORWARD_EQUIP;
+                    return ResItemForward.ResultCode.NOT_ENOUGH_GOLD;
                 }
         }
         // This throws for unmapped numbers, so the default return is not reached.
@@ -835,32 +835,32 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (resultCode)
         {
-            case ResItemRetryEnchant.ResultCode.SUCCESS:
+            case ResItemRetryEnchant.ResultCode.OK:
                 {
                     ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
-            case ResItemRetryEnchant.ResultCode.NOT_EXIST_HERO_SN:
+            case ResItemRetryEnchant.ResultCode.UNKNOWN_ERROR:
                 {
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-            case ResItemRetryEnchant.ResultCode.NOT_EXIST_ITEM_SN:
+            case ResItemRetryEnchant.ResultCode.TABLE_DATA_ERROR:
                 {
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-            case ResItemRetryEnchant.ResultCode.INVALID_USE_SAPPHIRE_GOLD:
+            case ResItemRetryEnchant.ResultCode.NOT_ENOUGH_CASH:
                 {
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
-            case ResItemRetryEnchant.ResultCode.NOT_VALID_EQUIP:
+            case ResItemRetryEnchant.ResultCode.IMPOSSIBLE_ITEM:
                 {
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 }
-            case ResItemRetryEnchant.ResultCode.PLUS_EQUIP_ERROR:
+            case ResItemRetryEnchant.ResultCode.INVALID_ITEM:
                 {
                     ProtoWriter.WriteInt32(5, writer);
                     break;
@@ -918,32 +918,32 @@ public sealed partial class DataSerializer : TypeModel
                         {
                             case 0:
                                 {
-                                    resultCode = ResItemRetryEnchant.ResultCode.SUCCESS;
+                                    resultCode = ResItemRetryEnchant.ResultCode.OK;
                                     break;
                                 }
                             case 1:
                                 {
-                                    resultCode = ResItemRetryEnchant.ResultCode.NOT_EXIST_HERO_SN;
+                                    resultCode = ResItemRetryEnchant.ResultCode.UNKNOWN_ERROR;
                                     break;
                                 }
                             case 2:
                                 {
-                                    resultCode = ResItemRetryEnchant.ResultCode.NOT_EXIST_ITEM_SN;
+                                    resultCode = ResItemRetryEnchant.ResultCode.TABLE_DATA_ERROR;
                                     break;
                                 }
                             case 3:
                                 {
-                                    resultCode = ResItemRetryEnchant.ResultCode.INVALID_USE_SAPPHIRE_GOLD;
+                                    resultCode = ResItemRetryEnchant.ResultCode.NOT_ENOUGH_CASH;
                                     break;
                                 }
                             case 4:
                                 {
-                                    resultCode = ResItemRetryEnchant.ResultCode.NOT_VALID_EQUIP;
+                                    resultCode = ResItemRetryEnchant.ResultCode.IMPOSSIBLE_ITEM;
                                     break;
                                 }
                             case 5:
                                 {
-                                    resultCode = ResItemRetryEnchant.ResultCode.PLUS_EQUIP_ERROR;
+                                    resultCode = ResItemRetryEnchant.ResultCode.INVALID_ITEM;
                                     break;
                                 }
                             default:
@@ -1050,32 +1050,32 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case ResItemRetryEnchant.ResultCode.SUCCESS:
+            case ResItemRetryEnchant.ResultCode.OK:
                 {
                     ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
-            case ResItemRetryEnchant.ResultCode.NOT_EXIST_HERO_SN:
+            case ResItemRetryEnchant.ResultCode.UNKNOWN_ERROR:
                 {
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-            case ResItemRetryEnchant.ResultCode.NOT_EXIST_ITEM_SN:
+            case ResItemRetryEnchant.ResultCode.TABLE_DATA_ERROR:
                 {
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-            case ResItemRetryEnchant.ResultCode.INVALID_USE_SAPPHIRE_GOLD:
+            case ResItemRetryEnchant.ResultCode.NOT_ENOUGH_CASH:
                 {
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
-            case ResItemRetryEnchant.ResultCode.NOT_VALID_EQUIP:
+            case ResItemRetryEnchant.ResultCode.IMPOSSIBLE_ITEM:
                 {
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 }
-            case ResItemRetryEnchant.ResultCode.PLUS_EQUIP_ERROR:
+            case ResItemRetryEnchant.ResultCode.INVALID_ITEM:
                 {
                     ProtoWriter.WriteInt32(5, writer);
                     break;
@@ -1098,27 +1098,27 @@ public sealed partial class DataSerializer : TypeModel
         {
             case 0:
                 {
-                    return ResItemRetryEnchant.ResultCode.SUCCESS;
+                    return ResItemRetryEnchant.ResultCode.OK;
                 }
             case 1:
                 {
-                    return ResItemRetryEnchant.ResultCode.NOT_EXIST_HERO_SN;
+                    return ResItemRetryEnchant.ResultCode.UNKNOWN_ERROR;
                 }
             case 2:
                 {
-                    return ResItemRetryEnchant.ResultCode.NOT_EXIST_ITEM_SN;
+                    return ResItemRetryEnchant.ResultCode.TABLE_DATA_ERROR;
                 }
             case 3:
                 {
-                    return ResItemRetryEnchant.ResultCode.INVALID_USE_SAPPHIRE_GOLD;
+                    return ResItemRetryEnchant.ResultCode.NOT_ENOUGH_CASH;
                 }
             case 4:
                 {
-                    return ResItemRetryEnchant.ResultCode.NOT_VALID_EQUIP;
+                    return ResItemRetryEnchant.ResultCode.IMPOSSIBLE_ITEM;
                 }
             case 5:
                 {
-                    return ResItemRetryEnchant.ResultCode.PLUS_EQUIP_ERROR;
+                    return ResItemRetryEnchant.ResultCode.INVALID_ITEM;
                 }
         }
         // This throws for unmapped numbers, so the following return is not reached.

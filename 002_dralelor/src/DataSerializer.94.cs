@@ -22,13 +22,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		// must be added to this switch and to Read.
 		switch(field_result)
 		{
-			case global::dralelor.ResItemUnEquip.ResultCode.Unknown:
+			case global::dralelor.ResItemUnEquip.ResultCode.OK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::dralelor.ResItemUnEquip.ResultCode.Success:
+			case global::dralelor.ResItemUnEquip.ResultCode.UNKNOWN_ERROR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::dralelor.ResItemUnEquip.ResultCode.Fail:
+			case global::dralelor.ResItemUnEquip.ResultCode.TABLE_DATA_ERROR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -41,25 +41,25 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		switch(field_slot)
 		{
-			case global::dralelor.eEquipSlot.Employee:
+			case global::dralelor.eEquipSlot.EQUIP_SLOT_NONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::dralelor.eEquipSlot.Weapon:
+			case global::dralelor.eEquipSlot.EQUIP_SLOT_RELIC:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::dralelor.eEquipSlot.Neck:
+			case global::dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING1:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::dralelor.eEquipSlot.Ring1:
+			case global::dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING2:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::dralelor.eEquipSlot.Ring2:
+			case global::dralelor.eEquipSlot.EQUIP_SLOT_RING1:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::dralelor.eEquipSlot.Accessary:
+			case global::dralelor.eEquipSlot.EQUIP_SLOT_RING2:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case global::dralelor.eEquipSlot.Max:
+			case global::dralelor.eEquipSlot.EQUIP_SLOT_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
 			default:
@@ -130,13 +130,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 				switch(raw_result = reader.ReadInt32())
 				{
 					case 0:
-						value_result = global::dralelor.ResItemUnEquip.ResultCode.Unknown;
+						value_result = global::dralelor.ResItemUnEquip.ResultCode.OK;
 						break;
 					case 1:
-						value_result = global::dralelor.ResItemUnEquip.ResultCode.Success;
+						value_result = global::dralelor.ResItemUnEquip.ResultCode.UNKNOWN_ERROR;
 						break;
 					case 2:
-						value_result = global::dralelor.ResItemUnEquip.ResultCode.Fail;
+						value_result = global::dralelor.ResItemUnEquip.ResultCode.TABLE_DATA_ERROR;
 						break;
 					default:
 						// Accepted wire values are 0 to 2. Any other number, including a negative
@@ -155,25 +155,25 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 				switch(raw_slot = reader.ReadInt32())
 				{
 					case 0:
-						value_slot = global::dralelor.eEquipSlot.Employee;
+						value_slot = global::dralelor.eEquipSlot.EQUIP_SLOT_NONE;
 						break;
 					case 1:
-						value_slot = global::dralelor.eEquipSlot.Weapon;
+						value_slot = global::dralelor.eEquipSlot.EQUIP_SLOT_RELIC;
 						break;
 					case 2:
-						value_slot = global::dralelor.eEquipSlot.Neck;
+						value_slot = global::dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING1;
 						break;
 					case 3:
-						value_slot = global::dralelor.eEquipSlot.Ring1;
+						value_slot = global::dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING2;
 						break;
 					case 4:
-						value_slot = global::dralelor.eEquipSlot.Ring2;
+						value_slot = global::dralelor.eEquipSlot.EQUIP_SLOT_RING1;
 						break;
 					case 5:
-						value_slot = global::dralelor.eEquipSlot.Accessary;
+						value_slot = global::dralelor.eEquipSlot.EQUIP_SLOT_RING2;
 						break;
 					case 6:
-						value_slot = global::dralelor.eEquipSlot.Max;
+						value_slot = global::dralelor.eEquipSlot.EQUIP_SLOT_END;
 						break;
 					default:
 						// Accepted slot numbers are 0 to 6. Anything else is rejected.
@@ -227,13 +227,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch(obj)
 		{
-			case global::dralelor.ResItemUnEquip.ResultCode.Unknown:
+			case global::dralelor.ResItemUnEquip.ResultCode.OK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::dralelor.ResItemUnEquip.ResultCode.Success:
+			case global::dralelor.ResItemUnEquip.ResultCode.UNKNOWN_ERROR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::dralelor.ResItemUnEquip.ResultCode.Fail:
+			case global::dralelor.ResItemUnEquip.ResultCode.TABLE_DATA_ERROR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -250,11 +250,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		switch(value = reader.ReadInt32())
 		{
 			case 0:
-				return global::dralelor.ResItemUnEquip.ResultCode.Unknown;
+				return global::dralelor.ResItemUnEquip.ResultCode.OK;
 			case 1:
-				return global::dralelor.ResItemUnEquip.ResultCode.Success;
+				return global::dralelor.ResItemUnEquip.ResultCode.UNKNOWN_ERROR;
 			case 2:
-				return global::dralelor.ResItemUnEquip.ResultCode.Fail;
+				return global::dralelor.ResItemUnEquip.ResultCode.TABLE_DATA_ERROR;
 			default:
 				reader.ThrowEnumException(typeof(global::dralelor.ResItemUnEquip.ResultCode), value);
 				// Never reached, because ThrowEnumException throws. The return only satisfies the

@@ -10,7 +10,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 /// </summary>
 private static void Write(global::dralelor.ResLoginEventList.ResultCode value, ProtoBuf.ProtoWriter writer)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 if ((value == global::dralelor.ResLoginEventList.ResultCode.RESULT_SUCCESS))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);
@@ -92,22 +92,22 @@ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResMissio
 global::dralelor.ResMissionComplete.ResultCode resultCode = message.result;
 // The result code is always written, even RESULT_SUCCESS (0), so field 1 appears in every encoded
 // message. Its header byte is (1 << 3) | 0 = 0x08.
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 // These wire numbers are fixed here and do not follow the enum's underlying values. Changing a
 // mapping makes data encoded earlier decode to a different code.
-if ((resultCode == global::dralelor.ResMissionComplete.ResultCode.RESULT_SUCCESS))
+if ((resultCode == global::dralelor.ResMissionComplete.ResultCode.OK))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);
 }
 else
 {
-if ((resultCode == global::dralelor.ResMissionComplete.ResultCode.FAIL))
+if ((resultCode == global::dralelor.ResMissionComplete.ResultCode.UNKNOWN_ERROR))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer);
 }
 else
 {
-if ((resultCode == global::dralelor.ResMissionComplete.ResultCode.RESULT_CRITICAL_BIT_RECORDED))
+if ((resultCode == global::dralelor.ResMissionComplete.ResultCode.TABLE_DATA_ERROR))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), writer);
 }
@@ -120,12 +120,12 @@ ProtoBuf.ProtoWriter.ThrowEnumException(writer, resultCode);
 }
 }
 int floor = message.floor;
-ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 // floor is written even when zero. For example, floor = 5 encodes as 0x10 0x05. A negative floor
 // takes ten bytes, because int32 varints are sign-extended to 64 bits.
 global::ProtoBuf.ProtoWriter.WriteInt32(floor, writer);
 int bitFlag = message.bit_flag;
-ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 global::ProtoBuf.ProtoWriter.WriteInt32(bitFlag, writer);
 // Fields that an earlier read kept but this code does not recognise are written back after the
 // known ones, so a round trip keeps them.
@@ -154,19 +154,19 @@ message = created;
 int raw = reader.ReadInt32();
 if ((raw == (int)0))
 {
-resultCode = global::dralelor.ResMissionComplete.ResultCode.RESULT_SUCCESS;
+resultCode = global::dralelor.ResMissionComplete.ResultCode.OK;
 }
 else
 {
 if ((raw == (int)1))
 {
-resultCode = global::dralelor.ResMissionComplete.ResultCode.FAIL;
+resultCode = global::dralelor.ResMissionComplete.ResultCode.UNKNOWN_ERROR;
 }
 else
 {
 if ((raw == (int)2))
 {
-resultCode = global::dralelor.ResMissionComplete.ResultCode.RESULT_CRITICAL_BIT_RECORDED;
+resultCode = global::dralelor.ResMissionComplete.ResultCode.TABLE_DATA_ERROR;
 }
 else
 {
@@ -232,20 +232,20 @@ return message;
 /// </summary>
 private static void Write(global::dralelor.ResMissionComplete.ResultCode value, ProtoBuf.ProtoWriter writer)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-if ((value == global::dralelor.ResMissionComplete.ResultCode.RESULT_SUCCESS))
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+if ((value == global::dralelor.ResMissionComplete.ResultCode.OK))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);
 }
 else
 {
-if ((value == global::dralelor.ResMissionComplete.ResultCode.FAIL))
+if ((value == global::dralelor.ResMissionComplete.ResultCode.UNKNOWN_ERROR))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer);
 }
 else
 {
-if ((value == global::dralelor.ResMissionComplete.ResultCode.RESULT_CRITICAL_BIT_RECORDED))
+if ((value == global::dralelor.ResMissionComplete.ResultCode.TABLE_DATA_ERROR))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), writer);
 }
@@ -265,19 +265,19 @@ global::dralelor.ResMissionComplete.ResultCode result = default(global::dralelor
 int raw = reader.ReadInt32();
 if ((raw == (int)0))
 {
-result = global::dralelor.ResMissionComplete.ResultCode.RESULT_SUCCESS;
+result = global::dralelor.ResMissionComplete.ResultCode.OK;
 }
 else
 {
 if ((raw == (int)1))
 {
-result = global::dralelor.ResMissionComplete.ResultCode.FAIL;
+result = global::dralelor.ResMissionComplete.ResultCode.UNKNOWN_ERROR;
 }
 else
 {
 if ((raw == (int)2))
 {
-result = global::dralelor.ResMissionComplete.ResultCode.RESULT_CRITICAL_BIT_RECORDED;
+result = global::dralelor.ResMissionComplete.ResultCode.TABLE_DATA_ERROR;
 }
 else
 {
@@ -295,20 +295,20 @@ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResMyAge)
 }
 
 global::dralelor.ResMyAge.ResultCode resultCode = message.result;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-if ((resultCode == global::dralelor.ResMyAge.ResultCode.RESULT_SUCCESS))
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+if ((resultCode == global::dralelor.ResMyAge.ResultCode.OK))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);
 }
 else
 {
-if ((resultCode == global::dralelor.ResMyAge.ResultCode.FAIL))
+if ((resultCode == global::dralelor.ResMyAge.ResultCode.UNKNOWN_ERROR))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer);
 }
 else
 {
-if ((resultCode == global::dralelor.ResMyAge.ResultCode.RESULT_CRITICAL_BIT_RECORDED))
+if ((resultCode == global::dralelor.ResMyAge.ResultCode.TABLE_DATA_ERROR))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), writer);
 }
@@ -316,13 +316,13 @@ else
 {
 // ResMyAge maps two codes beyond the three it shares with the other results: FAIL_INVALID_AGE as 3
 // and FAIL_INIT_COMPLETE as 4. Reader and writer must keep these numbers in step.
-if ((resultCode == global::dralelor.ResMyAge.ResultCode.FAIL_INVALID_AGE))
+if ((resultCode == global::dralelor.ResMyAge.ResultCode.UNKNOWN_AGE_TYPE))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)3), writer);
 }
 else
 {
-if ((resultCode == global::dralelor.ResMyAge.ResultCode.FAIL_INIT_COMPLETE))
+if ((resultCode == global::dralelor.ResMyAge.ResultCode.ALREADY_SET_MY_AGE))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)4), writer);
 }
@@ -357,31 +357,31 @@ message = created;
 int raw = reader.ReadInt32();
 if ((raw == (int)0))
 {
-resultCode = global::dralelor.ResMyAge.ResultCode.RESULT_SUCCESS;
+resultCode = global::dralelor.ResMyAge.ResultCode.OK;
 }
 else
 {
 if ((raw == (int)1))
 {
-resultCode = global::dralelor.ResMyAge.ResultCode.FAIL;
+resultCode = global::dralelor.ResMyAge.ResultCode.UNKNOWN_ERROR;
 }
 else
 {
 if ((raw == (int)2))
 {
-resultCode = global::dralelor.ResMyAge.ResultCode.RESULT_CRITICAL_BIT_RECORDED;
+resultCode = global::dralelor.ResMyAge.ResultCode.TABLE_DATA_ERROR;
 }
 else
 {
 if ((raw == (int)3))
 {
-resultCode = global::dralelor.ResMyAge.ResultCode.FAIL_INVALID_AGE;
+resultCode = global::dralelor.ResMyAge.ResultCode.UNKNOWN_AGE_TYPE;
 }
 else
 {
 if ((raw == (int)4))
 {
-resultCode = global::dralelor.ResMyAge.ResultCode.FAIL_INIT_COMPLETE;
+resultCode = global::dralelor.ResMyAge.ResultCode.ALREADY_SET_MY_AGE;
 }
 else
 {
@@ -418,32 +418,32 @@ return message;
 }
 private static void Write(global::dralelor.ResMyAge.ResultCode value, ProtoBuf.ProtoWriter writer)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-if ((value == global::dralelor.ResMyAge.ResultCode.RESULT_SUCCESS))
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+if ((value == global::dralelor.ResMyAge.ResultCode.OK))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);
 }
 else
 {
-if ((value == global::dralelor.ResMyAge.ResultCode.FAIL))
+if ((value == global::dralelor.ResMyAge.ResultCode.UNKNOWN_ERROR))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer);
 }
 else
 {
-if ((value == global::dralelor.ResMyAge.ResultCode.RESULT_CRITICAL_BIT_RECORDED))
+if ((value == global::dralelor.ResMyAge.ResultCode.TABLE_DATA_ERROR))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), writer);
 }
 else
 {
-if ((value == global::dralelor.ResMyAge.ResultCode.FAIL_INVALID_AGE))
+if ((value == global::dralelor.ResMyAge.ResultCode.UNKNOWN_AGE_TYPE))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)3), writer);
 }
 else
 {
-if ((value == global::dralelor.ResMyAge.ResultCode.FAIL_INIT_COMPLETE))
+if ((value == global::dralelor.ResMyAge.ResultCode.ALREADY_SET_MY_AGE))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)4), writer);
 }
@@ -462,31 +462,31 @@ global::dralelor.ResMyAge.ResultCode result = default(global::dralelor.ResMyAge.
 int raw = reader.ReadInt32();
 if ((raw == (int)0))
 {
-result = global::dralelor.ResMyAge.ResultCode.RESULT_SUCCESS;
+result = global::dralelor.ResMyAge.ResultCode.OK;
 }
 else
 {
 if ((raw == (int)1))
 {
-result = global::dralelor.ResMyAge.ResultCode.FAIL;
+result = global::dralelor.ResMyAge.ResultCode.UNKNOWN_ERROR;
 }
 else
 {
 if ((raw == (int)2))
 {
-result = global::dralelor.ResMyAge.ResultCode.RESULT_CRITICAL_BIT_RECORDED;
+result = global::dralelor.ResMyAge.ResultCode.TABLE_DATA_ERROR;
 }
 else
 {
 if ((raw == (int)3))
 {
-result = global::dralelor.ResMyAge.ResultCode.FAIL_INVALID_AGE;
+result = global::dralelor.ResMyAge.ResultCode.UNKNOWN_AGE_TYPE;
 }
 else
 {
 if ((raw == (int)4))
 {
-result = global::dralelor.ResMyAge.ResultCode.FAIL_INIT_COMPLETE;
+result = global::dralelor.ResMyAge.ResultCode.ALREADY_SET_MY_AGE;
 }
 else
 {
@@ -506,20 +506,20 @@ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResMyGuil
 }
 
 global::dralelor.ResMyGuildInfo.ResultCode resultCode = message.result;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-if ((resultCode == global::dralelor.ResMyGuildInfo.ResultCode.RESULT_SUCCESS))
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+if ((resultCode == global::dralelor.ResMyGuildInfo.ResultCode.OK))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);
 }
 else
 {
-if ((resultCode == global::dralelor.ResMyGuildInfo.ResultCode.FAIL))
+if ((resultCode == global::dralelor.ResMyGuildInfo.ResultCode.UNKNOWN_ERROR))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer);
 }
 else
 {
-if ((resultCode == global::dralelor.ResMyGuildInfo.ResultCode.RESULT_CRITICAL_BIT_RECORDED))
+if ((resultCode == global::dralelor.ResMyGuildInfo.ResultCode.TABLE_DATA_ERROR))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), writer);
 }
@@ -547,7 +547,7 @@ global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 // is_my_guild_master is written even when false, as a varint of 0 or 1 under header byte 0x18.
 bool isGuildMaster = message.is_my_guild_master;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 global::ProtoBuf.ProtoWriter.WriteBoolean(isGuildMaster, writer);
 global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 }
@@ -569,19 +569,19 @@ message = created;
 int raw = reader.ReadInt32();
 if ((raw == (int)0))
 {
-resultCode = global::dralelor.ResMyGuildInfo.ResultCode.RESULT_SUCCESS;
+resultCode = global::dralelor.ResMyGuildInfo.ResultCode.OK;
 }
 else
 {
 if ((raw == (int)1))
 {
-resultCode = global::dralelor.ResMyGuildInfo.ResultCode.FAIL;
+resultCode = global::dralelor.ResMyGuildInfo.ResultCode.UNKNOWN_ERROR;
 }
 else
 {
 if ((raw == (int)2))
 {
-resultCode = global::dralelor.ResMyGuildInfo.ResultCode.RESULT_CRITICAL_BIT_RECORDED;
+resultCode = global::dralelor.ResMyGuildInfo.ResultCode.TABLE_DATA_ERROR;
 }
 else
 {
@@ -654,20 +654,20 @@ return message;
 }
 private static void Write(global::dralelor.ResMyGuildInfo.ResultCode value, ProtoBuf.ProtoWriter writer)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-if ((value == global::dralelor.ResMyGuildInfo.ResultCode.RESULT_SUCCESS))
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+if ((value == global::dralelor.ResMyGuildInfo.ResultCode.OK))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);
 }
 else
 {
-if ((value == global::dralelor.ResMyGuildInfo.ResultCode.FAIL))
+if ((value == global::dralelor.ResMyGuildInfo.ResultCode.UNKNOWN_ERROR))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer);
 }
 else
 {
-if ((value == global::dralelor.ResMyGuildInfo.ResultCode.RESULT_CRITICAL_BIT_RECORDED))
+if ((value == global::dralelor.ResMyGuildInfo.ResultCode.TABLE_DATA_ERROR))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), writer);
 }
@@ -684,19 +684,19 @@ global::dralelor.ResMyGuildInfo.ResultCode result = default(global::dralelor.Res
 int raw = reader.ReadInt32();
 if ((raw == (int)0))
 {
-result = global::dralelor.ResMyGuildInfo.ResultCode.RESULT_SUCCESS;
+result = global::dralelor.ResMyGuildInfo.ResultCode.OK;
 }
 else
 {
 if ((raw == (int)1))
 {
-result = global::dralelor.ResMyGuildInfo.ResultCode.FAIL;
+result = global::dralelor.ResMyGuildInfo.ResultCode.UNKNOWN_ERROR;
 }
 else
 {
 if ((raw == (int)2))
 {
-result = global::dralelor.ResMyGuildInfo.ResultCode.RESULT_CRITICAL_BIT_RECORDED;
+result = global::dralelor.ResMyGuildInfo.ResultCode.TABLE_DATA_ERROR;
 }
 else
 {
@@ -714,20 +714,20 @@ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResNewEve
 }
 
 global::dralelor.ResNewEventCount.ResultCode resultCode = message.result;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-if ((resultCode == global::dralelor.ResNewEventCount.ResultCode.RESULT_SUCCESS))
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+if ((resultCode == global::dralelor.ResNewEventCount.ResultCode.OK))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);
 }
 else
 {
-if ((resultCode == global::dralelor.ResNewEventCount.ResultCode.FAIL))
+if ((resultCode == global::dralelor.ResNewEventCount.ResultCode.UNKNOWN_ERROR))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer);
 }
 else
 {
-if ((resultCode == global::dralelor.ResNewEventCount.ResultCode.RESULT_CRITICAL_BIT_RECORDED))
+if ((resultCode == global::dralelor.ResNewEventCount.ResultCode.TABLE_DATA_ERROR))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), writer);
 }
@@ -740,10 +740,10 @@ ProtoBuf.ProtoWriter.ThrowEnumException(writer, resultCode);
 // post_count and add_friend_count are always written, including zero. A count of 300 encodes as
 // the varint bytes 0xAC 0x02.
 int postCount = message.post_count;
-ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 global::ProtoBuf.ProtoWriter.WriteInt32(postCount, writer);
 int addFriendCount = message.add_friend_count;
-ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 global::ProtoBuf.ProtoWriter.WriteInt32(addFriendCount, writer);
 global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 }
@@ -765,19 +765,19 @@ message = created;
 int raw = reader.ReadInt32();
 if ((raw == (int)0))
 {
-resultCode = global::dralelor.ResNewEventCount.ResultCode.RESULT_SUCCESS;
+resultCode = global::dralelor.ResNewEventCount.ResultCode.OK;
 }
 else
 {
 if ((raw == (int)1))
 {
-resultCode = global::dralelor.ResNewEventCount.ResultCode.FAIL;
+resultCode = global::dralelor.ResNewEventCount.ResultCode.UNKNOWN_ERROR;
 }
 else
 {
 if ((raw == (int)2))
 {
-resultCode = global::dralelor.ResNewEventCount.ResultCode.RESULT_CRITICAL_BIT_RECORDED;
+resultCode = global::dralelor.ResNewEventCount.ResultCode.TABLE_DATA_ERROR;
 }
 else
 {
@@ -837,20 +837,20 @@ return message;
 }
 private static void Write(global::dralelor.ResNewEventCount.ResultCode value, ProtoBuf.ProtoWriter writer)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-if ((value == global::dralelor.ResNewEventCount.ResultCode.RESULT_SUCCESS))
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+if ((value == global::dralelor.ResNewEventCount.ResultCode.OK))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);
 }
 else
 {
-if ((value == global::dralelor.ResNewEventCount.ResultCode.FAIL))
+if ((value == global::dralelor.ResNewEventCount.ResultCode.UNKNOWN_ERROR))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer);
 }
 else
 {
-if ((value == global::dralelor.ResNewEventCount.ResultCode.RESULT_CRITICAL_BIT_RECORDED))
+if ((value == global::dralelor.ResNewEventCount.ResultCode.TABLE_DATA_ERROR))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), writer);
 }
@@ -867,19 +867,19 @@ global::dralelor.ResNewEventCount.ResultCode result = default(global::dralelor.R
 int raw = reader.ReadInt32();
 if ((raw == (int)0))
 {
-result = global::dralelor.ResNewEventCount.ResultCode.RESULT_SUCCESS;
+result = global::dralelor.ResNewEventCount.ResultCode.OK;
 }
 else
 {
 if ((raw == (int)1))
 {
-result = global::dralelor.ResNewEventCount.ResultCode.FAIL;
+result = global::dralelor.ResNewEventCount.ResultCode.UNKNOWN_ERROR;
 }
 else
 {
 if ((raw == (int)2))
 {
-result = global::dralelor.ResNewEventCount.ResultCode.RESULT_CRITICAL_BIT_RECORDED;
+result = global::dralelor.ResNewEventCount.ResultCode.TABLE_DATA_ERROR;
 }
 else
 {
@@ -897,7 +897,7 @@ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResNotice
 }
 
 global::dralelor.ResNotice.ResultCode resultCode = message.result;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 if ((resultCode == global::dralelor.ResNotice.ResultCode.RESULT_SUCCESS))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);
@@ -1036,7 +1036,7 @@ return message;
 }
 private static void Write(global::dralelor.ResNotice.ResultCode value, ProtoBuf.ProtoWriter writer)
 {
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 if ((value == global::dralelor.ResNotice.ResultCode.RESULT_SUCCESS))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);

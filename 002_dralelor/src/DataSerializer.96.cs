@@ -18,63 +18,63 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         }
         
     	dralelor.ResOpenEquipSlot.ResultCode value8 = obj.result;
-    	ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     	dralelor.ResOpenEquipSlot.ResultCode value = value8;
-    	if(value == dralelor.ResOpenEquipSlot.ResultCode.Success)
+    	if(value == dralelor.ResOpenEquipSlot.ResultCode.OK)
     	{
     		ProtoWriter.WriteInt32((Int32)0, writer);
     	}
     	else
     	{
-    		if(value == dralelor.ResOpenEquipSlot.ResultCode.Error_UserAudit)
+    		if(value == dralelor.ResOpenEquipSlot.ResultCode.UNKNOWN_ERROR)
     		{
     			ProtoWriter.WriteInt32((Int32)1, writer);
     		}
     		else
     		{
-    			if(value == dralelor.ResOpenEquipSlot.ResultCode.Error_NotfoundHero)
+    			if(value == dralelor.ResOpenEquipSlot.ResultCode.TABLE_DATA_ERROR)
     			{
     				ProtoWriter.WriteInt32((Int32)2, writer);
     			}
     			else
     			{
-    				if(value == dralelor.ResOpenEquipSlot.ResultCode.Error_HeroStarty)
+    				if(value == dralelor.ResOpenEquipSlot.ResultCode.INVALID_SLOT)
     				{
     					ProtoWriter.WriteInt32((Int32)3, writer);
     				}
     				else
     				{
-    					if(value == dralelor.ResOpenEquipSlot.ResultCode.Error_AddAttribute)
+    					if(value == dralelor.ResOpenEquipSlot.ResultCode.MAX_OPEN_SLOT)
     					{
     						ProtoWriter.WriteInt32((Int32)4, writer);
     					}
     					else
     					{
-    						if(value == dralelor.ResOpenEquipSlot.ResultCode.Error_Lock)
+    						if(value == dralelor.ResOpenEquipSlot.ResultCode.DO_NOT_OPEN_GRADE)
     						{
     							ProtoWriter.WriteInt32((Int32)5, writer);
     						}
     						else
     						{
-    							if(value == dralelor.ResOpenEquipSlot.ResultCode.Error_OpenState)
+    							if(value == dralelor.ResOpenEquipSlot.ResultCode.INVALID_HERO)
     							{
     								ProtoWriter.WriteInt32((Int32)6, writer);
     							}
     							else
     							{
-    								if(value == dralelor.ResOpenEquipSlot.ResultCode.Error_EquipSlot)
+    								if(value == dralelor.ResOpenEquipSlot.ResultCode.INVALID_MATERIAL_HERO)
     								{
     									ProtoWriter.WriteInt32((Int32)7, writer);
     								}
     								else
     								{
-    									if(value == dralelor.ResOpenEquipSlot.ResultCode.Error_MaterialLv)
+    									if(value == dralelor.ResOpenEquipSlot.ResultCode.NOT_ENOUGH_GOLD)
     									{
     										ProtoWriter.WriteInt32((Int32)8, writer);
     									}
     									else
     									{
-    										if(value == dralelor.ResOpenEquipSlot.ResultCode.Error_MaterialGold)
+    										if(value == dralelor.ResOpenEquipSlot.ResultCode.ALREADY_OPEN_SLOT)
     										{
     											ProtoWriter.WriteInt32((Int32)9, writer);
     										}
@@ -98,50 +98,50 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     	Int64 value15 = obj.hero_sn;
     	// Scalar fields are written even when zero, so every message carries fields 1 to 5. For
     	// example, hero_sn 300 is written as header 0x10 (field 2, varint) then bytes 0xAC 0x02.
-    	ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    	ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     	ProtoWriter.WriteInt64(value15, writer);
     	dralelor.eEquipSlot value9 = obj.slot;
     	// For example, slot RING is written as header 0x18 (field 3, varint) then the single byte
     	// 0x04.
-    	ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    	ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     	dralelor.eEquipSlot value2 = value9;
-    	if(value2 == dralelor.eEquipSlot.WEAPON)
+    	if(value2 == dralelor.eEquipSlot.EQUIP_SLOT_NONE)
     	{
     		ProtoWriter.WriteInt32((Int32)0, writer);
     	}
     	else
     	{
-    		if(value2 == dralelor.eEquipSlot.HELMET)
+    		if(value2 == dralelor.eEquipSlot.EQUIP_SLOT_RELIC)
     		{
     			ProtoWriter.WriteInt32((Int32)1, writer);
     		}
     		else
     		{
-    			if(value2 == dralelor.eEquipSlot.ARMOR)
+    			if(value2 == dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING1)
     			{
     				ProtoWriter.WriteInt32((Int32)2, writer);
     			}
     			else
     			{
-    				if(value2 == dralelor.eEquipSlot.BOOTS)
+    				if(value2 == dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING2)
     				{
     					ProtoWriter.WriteInt32((Int32)3, writer);
     				}
     				else
     				{
-    					if(value2 == dralelor.eEquipSlot.RING)
+    					if(value2 == dralelor.eEquipSlot.EQUIP_SLOT_RING1)
     					{
     						ProtoWriter.WriteInt32((Int32)4, writer);
     					}
     					else
     					{
-    						if(value2 == dralelor.eEquipSlot.NECKLACE)
+    						if(value2 == dralelor.eEquipSlot.EQUIP_SLOT_RING2)
     						{
     							ProtoWriter.WriteInt32((Int32)5, writer);
     						}
     						else
     						{
-    							if(value2 == dralelor.eEquipSlot.BRACELET)
+    							if(value2 == dralelor.eEquipSlot.EQUIP_SLOT_END)
     							{
     								ProtoWriter.WriteInt32((Int32)6, writer);
     							}
@@ -156,12 +156,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     		}
     	}
     	Int64 value22 = obj.material_hero_sn;
-    	ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    	ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     	ProtoWriter.WriteInt64(value22, writer);
     	// WriteInt32 writes a negative value as a sign-extended varint, so a negative current_gold
     	// takes 10 bytes instead of 1 or 2.
     	Int32 value6 = obj.current_gold;
-    	ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+    	ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
     	ProtoWriter.WriteInt32(value6, writer);
         // Fields the reader did not recognise were kept as extension data; writing them back here
         // lets a message pass through this code without losing fields it does not know.
@@ -189,43 +189,43 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 int value8num = reader.ReadInt32();
                 if(value8num == 0)
                 {
-                    value8 = dralelor.ResOpenEquipSlot.ResultCode.Success;
+                    value8 = dralelor.ResOpenEquipSlot.ResultCode.OK;
                 }
                 else if(value8num == 1)
                 {
-                    value8 = dralelor.ResOpenEquipSlot.ResultCode.Error_UserAudit;
+                    value8 = dralelor.ResOpenEquipSlot.ResultCode.UNKNOWN_ERROR;
                 }
                 else if(value8num == 2)
                 {
-                    value8 = dralelor.ResOpenEquipSlot.ResultCode.Error_NotfoundHero;
+                    value8 = dralelor.ResOpenEquipSlot.ResultCode.TABLE_DATA_ERROR;
                 }
                 else if(value8num == 3)
                 {
-                    value8 = dralelor.ResOpenEquipSlot.ResultCode.Error_HeroStarty;
+                    value8 = dralelor.ResOpenEquipSlot.ResultCode.INVALID_SLOT;
                 }
                 else if(value8num == 4)
                 {
-                    value8 = dralelor.ResOpenEquipSlot.ResultCode.Error_AddAttribute;
+                    value8 = dralelor.ResOpenEquipSlot.ResultCode.MAX_OPEN_SLOT;
                 }
                 else if(value8num == 5)
                 {
-                    value8 = dralelor.ResOpenEquipSlot.ResultCode.Error_Lock;
+                    value8 = dralelor.ResOpenEquipSlot.ResultCode.DO_NOT_OPEN_GRADE;
                 }
                 else if(value8num == 6)
                 {
-                    value8 = dralelor.ResOpenEquipSlot.ResultCode.Error_OpenState;
+                    value8 = dralelor.ResOpenEquipSlot.ResultCode.INVALID_HERO;
                 }
                 else if(value8num == 7)
                 {
-                    value8 = dralelor.ResOpenEquipSlot.ResultCode.Error_EquipSlot;
+                    value8 = dralelor.ResOpenEquipSlot.ResultCode.INVALID_MATERIAL_HERO;
                 }
                 else if(value8num == 8)
                 {
-                    value8 = dralelor.ResOpenEquipSlot.ResultCode.Error_MaterialLv;
+                    value8 = dralelor.ResOpenEquipSlot.ResultCode.NOT_ENOUGH_GOLD;
                 }
                 else if(value8num == 9)
                 {
-                    value8 = dralelor.ResOpenEquipSlot.ResultCode.Error_MaterialGold;
+                    value8 = dralelor.ResOpenEquipSlot.ResultCode.ALREADY_OPEN_SLOT;
                 }
                 else
                 {
@@ -248,31 +248,31 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 int value9num = reader.ReadInt32();
                 if(value9num == 0)
                 {
-                    value9 = dralelor.eEquipSlot.WEAPON;
+                    value9 = dralelor.eEquipSlot.EQUIP_SLOT_NONE;
                 }
                 else if(value9num == 1)
                 {
-                    value9 = dralelor.eEquipSlot.HELMET;
+                    value9 = dralelor.eEquipSlot.EQUIP_SLOT_RELIC;
                 }
                 else if(value9num == 2)
                 {
-                    value9 = dralelor.eEquipSlot.ARMOR;
+                    value9 = dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING1;
                 }
                 else if(value9num == 3)
                 {
-                    value9 = dralelor.eEquipSlot.BOOTS;
+                    value9 = dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING2;
                 }
                 else if(value9num == 4)
                 {
-                    value9 = dralelor.eEquipSlot.RING;
+                    value9 = dralelor.eEquipSlot.EQUIP_SLOT_RING1;
                 }
                 else if(value9num == 5)
                 {
-                    value9 = dralelor.eEquipSlot.NECKLACE;
+                    value9 = dralelor.eEquipSlot.EQUIP_SLOT_RING2;
                 }
                 else if(value9num == 6)
                 {
-                    value9 = dralelor.eEquipSlot.BRACELET;
+                    value9 = dralelor.eEquipSlot.EQUIP_SLOT_END;
                 }
                 else
                 {
@@ -309,63 +309,63 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(dralelor.ResOpenEquipSlot.ResultCode obj, ProtoBuf.ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         dralelor.ResOpenEquipSlot.ResultCode value = obj;
-    	if(value == dralelor.ResOpenEquipSlot.ResultCode.Success)
+    	if(value == dralelor.ResOpenEquipSlot.ResultCode.OK)
     	{
     		ProtoWriter.WriteInt32((Int32)0, writer);
     	}
     	else
     	{
-    		if(value == dralelor.ResOpenEquipSlot.ResultCode.Error_UserAudit)
+    		if(value == dralelor.ResOpenEquipSlot.ResultCode.UNKNOWN_ERROR)
     		{
     			ProtoWriter.WriteInt32((Int32)1, writer);
     		}
     		else
     		{
-    			if(value == dralelor.ResOpenEquipSlot.ResultCode.Error_NotfoundHero)
+    			if(value == dralelor.ResOpenEquipSlot.ResultCode.TABLE_DATA_ERROR)
     			{
     				ProtoWriter.WriteInt32((Int32)2, writer);
     			}
     			else
     			{
-    				if(value == dralelor.ResOpenEquipSlot.ResultCode.Error_HeroStarty)
+    				if(value == dralelor.ResOpenEquipSlot.ResultCode.INVALID_SLOT)
     				{
     					ProtoWriter.WriteInt32((Int32)3, writer);
     				}
     				else
     				{
-    					if(value == dralelor.ResOpenEquipSlot.ResultCode.Error_AddAttribute)
+    					if(value == dralelor.ResOpenEquipSlot.ResultCode.MAX_OPEN_SLOT)
     					{
     						ProtoWriter.WriteInt32((Int32)4, writer);
     					}
     					else
     					{
-    						if(value == dralelor.ResOpenEquipSlot.ResultCode.Error_Lock)
+    						if(value == dralelor.ResOpenEquipSlot.ResultCode.DO_NOT_OPEN_GRADE)
     						{
     							ProtoWriter.WriteInt32((Int32)5, writer);
     						}
     						else
     						{
-    							if(value == dralelor.ResOpenEquipSlot.ResultCode.Error_OpenState)
+    							if(value == dralelor.ResOpenEquipSlot.ResultCode.INVALID_HERO)
     							{
     								ProtoWriter.WriteInt32((Int32)6, writer);
     							}
     							else
     							{
-    								if(value == dralelor.ResOpenEquipSlot.ResultCode.Error_EquipSlot)
+    								if(value == dralelor.ResOpenEquipSlot.ResultCode.INVALID_MATERIAL_HERO)
     								{
     									ProtoWriter.WriteInt32((Int32)7, writer);
     								}
     								else
     								{
-    									if(value == dralelor.ResOpenEquipSlot.ResultCode.Error_MaterialLv)
+    									if(value == dralelor.ResOpenEquipSlot.ResultCode.NOT_ENOUGH_GOLD)
     									{
     										ProtoWriter.WriteInt32((Int32)8, writer);
     									}
     									else
     									{
-    										if(value == dralelor.ResOpenEquipSlot.ResultCode.Error_MaterialGold)
+    										if(value == dralelor.ResOpenEquipSlot.ResultCode.ALREADY_OPEN_SLOT)
     										{
     											ProtoWriter.WriteInt32((Int32)9, writer);
     										}
@@ -390,43 +390,43 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         int value8num = reader.ReadInt32();
         if(value8num == 0)
         {
-            value8 = dralelor.ResOpenEquipSlot.ResultCode.Success;
+            value8 = dralelor.ResOpenEquipSlot.ResultCode.OK;
         }
         else if(value8num == 1)
         {
-            value8 = dralelor.ResOpenEquipSlot.ResultCode.Error_UserAudit;
+            value8 = dralelor.ResOpenEquipSlot.ResultCode.UNKNOWN_ERROR;
         }
         else if(value8num == 2)
         {
-            value8 = dralelor.ResOpenEquipSlot.ResultCode.Error_NotfoundHero;
+            value8 = dralelor.ResOpenEquipSlot.ResultCode.TABLE_DATA_ERROR;
         }
         else if(value8num == 3)
         {
-            value8 = dralelor.ResOpenEquipSlot.ResultCode.Error_HeroStarty;
+            value8 = dralelor.ResOpenEquipSlot.ResultCode.INVALID_SLOT;
         }
         else if(value8num == 4)
         {
-            value8 = dralelor.ResOpenEquipSlot.ResultCode.Error_AddAttribute;
+            value8 = dralelor.ResOpenEquipSlot.ResultCode.MAX_OPEN_SLOT;
         }
         else if(value8num == 5)
         {
-            value8 = dralelor.ResOpenEquipSlot.ResultCode.Error_Lock;
+            value8 = dralelor.ResOpenEquipSlot.ResultCode.DO_NOT_OPEN_GRADE;
         }
         else if(value8num == 6)
         {
-            value8 = dralelor.ResOpenEquipSlot.ResultCode.Error_OpenState;
+            value8 = dralelor.ResOpenEquipSlot.ResultCode.INVALID_HERO;
         }
         else if(value8num == 7)
         {
-            value8 = dralelor.ResOpenEquipSlot.ResultCode.Error_EquipSlot;
+            value8 = dralelor.ResOpenEquipSlot.ResultCode.INVALID_MATERIAL_HERO;
         }
         else if(value8num == 8)
         {
-            value8 = dralelor.ResOpenEquipSlot.ResultCode.Error_MaterialLv;
+            value8 = dralelor.ResOpenEquipSlot.ResultCode.NOT_ENOUGH_GOLD;
         }
         else if(value8num == 9)
         {
-            value8 = dralelor.ResOpenEquipSlot.ResultCode.Error_MaterialGold;
+            value8 = dralelor.ResOpenEquipSlot.ResultCode.ALREADY_OPEN_SLOT;
         }
         else
         {
@@ -449,21 +449,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         }
         
     	dralelor.ResPartyInfo.ResultCode value7 = obj.result;
-    	ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     	dralelor.ResPartyInfo.ResultCode value = value7;
-    	if(value == dralelor.ResPartyInfo.ResultCode.Success)
+    	if(value == dralelor.ResPartyInfo.ResultCode.OK)
     	{
     		ProtoWriter.WriteInt32((Int32)0, writer);
     	}
     	else
     	{
-    		if(value == dralelor.ResPartyInfo.ResultCode.ErrorConnect)
+    		if(value == dralelor.ResPartyInfo.ResultCode.UNKNOWN_ERROR)
     		{
     			ProtoWriter.WriteInt32((Int32)1, writer);
     		}
     		else
     		{
-    			if(value == dralelor.ResPartyInfo.ResultCode.Error_NotFoundHero)
+    			if(value == dralelor.ResPartyInfo.ResultCode.TABLE_DATA_ERROR)
     			{
     				ProtoWriter.WriteInt32((Int32)2, writer);
     			}
@@ -474,7 +474,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     		}
     	}
     	Int32 value13 = obj.party_no;
-    	ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    	ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     	ProtoWriter.WriteInt32(value13, writer);
     	// A null list writes nothing, and so does an empty one. A reader cannot tell the two
     	// apart.
@@ -515,15 +515,15 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 int value7num = reader.ReadInt32();
                 if(value7num == 0)
                 {
-                    value7 = dralelor.ResPartyInfo.ResultCode.Success;
+                    value7 = dralelor.ResPartyInfo.ResultCode.OK;
                 }
                 else if(value7num == 1)
                 {
-                    value7 = dralelor.ResPartyInfo.ResultCode.ErrorConnect;
+                    value7 = dralelor.ResPartyInfo.ResultCode.UNKNOWN_ERROR;
                 }
                 else if(value7num == 2)
                 {
-                    value7 = dralelor.ResPartyInfo.ResultCode.Error_NotFoundHero;
+                    value7 = dralelor.ResPartyInfo.ResultCode.TABLE_DATA_ERROR;
                 }
                 else
                 {
@@ -574,21 +574,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(dralelor.ResPartyInfo.ResultCode obj, ProtoBuf.ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         dralelor.ResPartyInfo.ResultCode value = obj;
-    	if(value == dralelor.ResPartyInfo.ResultCode.Success)
+    	if(value == dralelor.ResPartyInfo.ResultCode.OK)
     	{
     		ProtoWriter.WriteInt32((Int32)0, writer);
     	}
     	else
     	{
-    		if(value == dralelor.ResPartyInfo.ResultCode.ErrorConnect)
+    		if(value == dralelor.ResPartyInfo.ResultCode.UNKNOWN_ERROR)
     		{
     			ProtoWriter.WriteInt32((Int32)1, writer);
     		}
     		else
     		{
-    			if(value == dralelor.ResPartyInfo.ResultCode.Error_NotFoundHero)
+    			if(value == dralelor.ResPartyInfo.ResultCode.TABLE_DATA_ERROR)
     			{
     				ProtoWriter.WriteInt32((Int32)2, writer);
     			}
@@ -609,15 +609,15 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         int value7num = reader.ReadInt32();
         if(value7num == 0)
         {
-            value7 = dralelor.ResPartyInfo.ResultCode.Success;
+            value7 = dralelor.ResPartyInfo.ResultCode.OK;
         }
         else if(value7num == 1)
         {
-            value7 = dralelor.ResPartyInfo.ResultCode.ErrorConnect;
+            value7 = dralelor.ResPartyInfo.ResultCode.UNKNOWN_ERROR;
         }
         else if(value7num == 2)
         {
-            value7 = dralelor.ResPartyInfo.ResultCode.Error_NotFoundHero;
+            value7 = dralelor.ResPartyInfo.ResultCode.TABLE_DATA_ERROR;
         }
         else
         {
@@ -640,69 +640,69 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         }
         
     	dralelor.ResPlugLogin.ResultCode value7 = obj.result;
-    	ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     	dralelor.ResPlugLogin.ResultCode value = value7;
-    	if(value == dralelor.ResPlugLogin.ResultCode.Success)
+    	if(value == dralelor.ResPlugLogin.ResultCode.OK)
     	{
     		ProtoWriter.WriteInt32((Int32)0, writer);
     	}
     	else
     	{
-    		if(value == dralelor.ResPlugLogin.ResultCode.Error_AlreadyExist)
+    		if(value == dralelor.ResPlugLogin.ResultCode.UNKNOWN_ERROR)
     		{
     			ProtoWriter.WriteInt32((Int32)1, writer);
     		}
     		else
     		{
-    			if(value == dralelor.ResPlugLogin.ResultCode.Error_NotFound)
+    			if(value == dralelor.ResPlugLogin.ResultCode.TABLE_DATA_ERROR)
     			{
     				ProtoWriter.WriteInt32((Int32)2, writer);
     			}
     			else
     			{
-    				if(value == dralelor.ResPlugLogin.ResultCode.Error_Connect)
+    				if(value == dralelor.ResPlugLogin.ResultCode.NOT_FOUND_ID)
     				{
     					ProtoWriter.WriteInt32((Int32)3, writer);
     				}
     				else
     				{
-    					if(value == dralelor.ResPlugLogin.ResultCode.Error_InvalidToken)
+    					if(value == dralelor.ResPlugLogin.ResultCode.CURRENTLY_LOGGED_IN)
     					{
     						ProtoWriter.WriteInt32((Int32)4, writer);
     					}
     					else
     					{
-    						if(value == dralelor.ResPlugLogin.ResultCode.Error_PlugLoginNotExist)
+    						if(value == dralelor.ResPlugLogin.ResultCode.INCORRECT_ID_OR_PW)
     						{
     							ProtoWriter.WriteInt32((Int32)5, writer);
     						}
     						else
     						{
-    							if(value == dralelor.ResPlugLogin.ResultCode.Error_AccountUpdate)
+    							if(value == dralelor.ResPlugLogin.ResultCode.MISMATCH_VERSION)
     							{
     								ProtoWriter.WriteInt32((Int32)6, writer);
     							}
     							else
     							{
-    								if(value == dralelor.ResPlugLogin.ResultCode.Error_BlockedUser)
+    								if(value == dralelor.ResPlugLogin.ResultCode.RETRY_LOGIN)
     								{
     									ProtoWriter.WriteInt32((Int32)7, writer);
     								}
     								else
     								{
-    									if(value == dralelor.ResPlugLogin.ResultCode.Error_Maintenance)
+    									if(value == dralelor.ResPlugLogin.ResultCode.DATA_NOT_FOUND)
     									{
     										ProtoWriter.WriteInt32((Int32)8, writer);
     									}
     									else
     									{
-    										if(value == dralelor.ResPlugLogin.ResultCode.Error_ClientVersion)
+    										if(value == dralelor.ResPlugLogin.ResultCode.MISMATCH_DEVICE)
     										{
     											ProtoWriter.WriteInt32((Int32)9, writer);
     										}
     										else
     										{
-    											if(value == dralelor.ResPlugLogin.ResultCode.Error_Unknown)
+    											if(value == dralelor.ResPlugLogin.ResultCode.NOT_FOUND_UUID)
     											{
     												ProtoWriter.WriteInt32((Int32)10, writer);
     											}
@@ -741,14 +741,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     		}
     	}
     	Int64 value9 = obj.user_sn;
-    	ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    	ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     	ProtoWriter.WriteInt64(value9, writer);
     	Int32 value2 = obj.server_version;
-    	ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+    	ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
     	ProtoWriter.WriteInt32(value2, writer);
     	// server_time and server_version are written even when zero, like the other scalars.
     	Int64 value25 = obj.server_time;
-    	ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+    	ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
     	ProtoWriter.WriteInt64(value25, writer);
         ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
@@ -771,47 +771,47 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 int value7num = reader.ReadInt32();
                 if(value7num == 0)
                 {
-                    value7 = dralelor.ResPlugLogin.ResultCode.Success;
+                    value7 = dralelor.ResPlugLogin.ResultCode.OK;
                 }
                 else if(value7num == 1)
                 {
-                    value7 = dralelor.ResPlugLogin.ResultCode.Error_AlreadyExist;
+                    value7 = dralelor.ResPlugLogin.ResultCode.UNKNOWN_ERROR;
                 }
                 else if(value7num == 2)
                 {
-                    value7 = dralelor.ResPlugLogin.ResultCode.Error_NotFound;
+                    value7 = dralelor.ResPlugLogin.ResultCode.TABLE_DATA_ERROR;
                 }
                 else if(value7num == 3)
                 {
-                    value7 = dralelor.ResPlugLogin.ResultCode.Error_Connect;
+                    value7 = dralelor.ResPlugLogin.ResultCode.NOT_FOUND_ID;
                 }
                 else if(value7num == 4)
                 {
-                    value7 = dralelor.ResPlugLogin.ResultCode.Error_InvalidToken;
+                    value7 = dralelor.ResPlugLogin.ResultCode.CURRENTLY_LOGGED_IN;
                 }
                 else if(value7num == 5)
                 {
-                    value7 = dralelor.ResPlugLogin.ResultCode.Error_PlugLoginNotExist;
+                    value7 = dralelor.ResPlugLogin.ResultCode.INCORRECT_ID_OR_PW;
                 }
                 else if(value7num == 6)
                 {
-                    value7 = dralelor.ResPlugLogin.ResultCode.Error_AccountUpdate;
+                    value7 = dralelor.ResPlugLogin.ResultCode.MISMATCH_VERSION;
                 }
                 else if(value7num == 7)
                 {
-                    value7 = dralelor.ResPlugLogin.ResultCode.Error_BlockedUser;
+                    value7 = dralelor.ResPlugLogin.ResultCode.RETRY_LOGIN;
                 }
                 else if(value7num == 8)
                 {
-                    value7 = dralelor.ResPlugLogin.ResultCode.Error_Maintenance;
+                    value7 = dralelor.ResPlugLogin.ResultCode.DATA_NOT_FOUND;
                 }
                 else if(value7num == 9)
                 {
-                    value7 = dralelor.ResPlugLogin.ResultCode.Error_ClientVersion;
+                    value7 = dralelor.ResPlugLogin.ResultCode.MISMATCH_DEVICE;
                 }
                 else if(value7num == 10)
                 {
-                    value7 = dralelor.ResPlugLogin.ResultCode.Error_Unknown;
+                    value7 = dralelor.ResPlugLogin.ResultCode.NOT_FOUND_UUID;
                 }
                 else
                 {
@@ -879,69 +879,69 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(dralelor.ResPlugLogin.ResultCode obj, ProtoBuf.ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         dralelor.ResPlugLogin.ResultCode value = obj;
-    	if(value == dralelor.ResPlugLogin.ResultCode.Success)
+    	if(value == dralelor.ResPlugLogin.ResultCode.OK)
     	{
     		ProtoWriter.WriteInt32((Int32)0, writer);
     	}
     	else
     	{
-    		if(value == dralelor.ResPlugLogin.ResultCode.Error_AlreadyExist)
+    		if(value == dralelor.ResPlugLogin.ResultCode.UNKNOWN_ERROR)
     		{
     			ProtoWriter.WriteInt32((Int32)1, writer);
     		}
     		else
     		{
-    			if(value == dralelor.ResPlugLogin.ResultCode.Error_NotFound)
+    			if(value == dralelor.ResPlugLogin.ResultCode.TABLE_DATA_ERROR)
     			{
     				ProtoWriter.WriteInt32((Int32)2, writer);
     			}
     			else
     			{
-    				if(value == dralelor.ResPlugLogin.ResultCode.Error_Connect)
+    				if(value == dralelor.ResPlugLogin.ResultCode.NOT_FOUND_ID)
     				{
     					ProtoWriter.WriteInt32((Int32)3, writer);
     				}
     				else
     				{
-    					if(value == dralelor.ResPlugLogin.ResultCode.Error_InvalidToken)
+    					if(value == dralelor.ResPlugLogin.ResultCode.CURRENTLY_LOGGED_IN)
     					{
     						ProtoWriter.WriteInt32((Int32)4, writer);
     					}
     					else
     					{
-    						if(value == dralelor.ResPlugLogin.ResultCode.Error_PlugLoginNotExist)
+    						if(value == dralelor.ResPlugLogin.ResultCode.INCORRECT_ID_OR_PW)
     						{
     							ProtoWriter.WriteInt32((Int32)5, writer);
     						}
     						else
     						{
-    							if(value == dralelor.ResPlugLogin.ResultCode.Error_AccountUpdate)
+    							if(value == dralelor.ResPlugLogin.ResultCode.MISMATCH_VERSION)
     							{
     								ProtoWriter.WriteInt32((Int32)6, writer);
     							}
     							else
     							{
-    								if(value == dralelor.ResPlugLogin.ResultCode.Error_BlockedUser)
+    								if(value == dralelor.ResPlugLogin.ResultCode.RETRY_LOGIN)
     								{
     									ProtoWriter.WriteInt32((Int32)7, writer);
     								}
     								else
     								{
-    									if(value == dralelor.ResPlugLogin.ResultCode.Error_Maintenance)
+    									if(value == dralelor.ResPlugLogin.ResultCode.DATA_NOT_FOUND)
     									{
     										ProtoWriter.WriteInt32((Int32)8, writer);
     									}
     									else
     									{
-    										if(value == dralelor.ResPlugLogin.ResultCode.Error_ClientVersion)
+    										if(value == dralelor.ResPlugLogin.ResultCode.MISMATCH_DEVICE)
     										{
     											ProtoWriter.WriteInt32((Int32)9, writer);
     										}
     										else
     										{
-    											if(value == dralelor.ResPlugLogin.ResultCode.Error_Unknown)
+    											if(value == dralelor.ResPlugLogin.ResultCode.NOT_FOUND_UUID)
     											{
     												ProtoWriter.WriteInt32((Int32)10, writer);
     											}

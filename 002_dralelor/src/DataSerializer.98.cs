@@ -55,32 +55,32 @@ public sealed partial class DataSerializer : TypeModel
                                     }
                                     else
                                     {
-                                        result = dralelor.ResPostTakeGroup.ResultCode.Satiety;
+                                        result = dralelor.ResPostTakeGroup.ResultCode.NOT_ENOUGH_INVENTORY;
                                     }
                                 }
                                 else
                                 {
-                                    result = dralelor.ResPostTakeGroup.ResultCode.BagFull;
+                                    result = dralelor.ResPostTakeGroup.ResultCode.MAX_HERO_SLOT;
                                 }
                             }
                             else
                             {
-                                result = dralelor.ResPostTakeGroup.ResultCode.NotTakeCash;
+                                result = dralelor.ResPostTakeGroup.ResultCode.INVALID_POST_SN;
                             }
                         }
                         else
                         {
-                            result = dralelor.ResPostTakeGroup.ResultCode.NotTakeGold;
+                            result = dralelor.ResPostTakeGroup.ResultCode.TABLE_DATA_ERROR;
                         }
                     }
                     else
                     {
-                        result = dralelor.ResPostTakeGroup.ResultCode.AlreadyTake;
+                        result = dralelor.ResPostTakeGroup.ResultCode.UNKNOWN_ERROR;
                     }
                 }
                 else
                 {
-                    result = dralelor.ResPostTakeGroup.ResultCode.None;
+                    result = dralelor.ResPostTakeGroup.ResultCode.OK;
                 }
                 // Only reached after a successful mapping, because ThrowEnumException does not
                 // return.
@@ -789,27 +789,27 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(dralelor.ResPostTakeGroup.ResultCode value, ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        if (value == dralelor.ResPostTakeGroup.ResultCode.None)
+        if (value == dralelor.ResPostTakeGroup.ResultCode.OK)
         {
             ProtoWriter.WriteInt32(0, dest);
         }
-        else if (value == dralelor.ResPostTakeGroup.ResultCode.AlreadyTake)
+        else if (value == dralelor.ResPostTakeGroup.ResultCode.UNKNOWN_ERROR)
         {
             ProtoWriter.WriteInt32(1, dest);
         }
-        else if (value == dralelor.ResPostTakeGroup.ResultCode.NotTakeGold)
+        else if (value == dralelor.ResPostTakeGroup.ResultCode.TABLE_DATA_ERROR)
         {
             ProtoWriter.WriteInt32(2, dest);
         }
-        else if (value == dralelor.ResPostTakeGroup.ResultCode.NotTakeCash)
+        else if (value == dralelor.ResPostTakeGroup.ResultCode.INVALID_POST_SN)
         {
             ProtoWriter.WriteInt32(3, dest);
         }
-        else if (value == dralelor.ResPostTakeGroup.ResultCode.BagFull)
+        else if (value == dralelor.ResPostTakeGroup.ResultCode.MAX_HERO_SLOT)
         {
             ProtoWriter.WriteInt32(4, dest);
         }
-        else if (value == dralelor.ResPostTakeGroup.ResultCode.Satiety)
+        else if (value == dralelor.ResPostTakeGroup.ResultCode.NOT_ENOUGH_INVENTORY)
         {
             ProtoWriter.WriteInt32(5, dest);
         }
@@ -831,27 +831,27 @@ public sealed partial class DataSerializer : TypeModel
         dralelor.ResPostTakeGroup.ResultCode result = default(dralelor.ResPostTakeGroup.ResultCode);
         if (num == 0)
         {
-            result = dralelor.ResPostTakeGroup.ResultCode.None;
+            result = dralelor.ResPostTakeGroup.ResultCode.OK;
         }
         else if (num == 1)
         {
-            result = dralelor.ResPostTakeGroup.ResultCode.AlreadyTake;
+            result = dralelor.ResPostTakeGroup.ResultCode.UNKNOWN_ERROR;
         }
         else if (num == 2)
         {
-            result = dralelor.ResPostTakeGroup.ResultCode.NotTakeGold;
+            result = dralelor.ResPostTakeGroup.ResultCode.TABLE_DATA_ERROR;
         }
         else if (num == 3)
         {
-            result = dralelor.ResPostTakeGroup.ResultCode.NotTakeCash;
+            result = dralelor.ResPostTakeGroup.ResultCode.INVALID_POST_SN;
         }
         else if (num == 4)
         {
-            result = dralelor.ResPostTakeGroup.ResultCode.BagFull;
+            result = dralelor.ResPostTakeGroup.ResultCode.MAX_HERO_SLOT;
         }
         else if (num == 5)
         {
-            result = dralelor.ResPostTakeGroup.ResultCode.Satiety;
+            result = dralelor.ResPostTakeGroup.ResultCode.NOT_ENOUGH_INVENTORY;
         }
         else
         {

@@ -7,7 +7,7 @@ public sealed partial class DataSerializer : TypeModel {
         // four fields and would silently drop anything the subtype adds.
         if(instance.GetType()!=typeof(dralelor.ResPreviousDungeonBattleInfo))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResPreviousDungeonBattleInfo), instance.GetType());
         global::dralelor.ResPreviousDungeonBattleInfo.ResultCode fieldValue = instance.result;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // The enum is mapped to wire numbers case by case rather than cast, so reordering or
             // renumbering the C# enum members never changes what goes on the wire. A value outside
             // the three known codes throws instead of writing an unknown number.
@@ -29,13 +29,13 @@ public sealed partial class DataSerializer : TypeModel {
             bool fieldValue0 = instance.pre_battle_info;
             // Field 2 is always written, even when false, so a reader on the other side sees an
             // explicit value rather than relying on the protobuf default.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(fieldValue0, dest);
             int fieldValue1 = instance.pre_tower_type;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue1, dest);
             int fieldValue2 = instance.pre_tower_floor;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue2, dest);
             // Unknown fields captured when the message was read are written back after the known
             // ones, so a round trip through an older build keeps fields it does not understand.
@@ -110,7 +110,7 @@ public sealed partial class DataSerializer : TypeModel {
     /// writer; both must change together or the two encodings disagree.
     /// </summary>
     static void Write(global::dralelor.ResPreviousDungeonBattleInfo.ResultCode instance, ProtoBuf.ProtoWriter dest) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (instance)
         {
             case global::dralelor.ResPreviousDungeonBattleInfo.ResultCode.RESULT_OK:
@@ -151,16 +151,16 @@ public sealed partial class DataSerializer : TypeModel {
         // rather than losing its extra fields.
         if(instance.GetType()!=typeof(dralelor.ResPvPBattleStatus))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResPvPBattleStatus), instance.GetType());
         global::dralelor.ResPvPBattleStatus.ResultCode fieldValue = instance.result;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch(fieldValue)
             {
-                case global::dralelor.ResPvPBattleStatus.ResultCode.RESULT_OK:
+                case global::dralelor.ResPvPBattleStatus.ResultCode.OK:
                     ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::dralelor.ResPvPBattleStatus.ResultCode.RESULT_SESSION_ERROR:
+                case global::dralelor.ResPvPBattleStatus.ResultCode.UNKNOWN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::dralelor.ResPvPBattleStatus.ResultCode.RESULT_DB_ERROR:
+                case global::dralelor.ResPvPBattleStatus.ResultCode.TABLE_DATA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
                 default:
@@ -169,7 +169,7 @@ public sealed partial class DataSerializer : TypeModel {
             }
             bool fieldValue0 = instance.is_hack_user;
             // is_hack_user is written even when false, so the flag is always explicit on the wire.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(fieldValue0, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -191,13 +191,13 @@ public sealed partial class DataSerializer : TypeModel {
                     switch(resultNumber)
                     {
                         case 0:
-                            fieldValue = global::dralelor.ResPvPBattleStatus.ResultCode.RESULT_OK;
+                            fieldValue = global::dralelor.ResPvPBattleStatus.ResultCode.OK;
                             break;
                         case 1:
-                            fieldValue = global::dralelor.ResPvPBattleStatus.ResultCode.RESULT_SESSION_ERROR;
+                            fieldValue = global::dralelor.ResPvPBattleStatus.ResultCode.UNKNOWN_ERROR;
                             break;
                         case 2:
-                            fieldValue = global::dralelor.ResPvPBattleStatus.ResultCode.RESULT_DB_ERROR;
+                            fieldValue = global::dralelor.ResPvPBattleStatus.ResultCode.TABLE_DATA_ERROR;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::dralelor.ResPvPBattleStatus.ResultCode), resultNumber);
@@ -223,16 +223,16 @@ public sealed partial class DataSerializer : TypeModel {
     /// Mirrors the mapping inside the ResPvPBattleStatus writer; keep the two switches in step.
     /// </summary>
     static void Write(global::dralelor.ResPvPBattleStatus.ResultCode instance, ProtoBuf.ProtoWriter dest) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (instance)
         {
-            case global::dralelor.ResPvPBattleStatus.ResultCode.RESULT_OK:
+            case global::dralelor.ResPvPBattleStatus.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case global::dralelor.ResPvPBattleStatus.ResultCode.RESULT_SESSION_ERROR:
+            case global::dralelor.ResPvPBattleStatus.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case global::dralelor.ResPvPBattleStatus.ResultCode.RESULT_DB_ERROR:
+            case global::dralelor.ResPvPBattleStatus.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
             default:
@@ -249,11 +249,11 @@ public sealed partial class DataSerializer : TypeModel {
         switch (number)
         {
             case 0:
-                return global::dralelor.ResPvPBattleStatus.ResultCode.RESULT_OK;
+                return global::dralelor.ResPvPBattleStatus.ResultCode.OK;
             case 1:
-                return global::dralelor.ResPvPBattleStatus.ResultCode.RESULT_SESSION_ERROR;
+                return global::dralelor.ResPvPBattleStatus.ResultCode.UNKNOWN_ERROR;
             case 2:
-                return global::dralelor.ResPvPBattleStatus.ResultCode.RESULT_DB_ERROR;
+                return global::dralelor.ResPvPBattleStatus.ResultCode.TABLE_DATA_ERROR;
             default:
                 source.ThrowEnumException(typeof(global::dralelor.ResPvPBattleStatus.ResultCode), number);
                 return default(global::dralelor.ResPvPBattleStatus.ResultCode);
@@ -264,7 +264,7 @@ public sealed partial class DataSerializer : TypeModel {
         // written.
         if(instance.GetType()!=typeof(dralelor.ResPvPInfo))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResPvPInfo), instance.GetType());
         global::dralelor.ResPvPInfo.ResultCode fieldValue = instance.result;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch(fieldValue)
             {
                 case global::dralelor.ResPvPInfo.ResultCode.RESULT_OK:
@@ -281,34 +281,34 @@ public sealed partial class DataSerializer : TypeModel {
                     break;
             }
             global::dralelor.ePvPLeague fieldValue0 = instance.league;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // League numbers 0 to 7 are fixed per member, from PLEAGUE_NONE as 0 up to
             // PLEAGUE_RED_ORIHARUKON as 7. Adding a league needs a new case here and in the
             // reader, otherwise writing it throws.
             switch((global::dralelor.ePvPLeague)fieldValue0)
             {
-                case global::dralelor.ePvPLeague.PLEAGUE_NONE:
+                case global::dralelor.ePvPLeague.PVP_LEAGUE_NONE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::dralelor.ePvPLeague.PLEAGUE_BRONZE:
+                case global::dralelor.ePvPLeague.PVP_LEAGUE_CHALLENGER:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::dralelor.ePvPLeague.PLEAGUE_SILVER:
+                case global::dralelor.ePvPLeague.PVP_LEAGUE_DIAMOND:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case global::dralelor.ePvPLeague.PLEAGUE_GOLD:
+                case global::dralelor.ePvPLeague.PVP_LEAGUE_PLATINUM:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case global::dralelor.ePvPLeague.PLEAGUE_CRYSTAL:
+                case global::dralelor.ePvPLeague.PVP_LEAGUE_GOLD:
                     ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                     break;
-                case global::dralelor.ePvPLeague.PLEAGUE_MYTHRIL:
+                case global::dralelor.ePvPLeague.PVP_LEAGUE_SILVER:
                     ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                     break;
-                case global::dralelor.ePvPLeague.PLEAGUE_ORIHARUKON:
+                case global::dralelor.ePvPLeague.PVP_LEAGUE_BRONZE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                     break;
-                case global::dralelor.ePvPLeague.PLEAGUE_RED_ORIHARUKON:
+                case global::dralelor.ePvPLeague.PVP_LEAGUE_END:
                     ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                     break;
                 default:
@@ -316,19 +316,19 @@ public sealed partial class DataSerializer : TypeModel {
                     break;
             }
             int fieldValue1 = instance.league_grade;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue1, dest);
             int fieldValue2 = instance.current_bp;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue2, dest);
             int fieldValue3 = instance.total_vs;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue3, dest);
             int fieldValue4 = instance.win;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue4, dest);
             int fieldValue5 = instance.lose;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue5, dest);
             List<global::dralelor.PvPVSLogSimple> fieldValue6 = instance.log;
             // A null log writes nothing, and so does an empty list; either way the reader sees no
@@ -350,29 +350,29 @@ public sealed partial class DataSerializer : TypeModel {
                 }
             }
             long fieldValue7 = instance.season_end_time;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             // season_end_time is a 64-bit value and goes out as Int64; reading it as Int32 would
             // truncate it.
             ProtoBuf.ProtoWriter.WriteInt64(fieldValue7, dest);
             int fieldValue8 = instance.rs;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue8, dest);
             int fieldValue9 = instance.preRS;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue9, dest);
             global::dralelor.ePvPContinueStatus fieldValue10 = instance.continue_status;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
             // Continue status uses wire numbers 0 to 2 from CONTINUE_FIRST to CONTINUE_TIMEOVER;
             // any other value throws.
             switch((global::dralelor.ePvPContinueStatus)fieldValue10)
             {
-                case global::dralelor.ePvPContinueStatus.CONTINUE_FIRST:
+                case global::dralelor.ePvPContinueStatus.PVP_CONTINUE_STATUS_NONE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::dralelor.ePvPContinueStatus.CONTINUE_BREAK:
+                case global::dralelor.ePvPContinueStatus.PVP_CONTINUE_STATUS_WIN:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::dralelor.ePvPContinueStatus.CONTINUE_TIMEOVER:
+                case global::dralelor.ePvPContinueStatus.PVP_CONTINUE_STATUS_LOSE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
                 default:
@@ -380,10 +380,10 @@ public sealed partial class DataSerializer : TypeModel {
                     break;
             }
             int fieldValue11 = instance.continue_count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue11, dest);
             int fieldValue12 = instance.rank;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue12, dest);
             // Extension data is appended last, after field 14, so unknown fields survive a round
             // trip.
@@ -430,28 +430,28 @@ public sealed partial class DataSerializer : TypeModel {
                     switch(leagueNumber)
                     {
                         case 0:
-                            fieldValue0 = global::dralelor.ePvPLeague.PLEAGUE_NONE;
+                            fieldValue0 = global::dralelor.ePvPLeague.PVP_LEAGUE_NONE;
                             break;
                         case 1:
-                            fieldValue0 = global::dralelor.ePvPLeague.PLEAGUE_BRONZE;
+                            fieldValue0 = global::dralelor.ePvPLeague.PVP_LEAGUE_CHALLENGER;
                             break;
                         case 2:
-                            fieldValue0 = global::dralelor.ePvPLeague.PLEAGUE_SILVER;
+                            fieldValue0 = global::dralelor.ePvPLeague.PVP_LEAGUE_DIAMOND;
                             break;
                         case 3:
-                            fieldValue0 = global::dralelor.ePvPLeague.PLEAGUE_GOLD;
+                            fieldValue0 = global::dralelor.ePvPLeague.PVP_LEAGUE_PLATINUM;
                             break;
                         case 4:
-                            fieldValue0 = global::dralelor.ePvPLeague.PLEAGUE_CRYSTAL;
+                            fieldValue0 = global::dralelor.ePvPLeague.PVP_LEAGUE_GOLD;
                             break;
                         case 5:
-                            fieldValue0 = global::dralelor.ePvPLeague.PLEAGUE_MYTHRIL;
+                            fieldValue0 = global::dralelor.ePvPLeague.PVP_LEAGUE_SILVER;
                             break;
                         case 6:
-                            fieldValue0 = global::dralelor.ePvPLeague.PLEAGUE_ORIHARUKON;
+                            fieldValue0 = global::dralelor.ePvPLeague.PVP_LEAGUE_BRONZE;
                             break;
                         case 7:
-                            fieldValue0 = global::dralelor.ePvPLeague.PLEAGUE_RED_ORIHARUKON;
+                            fieldValue0 = global::dralelor.ePvPLeague.PVP_LEAGUE_END;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::dralelor.ePvPLeague), leagueNumber);
@@ -538,13 +538,13 @@ public sealed partial class DataSerializer : TypeModel {
                     switch(statusNumber)
                     {
                         case 0:
-                            fieldValue10 = global::dralelor.ePvPContinueStatus.CONTINUE_FIRST;
+                            fieldValue10 = global::dralelor.ePvPContinueStatus.PVP_CONTINUE_STATUS_NONE;
                             break;
                         case 1:
-                            fieldValue10 = global::dralelor.ePvPContinueStatus.CONTINUE_BREAK;
+                            fieldValue10 = global::dralelor.ePvPContinueStatus.PVP_CONTINUE_STATUS_WIN;
                             break;
                         case 2:
-                            fieldValue10 = global::dralelor.ePvPContinueStatus.CONTINUE_TIMEOVER;
+                            fieldValue10 = global::dralelor.ePvPContinueStatus.PVP_CONTINUE_STATUS_LOSE;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::dralelor.ePvPContinueStatus), statusNumber);
@@ -577,7 +577,7 @@ public sealed partial class DataSerializer : TypeModel {
     /// step.
     /// </summary>
     static void Write(global::dralelor.ResPvPInfo.ResultCode instance, ProtoBuf.ProtoWriter dest) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (instance)
         {
             case global::dralelor.ResPvPInfo.ResultCode.RESULT_OK:

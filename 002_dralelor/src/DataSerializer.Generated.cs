@@ -34,19 +34,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		{
 			// These wire numbers 0 to 4 must match the read switch. They are fixed here, so
 			// reordering the enum declaration does not change them.
-			case dralelor.eQuestState.NOT_ACCEPTABLE:
+			case dralelor.eQuestState.QUEST_STATE_NONE:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case dralelor.eQuestState.READY:
+			case dralelor.eQuestState.QUEST_STATE_OPEN:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case dralelor.eQuestState.RUN:
+			case dralelor.eQuestState.QUEST_STATE_COMPLETE:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case dralelor.eQuestState.COMPLETE:
+			case dralelor.eQuestState.QUEST_STATE_REWARD_COMPLETE:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case dralelor.eQuestState.REWARD_END:
+			case dralelor.eQuestState.QUEST_STATE_END:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
 			default:
@@ -115,19 +115,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 					switch (stateValue)
 					{
 						case 0:
-							questState = dralelor.eQuestState.NOT_ACCEPTABLE;
+							questState = dralelor.eQuestState.QUEST_STATE_NONE;
 							break;
 						case 1:
-							questState = dralelor.eQuestState.READY;
+							questState = dralelor.eQuestState.QUEST_STATE_OPEN;
 							break;
 						case 2:
-							questState = dralelor.eQuestState.RUN;
+							questState = dralelor.eQuestState.QUEST_STATE_COMPLETE;
 							break;
 						case 3:
-							questState = dralelor.eQuestState.COMPLETE;
+							questState = dralelor.eQuestState.QUEST_STATE_REWARD_COMPLETE;
 							break;
 						case 4:
-							questState = dralelor.eQuestState.REWARD_END;
+							questState = dralelor.eQuestState.QUEST_STATE_END;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(dralelor.eQuestState), stateValue);

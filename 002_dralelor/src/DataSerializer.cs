@@ -289,19 +289,19 @@ public sealed partial class DataSerializer : TypeModel {
 			default:
 				ProtoWriter.ThrowEnumException(writer, state);
 				break;
-			case dralelor.eAchieveState.none:
+			case dralelor.eAchieveState.ACHIEVE_STATE_NONE:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case dralelor.eAchieveState.ing:
+			case dralelor.eAchieveState.ACHIEVE_STATE_OPEN:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case dralelor.eAchieveState.complete:
+			case dralelor.eAchieveState.ACHIEVE_STATE_COMPLETE:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case dralelor.eAchieveState.reward_after:
+			case dralelor.eAchieveState.ACHIEVE_STATE_REWARD_COMPLETE:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case dralelor.eAchieveState.max:
+			case dralelor.eAchieveState.ACHIEVE_STATE_END:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
 			}
@@ -418,19 +418,19 @@ public sealed partial class DataSerializer : TypeModel {
 								reader.ThrowEnumException(typeof(dralelor.eAchieveState), stateValue);
 								break;
 							case 0:
-								state = dralelor.eAchieveState.none;
+								state = dralelor.eAchieveState.ACHIEVE_STATE_NONE;
 								break;
 							case 1:
-								state = dralelor.eAchieveState.ing;
+								state = dralelor.eAchieveState.ACHIEVE_STATE_OPEN;
 								break;
 							case 2:
-								state = dralelor.eAchieveState.complete;
+								state = dralelor.eAchieveState.ACHIEVE_STATE_COMPLETE;
 								break;
 							case 3:
-								state = dralelor.eAchieveState.reward_after;
+								state = dralelor.eAchieveState.ACHIEVE_STATE_REWARD_COMPLETE;
 								break;
 							case 4:
-								state = dralelor.eAchieveState.max;
+								state = dralelor.eAchieveState.ACHIEVE_STATE_END;
 								break;
 							}
 							obj.state = state;

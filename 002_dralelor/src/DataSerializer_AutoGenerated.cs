@@ -547,32 +547,32 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             // unreadable number.
             switch (val_0_0)
             {
-                case global::dralelor.eEventDungeonRankType.None:
+                case global::dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_NONE:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
-                case global::dralelor.eEventDungeonRankType.Floor:
+                case global::dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_1:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-                case global::dralelor.eEventDungeonRankType.Point:
+                case global::dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_2:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-                case global::dralelor.eEventDungeonRankType.Damage:
+                case global::dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_3:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
-                case global::dralelor.eEventDungeonRankType.GiantBoss:
+                case global::dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_4:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 }
-                case global::dralelor.eEventDungeonRankType.Total:
+                case global::dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_END:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;

@@ -53,40 +53,40 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     {
         switch (phase)
         {
-            case eGiantBossPhase.IN_1:
+            case eGiantBossPhase.GIANT_BOSS_PHASE_NONE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case eGiantBossPhase.IN_2:
+            case eGiantBossPhase.GIANT_BOSS_PHASE_1_1:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case eGiantBossPhase.IN_3:
+            case eGiantBossPhase.GIANT_BOSS_PHASE_1_2:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case eGiantBossPhase.HF_1:
+            case eGiantBossPhase.GIANT_BOSS_PHASE_2_1:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case eGiantBossPhase.HF_2:
+            case eGiantBossPhase.GIANT_BOSS_PHASE_2_2:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case eGiantBossPhase.HF_3:
+            case eGiantBossPhase.GIANT_BOSS_PHASE_3_1:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case eGiantBossPhase.ST_1:
+            case eGiantBossPhase.GIANT_BOSS_PHASE_3_2:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case eGiantBossPhase.ST_2:
+            case eGiantBossPhase.GIANT_BOSS_PHASE_4_1:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
-            case eGiantBossPhase.ST_3:
+            case eGiantBossPhase.GIANT_BOSS_PHASE_4_2:
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
-            case eGiantBossPhase.EV_1:
+            case eGiantBossPhase.GIANT_BOSS_PHASE_5_1:
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
-            case eGiantBossPhase.EV_2:
+            case eGiantBossPhase.GIANT_BOSS_PHASE_5_2:
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
-            case eGiantBossPhase.EV_3:
+            case eGiantBossPhase.GIANT_BOSS_PHASE_END:
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
             // A phase value outside the twelve named members, such as a cast integer, cannot be
@@ -107,29 +107,29 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         switch (value)
         {
             case 0:
-                return eGiantBossPhase.IN_1;
+                return eGiantBossPhase.GIANT_BOSS_PHASE_NONE;
             case 1:
-                return eGiantBossPhase.IN_2;
+                return eGiantBossPhase.GIANT_BOSS_PHASE_1_1;
             case 2:
-                return eGiantBossPhase.IN_3;
+                return eGiantBossPhase.GIANT_BOSS_PHASE_1_2;
             case 3:
-                return eGiantBossPhase.HF_1;
+                return eGiantBossPhase.GIANT_BOSS_PHASE_2_1;
             case 4:
-                return eGiantBossPhase.HF_2;
+                return eGiantBossPhase.GIANT_BOSS_PHASE_2_2;
             case 5:
-                return eGiantBossPhase.HF_3;
+                return eGiantBossPhase.GIANT_BOSS_PHASE_3_1;
             case 6:
-                return eGiantBossPhase.ST_1;
+                return eGiantBossPhase.GIANT_BOSS_PHASE_3_2;
             case 7:
-                return eGiantBossPhase.ST_2;
+                return eGiantBossPhase.GIANT_BOSS_PHASE_4_1;
             case 8:
-                return eGiantBossPhase.ST_3;
+                return eGiantBossPhase.GIANT_BOSS_PHASE_4_2;
             case 9:
-                return eGiantBossPhase.EV_1;
+                return eGiantBossPhase.GIANT_BOSS_PHASE_5_1;
             case 10:
-                return eGiantBossPhase.EV_2;
+                return eGiantBossPhase.GIANT_BOSS_PHASE_5_2;
             case 11:
-                return eGiantBossPhase.EV_3;
+                return eGiantBossPhase.GIANT_BOSS_PHASE_END;
             // The return of current after the throw only satisfies the compiler's need for a value
             // on every path.
             default:

@@ -138,7 +138,7 @@ public sealed partial class DataSerializer : TypeModel {
     private static void Write(dralelor.ResGiantBossBattleInfo.ResultCode value, ProtoWriter dest) {
         // Field 1 with varint wire type gives the single tag byte 0x08. A code of 2 then costs one
         // more byte, 0x02.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value) {
             case (dralelor.ResGiantBossBattleInfo.ResultCode)0:
                 ProtoWriter.WriteInt32(0, dest);
@@ -185,7 +185,7 @@ public sealed partial class DataSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof (dralelor.ResGiantBossBattleResult), value.GetType());
         dralelor.ResGiantBossBattleResult.ResultCode result = value.result;
         // Tag 0x08 followed by the code. For example, result 1 is encoded as 08 01.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (result) {
             case (dralelor.ResGiantBossBattleResult.ResultCode)0:
                 ProtoWriter.WriteInt32(0, dest);
@@ -203,7 +203,7 @@ public sealed partial class DataSerializer : TypeModel {
         dralelor.eGiantBossPhase phase = value.phase;
         // Phase is field 2 with tag 0x10. Only phases 0..11 are written; any other value throws
         // before a value byte is emitted.
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         switch (phase) {
             case (dralelor.eGiantBossPhase)0:
                 ProtoWriter.WriteInt32(0, dest);
@@ -248,7 +248,7 @@ public sealed partial class DataSerializer : TypeModel {
         bool flag = value.is_win;
         // Field 3 gives tag 0x18. WriteBoolean emits 1 or 0, so a loss still costs two bytes, 18
         // 00.
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(flag, dest);
         // Extension data goes after the known fields, which keeps any unknown fields picked up on
         // read.
@@ -350,7 +350,7 @@ public sealed partial class DataSerializer : TypeModel {
     }
   
     private static void Write(dralelor.ResGiantBossBattleResult.ResultCode value, ProtoWriter dest) {
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value) {
             case (dralelor.ResGiantBossBattleResult.ResultCode)0:
                 ProtoWriter.WriteInt32(0, dest);
@@ -390,7 +390,7 @@ public sealed partial class DataSerializer : TypeModel {
         if (value.GetType() != typeof (dralelor.ResGiantBossBattleStart))
             TypeModel.ThrowUnexpectedSubtype(typeof (dralelor.ResGiantBossBattleStart), value.GetType());
         dralelor.ResGiantBossBattleStart.ResultCode result = value.result;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (result) {
             case (dralelor.ResGiantBossBattleStart.ResultCode)0:
                 ProtoWriter.WriteInt32(0, dest);
@@ -406,7 +406,7 @@ public sealed partial class DataSerializer : TypeModel {
                 break;
         }
         dralelor.eGiantBossPhase phase = value.phase;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         switch (phase) {
             case (dralelor.eGiantBossPhase)0:
                 ProtoWriter.WriteInt32(0, dest);
@@ -451,18 +451,18 @@ public sealed partial class DataSerializer : TypeModel {
         // The positions are plain int32 varints. A value of 300 under field 3 becomes 18 AC 02. A
         // negative position is sign-extended and always takes 10 value bytes.
         int criticalStartPos = value.critical_start_pos;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(criticalStartPos, dest);
         int evadeStartPos = value.evade_start_pos;
         // Field 4 gives tag 0x20, field 5 gives 0x28 and field 6 gives 0x30. Each is one byte,
         // because all field numbers are below 16.
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(evadeStartPos, dest);
         int doubleStartPos = value.double_start_pos;
-        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(doubleStartPos, dest);
         int skillLearnStartPos = value.skill_learn_start_pos;
-        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(skillLearnStartPos, dest);
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -579,7 +579,7 @@ public sealed partial class DataSerializer : TypeModel {
     }
     
     private static void Write(dralelor.ResGiantBossBattleStart.ResultCode value, ProtoWriter dest) {
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value) {
             case (dralelor.ResGiantBossBattleStart.ResultCode)0:
                 ProtoWriter.WriteInt32(0, dest);
@@ -619,7 +619,7 @@ public sealed partial class DataSerializer : TypeModel {
         if (value.GetType() != typeof (dralelor.ResGiantBossBattleStatus))
             TypeModel.ThrowUnexpectedSubtype(typeof (dralelor.ResGiantBossBattleStatus), value.GetType());
         dralelor.ResGiantBossBattleStatus.ResultCode result = value.result;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (result) {
             case (dralelor.ResGiantBossBattleStatus.ResultCode)0:
                 ProtoWriter.WriteInt32(0, dest);
@@ -636,7 +636,7 @@ public sealed partial class DataSerializer : TypeModel {
         }
         // is_hack_user is always written, so false is sent explicitly as 10 00.
         bool flag = value.is_hack_user;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(flag, dest);
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -692,7 +692,7 @@ public sealed partial class DataSerializer : TypeModel {
     /// Writes a status result code wrapped in its own field 1 header. Only 0..2 are accepted.
     /// </summary>
     private static void Write(dralelor.ResGiantBossBattleStatus.ResultCode value, ProtoWriter dest) {
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value) {
             case (dralelor.ResGiantBossBattleStatus.ResultCode)0:
                 ProtoWriter.WriteInt32(0, dest);

@@ -16,11 +16,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			// dest already holds a field 1 header with no value after it.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (obj) {
-                case dralelor.eAchieveState.HIDDEN: ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest); break;
-                case dralelor.eAchieveState.UNACHIEVED: ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
-                case dralelor.eAchieveState.UNREAD: ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
-                case dralelor.eAchieveState.READ: ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest); break;
-                case dralelor.eAchieveState.RESET: ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest); break;
+                case dralelor.eAchieveState.ACHIEVE_STATE_NONE: ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest); break;
+                case dralelor.eAchieveState.ACHIEVE_STATE_OPEN: ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
+                case dralelor.eAchieveState.ACHIEVE_STATE_COMPLETE: ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
+                case dralelor.eAchieveState.ACHIEVE_STATE_REWARD_COMPLETE: ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest); break;
+                case dralelor.eAchieveState.ACHIEVE_STATE_END: ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest); break;
                 // ThrowEnumException throws, so an unlisted value never gets a value written after
                 // the header.
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
@@ -40,11 +40,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			int value = source.ReadInt32();
 			switch (value)
 			{
-                case (int) 0: result = dralelor.eAchieveState.HIDDEN; break;
-                case (int) 1: result = dralelor.eAchieveState.UNACHIEVED; break;
-                case (int) 2: result = dralelor.eAchieveState.UNREAD; break;
-                case (int) 3: result = dralelor.eAchieveState.READ; break;
-                case (int) 4: result = dralelor.eAchieveState.RESET; break;
+                case (int) 0: result = dralelor.eAchieveState.ACHIEVE_STATE_NONE; break;
+                case (int) 1: result = dralelor.eAchieveState.ACHIEVE_STATE_OPEN; break;
+                case (int) 2: result = dralelor.eAchieveState.ACHIEVE_STATE_COMPLETE; break;
+                case (int) 3: result = dralelor.eAchieveState.ACHIEVE_STATE_REWARD_COMPLETE; break;
+                case (int) 4: result = dralelor.eAchieveState.ACHIEVE_STATE_END; break;
                 // To add a member, give it the same number in both Write and Read. A number
                 // present in only one of them makes values written by one side unreadable by the
                 // other.
@@ -59,12 +59,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		private static void Write(dralelor.eAttackerType obj, ProtoBuf.ProtoWriter dest) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (obj) {
-                case dralelor.eAttackerType.MOB: ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest); break;
-                case dralelor.eAttackerType.PET: ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
-                case dralelor.eAttackerType.PLAYER_GEAR: ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
-                case dralelor.eAttackerType.AI_BOSS: ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest); break;
-                case dralelor.eAttackerType.ATTACK_POD: ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest); break;
-                case dralelor.eAttackerType.DEFENSE_POD: ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest); break;
+                case dralelor.eAttackerType.ATTACKER_TYPE_NONE: ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest); break;
+                case dralelor.eAttackerType.ATTACKER_TYPE_ATTACKER: ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
+                case dralelor.eAttackerType.ATTACKER_TYPE_TANKER: ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
+                case dralelor.eAttackerType.ATTACKER_TYPE_HEALER: ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest); break;
+                case dralelor.eAttackerType.ATTACKER_TYPE_SUPPORTER: ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest); break;
+                case dralelor.eAttackerType.ATTACKER_TYPE_END: ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
 			}
 		}
@@ -79,12 +79,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			// exception gets no partial result.
 			switch (value)
 			{
-                case (int) 0: result = dralelor.eAttackerType.MOB; break;
-                case (int) 1: result = dralelor.eAttackerType.PET; break;
-                case (int) 2: result = dralelor.eAttackerType.PLAYER_GEAR; break;
-                case (int) 3: result = dralelor.eAttackerType.AI_BOSS; break;
-                case (int) 4: result = dralelor.eAttackerType.ATTACK_POD; break;
-                case (int) 5: result = dralelor.eAttackerType.DEFENSE_POD; break;
+                case (int) 0: result = dralelor.eAttackerType.ATTACKER_TYPE_NONE; break;
+                case (int) 1: result = dralelor.eAttackerType.ATTACKER_TYPE_ATTACKER; break;
+                case (int) 2: result = dralelor.eAttackerType.ATTACKER_TYPE_TANKER; break;
+                case (int) 3: result = dralelor.eAttackerType.ATTACKER_TYPE_HEALER; break;
+                case (int) 4: result = dralelor.eAttackerType.ATTACKER_TYPE_SUPPORTER; break;
+                case (int) 5: result = dralelor.eAttackerType.ATTACKER_TYPE_END; break;
                 default: source.ThrowEnumException(typeof(dralelor.eAttackerType), value); break;
 			}
 			return result;
@@ -97,61 +97,61 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		private static void Write(dralelor.eBaseTableType obj, ProtoBuf.ProtoWriter dest) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (obj) {
-                case dralelor.eBaseTableType.BOSSES: ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest); break;
-                case dralelor.eBaseTableType.CHEATS: ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
-                case dralelor.eBaseTableType.CHESTS: ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
-                case dralelor.eBaseTableType.ENHANCES: ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest); break;
-                case dralelor.eBaseTableType.EXCHANGES: ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest); break;
-                case dralelor.eBaseTableType.EXPERIENCES: ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest); break;
-                case dralelor.eBaseTableType.GACHA_ITEMS: ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest); break;
-                case dralelor.eBaseTableType.GACHAS: ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest); break;
-                case dralelor.eBaseTableType.GEARS: ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest); break;
-                case dralelor.eBaseTableType.GIFTS: ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest); break;
-                case dralelor.eBaseTableType.GRADES: ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest); break;
-                case dralelor.eBaseTableType.GRADES_ITEMS: ProtoBuf.ProtoWriter.WriteInt32((int) 11, dest); break;
-                case dralelor.eBaseTableType.ITEMS: ProtoBuf.ProtoWriter.WriteInt32((int) 12, dest); break;
-                case dralelor.eBaseTableType.KEYS: ProtoBuf.ProtoWriter.WriteInt32((int) 13, dest); break;
-                case dralelor.eBaseTableType.MAPS: ProtoBuf.ProtoWriter.WriteInt32((int) 14, dest); break;
-                case dralelor.eBaseTableType.MOBS: ProtoBuf.ProtoWriter.WriteInt32((int) 15, dest); break;
-                case dralelor.eBaseTableType.MONEY_ITEMS: ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest); break;
-                case dralelor.eBaseTableType.NPCS: ProtoBuf.ProtoWriter.WriteInt32((int) 17, dest); break;
-                case dralelor.eBaseTableType.NPCS_ITEMS: ProtoBuf.ProtoWriter.WriteInt32((int) 18, dest); break;
-                case dralelor.eBaseTableType.NPCS_SELLS: ProtoBuf.ProtoWriter.WriteInt32((int) 19, dest); break;
-                case dralelor.eBaseTableType.ONETIMES: ProtoBuf.ProtoWriter.WriteInt32((int) 20, dest); break;
-                case dralelor.eBaseTableType.PAYMENTS: ProtoBuf.ProtoWriter.WriteInt32((int) 21, dest); break;
-                case dralelor.eBaseTableType.PETS: ProtoBuf.ProtoWriter.WriteInt32((int) 22, dest); break;
-                case dralelor.eBaseTableType.PROJECTILES: ProtoBuf.ProtoWriter.WriteInt32((int) 23, dest); break;
-                case dralelor.eBaseTableType.PROPERTIES: ProtoBuf.ProtoWriter.WriteInt32((int) 24, dest); break;
-                case dralelor.eBaseTableType.QUESTS: ProtoBuf.ProtoWriter.WriteInt32((int) 25, dest); break;
-                case dralelor.eBaseTableType.REF_GEARS: ProtoBuf.ProtoWriter.WriteInt32((int) 26, dest); break;
-                case dralelor.eBaseTableType.REF_GEARS_PROPERTIES: ProtoBuf.ProtoWriter.WriteInt32((int) 27, dest); break;
-                case dralelor.eBaseTableType.REF_GEARS_SKINS: ProtoBuf.ProtoWriter.WriteInt32((int) 28, dest); break;
-                case dralelor.eBaseTableType.REF_GEARS_STATS: ProtoBuf.ProtoWriter.WriteInt32((int) 29, dest); break;
-                case dralelor.eBaseTableType.REF_OFFERS: ProtoBuf.ProtoWriter.WriteInt32((int) 30, dest); break;
-                case dralelor.eBaseTableType.REF_PETS_PROPERTIES: ProtoBuf.ProtoWriter.WriteInt32((int) 31, dest); break;
-                case dralelor.eBaseTableType.REF_PETS_SKILLS: ProtoBuf.ProtoWriter.WriteInt32((int) 32, dest); break;
-                case dralelor.eBaseTableType.REF_PETS_SKINS: ProtoBuf.ProtoWriter.WriteInt32((int) 33, dest); break;
-                case dralelor.eBaseTableType.REF_PETS_STATS: ProtoBuf.ProtoWriter.WriteInt32((int) 34, dest); break;
-                case dralelor.eBaseTableType.SELLS: ProtoBuf.ProtoWriter.WriteInt32((int) 35, dest); break;
-                case dralelor.eBaseTableType.SHOP_GOODS: ProtoBuf.ProtoWriter.WriteInt32((int) 36, dest); break;
-                case dralelor.eBaseTableType.SHOP_MENUS: ProtoBuf.ProtoWriter.WriteInt32((int) 37, dest); break;
-                case dralelor.eBaseTableType.SHOP_VAULTS: ProtoBuf.ProtoWriter.WriteInt32((int) 38, dest); break;
-                case dralelor.eBaseTableType.SKILLS: ProtoBuf.ProtoWriter.WriteInt32((int) 39, dest); break;
-                case dralelor.eBaseTableType.STAGES: ProtoBuf.ProtoWriter.WriteInt32((int) 40, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_NONE: ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_BASE_STAT: ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_PROPENSITY: ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_FEATURE: ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_GRADE: ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT_STAT: ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_ENCHANT: ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT: ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO: ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL: ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_LEVEL: ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER: ProtoBuf.ProtoWriter.WriteInt32((int) 11, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_DUNGEON: ProtoBuf.ProtoWriter.WriteInt32((int) 12, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM: ProtoBuf.ProtoWriter.WriteInt32((int) 13, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_DROP: ProtoBuf.ProtoWriter.WriteInt32((int) 14, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_SHOP: ProtoBuf.ProtoWriter.WriteInt32((int) 15, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_CRAFT: ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT_UP_STAT: ProtoBuf.ProtoWriter.WriteInt32((int) 17, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER_BURNNING: ProtoBuf.ProtoWriter.WriteInt32((int) 18, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_LEVEL: ProtoBuf.ProtoWriter.WriteInt32((int) 19, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_CONSTANT: ProtoBuf.ProtoWriter.WriteInt32((int) 20, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_QUEST: ProtoBuf.ProtoWriter.WriteInt32((int) 21, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_TALK: ProtoBuf.ProtoWriter.WriteInt32((int) 22, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPER_BOSS_REWARD: ProtoBuf.ProtoWriter.WriteInt32((int) 23, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_ACHIEVEMENT: ProtoBuf.ProtoWriter.WriteInt32((int) 24, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPBER_BOSS: ProtoBuf.ProtoWriter.WriteInt32((int) 25, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_MAP: ProtoBuf.ProtoWriter.WriteInt32((int) 26, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_FLOOR_MISSION: ProtoBuf.ProtoWriter.WriteInt32((int) 27, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_ENCHANT_RATE: ProtoBuf.ProtoWriter.WriteInt32((int) 28, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_HELPER: ProtoBuf.ProtoWriter.WriteInt32((int) 29, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_PVP_LEAGUE: ProtoBuf.ProtoWriter.WriteInt32((int) 30, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT: ProtoBuf.ProtoWriter.WriteInt32((int) 31, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_CONVERT_POINT: ProtoBuf.ProtoWriter.WriteInt32((int) 32, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_ENCHANT_RATE: ProtoBuf.ProtoWriter.WriteInt32((int) 33, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_WAKE_UP: ProtoBuf.ProtoWriter.WriteInt32((int) 34, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN_EFFECT: ProtoBuf.ProtoWriter.WriteInt32((int) 35, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_EVOLUTION: ProtoBuf.ProtoWriter.WriteInt32((int) 36, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN: ProtoBuf.ProtoWriter.WriteInt32((int) 37, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_BALLOON_MSG: ProtoBuf.ProtoWriter.WriteInt32((int) 38, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_LANGUAGE_FILTER: ProtoBuf.ProtoWriter.WriteInt32((int) 39, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_ATTENDANCE: ProtoBuf.ProtoWriter.WriteInt32((int) 40, dest); break;
                 // STATS at 41 and STATUS at 42 differ by one letter; keep them paired with the
                 // same numbers in Read.
-                case dralelor.eBaseTableType.STATS: ProtoBuf.ProtoWriter.WriteInt32((int) 41, dest); break;
-                case dralelor.eBaseTableType.STATUS: ProtoBuf.ProtoWriter.WriteInt32((int) 42, dest); break;
-                case dralelor.eBaseTableType.SUBMISSIONS: ProtoBuf.ProtoWriter.WriteInt32((int) 43, dest); break;
-                case dralelor.eBaseTableType.SUBMISSIONS_ITEMS: ProtoBuf.ProtoWriter.WriteInt32((int) 44, dest); break;
-                case dralelor.eBaseTableType.SWITCHES: ProtoBuf.ProtoWriter.WriteInt32((int) 45, dest); break;
-                case dralelor.eBaseTableType.SWITCH_USERS: ProtoBuf.ProtoWriter.WriteInt32((int) 46, dest); break;
-                case dralelor.eBaseTableType.VERSIONS: ProtoBuf.ProtoWriter.WriteInt32((int) 47, dest); break;
-                case dralelor.eBaseTableType.WHEELS: ProtoBuf.ProtoWriter.WriteInt32((int) 48, dest); break;
-                case dralelor.eBaseTableType.WHEELS_ITEMS: ProtoBuf.ProtoWriter.WriteInt32((int) 49, dest); break;
-                case dralelor.eBaseTableType.WHEELS_PRIZES: ProtoBuf.ProtoWriter.WriteInt32((int) 50, dest); break;
-                case dralelor.eBaseTableType.WORLDS: ProtoBuf.ProtoWriter.WriteInt32((int) 51, dest); break;
-                case dralelor.eBaseTableType.ZONES: ProtoBuf.ProtoWriter.WriteInt32((int) 52, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_SKILL: ProtoBuf.ProtoWriter.WriteInt32((int) 41, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_POWER_UP: ProtoBuf.ProtoWriter.WriteInt32((int) 42, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_COUPON: ProtoBuf.ProtoWriter.WriteInt32((int) 43, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_INAPP_GROUP: ProtoBuf.ProtoWriter.WriteInt32((int) 44, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_GIANT_BOSS_REWARD: ProtoBuf.ProtoWriter.WriteInt32((int) 45, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_FIRST_PURCHASE_EVENT_OPEN: ProtoBuf.ProtoWriter.WriteInt32((int) 46, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_DEVIL_CASTLE_LEVEL: ProtoBuf.ProtoWriter.WriteInt32((int) 47, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_DEVIL_CASTLE_GUARD: ProtoBuf.ProtoWriter.WriteInt32((int) 48, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_FRIEND_INVITE_REWARD_FOR_KAKAO: ProtoBuf.ProtoWriter.WriteInt32((int) 49, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_GUILD_LEVEL: ProtoBuf.ProtoWriter.WriteInt32((int) 50, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_GUILD_SKILL: ProtoBuf.ProtoWriter.WriteInt32((int) 51, dest); break;
+                case dralelor.eBaseTableType.BASE_TABLE_TYPE_END: ProtoBuf.ProtoWriter.WriteInt32((int) 52, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
 			}
 		}
@@ -166,62 +166,62 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			// negative also falls to the default case.
 			switch (value)
 			{
-                case (int) 0: result = dralelor.eBaseTableType.BOSSES; break;
-                case (int) 1: result = dralelor.eBaseTableType.CHEATS; break;
-                case (int) 2: result = dralelor.eBaseTableType.CHESTS; break;
-                case (int) 3: result = dralelor.eBaseTableType.ENHANCES; break;
-                case (int) 4: result = dralelor.eBaseTableType.EXCHANGES; break;
-                case (int) 5: result = dralelor.eBaseTableType.EXPERIENCES; break;
-                case (int) 6: result = dralelor.eBaseTableType.GACHA_ITEMS; break;
-                case (int) 7: result = dralelor.eBaseTableType.GACHAS; break;
-                case (int) 8: result = dralelor.eBaseTableType.GEARS; break;
-                case (int) 9: result = dralelor.eBaseTableType.GIFTS; break;
-                case (int) 10: result = dralelor.eBaseTableType.GRADES; break;
-                case (int) 11: result = dralelor.eBaseTableType.GRADES_ITEMS; break;
-                case (int) 12: result = dralelor.eBaseTableType.ITEMS; break;
-                case (int) 13: result = dralelor.eBaseTableType.KEYS; break;
-                case (int) 14: result = dralelor.eBaseTableType.MAPS; break;
-                case (int) 15: result = dralelor.eBaseTableType.MOBS; break;
-                case (int) 16: result = dralelor.eBaseTableType.MONEY_ITEMS; break;
-                case (int) 17: result = dralelor.eBaseTableType.NPCS; break;
-                case (int) 18: result = dralelor.eBaseTableType.NPCS_ITEMS; break;
-                case (int) 19: result = dralelor.eBaseTableType.NPCS_SELLS; break;
-                case (int) 20: result = dralelor.eBaseTableType.ONETIMES; break;
-                case (int) 21: result = dralelor.eBaseTableType.PAYMENTS; break;
-                case (int) 22: result = dralelor.eBaseTableType.PETS; break;
-                case (int) 23: result = dralelor.eBaseTableType.PROJECTILES; break;
+                case (int) 0: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_NONE; break;
+                case (int) 1: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_BASE_STAT; break;
+                case (int) 2: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_PROPENSITY; break;
+                case (int) 3: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_FEATURE; break;
+                case (int) 4: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_GRADE; break;
+                case (int) 5: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT_STAT; break;
+                case (int) 6: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_ENCHANT; break;
+                case (int) 7: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT; break;
+                case (int) 8: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO; break;
+                case (int) 9: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL; break;
+                case (int) 10: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_LEVEL; break;
+                case (int) 11: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER; break;
+                case (int) 12: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_DUNGEON; break;
+                case (int) 13: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM; break;
+                case (int) 14: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_DROP; break;
+                case (int) 15: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_SHOP; break;
+                case (int) 16: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_CRAFT; break;
+                case (int) 17: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT_UP_STAT; break;
+                case (int) 18: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER_BURNNING; break;
+                case (int) 19: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_LEVEL; break;
+                case (int) 20: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_CONSTANT; break;
+                case (int) 21: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_QUEST; break;
+                case (int) 22: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_TALK; break;
+                case (int) 23: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPER_BOSS_REWARD; break;
                 // 24 through 34 cover PROPERTIES and the REF_ tables. Keep each name next to its
                 // number when editing, because Read and Write must agree entry by entry.
-                case (int) 24: result = dralelor.eBaseTableType.PROPERTIES; break;
-                case (int) 25: result = dralelor.eBaseTableType.QUESTS; break;
-                case (int) 26: result = dralelor.eBaseTableType.REF_GEARS; break;
-                case (int) 27: result = dralelor.eBaseTableType.REF_GEARS_PROPERTIES; break;
-                case (int) 28: result = dralelor.eBaseTableType.REF_GEARS_SKINS; break;
-                case (int) 29: result = dralelor.eBaseTableType.REF_GEARS_STATS; break;
-                case (int) 30: result = dralelor.eBaseTableType.REF_OFFERS; break;
-                case (int) 31: result = dralelor.eBaseTableType.REF_PETS_PROPERTIES; break;
-                case (int) 32: result = dralelor.eBaseTableType.REF_PETS_SKILLS; break;
-                case (int) 33: result = dralelor.eBaseTableType.REF_PETS_SKINS; break;
-                case (int) 34: result = dralelor.eBaseTableType.REF_PETS_STATS; break;
-                case (int) 35: result = dralelor.eBaseTableType.SELLS; break;
-                case (int) 36: result = dralelor.eBaseTableType.SHOP_GOODS; break;
-                case (int) 37: result = dralelor.eBaseTableType.SHOP_MENUS; break;
-                case (int) 38: result = dralelor.eBaseTableType.SHOP_VAULTS; break;
-                case (int) 39: result = dralelor.eBaseTableType.SKILLS; break;
-                case (int) 40: result = dralelor.eBaseTableType.STAGES; break;
+                case (int) 24: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_ACHIEVEMENT; break;
+                case (int) 25: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPBER_BOSS; break;
+                case (int) 26: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_MAP; break;
+                case (int) 27: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_FLOOR_MISSION; break;
+                case (int) 28: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_ENCHANT_RATE; break;
+                case (int) 29: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_HELPER; break;
+                case (int) 30: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_PVP_LEAGUE; break;
+                case (int) 31: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT; break;
+                case (int) 32: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_CONVERT_POINT; break;
+                case (int) 33: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_ENCHANT_RATE; break;
+                case (int) 34: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_WAKE_UP; break;
+                case (int) 35: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN_EFFECT; break;
+                case (int) 36: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_EVOLUTION; break;
+                case (int) 37: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN; break;
+                case (int) 38: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_BALLOON_MSG; break;
+                case (int) 39: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_LANGUAGE_FILTER; break;
+                case (int) 40: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_ATTENDANCE; break;
                 // Must match the numbers used in Write for STATS and STATUS.
-                case (int) 41: result = dralelor.eBaseTableType.STATS; break;
-                case (int) 42: result = dralelor.eBaseTableType.STATUS; break;
-                case (int) 43: result = dralelor.eBaseTableType.SUBMISSIONS; break;
-                case (int) 44: result = dralelor.eBaseTableType.SUBMISSIONS_ITEMS; break;
-                case (int) 45: result = dralelor.eBaseTableType.SWITCHES; break;
-                case (int) 46: result = dralelor.eBaseTableType.SWITCH_USERS; break;
-                case (int) 47: result = dralelor.eBaseTableType.VERSIONS; break;
-                case (int) 48: result = dralelor.eBaseTableType.WHEELS; break;
-                case (int) 49: result = dralelor.eBaseTableType.WHEELS_ITEMS; break;
-                case (int) 50: result = dralelor.eBaseTableType.WHEELS_PRIZES; break;
-                case (int) 51: result = dralelor.eBaseTableType.WORLDS; break;
-                case (int) 52: result = dralelor.eBaseTableType.ZONES; break;
+                case (int) 41: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_SKILL; break;
+                case (int) 42: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_POWER_UP; break;
+                case (int) 43: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_COUPON; break;
+                case (int) 44: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_INAPP_GROUP; break;
+                case (int) 45: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_GIANT_BOSS_REWARD; break;
+                case (int) 46: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_FIRST_PURCHASE_EVENT_OPEN; break;
+                case (int) 47: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_DEVIL_CASTLE_LEVEL; break;
+                case (int) 48: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_DEVIL_CASTLE_GUARD; break;
+                case (int) 49: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_FRIEND_INVITE_REWARD_FOR_KAKAO; break;
+                case (int) 50: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_GUILD_LEVEL; break;
+                case (int) 51: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_GUILD_SKILL; break;
+                case (int) 52: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_END; break;
                 // The message carries the read value and the enum type, so a failure names which
                 // table number was not recognised.
                 default: source.ThrowEnumException(typeof(dralelor.eBaseTableType), value); break;
@@ -239,17 +239,17 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			switch (obj) {
                 // eBlockBit starts at 1, so no member writes 0. A zero-valued eBlockBit passed to
                 // Write reaches the default case and throws after the header is out.
-                case dralelor.eBlockBit.CHEAT: ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
-                case dralelor.eBlockBit.CHEAT_OBJECTS: ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
-                case dralelor.eBlockBit.ANY_CHEAT: ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest); break;
-                case dralelor.eBlockBit.DATABASE_TIME_EXCEED: ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest); break;
-                case dralelor.eBlockBit.GAMEDATA_TIME_EXCEED: ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest); break;
-                case dralelor.eBlockBit.MASTER: ProtoBuf.ProtoWriter.WriteInt32((int) 32, dest); break;
-                case dralelor.eBlockBit.NEW_SERVER_SYNC: ProtoBuf.ProtoWriter.WriteInt32((int) 64, dest); break;
+                case dralelor.eBlockBit.BLOCK_BIT_OPEN: ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
+                case dralelor.eBlockBit.BLOCK_BIT_STARTPOS: ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
+                case dralelor.eBlockBit.BLOCK_BIT_DOOR: ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest); break;
+                case dralelor.eBlockBit.BLOCK_BIT_TREASURE_BOX: ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest); break;
+                case dralelor.eBlockBit.BLOCK_BIT_ITEM: ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest); break;
+                case dralelor.eBlockBit.BLOCK_BIT_MONSTER: ProtoBuf.ProtoWriter.WriteInt32((int) 32, dest); break;
+                case dralelor.eBlockBit.BLOCK_BIT_CLIFF: ProtoBuf.ProtoWriter.WriteInt32((int) 64, dest); break;
                 // 128 and 256 are the only values here that need two varint bytes. 128 goes out as
                 // 0x80 0x01 and 256 as 0x80 0x02, each after the 0x08 header.
-                case dralelor.eBlockBit.FRONTWEB_SYNC: ProtoBuf.ProtoWriter.WriteInt32((int) 128, dest); break;
-                case dralelor.eBlockBit.FREEZED: ProtoBuf.ProtoWriter.WriteInt32((int) 256, dest); break;
+                case dralelor.eBlockBit.BLOCK_BIT_TREE: ProtoBuf.ProtoWriter.WriteInt32((int) 128, dest); break;
+                case dralelor.eBlockBit.BLOCK_BIT_FOOTPRINT: ProtoBuf.ProtoWriter.WriteInt32((int) 256, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
 			}
 		}
@@ -263,15 +263,15 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			int value = source.ReadInt32();
 			switch (value)
 			{
-                case (int) 1: result = dralelor.eBlockBit.CHEAT; break;
-                case (int) 2: result = dralelor.eBlockBit.CHEAT_OBJECTS; break;
-                case (int) 4: result = dralelor.eBlockBit.ANY_CHEAT; break;
-                case (int) 8: result = dralelor.eBlockBit.DATABASE_TIME_EXCEED; break;
-                case (int) 16: result = dralelor.eBlockBit.GAMEDATA_TIME_EXCEED; break;
-                case (int) 32: result = dralelor.eBlockBit.MASTER; break;
-                case (int) 64: result = dralelor.eBlockBit.NEW_SERVER_SYNC; break;
-                case (int) 128: result = dralelor.eBlockBit.FRONTWEB_SYNC; break;
-                case (int) 256: result = dralelor.eBlockBit.FREEZED; break;
+                case (int) 1: result = dralelor.eBlockBit.BLOCK_BIT_OPEN; break;
+                case (int) 2: result = dralelor.eBlockBit.BLOCK_BIT_STARTPOS; break;
+                case (int) 4: result = dralelor.eBlockBit.BLOCK_BIT_DOOR; break;
+                case (int) 8: result = dralelor.eBlockBit.BLOCK_BIT_TREASURE_BOX; break;
+                case (int) 16: result = dralelor.eBlockBit.BLOCK_BIT_ITEM; break;
+                case (int) 32: result = dralelor.eBlockBit.BLOCK_BIT_MONSTER; break;
+                case (int) 64: result = dralelor.eBlockBit.BLOCK_BIT_CLIFF; break;
+                case (int) 128: result = dralelor.eBlockBit.BLOCK_BIT_TREE; break;
+                case (int) 256: result = dralelor.eBlockBit.BLOCK_BIT_FOOTPRINT; break;
                 default: source.ThrowEnumException(typeof(dralelor.eBlockBit), value); break;
 			}
 			return result;
@@ -283,11 +283,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		private static void Write(dralelor.eBossState obj, ProtoBuf.ProtoWriter dest) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (obj) {
-                case dralelor.eBossState.WANDER: ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest); break;
-                case dralelor.eBossState.REST: ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
-                case dralelor.eBossState.ATTACK: ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
-                case dralelor.eBossState.CHASE: ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest); break;
-                case dralelor.eBossState.DIE: ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest); break;
+                case dralelor.eBossState.BOSS_STATE_NONE: ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest); break;
+                case dralelor.eBossState.BOSS_STATE_BATTLE: ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
+                case dralelor.eBossState.BOSS_STATE_WIN: ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
+                case dralelor.eBossState.BOSS_STATE_LOSE: ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest); break;
+                case dralelor.eBossState.BOSS_STATE_END: ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
 			}
 		}
@@ -299,11 +299,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			int value = source.ReadInt32();
 			switch (value)
 			{
-                case (int) 0: result = dralelor.eBossState.WANDER; break;
-                case (int) 1: result = dralelor.eBossState.REST; break;
-                case (int) 2: result = dralelor.eBossState.ATTACK; break;
-                case (int) 3: result = dralelor.eBossState.CHASE; break;
-                case (int) 4: result = dralelor.eBossState.DIE; break;
+                case (int) 0: result = dralelor.eBossState.BOSS_STATE_NONE; break;
+                case (int) 1: result = dralelor.eBossState.BOSS_STATE_BATTLE; break;
+                case (int) 2: result = dralelor.eBossState.BOSS_STATE_WIN; break;
+                case (int) 3: result = dralelor.eBossState.BOSS_STATE_LOSE; break;
+                case (int) 4: result = dralelor.eBossState.BOSS_STATE_END; break;
                 default: source.ThrowEnumException(typeof(dralelor.eBossState), value); break;
 			}
 			return result;
@@ -315,15 +315,15 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		private static void Write(dralelor.eCheat obj, ProtoBuf.ProtoWriter dest) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (obj) {
-                case dralelor.eCheat.HACKING_TOOL: ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest); break;
-                case dralelor.eCheat.REWARD: ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
-                case dralelor.eCheat.TRADE: ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
-                case dralelor.eCheat.BUY_SELL: ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest); break;
-                case dralelor.eCheat.RANKING: ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest); break;
-                case dralelor.eCheat.MAIL: ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest); break;
-                case dralelor.eCheat.IAP_RECEIPT: ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest); break;
-                case dralelor.eCheat.FRIEND: ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest); break;
-                case dralelor.eCheat.STATS_MONSTER_KILL: ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest); break;
+                case dralelor.eCheat.CHEAT_NONE: ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest); break;
+                case dralelor.eCheat.CHEAT_GOLD: ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
+                case dralelor.eCheat.CHEAT_CASH: ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
+                case dralelor.eCheat.CHEAT_BP: ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest); break;
+                case dralelor.eCheat.CHEAT_ALL_ELEMENT: ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest); break;
+                case dralelor.eCheat.CHEAT_ALL_MATERIAL: ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest); break;
+                case dralelor.eCheat.CHEAT_DP: ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest); break;
+                case dralelor.eCheat.CHEAT_ALL_ENCHANT_STONE: ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest); break;
+                case dralelor.eCheat.CHEAT_END: ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
 			}
 		}
@@ -335,15 +335,15 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			int value = source.ReadInt32();
 			switch (value)
 			{
-                case (int) 0: result = dralelor.eCheat.HACKING_TOOL; break;
-                case (int) 1: result = dralelor.eCheat.REWARD; break;
-                case (int) 2: result = dralelor.eCheat.TRADE; break;
-                case (int) 3: result = dralelor.eCheat.BUY_SELL; break;
-                case (int) 4: result = dralelor.eCheat.RANKING; break;
-                case (int) 5: result = dralelor.eCheat.MAIL; break;
-                case (int) 6: result = dralelor.eCheat.IAP_RECEIPT; break;
-                case (int) 7: result = dralelor.eCheat.FRIEND; break;
-                case (int) 8: result = dralelor.eCheat.STATS_MONSTER_KILL; break;
+                case (int) 0: result = dralelor.eCheat.CHEAT_NONE; break;
+                case (int) 1: result = dralelor.eCheat.CHEAT_GOLD; break;
+                case (int) 2: result = dralelor.eCheat.CHEAT_CASH; break;
+                case (int) 3: result = dralelor.eCheat.CHEAT_BP; break;
+                case (int) 4: result = dralelor.eCheat.CHEAT_ALL_ELEMENT; break;
+                case (int) 5: result = dralelor.eCheat.CHEAT_ALL_MATERIAL; break;
+                case (int) 6: result = dralelor.eCheat.CHEAT_DP; break;
+                case (int) 7: result = dralelor.eCheat.CHEAT_ALL_ENCHANT_STONE; break;
+                case (int) 8: result = dralelor.eCheat.CHEAT_END; break;
                 default: source.ThrowEnumException(typeof(dralelor.eCheat), value); break;
 			}
 			return result;
@@ -357,14 +357,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		private static void Write(dralelor.eCombatStatType obj, ProtoBuf.ProtoWriter dest) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (obj) {
-                case dralelor.eCombatStatType.HP: ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest); break;
-                case dralelor.eCombatStatType.MP: ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
-                case dralelor.eCombatStatType.ATTACK: ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
-                case dralelor.eCombatStatType.CRITICAL: ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest); break;
-                case dralelor.eCombatStatType.DEFENSE: ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest); break;
-                case dralelor.eCombatStatType.CRITICAL_DIV: ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest); break;
-                case dralelor.eCombatStatType.DODGE: ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest); break;
-                case dralelor.eCombatStatType.GROGGY: ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest); break;
+                case dralelor.eCombatStatType.COMBAT_STAT_TYPE_NONE: ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest); break;
+                case dralelor.eCombatStatType.COMBAT_STAT_TYPE_HP: ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
+                case dralelor.eCombatStatType.COMBAT_STAT_TYPE_ATTACK: ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
+                case dralelor.eCombatStatType.COMBAT_STAT_TYPE_DEFENCE: ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest); break;
+                case dralelor.eCombatStatType.COMBAT_STAT_TYPE_ATTACK_SPEED: ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest); break;
+                case dralelor.eCombatStatType.COMBAT_STAT_TYPE_CRITICAL: ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest); break;
+                case dralelor.eCombatStatType.COMBAT_STAT_TYPE_DODGE: ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest); break;
+                case dralelor.eCombatStatType.COMBAT_STAT_TYPE_END: ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
 			}
 		}
@@ -376,14 +376,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			int value = source.ReadInt32();
 			switch (value)
 			{
-                case (int) 0: result = dralelor.eCombatStatType.HP; break;
-                case (int) 1: result = dralelor.eCombatStatType.MP; break;
-                case (int) 2: result = dralelor.eCombatStatType.ATTACK; break;
-                case (int) 3: result = dralelor.eCombatStatType.CRITICAL; break;
-                case (int) 4: result = dralelor.eCombatStatType.DEFENSE; break;
-                case (int) 5: result = dralelor.eCombatStatType.CRITICAL_DIV; break;
-                case (int) 6: result = dralelor.eCombatStatType.DODGE; break;
-                case (int) 7: result = dralelor.eCombatStatType.GROGGY; break;
+                case (int) 0: result = dralelor.eCombatStatType.COMBAT_STAT_TYPE_NONE; break;
+                case (int) 1: result = dralelor.eCombatStatType.COMBAT_STAT_TYPE_HP; break;
+                case (int) 2: result = dralelor.eCombatStatType.COMBAT_STAT_TYPE_ATTACK; break;
+                case (int) 3: result = dralelor.eCombatStatType.COMBAT_STAT_TYPE_DEFENCE; break;
+                case (int) 4: result = dralelor.eCombatStatType.COMBAT_STAT_TYPE_ATTACK_SPEED; break;
+                case (int) 5: result = dralelor.eCombatStatType.COMBAT_STAT_TYPE_CRITICAL; break;
+                case (int) 6: result = dralelor.eCombatStatType.COMBAT_STAT_TYPE_DODGE; break;
+                case (int) 7: result = dralelor.eCombatStatType.COMBAT_STAT_TYPE_END; break;
                 // Unknown stat numbers are rejected here as with the other enums in this class.
                 default: source.ThrowEnumException(typeof(dralelor.eCombatStatType), value); break;
 			}

@@ -16,7 +16,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         // Field 1 is always written, even for SUCCESS, so the result is explicit on the wire.
         // SUCCESS encodes as the two bytes 08 00: the tag for field 1 with varint wire type, then
         // 0.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // The enum's numeric values must equal the codes the reader maps: SUCCESS 0,
         // ERROR_INPUT_CHECK 1, ERROR_SERVER_ERROR 2. Any other value, such as a code cast from an
         // integer, throws here after the field header has already gone to dest, so dest then holds
@@ -161,7 +161,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::dralelor.ResGuildJoinList.ResultCode value, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 
         switch (value)
         {
@@ -215,31 +215,31 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::dralelor.ResGuildLevelUp value, global::ProtoBuf.ProtoWriter dest)
     {
         if((object)value.GetType()!=typeof(global::dralelor.ResGuildLevelUp))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(global::dralelor.ResGuildLevelUp), value.GetType());
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Seven codes are accepted, 0 SUCCESS through 6 ERROR_NO_AUTHORITY. Their enum values must
         // match the reader's table or a round trip changes the code.
         switch((global::dralelor.ResGuildLevelUp.ResultCode)value.result)
         {
-            case global::dralelor.ResGuildLevelUp.ResultCode.SUCCESS:
-                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.SUCCESS, dest);
+            case global::dralelor.ResGuildLevelUp.ResultCode.OK:
+                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.OK, dest);
                  break;
-            case global::dralelor.ResGuildLevelUp.ResultCode.ERROR_INPUT_CHECK:
-                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.ERROR_INPUT_CHECK, dest);
+            case global::dralelor.ResGuildLevelUp.ResultCode.UNKNOWN_ERROR:
+                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.UNKNOWN_ERROR, dest);
                  break;
-            case global::dralelor.ResGuildLevelUp.ResultCode.ERROR_SERVER_ERROR:
-                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.ERROR_SERVER_ERROR, dest);
+            case global::dralelor.ResGuildLevelUp.ResultCode.TABLE_DATA_ERROR:
+                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.TABLE_DATA_ERROR, dest);
                  break;
-            case global::dralelor.ResGuildLevelUp.ResultCode.ERROR_GUILD_NOT_JOIN:
-                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.ERROR_GUILD_NOT_JOIN, dest);
+            case global::dralelor.ResGuildLevelUp.ResultCode.NOT_ENOUGH_PVP_POINT:
+                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.NOT_ENOUGH_PVP_POINT, dest);
                  break;
-            case global::dralelor.ResGuildLevelUp.ResultCode.ERROR_USER_NO_CASH:
-                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.ERROR_USER_NO_CASH, dest);
+            case global::dralelor.ResGuildLevelUp.ResultCode.NOT_FOUND_GUILD:
+                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.NOT_FOUND_GUILD, dest);
                  break;
-            case global::dralelor.ResGuildLevelUp.ResultCode.ERROR_NO_GUILD_LEVEL_UP:
-                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.ERROR_NO_GUILD_LEVEL_UP, dest);
+            case global::dralelor.ResGuildLevelUp.ResultCode.MAX_LEVEL:
+                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.MAX_LEVEL, dest);
                  break;
-            case global::dralelor.ResGuildLevelUp.ResultCode.ERROR_NO_AUTHORITY:
-                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.ERROR_NO_AUTHORITY, dest);
+            case global::dralelor.ResGuildLevelUp.ResultCode.DO_NOT_GUILD_MEMBER:
+                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.DO_NOT_GUILD_MEMBER, dest);
                  break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value.result);
@@ -249,19 +249,19 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 
         // Varint example: spend_pvp_point 300 becomes 10 AC 02, the tag for field 2 followed by
         // two varint bytes. A negative value is sign-extended and takes ten bytes after the tag.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value.spend_pvp_point, dest);
 
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value.current_pvp_point, dest);
 
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value.prev_guild_level, dest);
 
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value.next_guild_level, dest);
 
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value.current_guild_pvp_point, dest);
 
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -292,25 +292,25 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (val)
                     {
                         case 0:
-                            result = global::dralelor.ResGuildLevelUp.ResultCode.SUCCESS;
+                            result = global::dralelor.ResGuildLevelUp.ResultCode.OK;
                             break;
                         case 1:
-                            result = global::dralelor.ResGuildLevelUp.ResultCode.ERROR_INPUT_CHECK;
+                            result = global::dralelor.ResGuildLevelUp.ResultCode.UNKNOWN_ERROR;
                             break;
                         case 2:
-                            result = global::dralelor.ResGuildLevelUp.ResultCode.ERROR_SERVER_ERROR;
+                            result = global::dralelor.ResGuildLevelUp.ResultCode.TABLE_DATA_ERROR;
                             break;
                         case 3:
-                            result = global::dralelor.ResGuildLevelUp.ResultCode.ERROR_GUILD_NOT_JOIN;
+                            result = global::dralelor.ResGuildLevelUp.ResultCode.NOT_ENOUGH_PVP_POINT;
                             break;
                         case 4:
-                            result = global::dralelor.ResGuildLevelUp.ResultCode.ERROR_USER_NO_CASH;
+                            result = global::dralelor.ResGuildLevelUp.ResultCode.NOT_FOUND_GUILD;
                             break;
                         case 5:
-                            result = global::dralelor.ResGuildLevelUp.ResultCode.ERROR_NO_GUILD_LEVEL_UP;
+                            result = global::dralelor.ResGuildLevelUp.ResultCode.MAX_LEVEL;
                             break;
                         case 6:
-                            result = global::dralelor.ResGuildLevelUp.ResultCode.ERROR_NO_AUTHORITY;
+                            result = global::dralelor.ResGuildLevelUp.ResultCode.DO_NOT_GUILD_MEMBER;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::dralelor.ResGuildLevelUp.ResultCode), val);
@@ -411,30 +411,30 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::dralelor.ResGuildLevelUp.ResultCode value, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 
         switch (value)
         {
-            case global::dralelor.ResGuildLevelUp.ResultCode.SUCCESS:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.SUCCESS, dest);
+            case global::dralelor.ResGuildLevelUp.ResultCode.OK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.OK, dest);
                 break;
-            case global::dralelor.ResGuildLevelUp.ResultCode.ERROR_INPUT_CHECK:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.ERROR_INPUT_CHECK, dest);
+            case global::dralelor.ResGuildLevelUp.ResultCode.UNKNOWN_ERROR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.UNKNOWN_ERROR, dest);
                 break;
-            case global::dralelor.ResGuildLevelUp.ResultCode.ERROR_SERVER_ERROR:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.ERROR_SERVER_ERROR, dest);
+            case global::dralelor.ResGuildLevelUp.ResultCode.TABLE_DATA_ERROR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.TABLE_DATA_ERROR, dest);
                 break;
-            case global::dralelor.ResGuildLevelUp.ResultCode.ERROR_GUILD_NOT_JOIN:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.ERROR_GUILD_NOT_JOIN, dest);
+            case global::dralelor.ResGuildLevelUp.ResultCode.NOT_ENOUGH_PVP_POINT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.NOT_ENOUGH_PVP_POINT, dest);
                 break;
-            case global::dralelor.ResGuildLevelUp.ResultCode.ERROR_USER_NO_CASH:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.ERROR_USER_NO_CASH, dest);
+            case global::dralelor.ResGuildLevelUp.ResultCode.NOT_FOUND_GUILD:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.NOT_FOUND_GUILD, dest);
                 break;
-            case global::dralelor.ResGuildLevelUp.ResultCode.ERROR_NO_GUILD_LEVEL_UP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.ERROR_NO_GUILD_LEVEL_UP, dest);
+            case global::dralelor.ResGuildLevelUp.ResultCode.MAX_LEVEL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.MAX_LEVEL, dest);
                 break;
-            case global::dralelor.ResGuildLevelUp.ResultCode.ERROR_NO_AUTHORITY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.ERROR_NO_AUTHORITY, dest);
+            case global::dralelor.ResGuildLevelUp.ResultCode.DO_NOT_GUILD_MEMBER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUp.ResultCode.DO_NOT_GUILD_MEMBER, dest);
                 break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -454,25 +454,25 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         switch (num)
         {
             case 0:
-                result = global::dralelor.ResGuildLevelUp.ResultCode.SUCCESS;
+                result = global::dralelor.ResGuildLevelUp.ResultCode.OK;
                 break;
             case 1:
-                result = global::dralelor.ResGuildLevelUp.ResultCode.ERROR_INPUT_CHECK;
+                result = global::dralelor.ResGuildLevelUp.ResultCode.UNKNOWN_ERROR;
                 break;
             case 2:
-                result = global::dralelor.ResGuildLevelUp.ResultCode.ERROR_SERVER_ERROR;
+                result = global::dralelor.ResGuildLevelUp.ResultCode.TABLE_DATA_ERROR;
                 break;
             case 3:
-                result = global::dralelor.ResGuildLevelUp.ResultCode.ERROR_GUILD_NOT_JOIN;
+                result = global::dralelor.ResGuildLevelUp.ResultCode.NOT_ENOUGH_PVP_POINT;
                 break;
             case 4:
-                result = global::dralelor.ResGuildLevelUp.ResultCode.ERROR_USER_NO_CASH;
+                result = global::dralelor.ResGuildLevelUp.ResultCode.NOT_FOUND_GUILD;
                 break;
             case 5:
-                result = global::dralelor.ResGuildLevelUp.ResultCode.ERROR_NO_GUILD_LEVEL_UP;
+                result = global::dralelor.ResGuildLevelUp.ResultCode.MAX_LEVEL;
                 break;
             case 6:
-                result = global::dralelor.ResGuildLevelUp.ResultCode.ERROR_NO_AUTHORITY;
+                result = global::dralelor.ResGuildLevelUp.ResultCode.DO_NOT_GUILD_MEMBER;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::dralelor.ResGuildLevelUp.ResultCode), num);
@@ -488,17 +488,17 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::dralelor.ResGuildLevelUpHistory value, global::ProtoBuf.ProtoWriter dest)
     {
         if((object)value.GetType()!=typeof(global::dralelor.ResGuildLevelUpHistory))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(global::dralelor.ResGuildLevelUpHistory), value.GetType());
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch((global::dralelor.ResGuildLevelUpHistory.ResultCode)value.result)
         {
-            case global::dralelor.ResGuildLevelUpHistory.ResultCode.SUCCESS:
-                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUpHistory.ResultCode.SUCCESS, dest);
+            case global::dralelor.ResGuildLevelUpHistory.ResultCode.OK:
+                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUpHistory.ResultCode.OK, dest);
                  break;
-            case global::dralelor.ResGuildLevelUpHistory.ResultCode.ERROR_INPUT_CHECK:
-                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUpHistory.ResultCode.ERROR_INPUT_CHECK, dest);
+            case global::dralelor.ResGuildLevelUpHistory.ResultCode.UNKNOWN_ERROR:
+                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUpHistory.ResultCode.UNKNOWN_ERROR, dest);
                  break;
-            case global::dralelor.ResGuildLevelUpHistory.ResultCode.ERROR_SERVER_ERROR:
-                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUpHistory.ResultCode.ERROR_SERVER_ERROR, dest);
+            case global::dralelor.ResGuildLevelUpHistory.ResultCode.TABLE_DATA_ERROR:
+                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUpHistory.ResultCode.TABLE_DATA_ERROR, dest);
                  break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value.result);
@@ -544,13 +544,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (val)
                     {
                         case 0:
-                            result = global::dralelor.ResGuildLevelUpHistory.ResultCode.SUCCESS;
+                            result = global::dralelor.ResGuildLevelUpHistory.ResultCode.OK;
                             break;
                         case 1:
-                            result = global::dralelor.ResGuildLevelUpHistory.ResultCode.ERROR_INPUT_CHECK;
+                            result = global::dralelor.ResGuildLevelUpHistory.ResultCode.UNKNOWN_ERROR;
                             break;
                         case 2:
-                            result = global::dralelor.ResGuildLevelUpHistory.ResultCode.ERROR_SERVER_ERROR;
+                            result = global::dralelor.ResGuildLevelUpHistory.ResultCode.TABLE_DATA_ERROR;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::dralelor.ResGuildLevelUpHistory.ResultCode), val);
@@ -606,18 +606,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::dralelor.ResGuildLevelUpHistory.ResultCode value, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 
         switch (value)
         {
-            case global::dralelor.ResGuildLevelUpHistory.ResultCode.SUCCESS:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUpHistory.ResultCode.SUCCESS, dest);
+            case global::dralelor.ResGuildLevelUpHistory.ResultCode.OK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUpHistory.ResultCode.OK, dest);
                 break;
-            case global::dralelor.ResGuildLevelUpHistory.ResultCode.ERROR_INPUT_CHECK:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUpHistory.ResultCode.ERROR_INPUT_CHECK, dest);
+            case global::dralelor.ResGuildLevelUpHistory.ResultCode.UNKNOWN_ERROR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUpHistory.ResultCode.UNKNOWN_ERROR, dest);
                 break;
-            case global::dralelor.ResGuildLevelUpHistory.ResultCode.ERROR_SERVER_ERROR:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUpHistory.ResultCode.ERROR_SERVER_ERROR, dest);
+            case global::dralelor.ResGuildLevelUpHistory.ResultCode.TABLE_DATA_ERROR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildLevelUpHistory.ResultCode.TABLE_DATA_ERROR, dest);
                 break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -637,13 +637,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         switch (num)
         {
             case 0:
-                result = global::dralelor.ResGuildLevelUpHistory.ResultCode.SUCCESS;
+                result = global::dralelor.ResGuildLevelUpHistory.ResultCode.OK;
                 break;
             case 1:
-                result = global::dralelor.ResGuildLevelUpHistory.ResultCode.ERROR_INPUT_CHECK;
+                result = global::dralelor.ResGuildLevelUpHistory.ResultCode.UNKNOWN_ERROR;
                 break;
             case 2:
-                result = global::dralelor.ResGuildLevelUpHistory.ResultCode.ERROR_SERVER_ERROR;
+                result = global::dralelor.ResGuildLevelUpHistory.ResultCode.TABLE_DATA_ERROR;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::dralelor.ResGuildLevelUpHistory.ResultCode), num);
@@ -659,7 +659,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::dralelor.ResGuildList value, global::ProtoBuf.ProtoWriter dest)
     {
         if((object)value.GetType()!=typeof(global::dralelor.ResGuildList))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(global::dralelor.ResGuildList), value.GetType());
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch((global::dralelor.ResGuildList.ResultCode)value.result)
         {
             case global::dralelor.ResGuildList.ResultCode.SUCCESS:
@@ -796,7 +796,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::dralelor.ResGuildList.ResultCode value, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 
         switch (value)
         {
@@ -849,11 +849,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::dralelor.ResGuildNameFind value, global::ProtoBuf.ProtoWriter dest)
     {
         if((object)value.GetType()!=typeof(global::dralelor.ResGuildNameFind))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(global::dralelor.ResGuildNameFind), value.GetType());
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch((global::dralelor.ResGuildNameFind.ResultCode)value.result)
         {
-            case global::dralelor.ResGuildNameFind.ResultCode.SUCCESS:
-                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildNameFind.ResultCode.SUCCESS, dest);
+            case global::dralelor.ResGuildNameFind.ResultCode.OK:
+                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildNameFind.ResultCode.OK, dest);
                  break;
             case global::dralelor.ResGuildNameFind.ResultCode.ERROR_INPUT_CHECK:
                  global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildNameFind.ResultCode.ERROR_INPUT_CHECK, dest);
@@ -872,7 +872,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 
         // is_already_name is always written, so false is sent explicitly as 10 00 and true as 10
         // 01.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(value.is_already_name, dest);
 
         // A null name is left off the wire. An empty string is still written, as 1A 00.

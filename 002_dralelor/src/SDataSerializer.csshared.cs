@@ -6,8 +6,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		// Each enum is wrapped as field 1 of a small message, sent as a varint. The header is
 		// written before validation, so a rejected value leaves a partly written field.
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, pDest);
-		if (pValue != dralelor.eItemOption.NONE) {
-			if (pValue != dralelor.eItemOption.ATK && pValue != dralelor.eItemOption.MATK && pValue != dralelor.eItemOption.DEF && pValue != dralelor.eItemOption.MDEF && pValue != dralelor.eItemOption.RESURRECT) {
+		if (pValue != dralelor.eItemOption.ITEM_OPTION_NONE) {
+			if (pValue != dralelor.eItemOption.ITEM_OPTION_GOLD && pValue != dralelor.eItemOption.ITEM_OPTION_EXP && pValue != dralelor.eItemOption.ITEM_OPTION_CRITICAL && pValue != dralelor.eItemOption.ITEM_OPTION_DODGE && pValue != dralelor.eItemOption.ITEM_OPTION_END) {
 				ProtoWriter.ThrowEnumException(pDest, pValue);
 			} else {
 				// The writer sends the enum's own numeric value, but the reader's switch has fixed
@@ -25,17 +25,17 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		int value = pSource.ReadInt32();
 		switch (value) {
 		case 0:
-			return dralelor.eItemOption.NONE;
+			return dralelor.eItemOption.ITEM_OPTION_NONE;
 		case 1:
-			return dralelor.eItemOption.ATK;
+			return dralelor.eItemOption.ITEM_OPTION_GOLD;
 		case 2:
-			return dralelor.eItemOption.MATK;
+			return dralelor.eItemOption.ITEM_OPTION_EXP;
 		case 3:
-			return dralelor.eItemOption.DEF;
+			return dralelor.eItemOption.ITEM_OPTION_CRITICAL;
 		case 4:
-			return dralelor.eItemOption.MDEF;
+			return dralelor.eItemOption.ITEM_OPTION_DODGE;
 		case 5:
-			return dralelor.eItemOption.RESURRECT;
+			return dralelor.eItemOption.ITEM_OPTION_END;
 		}
 		pSource.ThrowEnumException(typeof(dralelor.eItemOption), value);
 		// ThrowEnumException throws, so this return is never reached. It exists only so every path
@@ -50,8 +50,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, pDest);
 		// The first value gets its own branch, but both branches write the cast value the same
 		// way. Moving a member between them changes nothing on the wire.
-		if (pValue != dralelor.eItemType.ARMOR) {
-			if (pValue != dralelor.eItemType.RING && pValue != dralelor.eItemType.ETC && pValue != dralelor.eItemType.MONEY && pValue != dralelor.eItemType.RELIC && pValue != dralelor.eItemType.DUNGEON && pValue != dralelor.eItemType.GM && pValue != dralelor.eItemType.GM_OPRION && pValue != dralelor.eItemType.HEAD && pValue != dralelor.eItemType.HAIR && pValue != dralelor.eItemType.MANTLE && pValue != dralelor.eItemType.CAPE && pValue != dralelor.eItemType.FASHION && pValue != dralelor.eItemType.POTION && pValue != dralelor.eItemType.PET && pValue != dralelor.eItemType.EVENT && pValue != dralelor.eItemType.TALENT && pValue != dralelor.eItemType.WEAPON) {
+		if (pValue != dralelor.eItemType.ITEM_TYPE_NONE) {
+			if (pValue != dralelor.eItemType.ITEM_TYPE_USE && pValue != dralelor.eItemType.ITEM_TYPE_RING && pValue != dralelor.eItemType.ITEM_TYPE_EAR_RING && pValue != dralelor.eItemType.ITEM_TYPE_RELIC && pValue != dralelor.eItemType.ITEM_TYPE_MATERIAL_ELEMENT && pValue != dralelor.eItemType.ITEM_TYPE_ETC && pValue != dralelor.eItemType.ITEM_TYPE_ORB && pValue != dralelor.eItemType.ITEM_TYPE_RELIC_WEAPON && pValue != dralelor.eItemType.ITEM_TYPE_MATERIAL_ORE && pValue != dralelor.eItemType.ITEM_TYPE_MATERIAL_TOKEN && pValue != dralelor.eItemType.ITEM_TYPE_SUMMON_STONE && pValue != dralelor.eItemType.ITEM_TYPE_ENCHANT_STONE && pValue != dralelor.eItemType.ITEM_TYPE_SOUL_STONE && pValue != dralelor.eItemType.ITEM_TYPE_ETHER_STONE && pValue != dralelor.eItemType.ITEM_TYPE_ITEM_STONE && pValue != dralelor.eItemType.ITEM_TYPE_HERO_CHOICE && pValue != dralelor.eItemType.ITEM_TYPE_END) {
 				ProtoWriter.ThrowEnumException(pDest, pValue);
 			} else {
 				ProtoWriter.WriteInt32((int)pValue, pDest);
@@ -68,41 +68,41 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		int value = pSource.ReadInt32();
 		switch (value) {
 		case 0:
-			return dralelor.eItemType.ARMOR;
+			return dralelor.eItemType.ITEM_TYPE_NONE;
 		case 1:
-			return dralelor.eItemType.RING;
+			return dralelor.eItemType.ITEM_TYPE_USE;
 		case 2:
-			return dralelor.eItemType.ETC;
+			return dralelor.eItemType.ITEM_TYPE_RING;
 		case 3:
-			return dralelor.eItemType.MONEY;
+			return dralelor.eItemType.ITEM_TYPE_EAR_RING;
 		case 4:
-			return dralelor.eItemType.RELIC;
+			return dralelor.eItemType.ITEM_TYPE_RELIC;
 		case 5:
-			return dralelor.eItemType.DUNGEON;
+			return dralelor.eItemType.ITEM_TYPE_MATERIAL_ELEMENT;
 		case 6:
-			return dralelor.eItemType.GM;
+			return dralelor.eItemType.ITEM_TYPE_ETC;
 		case 7:
-			return dralelor.eItemType.GM_OPRION;
+			return dralelor.eItemType.ITEM_TYPE_ORB;
 		case 8:
-			return dralelor.eItemType.HEAD;
+			return dralelor.eItemType.ITEM_TYPE_RELIC_WEAPON;
 		case 9:
-			return dralelor.eItemType.HAIR;
+			return dralelor.eItemType.ITEM_TYPE_MATERIAL_ORE;
 		case 10:
-			return dralelor.eItemType.MANTLE;
+			return dralelor.eItemType.ITEM_TYPE_MATERIAL_TOKEN;
 		case 11:
-			return dralelor.eItemType.CAPE;
+			return dralelor.eItemType.ITEM_TYPE_SUMMON_STONE;
 		case 12:
-			return dralelor.eItemType.FASHION;
+			return dralelor.eItemType.ITEM_TYPE_ENCHANT_STONE;
 		case 13:
-			return dralelor.eItemType.POTION;
+			return dralelor.eItemType.ITEM_TYPE_SOUL_STONE;
 		case 14:
-			return dralelor.eItemType.PET;
+			return dralelor.eItemType.ITEM_TYPE_ETHER_STONE;
 		case 15:
-			return dralelor.eItemType.EVENT;
+			return dralelor.eItemType.ITEM_TYPE_ITEM_STONE;
 		case 16:
-			return dralelor.eItemType.TALENT;
+			return dralelor.eItemType.ITEM_TYPE_HERO_CHOICE;
 		case 17:
-			return dralelor.eItemType.WEAPON;
+			return dralelor.eItemType.ITEM_TYPE_END;
 		}
 		pSource.ThrowEnumException(typeof(dralelor.eItemType), value);
 		return 0;
@@ -214,8 +214,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(dralelor.eMapBit pValue, ProtoWriter pDest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, pDest);
-		if (pValue != dralelor.eMapBit.ALL_MONSTER) {
-			if (pValue != dralelor.eMapBit.MONSTER_000 && pValue != dralelor.eMapBit.MONSTER_001 && pValue != dralelor.eMapBit.MONSTER_002 && pValue != dralelor.eMapBit.MONSTER_003 && pValue != dralelor.eMapBit.MONSTER_004 && pValue != dralelor.eMapBit.MONSTER_005 && pValue != dralelor.eMapBit.MONSTER_006 && pValue != dralelor.eMapBit.MONSTER_007 && pValue != dralelor.eMapBit.MONSTER_008) {
+		if (pValue != dralelor.eMapBit.MAP_BIT_NON_TILE) {
+			if (pValue != dralelor.eMapBit.MAP_BIT_TILE && pValue != dralelor.eMapBit.MAP_BIT_OBJECT1 && pValue != dralelor.eMapBit.MAP_BIT_OBJECT2 && pValue != dralelor.eMapBit.MAP_BIT_TREASURE_BOX && pValue != dralelor.eMapBit.MAP_BIT_MATERIAL1 && pValue != dralelor.eMapBit.MAP_BIT_MATERIAL2 && pValue != dralelor.eMapBit.MAP_BIT_MONSTER && pValue != dralelor.eMapBit.MAP_BIT_BOSS && pValue != dralelor.eMapBit.MAP_BIT_START_POS) {
 				ProtoWriter.ThrowEnumException(pDest, pValue);
 			} else {
 				ProtoWriter.WriteInt32((int)pValue, pDest);
@@ -234,33 +234,33 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		int value = pSource.ReadInt32();
 		switch (value) {
 		case -1:
-			return dralelor.eMapBit.ALL_MONSTER;
+			return dralelor.eMapBit.MAP_BIT_NON_TILE;
 		case 0:
-			return dralelor.eMapBit.MONSTER_000;
+			return dralelor.eMapBit.MAP_BIT_TILE;
 		case 1:
-			return dralelor.eMapBit.MONSTER_001;
+			return dralelor.eMapBit.MAP_BIT_OBJECT1;
 		case 2:
-			return dralelor.eMapBit.MONSTER_002;
+			return dralelor.eMapBit.MAP_BIT_OBJECT2;
 		case 3:
-			return dralelor.eMapBit.MONSTER_003;
+			return dralelor.eMapBit.MAP_BIT_TREASURE_BOX;
 		case 4:
-			return dralelor.eMapBit.MONSTER_004;
+			return dralelor.eMapBit.MAP_BIT_MATERIAL1;
 		case 5:
-			return dralelor.eMapBit.MONSTER_005;
+			return dralelor.eMapBit.MAP_BIT_MATERIAL2;
 		case 6:
-			return dralelor.eMapBit.MONSTER_006;
+			return dralelor.eMapBit.MAP_BIT_MONSTER;
 		case 7:
-			return dralelor.eMapBit.MONSTER_007;
+			return dralelor.eMapBit.MAP_BIT_BOSS;
 		case 8:
-			return dralelor.eMapBit.MONSTER_008;
+			return dralelor.eMapBit.MAP_BIT_START_POS;
 		}
 		pSource.ThrowEnumException(typeof(dralelor.eMapBit), value);
 		return 0;
 	}
 	private static void Write(dralelor.eMapDirection pValue, ProtoWriter pDest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, pDest);
-		if (pValue != dralelor.eMapDirection.UP) {
-			if (pValue != dralelor.eMapDirection.LEFT && pValue != dralelor.eMapDirection.RIGHT && pValue != dralelor.eMapDirection.DOWN) {
+		if (pValue != dralelor.eMapDirection.MAP_DIRECTION_ORIGINAL) {
+			if (pValue != dralelor.eMapDirection.MAP_DIRECTION_TOP_TO_BOTTOM && pValue != dralelor.eMapDirection.MAP_DIRECTION_LEFT_TO_RIGHT && pValue != dralelor.eMapDirection.MAP_DIRECTION_LRTB) {
 				ProtoWriter.ThrowEnumException(pDest, pValue);
 			} else {
 				ProtoWriter.WriteInt32((int)pValue, pDest);
@@ -273,21 +273,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		int value = pSource.ReadInt32();
 		switch (value) {
 		case 0:
-			return dralelor.eMapDirection.UP;
+			return dralelor.eMapDirection.MAP_DIRECTION_ORIGINAL;
 		case 1:
-			return dralelor.eMapDirection.LEFT;
+			return dralelor.eMapDirection.MAP_DIRECTION_TOP_TO_BOTTOM;
 		case 2:
-			return dralelor.eMapDirection.RIGHT;
+			return dralelor.eMapDirection.MAP_DIRECTION_LEFT_TO_RIGHT;
 		case 3:
-			return dralelor.eMapDirection.DOWN;
+			return dralelor.eMapDirection.MAP_DIRECTION_LRTB;
 		}
 		pSource.ThrowEnumException(typeof(dralelor.eMapDirection), value);
 		return 0;
 	}
 	private static void Write(dralelor.eMaterial pValue, ProtoWriter pDest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, pDest);
-		if (pValue != dralelor.eMaterial.coal) {
-			if (pValue != dralelor.eMaterial.cloth && pValue != dralelor.eMaterial.feather && pValue != dralelor.eMaterial.firestone && pValue != dralelor.eMaterial.leather && pValue != dralelor.eMaterial.stone && pValue != dralelor.eMaterial.tear && pValue != dralelor.eMaterial.water_drop && pValue != dralelor.eMaterial.waters && pValue != dralelor.eMaterial.wind && pValue != dralelor.eMaterial.wool && pValue != dralelor.eMaterial.wood) {
+		if (pValue != dralelor.eMaterial.MATERIAL_NONE) {
+			if (pValue != dralelor.eMaterial.MATERIAL_CRYSTAL && pValue != dralelor.eMaterial.MATERIAL_RUBY && pValue != dralelor.eMaterial.MATERIAL_DIAMOND && pValue != dralelor.eMaterial.MATERIAL_IRON && pValue != dralelor.eMaterial.MATERIAL_MITHRIL && pValue != dralelor.eMaterial.MATERIAL_ORIHARCON && pValue != dralelor.eMaterial.MATERIAL_TOPAZ && pValue != dralelor.eMaterial.MATERIAL_BLACK_PEARL && pValue != dralelor.eMaterial.MATERIAL_ADAMANTIUM && pValue != dralelor.eMaterial.MATERIAL_CRERIA && pValue != dralelor.eMaterial.MATERIAL_END) {
 				ProtoWriter.ThrowEnumException(pDest, pValue);
 			} else {
 				ProtoWriter.WriteInt32((int)pValue, pDest);
@@ -300,37 +300,37 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		int value = pSource.ReadInt32();
 		switch (value) {
 		case 0:
-			return dralelor.eMaterial.coal;
+			return dralelor.eMaterial.MATERIAL_NONE;
 		case 1:
-			return dralelor.eMaterial.cloth;
+			return dralelor.eMaterial.MATERIAL_CRYSTAL;
 		case 2:
-			return dralelor.eMaterial.feather;
+			return dralelor.eMaterial.MATERIAL_RUBY;
 		case 3:
-			return dralelor.eMaterial.firestone;
+			return dralelor.eMaterial.MATERIAL_DIAMOND;
 		case 4:
-			return dralelor.eMaterial.leather;
+			return dralelor.eMaterial.MATERIAL_IRON;
 		case 5:
-			return dralelor.eMaterial.stone;
+			return dralelor.eMaterial.MATERIAL_MITHRIL;
 		case 6:
-			return dralelor.eMaterial.tear;
+			return dralelor.eMaterial.MATERIAL_ORIHARCON;
 		case 7:
-			return dralelor.eMaterial.water_drop;
+			return dralelor.eMaterial.MATERIAL_TOPAZ;
 		case 8:
-			return dralelor.eMaterial.waters;
+			return dralelor.eMaterial.MATERIAL_BLACK_PEARL;
 		case 9:
-			return dralelor.eMaterial.wind;
+			return dralelor.eMaterial.MATERIAL_ADAMANTIUM;
 		case 10:
-			return dralelor.eMaterial.wool;
+			return dralelor.eMaterial.MATERIAL_CRERIA;
 		case 11:
-			return dralelor.eMaterial.wood;
+			return dralelor.eMaterial.MATERIAL_END;
 		}
 		pSource.ThrowEnumException(typeof(dralelor.eMaterial), value);
 		return 0;
 	}
 	private static void Write(dralelor.eMonsterType pValue, ProtoWriter pDest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, pDest);
-		if (pValue != dralelor.eMonsterType.NORMAL) {
-			if (pValue != dralelor.eMonsterType.ELITE && pValue != dralelor.eMonsterType.BOSS && pValue != dralelor.eMonsterType.RAID && pValue != dralelor.eMonsterType.WORLD_BOSS) {
+		if (pValue != dralelor.eMonsterType.MONSTER_TYPE_NORMAL) {
+			if (pValue != dralelor.eMonsterType.MONSTER_TYPE_ELITE && pValue != dralelor.eMonsterType.MONSTER_TYPE_BOSS && pValue != dralelor.eMonsterType.MONSTER_TYPE_SUPER_BOSS && pValue != dralelor.eMonsterType.MONSTER_TYPE_END) {
 				ProtoWriter.ThrowEnumException(pDest, pValue);
 			} else {
 				ProtoWriter.WriteInt32((int)pValue, pDest);
@@ -343,23 +343,23 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		int value = pSource.ReadInt32();
 		switch (value) {
 		case 0:
-			return dralelor.eMonsterType.NORMAL;
+			return dralelor.eMonsterType.MONSTER_TYPE_NORMAL;
 		case 1:
-			return dralelor.eMonsterType.ELITE;
+			return dralelor.eMonsterType.MONSTER_TYPE_ELITE;
 		case 2:
-			return dralelor.eMonsterType.BOSS;
+			return dralelor.eMonsterType.MONSTER_TYPE_BOSS;
 		case 3:
-			return dralelor.eMonsterType.RAID;
+			return dralelor.eMonsterType.MONSTER_TYPE_SUPER_BOSS;
 		case 4:
-			return dralelor.eMonsterType.WORLD_BOSS;
+			return dralelor.eMonsterType.MONSTER_TYPE_END;
 		}
 		pSource.ThrowEnumException(typeof(dralelor.eMonsterType), value);
 		return 0;
 	}
 	private static void Write(dralelor.eMyAgeType pValue, ProtoWriter pDest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, pDest);
-		if (pValue != dralelor.eMyAgeType.BASIC) {
-			if (pValue != dralelor.eMyAgeType.MY_AGE_TYPE_STARTER && pValue != dralelor.eMyAgeType.MY_AGE_TYPE_PRO && pValue != dralelor.eMyAgeType.TIME_LIMITED) {
+		if (pValue != dralelor.eMyAgeType.MY_AGE_TYPE_NONE) {
+			if (pValue != dralelor.eMyAgeType.MY_AGE_TYPE_LESS_THAN_16 && pValue != dralelor.eMyAgeType.MY_AGE_TYPE_BETWEEN_16_OR_19 && pValue != dralelor.eMyAgeType.MY_AGE_TYPE_MORE_THAN_20) {
 				ProtoWriter.ThrowEnumException(pDest, pValue);
 			} else {
 				ProtoWriter.WriteInt32((int)pValue, pDest);
@@ -372,21 +372,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		int value = pSource.ReadInt32();
 		switch (value) {
 		case 0:
-			return dralelor.eMyAgeType.BASIC;
+			return dralelor.eMyAgeType.MY_AGE_TYPE_NONE;
 		case 1:
-			return dralelor.eMyAgeType.MY_AGE_TYPE_STARTER;
+			return dralelor.eMyAgeType.MY_AGE_TYPE_LESS_THAN_16;
 		case 2:
-			return dralelor.eMyAgeType.MY_AGE_TYPE_PRO;
+			return dralelor.eMyAgeType.MY_AGE_TYPE_BETWEEN_16_OR_19;
 		case 3:
-			return dralelor.eMyAgeType.TIME_LIMITED;
+			return dralelor.eMyAgeType.MY_AGE_TYPE_MORE_THAN_20;
 		}
 		pSource.ThrowEnumException(typeof(dralelor.eMyAgeType), value);
 		return 0;
 	}
 	private static void Write(dralelor.ePartyFormation pValue, ProtoWriter pDest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, pDest);
-		if (pValue != dralelor.ePartyFormation.BASE_NONE) {
-			if (pValue != dralelor.ePartyFormation.BASE_ATTACK && pValue != dralelor.ePartyFormation.BASE_DEFENCE && pValue != dralelor.ePartyFormation.BASE_HEALER) {
+		if (pValue != dralelor.ePartyFormation.PARTY_FORMATION_NONE) {
+			if (pValue != dralelor.ePartyFormation.PARTY_FORMATION_FRONT && pValue != dralelor.ePartyFormation.PARTY_FORMATION_REAR && pValue != dralelor.ePartyFormation.PARTY_FORMATION_END) {
 				ProtoWriter.ThrowEnumException(pDest, pValue);
 			} else {
 				ProtoWriter.WriteInt32((int)pValue, pDest);
@@ -399,13 +399,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		int value = pSource.ReadInt32();
 		switch (value) {
 		case 0:
-			return dralelor.ePartyFormation.BASE_NONE;
+			return dralelor.ePartyFormation.PARTY_FORMATION_NONE;
 		case 1:
-			return dralelor.ePartyFormation.BASE_ATTACK;
+			return dralelor.ePartyFormation.PARTY_FORMATION_FRONT;
 		case 2:
-			return dralelor.ePartyFormation.BASE_DEFENCE;
+			return dralelor.ePartyFormation.PARTY_FORMATION_REAR;
 		case 3:
-			return dralelor.ePartyFormation.BASE_HEALER;
+			return dralelor.ePartyFormation.PARTY_FORMATION_END;
 		}
 		pSource.ThrowEnumException(typeof(dralelor.ePartyFormation), value);
 		return 0;
@@ -439,8 +439,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(dralelor.ePhotonChatCode pValue, ProtoWriter pDest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, pDest);
-		if (pValue != dralelor.ePhotonChatCode.ALLIANCE) {
-			if (pValue != dralelor.ePhotonChatCode.ALLIANCE_LEVEL_CHANGE && pValue != dralelor.ePhotonChatCode.WORLD && pValue != dralelor.ePhotonChatCode.WORLD_CHANNEL && pValue != dralelor.ePhotonChatCode.WORLD_INFO && pValue != dralelor.ePhotonChatCode.WORLD_LINE && pValue != dralelor.ePhotonChatCode.WHOLE && pValue != dralelor.ePhotonChatCode.WHOLE_INFO) {
+		if (pValue != dralelor.ePhotonChatCode.PHOTON_CHAT_CODE_NONE) {
+			if (pValue != dralelor.ePhotonChatCode.PHOTON_CHAT_CODE_ELEMENT_SUMMON && pValue != dralelor.ePhotonChatCode.PHOTON_CHAT_CODE_POST_TAKE_SUMMON && pValue != dralelor.ePhotonChatCode.PHOTON_CHAT_HERO_ENCHANT && pValue != dralelor.ePhotonChatCode.PHOTON_CHAT_ITEM_ENCHANT && pValue != dralelor.ePhotonChatCode.PHOTON_CHAT_POST_TACK_ITEM && pValue != dralelor.ePhotonChatCode.PHOTON_CHAT_HERO_EVOLUTION && pValue != dralelor.ePhotonChatCode.PHOTON_CHAT_END) {
 				ProtoWriter.ThrowEnumException(pDest, pValue);
 			} else {
 				ProtoWriter.WriteInt32((int)pValue, pDest);
@@ -453,21 +453,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		int value = pSource.ReadInt32();
 		switch (value) {
 		case 0:
-			return dralelor.ePhotonChatCode.ALLIANCE;
+			return dralelor.ePhotonChatCode.PHOTON_CHAT_CODE_NONE;
 		case 1:
-			return dralelor.ePhotonChatCode.ALLIANCE_LEVEL_CHANGE;
+			return dralelor.ePhotonChatCode.PHOTON_CHAT_CODE_ELEMENT_SUMMON;
 		case 2:
-			return dralelor.ePhotonChatCode.WORLD;
+			return dralelor.ePhotonChatCode.PHOTON_CHAT_CODE_POST_TAKE_SUMMON;
 		case 3:
-			return dralelor.ePhotonChatCode.WORLD_CHANNEL;
+			return dralelor.ePhotonChatCode.PHOTON_CHAT_HERO_ENCHANT;
 		case 4:
-			return dralelor.ePhotonChatCode.WORLD_INFO;
+			return dralelor.ePhotonChatCode.PHOTON_CHAT_ITEM_ENCHANT;
 		case 5:
-			return dralelor.ePhotonChatCode.WORLD_LINE;
+			return dralelor.ePhotonChatCode.PHOTON_CHAT_POST_TACK_ITEM;
 		case 6:
-			return dralelor.ePhotonChatCode.WHOLE;
+			return dralelor.ePhotonChatCode.PHOTON_CHAT_HERO_EVOLUTION;
 		case 7:
-			return dralelor.ePhotonChatCode.WHOLE_INFO;
+			return dralelor.ePhotonChatCode.PHOTON_CHAT_END;
 		}
 		pSource.ThrowEnumException(typeof(dralelor.ePhotonChatCode), value);
 		return 0;

@@ -16,22 +16,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dataWriter);
 		switch (code)
 		{
-			case dralelor.ResHeroEnchant.ResultCode.SUCCESSAA: 
+			case dralelor.ResHeroEnchant.ResultCode.OK: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dataWriter);
 				return;
-			case dralelor.ResHeroEnchant.ResultCode.FAIL_GOLD_NOT_ENOUGH: 
+			case dralelor.ResHeroEnchant.ResultCode.UNKNOWN_ERROR: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dataWriter);
 				return;
-			case dralelor.ResHeroEnchant.ResultCode.FAIL_ENCHANT_STONE_NOT_ENOUGH: 
+			case dralelor.ResHeroEnchant.ResultCode.TABLE_DATA_ERROR: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dataWriter);
 				return;
-			case dralelor.ResHeroEnchant.ResultCode.FAIL_INVALID_HERO: 
+			case dralelor.ResHeroEnchant.ResultCode.MAX_HERO_ENCHANT_LEVEL: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dataWriter);
 				return;
-			case dralelor.ResHeroEnchant.ResultCode.FAIL_MAX_LEVEL: 
+			case dralelor.ResHeroEnchant.ResultCode.NOT_ENOUGH_ENCHANT_STONE: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dataWriter);
 				return;
-			case dralelor.ResHeroEnchant.ResultCode.FAIL_FUNCTION_CLOSED: 
+			case dralelor.ResHeroEnchant.ResultCode.NOT_ENOUGH_GOLD: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, dataWriter);
 				return;
 		}
@@ -51,22 +51,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		switch (value)
 		{
 			case 0: 
-				result = dralelor.ResHeroEnchant.ResultCode.SUCCESSAA;
+				result = dralelor.ResHeroEnchant.ResultCode.OK;
 				break;
 			case 1: 
-				result = dralelor.ResHeroEnchant.ResultCode.FAIL_GOLD_NOT_ENOUGH;
+				result = dralelor.ResHeroEnchant.ResultCode.UNKNOWN_ERROR;
 				break;
 			case 2: 
-				result = dralelor.ResHeroEnchant.ResultCode.FAIL_ENCHANT_STONE_NOT_ENOUGH;
+				result = dralelor.ResHeroEnchant.ResultCode.TABLE_DATA_ERROR;
 				break;
 			case 3: 
-				result = dralelor.ResHeroEnchant.ResultCode.FAIL_INVALID_HERO;
+				result = dralelor.ResHeroEnchant.ResultCode.MAX_HERO_ENCHANT_LEVEL;
 				break;
 			case 4: 
-				result = dralelor.ResHeroEnchant.ResultCode.FAIL_MAX_LEVEL;
+				result = dralelor.ResHeroEnchant.ResultCode.NOT_ENOUGH_ENCHANT_STONE;
 				break;
 			case 5: 
-				result = dralelor.ResHeroEnchant.ResultCode.FAIL_FUNCTION_CLOSED;
+				result = dralelor.ResHeroEnchant.ResultCode.NOT_ENOUGH_GOLD;
 				break;
 			default: 
 				dataReader.ThrowEnumException(typeof(dralelor.ResHeroEnchant.ResultCode), value);
@@ -87,22 +87,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dataWriter);
 		switch (result)
 		{
-			case dralelor.ResHeroEnchant.ResultCode.SUCCESSAA: 
+			case dralelor.ResHeroEnchant.ResultCode.OK: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dataWriter);
 				break;
-			case dralelor.ResHeroEnchant.ResultCode.FAIL_GOLD_NOT_ENOUGH: 
+			case dralelor.ResHeroEnchant.ResultCode.UNKNOWN_ERROR: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dataWriter);
 				break;
-			case dralelor.ResHeroEnchant.ResultCode.FAIL_ENCHANT_STONE_NOT_ENOUGH: 
+			case dralelor.ResHeroEnchant.ResultCode.TABLE_DATA_ERROR: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dataWriter);
 				break;
-			case dralelor.ResHeroEnchant.ResultCode.FAIL_INVALID_HERO: 
+			case dralelor.ResHeroEnchant.ResultCode.MAX_HERO_ENCHANT_LEVEL: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dataWriter);
 				break;
-			case dralelor.ResHeroEnchant.ResultCode.FAIL_MAX_LEVEL: 
+			case dralelor.ResHeroEnchant.ResultCode.NOT_ENOUGH_ENCHANT_STONE: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dataWriter);
 				break;
-			case dralelor.ResHeroEnchant.ResultCode.FAIL_FUNCTION_CLOSED: 
+			case dralelor.ResHeroEnchant.ResultCode.NOT_ENOUGH_GOLD: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, dataWriter);
 				break;
 			default: 
@@ -159,22 +159,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 					switch (intValue)
 					{
 						case 0: 
-							resultCode = dralelor.ResHeroEnchant.ResultCode.SUCCESSAA;
+							resultCode = dralelor.ResHeroEnchant.ResultCode.OK;
 							break;
 						case 1: 
-							resultCode = dralelor.ResHeroEnchant.ResultCode.FAIL_GOLD_NOT_ENOUGH;
+							resultCode = dralelor.ResHeroEnchant.ResultCode.UNKNOWN_ERROR;
 							break;
 						case 2: 
-							resultCode = dralelor.ResHeroEnchant.ResultCode.FAIL_ENCHANT_STONE_NOT_ENOUGH;
+							resultCode = dralelor.ResHeroEnchant.ResultCode.TABLE_DATA_ERROR;
 							break;
 						case 3: 
-							resultCode = dralelor.ResHeroEnchant.ResultCode.FAIL_INVALID_HERO;
+							resultCode = dralelor.ResHeroEnchant.ResultCode.MAX_HERO_ENCHANT_LEVEL;
 							break;
 						case 4: 
-							resultCode = dralelor.ResHeroEnchant.ResultCode.FAIL_MAX_LEVEL;
+							resultCode = dralelor.ResHeroEnchant.ResultCode.NOT_ENOUGH_ENCHANT_STONE;
 							break;
 						case 5: 
-							resultCode = dralelor.ResHeroEnchant.ResultCode.FAIL_FUNCTION_CLOSED;
+							resultCode = dralelor.ResHeroEnchant.ResultCode.NOT_ENOUGH_GOLD;
 							break;
 						default: 
 							dataReader.ThrowEnumException(typeof(dralelor.ResHeroEnchant.ResultCode), intValue);
@@ -366,16 +366,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dataWriter);
 		switch (code)
 		{
-			case dralelor.ResHeroElementEnchant.ResultCode.SUCCESS: 
+			case dralelor.ResHeroElementEnchant.ResultCode.OK: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dataWriter);
 				return;
-			case dralelor.ResHeroElementEnchant.ResultCode.FAIL_CONFIG: 
+			case dralelor.ResHeroElementEnchant.ResultCode.UNKNOWN_ERROR: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dataWriter);
 				return;
-			case dralelor.ResHeroElementEnchant.ResultCode.FAIL_INVALID_HERO: 
+			case dralelor.ResHeroElementEnchant.ResultCode.TABLE_DATA_ERROR: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dataWriter);
 				return;
-			case dralelor.ResHeroElementEnchant.ResultCode.FAIL_INVALID_REQUEST: 
+			case dralelor.ResHeroElementEnchant.ResultCode.NOT_ENOUGH_ELEMENT: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dataWriter);
 				return;
 		}
@@ -388,16 +388,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		switch (value)
 		{
 			case 0: 
-				result = dralelor.ResHeroElementEnchant.ResultCode.SUCCESS;
+				result = dralelor.ResHeroElementEnchant.ResultCode.OK;
 				break;
 			case 1: 
-				result = dralelor.ResHeroElementEnchant.ResultCode.FAIL_CONFIG;
+				result = dralelor.ResHeroElementEnchant.ResultCode.UNKNOWN_ERROR;
 				break;
 			case 2: 
-				result = dralelor.ResHeroElementEnchant.ResultCode.FAIL_INVALID_HERO;
+				result = dralelor.ResHeroElementEnchant.ResultCode.TABLE_DATA_ERROR;
 				break;
 			case 3: 
-				result = dralelor.ResHeroElementEnchant.ResultCode.FAIL_INVALID_REQUEST;
+				result = dralelor.ResHeroElementEnchant.ResultCode.NOT_ENOUGH_ELEMENT;
 				break;
 			default: 
 				dataReader.ThrowEnumException(typeof(dralelor.ResHeroElementEnchant.ResultCode), value);
@@ -413,16 +413,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dataWriter);
 		switch (result)
 		{
-			case dralelor.ResHeroElementEnchant.ResultCode.SUCCESS: 
+			case dralelor.ResHeroElementEnchant.ResultCode.OK: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dataWriter);
 				break;
-			case dralelor.ResHeroElementEnchant.ResultCode.FAIL_CONFIG: 
+			case dralelor.ResHeroElementEnchant.ResultCode.UNKNOWN_ERROR: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dataWriter);
 				break;
-			case dralelor.ResHeroElementEnchant.ResultCode.FAIL_INVALID_HERO: 
+			case dralelor.ResHeroElementEnchant.ResultCode.TABLE_DATA_ERROR: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dataWriter);
 				break;
-			case dralelor.ResHeroElementEnchant.ResultCode.FAIL_INVALID_REQUEST: 
+			case dralelor.ResHeroElementEnchant.ResultCode.NOT_ENOUGH_ELEMENT: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dataWriter);
 				break;
 			default: 
@@ -462,16 +462,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 					switch (intValue)
 					{
 						case 0: 
-							resultCode = dralelor.ResHeroElementEnchant.ResultCode.SUCCESS;
+							resultCode = dralelor.ResHeroElementEnchant.ResultCode.OK;
 							break;
 						case 1: 
-							resultCode = dralelor.ResHeroElementEnchant.ResultCode.FAIL_CONFIG;
+							resultCode = dralelor.ResHeroElementEnchant.ResultCode.UNKNOWN_ERROR;
 							break;
 						case 2: 
-							resultCode = dralelor.ResHeroElementEnchant.ResultCode.FAIL_INVALID_HERO;
+							resultCode = dralelor.ResHeroElementEnchant.ResultCode.TABLE_DATA_ERROR;
 							break;
 						case 3: 
-							resultCode = dralelor.ResHeroElementEnchant.ResultCode.FAIL_INVALID_REQUEST;
+							resultCode = dralelor.ResHeroElementEnchant.ResultCode.NOT_ENOUGH_ELEMENT;
 							break;
 						default: 
 							dataReader.ThrowEnumException(typeof(dralelor.ResHeroElementEnchant.ResultCode), intValue);
@@ -529,16 +529,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			case dralelor.ResGuildWaitMember.ResultCode.SUCCESS: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dataWriter);
 				return;
-			case dralelor.ResGuildWaitMember.ResultCode.FAIL_CONFIG: 
+			case dralelor.ResGuildWaitMember.ResultCode.NOT_PERMITION: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dataWriter);
 				return;
-			case dralelor.ResGuildWaitMember.ResultCode.FAIL_INVALID_USER_INFO: 
+			case dralelor.ResGuildWaitMember.ResultCode.ERROR_CLAN_NOT_FOUND: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dataWriter);
 				return;
-			case dralelor.ResGuildWaitMember.ResultCode.FAIL_INVALID_TIME_VALUE: 
+			case dralelor.ResGuildWaitMember.ResultCode.ERROR_CLAN_BATTLE_NOT_READY: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dataWriter);
 				return;
-			case dralelor.ResGuildWaitMember.ResultCode.FAIL_NOT_COMPLETE_GUILD_GIUDE_QUEST: 
+			case dralelor.ResGuildWaitMember.ResultCode.ERROR_ALREADY_EXISTS: 
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dataWriter);
 				return;
 		}
@@ -554,16 +554,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 				result = dralelor.ResGuildWaitMember.ResultCode.SUCCESS;
 				break;
 			case 1: 
-				result = dralelor.ResGuildWaitMember.ResultCode.FAIL_CONFIG;
+				result = dralelor.ResGuildWaitMember.ResultCode.NOT_PERMITION;
 				break;
 			case 2: 
-				result = dralelor.ResGuildWaitMember.ResultCode.FAIL_INVALID_USER_INFO;
+				result = dralelor.ResGuildWaitMember.ResultCode.ERROR_CLAN_NOT_FOUND;
 				break;
 			case 3: 
-				result = dralelor.ResGuildWaitMember.ResultCode.FAIL_INVALID_TIME_VALUE;
+				result = dralelor.ResGuildWaitMember.ResultCode.ERROR_CLAN_BATTLE_NOT_READY;
 				break;
 			case 4: 
-				result = dralelor.ResGuildWaitMember.ResultCode.FAIL_NOT_COMPLETE_GUILD_GIUDE_QUEST;
+				result = dralelor.ResGuildWaitMember.ResultCode.ERROR_ALREADY_EXISTS;
 				break;
 			default: 
 				dataReader.ThrowEnumException(typeof(dralelor.ResGuildWaitMember.ResultCode), value);
@@ -593,16 +593,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 							resultCode = dralelor.ResGuildWaitMember.ResultCode.SUCCESS;
 							break;
 						case 1: 
-							resultCode = dralelor.ResGuildWaitMember.ResultCode.FAIL_CONFIG;
+							resultCode = dralelor.ResGuildWaitMember.ResultCode.NOT_PERMITION;
 							break;
 						case 2: 
-							resultCode = dralelor.ResGuildWaitMember.ResultCode.FAIL_INVALID_USER_INFO;
+							resultCode = dralelor.ResGuildWaitMember.ResultCode.ERROR_CLAN_NOT_FOUND;
 							break;
 						case 3: 
-							resultCode = dralelor.ResGuildWaitMember.ResultCode.FAIL_INVALID_TIME_VALUE;
+							resultCode = dralelor.ResGuildWaitMember.ResultCode.ERROR_CLAN_BATTLE_NOT_READY;
 							break;
 						case 4: 
-							resultCode = dralelor.ResGuildWaitMember.ResultCode.FAIL_NOT_COMPLETE_GUILD_GIUDE_QUEST;
+							resultCode = dralelor.ResGuildWaitMember.ResultCode.ERROR_ALREADY_EXISTS;
 							break;
 						default: 
 							dataReader.ThrowEnumException(typeof(dralelor.ResGuildWaitMember.ResultCode), intValue);

@@ -12,14 +12,14 @@ private static dralelor.ResGuildInfoModify Read(dralelor.ResGuildInfoModify obj,
                     case 1:
                         if (obj==null) { var __newObj = new dralelor.ResGuildInfoModify(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                         enumval = reader.ReadInt32(); switch(enumval) {
-                            case 0: fieldresult = dralelor.ResGuildInfoModify.ResultCode.SUCCESS; break;
-                            case 1: fieldresult = dralelor.ResGuildInfoModify.ResultCode.NO_GUILD; break;
-                            case 2: fieldresult = dralelor.ResGuildInfoModify.ResultCode.NO_AUTHORITY; break;
-                            case 3: fieldresult = dralelor.ResGuildInfoModify.ResultCode.NO_CONTENT_KEY; break;
-                            case 4: fieldresult = dralelor.ResGuildInfoModify.ResultCode.NO_CONTENT; break;
-                            case 5: fieldresult = dralelor.ResGuildInfoModify.ResultCode.NO_GUILD_EVIL_MASTER_RANK; break;
-                            case 6: fieldresult = dralelor.ResGuildInfoModify.ResultCode.NO_GUILD_INJUSTICE; break;
-                            case 7: fieldresult = dralelor.ResGuildInfoModify.ResultCode.NO_GUILD_FASCISM; break;
+                            case 0: fieldresult = dralelor.ResGuildInfoModify.ResultCode.OK; break;
+                            case 1: fieldresult = dralelor.ResGuildInfoModify.ResultCode.UNKNOWN_ERROR; break;
+                            case 2: fieldresult = dralelor.ResGuildInfoModify.ResultCode.TABLE_DATA_ERROR; break;
+                            case 3: fieldresult = dralelor.ResGuildInfoModify.ResultCode.INFO_IS_NULL; break;
+                            case 4: fieldresult = dralelor.ResGuildInfoModify.ResultCode.DO_NOT_GUILD_MASTER; break;
+                            case 5: fieldresult = dralelor.ResGuildInfoModify.ResultCode.ALREADY_GUILD_NAME; break;
+                            case 6: fieldresult = dralelor.ResGuildInfoModify.ResultCode.NOT_FOUND_GUILD; break;
+                            case 7: fieldresult = dralelor.ResGuildInfoModify.ResultCode.INVALID_GUILD_NAME; break;
                             default: reader.ThrowEnumException(typeof(dralelor.ResGuildInfoModify.ResultCode), enumval); break;
                         }
                         obj.result = fieldresult;
@@ -41,17 +41,17 @@ private static dralelor.ResGuildInfoModify Read(dralelor.ResGuildInfoModify obj,
         }
         private static void Write(dralelor.ResGuildInfoModify.ResultCode obj, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (obj)
             {
-                case dralelor.ResGuildInfoModify.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
-                case dralelor.ResGuildInfoModify.ResultCode.NO_GUILD: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
-                case dralelor.ResGuildInfoModify.ResultCode.NO_AUTHORITY: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
-                case dralelor.ResGuildInfoModify.ResultCode.NO_CONTENT_KEY: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
-                case dralelor.ResGuildInfoModify.ResultCode.NO_CONTENT: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer); break;
-                case dralelor.ResGuildInfoModify.ResultCode.NO_GUILD_EVIL_MASTER_RANK: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer); break;
-                case dralelor.ResGuildInfoModify.ResultCode.NO_GUILD_INJUSTICE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer); break;
-                case dralelor.ResGuildInfoModify.ResultCode.NO_GUILD_FASCISM: global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer); break;
+                case dralelor.ResGuildInfoModify.ResultCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
+                case dralelor.ResGuildInfoModify.ResultCode.UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+                case dralelor.ResGuildInfoModify.ResultCode.TABLE_DATA_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
+                case dralelor.ResGuildInfoModify.ResultCode.INFO_IS_NULL: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
+                case dralelor.ResGuildInfoModify.ResultCode.DO_NOT_GUILD_MASTER: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer); break;
+                case dralelor.ResGuildInfoModify.ResultCode.ALREADY_GUILD_NAME: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer); break;
+                case dralelor.ResGuildInfoModify.ResultCode.NOT_FOUND_GUILD: global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer); break;
+                case dralelor.ResGuildInfoModify.ResultCode.INVALID_GUILD_NAME: global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
             }
         }
@@ -60,14 +60,14 @@ private static dralelor.ResGuildInfoModify Read(dralelor.ResGuildInfoModify obj,
             int enumval = reader.ReadInt32();
             switch (enumval)
             {
-                case 0: result = dralelor.ResGuildInfoModify.ResultCode.SUCCESS; break;
-                case 1: result = dralelor.ResGuildInfoModify.ResultCode.NO_GUILD; break;
-                case 2: result = dralelor.ResGuildInfoModify.ResultCode.NO_AUTHORITY; break;
-                case 3: result = dralelor.ResGuildInfoModify.ResultCode.NO_CONTENT_KEY; break;
-                case 4: result = dralelor.ResGuildInfoModify.ResultCode.NO_CONTENT; break;
-                case 5: result = dralelor.ResGuildInfoModify.ResultCode.NO_GUILD_EVIL_MASTER_RANK; break;
-                case 6: result = dralelor.ResGuildInfoModify.ResultCode.NO_GUILD_INJUSTICE; break;
-                case 7: result = dralelor.ResGuildInfoModify.ResultCode.NO_GUILD_FASCISM; break;
+                case 0: result = dralelor.ResGuildInfoModify.ResultCode.OK; break;
+                case 1: result = dralelor.ResGuildInfoModify.ResultCode.UNKNOWN_ERROR; break;
+                case 2: result = dralelor.ResGuildInfoModify.ResultCode.TABLE_DATA_ERROR; break;
+                case 3: result = dralelor.ResGuildInfoModify.ResultCode.INFO_IS_NULL; break;
+                case 4: result = dralelor.ResGuildInfoModify.ResultCode.DO_NOT_GUILD_MASTER; break;
+                case 5: result = dralelor.ResGuildInfoModify.ResultCode.ALREADY_GUILD_NAME; break;
+                case 6: result = dralelor.ResGuildInfoModify.ResultCode.NOT_FOUND_GUILD; break;
+                case 7: result = dralelor.ResGuildInfoModify.ResultCode.INVALID_GUILD_NAME; break;
                 default: reader.ThrowEnumException(typeof(dralelor.ResGuildInfoModify.ResultCode), enumval); break;
             }
             return result;
@@ -77,7 +77,7 @@ private static void Write(dralelor.ResGuildInvite obj, global::ProtoBuf.ProtoWri
             if (((object)obj).GetType() != typeof(dralelor.ResGuildInvite)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResGuildInvite), ((object)obj).GetType());
             
         var valueresult = obj.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         var enumval_result = valueresult;
 switch (enumval_result)
         {
@@ -130,7 +130,7 @@ switch (enumval_result)
         }
         private static void Write(dralelor.ResGuildInvite.ResultCode obj, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (obj)
             {
                 case dralelor.ResGuildInvite.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
@@ -168,21 +168,21 @@ private static void Write(dralelor.ResGuildInviteAccept obj, global::ProtoBuf.Pr
             if (((object)obj).GetType() != typeof(dralelor.ResGuildInviteAccept)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResGuildInviteAccept), ((object)obj).GetType());
             
         var valueresult = obj.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         var enumval_result = valueresult;
 switch (enumval_result)
         {
-            case dralelor.ResGuildInviteAccept.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
-            case dralelor.ResGuildInviteAccept.ResultCode.NO_GUILD: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
-            case dralelor.ResGuildInviteAccept.ResultCode.NO_INVITED: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
-            case dralelor.ResGuildInviteAccept.ResultCode.FULL_MEMBER: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
-            case dralelor.ResGuildInviteAccept.ResultCode.REFUSAL: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer); break;
-            case dralelor.ResGuildInviteAccept.ResultCode.NO_GUILD_INJUSTICE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer); break;
-            case dralelor.ResGuildInviteAccept.ResultCode.NO_GUILD_FASCISM: global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer); break;
+            case dralelor.ResGuildInviteAccept.ResultCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
+            case dralelor.ResGuildInviteAccept.ResultCode.UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+            case dralelor.ResGuildInviteAccept.ResultCode.TABLE_DATA_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
+            case dralelor.ResGuildInviteAccept.ResultCode.NOT_FOUND_GUILD: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
+            case dralelor.ResGuildInviteAccept.ResultCode.ALREADY_MAX_GUILD_MEMBER: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer); break;
+            case dralelor.ResGuildInviteAccept.ResultCode.DO_NOT_INVITE_MEMBER: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer); break;
+            case dralelor.ResGuildInviteAccept.ResultCode.ALREADY_OTHER_GUILD_MEMBER: global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumval_result); break;
         }
         var valueguild_sn = obj.guild_sn;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(valueguild_sn, writer);
         
                     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
@@ -200,13 +200,13 @@ switch (enumval_result)
                     case 1:
                         if (obj==null) { var __newObj = new dralelor.ResGuildInviteAccept(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                         enumval = reader.ReadInt32(); switch(enumval) {
-                            case 0: fieldresult = dralelor.ResGuildInviteAccept.ResultCode.SUCCESS; break;
-                            case 1: fieldresult = dralelor.ResGuildInviteAccept.ResultCode.NO_GUILD; break;
-                            case 2: fieldresult = dralelor.ResGuildInviteAccept.ResultCode.NO_INVITED; break;
-                            case 3: fieldresult = dralelor.ResGuildInviteAccept.ResultCode.FULL_MEMBER; break;
-                            case 4: fieldresult = dralelor.ResGuildInviteAccept.ResultCode.REFUSAL; break;
-                            case 5: fieldresult = dralelor.ResGuildInviteAccept.ResultCode.NO_GUILD_INJUSTICE; break;
-                            case 6: fieldresult = dralelor.ResGuildInviteAccept.ResultCode.NO_GUILD_FASCISM; break;
+                            case 0: fieldresult = dralelor.ResGuildInviteAccept.ResultCode.OK; break;
+                            case 1: fieldresult = dralelor.ResGuildInviteAccept.ResultCode.UNKNOWN_ERROR; break;
+                            case 2: fieldresult = dralelor.ResGuildInviteAccept.ResultCode.TABLE_DATA_ERROR; break;
+                            case 3: fieldresult = dralelor.ResGuildInviteAccept.ResultCode.NOT_FOUND_GUILD; break;
+                            case 4: fieldresult = dralelor.ResGuildInviteAccept.ResultCode.ALREADY_MAX_GUILD_MEMBER; break;
+                            case 5: fieldresult = dralelor.ResGuildInviteAccept.ResultCode.DO_NOT_INVITE_MEMBER; break;
+                            case 6: fieldresult = dralelor.ResGuildInviteAccept.ResultCode.ALREADY_OTHER_GUILD_MEMBER; break;
                             default: reader.ThrowEnumException(typeof(dralelor.ResGuildInviteAccept.ResultCode), enumval); break;
                         }
                         obj.result = fieldresult;
@@ -225,16 +225,16 @@ switch (enumval_result)
         }
         private static void Write(dralelor.ResGuildInviteAccept.ResultCode obj, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (obj)
             {
-                case dralelor.ResGuildInviteAccept.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
-                case dralelor.ResGuildInviteAccept.ResultCode.NO_GUILD: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
-                case dralelor.ResGuildInviteAccept.ResultCode.NO_INVITED: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
-                case dralelor.ResGuildInviteAccept.ResultCode.FULL_MEMBER: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
-                case dralelor.ResGuildInviteAccept.ResultCode.REFUSAL: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer); break;
-                case dralelor.ResGuildInviteAccept.ResultCode.NO_GUILD_INJUSTICE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer); break;
-                case dralelor.ResGuildInviteAccept.ResultCode.NO_GUILD_FASCISM: global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer); break;
+                case dralelor.ResGuildInviteAccept.ResultCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
+                case dralelor.ResGuildInviteAccept.ResultCode.UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+                case dralelor.ResGuildInviteAccept.ResultCode.TABLE_DATA_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
+                case dralelor.ResGuildInviteAccept.ResultCode.NOT_FOUND_GUILD: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
+                case dralelor.ResGuildInviteAccept.ResultCode.ALREADY_MAX_GUILD_MEMBER: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer); break;
+                case dralelor.ResGuildInviteAccept.ResultCode.DO_NOT_INVITE_MEMBER: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer); break;
+                case dralelor.ResGuildInviteAccept.ResultCode.ALREADY_OTHER_GUILD_MEMBER: global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
             }
         }
@@ -243,13 +243,13 @@ switch (enumval_result)
             int enumval = reader.ReadInt32();
             switch (enumval)
             {
-                case 0: result = dralelor.ResGuildInviteAccept.ResultCode.SUCCESS; break;
-                case 1: result = dralelor.ResGuildInviteAccept.ResultCode.NO_GUILD; break;
-                case 2: result = dralelor.ResGuildInviteAccept.ResultCode.NO_INVITED; break;
-                case 3: result = dralelor.ResGuildInviteAccept.ResultCode.FULL_MEMBER; break;
-                case 4: result = dralelor.ResGuildInviteAccept.ResultCode.REFUSAL; break;
-                case 5: result = dralelor.ResGuildInviteAccept.ResultCode.NO_GUILD_INJUSTICE; break;
-                case 6: result = dralelor.ResGuildInviteAccept.ResultCode.NO_GUILD_FASCISM; break;
+                case 0: result = dralelor.ResGuildInviteAccept.ResultCode.OK; break;
+                case 1: result = dralelor.ResGuildInviteAccept.ResultCode.UNKNOWN_ERROR; break;
+                case 2: result = dralelor.ResGuildInviteAccept.ResultCode.TABLE_DATA_ERROR; break;
+                case 3: result = dralelor.ResGuildInviteAccept.ResultCode.NOT_FOUND_GUILD; break;
+                case 4: result = dralelor.ResGuildInviteAccept.ResultCode.ALREADY_MAX_GUILD_MEMBER; break;
+                case 5: result = dralelor.ResGuildInviteAccept.ResultCode.DO_NOT_INVITE_MEMBER; break;
+                case 6: result = dralelor.ResGuildInviteAccept.ResultCode.ALREADY_OTHER_GUILD_MEMBER; break;
                 default: reader.ThrowEnumException(typeof(dralelor.ResGuildInviteAccept.ResultCode), enumval); break;
             }
             return result;
@@ -259,7 +259,7 @@ private static void Write(dralelor.ResGuildInviteCount obj, global::ProtoBuf.Pro
             if (((object)obj).GetType() != typeof(dralelor.ResGuildInviteCount)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResGuildInviteCount), ((object)obj).GetType());
             
         var valueresult = obj.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         var enumval_result = valueresult;
 switch (enumval_result)
         {
@@ -269,7 +269,7 @@ switch (enumval_result)
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumval_result); break;
         }
         var valuecount = obj.count;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(valuecount, writer);
         
                     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
@@ -308,7 +308,7 @@ switch (enumval_result)
         }
         private static void Write(dralelor.ResGuildInviteCount.ResultCode obj, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (obj)
             {
                 case dralelor.ResGuildInviteCount.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
@@ -334,13 +334,13 @@ private static void Write(dralelor.ResGuildInviteList obj, global::ProtoBuf.Prot
             if (((object)obj).GetType() != typeof(dralelor.ResGuildInviteList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResGuildInviteList), ((object)obj).GetType());
             
         var valueresult = obj.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         var enumval_result = valueresult;
 switch (enumval_result)
         {
-            case dralelor.ResGuildInviteList.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
-            case dralelor.ResGuildInviteList.ResultCode.NO_GUILD: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
-            case dralelor.ResGuildInviteList.ResultCode.NO_GUILD_MEMBER: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
+            case dralelor.ResGuildInviteList.ResultCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
+            case dralelor.ResGuildInviteList.ResultCode.UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+            case dralelor.ResGuildInviteList.ResultCode.TABLE_DATA_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumval_result); break;
         }
         var valuelist = obj.list;
@@ -370,9 +370,9 @@ foreach(var fieldvaluelist in valuelist)
                     case 1:
                         if (obj==null) { var __newObj = new dralelor.ResGuildInviteList(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                         enumval = reader.ReadInt32(); switch(enumval) {
-                            case 0: fieldresult = dralelor.ResGuildInviteList.ResultCode.SUCCESS; break;
-                            case 1: fieldresult = dralelor.ResGuildInviteList.ResultCode.NO_GUILD; break;
-                            case 2: fieldresult = dralelor.ResGuildInviteList.ResultCode.NO_GUILD_MEMBER; break;
+                            case 0: fieldresult = dralelor.ResGuildInviteList.ResultCode.OK; break;
+                            case 1: fieldresult = dralelor.ResGuildInviteList.ResultCode.UNKNOWN_ERROR; break;
+                            case 2: fieldresult = dralelor.ResGuildInviteList.ResultCode.TABLE_DATA_ERROR; break;
                             default: reader.ThrowEnumException(typeof(dralelor.ResGuildInviteList.ResultCode), enumval); break;
                         }
                         obj.result = fieldresult;

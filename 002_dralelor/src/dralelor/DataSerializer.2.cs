@@ -34,7 +34,7 @@ namespace dralelor
             var writeByte = obj.result;
             // The header for field 1 as a varint is the single byte 0x08, from (1 << 3) | 0. The
             // code is written even when it holds its default, so field 1 is always present.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (writeByte)
             {
                 case ResAbyssDungeonInfo.ResultCode.None:
@@ -138,7 +138,7 @@ namespace dralelor
         {
             // Unlike the message writers, this writes the field 1 header itself, so the code goes
             // out as a one-field message.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
                 case ResAbyssDungeonInfo.ResultCode.None:
@@ -182,7 +182,7 @@ namespace dralelor
 			var writeByte = obj.result;
 			// Field 1 always carries one of the five listed codes; any other value throws after
 			// the header has gone out.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (writeByte)
 			{
 				case ResAbyssDungeonResult.ResultCode.None:
@@ -204,25 +204,25 @@ namespace dralelor
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, writeByte); break;
 			}
 			var val3 = obj.wave;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			// WriteInt32 uses a plain varint. Small positive values are short (300 takes two
 			// bytes, 0xAC 0x02), but any negative value takes ten bytes. Every scalar here is
 			// written even when zero.
 			global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
 			var val4 = obj.gain_gold;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
 			var val5 = obj.current_gold;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
 			var val6 = obj.gain_cash;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
 			var val7 = obj.current_cash;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
 			var val8 = obj.post_hero_count;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
 			var list = obj.hero;
 			if ((list != null))
@@ -250,10 +250,10 @@ namespace dralelor
 				}
 			}
 			var val12 = obj.post_item_count;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val12, dest);
 			var val13 = obj.post_summon_stone_count;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val13, dest);
 			var list14 = obj.currentElement;
 			if ((list14 != null))
@@ -262,7 +262,7 @@ namespace dralelor
 				{
 					// The output is unpacked: three values cost three 0x60 headers, from (12 << 3)
 					// | 0, each followed by its own varint.
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(currentElement, dest);
 				}
 			}
@@ -271,7 +271,7 @@ namespace dralelor
 			{
 				foreach (var currentMaterial in list16)
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(currentMaterial, dest);
 				}
 			}
@@ -280,7 +280,7 @@ namespace dralelor
 			{
 				foreach (var gainElement in list18)
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(gainElement, dest);
 				}
 			}
@@ -289,7 +289,7 @@ namespace dralelor
 			{
 				foreach (var gainMaterial in list20)
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(gainMaterial, dest);
 				}
 			}
@@ -300,7 +300,7 @@ namespace dralelor
 				{
 					// Field numbers 16 and above need a two-byte header. Field 16 as a varint is
 					// 16 << 3 = 128, encoded as 0x80 0x01.
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(current_enchant_stone, dest);
 				}
 			}
@@ -309,13 +309,13 @@ namespace dralelor
 			{
 				foreach (var gain_enchant_stone in list24)
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(gain_enchant_stone, dest);
 				}
 			}
 			var val26 = obj.able_count;
 			// The header for field 18 is 18 << 3 = 144, encoded as 0x90 0x01.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val26, dest);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -481,7 +481,7 @@ namespace dralelor
 							var token38 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 							// HasSubValue stays true until the packed block's length is used up,
 							// so an empty block adds no values.
-							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 							{
 								list38.Add(source.ReadInt32());
 							}
@@ -505,7 +505,7 @@ namespace dralelor
 						else
 						{
 							var token43 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 							{
 								list43.Add(source.ReadInt32());
 							}
@@ -529,7 +529,7 @@ namespace dralelor
 						else
 						{
 							var token48 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 							{
 								list48.Add(source.ReadInt32());
 							}
@@ -553,7 +553,7 @@ namespace dralelor
 						else
 						{
 							var token53 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 							{
 								list53.Add(source.ReadInt32());
 							}
@@ -577,7 +577,7 @@ namespace dralelor
 						else
 						{
 							var token58 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 							{
 								list58.Add(source.ReadInt32());
 							}
@@ -601,7 +601,7 @@ namespace dralelor
 						else
 						{
 							var token63 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 							{
 								list63.Add(source.ReadInt32());
 							}
@@ -633,7 +633,7 @@ namespace dralelor
 		/// </summary>
 		private static void Write(dralelor.ResAbyssDungeonResult.ResultCode value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
 				case ResAbyssDungeonResult.ResultCode.None:
@@ -683,7 +683,7 @@ namespace dralelor
 			if ((obj.GetType() != typeof(ResAccountChange)))
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ResAccountChange), obj.GetType());
 			var writeByte = obj.result;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// Only None, OK and ERR_NONE_USER_ID are valid here; any other code throws.
 			switch (writeByte)
 			{
@@ -702,7 +702,7 @@ namespace dralelor
 			var writeByte27 = obj.user_type;
 			// The field 2 header byte 0x10, from (2 << 3) | 0, goes out before the value is
 			// checked.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			// Only these five account types can be written; any other value throws.
 			switch (writeByte27)
 			{

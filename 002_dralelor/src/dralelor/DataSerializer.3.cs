@@ -32,27 +32,27 @@ namespace dralelor
 					intValue = reader.ReadInt32();
 					if (intValue == 0)
 					{
-						resultCode = dralelor.ResDevilCastleLevelUp.ResultCode.SUCCESS;
+						resultCode = dralelor.ResDevilCastleLevelUp.ResultCode.OK;
 					}
 					else if (intValue == 1)
 					{
-						resultCode = dralelor.ResDevilCastleLevelUp.ResultCode.FAIL_INVALID_HERO_ID;
+						resultCode = dralelor.ResDevilCastleLevelUp.ResultCode.UNKNOWN_ERROR;
 					}
 					else if (intValue == 2)
 					{
-						resultCode = dralelor.ResDevilCastleLevelUp.ResultCode.FAIL_NOT_BIG_CASTLE;
+						resultCode = dralelor.ResDevilCastleLevelUp.ResultCode.TABLE_DATA_ERROR;
 					}
 					else if (intValue == 3)
 					{
-						resultCode = dralelor.ResDevilCastleLevelUp.ResultCode.FAIL_MAX_LEVEL;
+						resultCode = dralelor.ResDevilCastleLevelUp.ResultCode.NOT_ENOUGH_GOLD;
 					}
 					else if (intValue == 4)
 					{
-						resultCode = dralelor.ResDevilCastleLevelUp.ResultCode.FAIL_NOT_ENOUGH;
+						resultCode = dralelor.ResDevilCastleLevelUp.ResultCode.NOT_ENOUGH_ELEMENT;
 					}
 					else if (intValue == 5)
 					{
-						resultCode = dralelor.ResDevilCastleLevelUp.ResultCode.FAIL_COOLTIME;
+						resultCode = dralelor.ResDevilCastleLevelUp.ResultCode.ALREADY_MAX_LEVEL;
 					}
 					else
 					{
@@ -128,7 +128,7 @@ namespace dralelor
 					else
 					{
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 						{
 							list.Add(reader.ReadInt32());
 						}
@@ -160,7 +160,7 @@ namespace dralelor
 					else
 					{
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 						{
 							list.Add(reader.ReadInt32());
 						}
@@ -195,28 +195,28 @@ namespace dralelor
 		/// </summary>
 		private static void Write(dralelor.ResDevilCastleLevelUp.ResultCode value, ProtoBuf.ProtoWriter writer)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
-			if (value == dralelor.ResDevilCastleLevelUp.ResultCode.SUCCESS)
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			if (value == dralelor.ResDevilCastleLevelUp.ResultCode.OK)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			}
-			else if (value == dralelor.ResDevilCastleLevelUp.ResultCode.FAIL_INVALID_HERO_ID)
+			else if (value == dralelor.ResDevilCastleLevelUp.ResultCode.UNKNOWN_ERROR)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
-			else if (value == dralelor.ResDevilCastleLevelUp.ResultCode.FAIL_NOT_BIG_CASTLE)
+			else if (value == dralelor.ResDevilCastleLevelUp.ResultCode.TABLE_DATA_ERROR)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			}
-			else if (value == dralelor.ResDevilCastleLevelUp.ResultCode.FAIL_MAX_LEVEL)
+			else if (value == dralelor.ResDevilCastleLevelUp.ResultCode.NOT_ENOUGH_GOLD)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			}
-			else if (value == dralelor.ResDevilCastleLevelUp.ResultCode.FAIL_NOT_ENOUGH)
+			else if (value == dralelor.ResDevilCastleLevelUp.ResultCode.NOT_ENOUGH_ELEMENT)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			}
-			else if (value == dralelor.ResDevilCastleLevelUp.ResultCode.FAIL_COOLTIME)
+			else if (value == dralelor.ResDevilCastleLevelUp.ResultCode.ALREADY_MAX_LEVEL)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			}
@@ -232,27 +232,27 @@ namespace dralelor
 			int intValue = reader.ReadInt32();
 			if (intValue == 0)
 			{
-				result = dralelor.ResDevilCastleLevelUp.ResultCode.SUCCESS;
+				result = dralelor.ResDevilCastleLevelUp.ResultCode.OK;
 			}
 			else if (intValue == 1)
 			{
-				result = dralelor.ResDevilCastleLevelUp.ResultCode.FAIL_INVALID_HERO_ID;
+				result = dralelor.ResDevilCastleLevelUp.ResultCode.UNKNOWN_ERROR;
 			}
 			else if (intValue == 2)
 			{
-				result = dralelor.ResDevilCastleLevelUp.ResultCode.FAIL_NOT_BIG_CASTLE;
+				result = dralelor.ResDevilCastleLevelUp.ResultCode.TABLE_DATA_ERROR;
 			}
 			else if (intValue == 3)
 			{
-				result = dralelor.ResDevilCastleLevelUp.ResultCode.FAIL_MAX_LEVEL;
+				result = dralelor.ResDevilCastleLevelUp.ResultCode.NOT_ENOUGH_GOLD;
 			}
 			else if (intValue == 4)
 			{
-				result = dralelor.ResDevilCastleLevelUp.ResultCode.FAIL_NOT_ENOUGH;
+				result = dralelor.ResDevilCastleLevelUp.ResultCode.NOT_ENOUGH_ELEMENT;
 			}
 			else if (intValue == 5)
 			{
-				result = dralelor.ResDevilCastleLevelUp.ResultCode.FAIL_COOLTIME;
+				result = dralelor.ResDevilCastleLevelUp.ResultCode.ALREADY_MAX_LEVEL;
 			}
 			else
 			{
@@ -273,28 +273,28 @@ namespace dralelor
 			// The result and both point amounts are written every time, even when zero, so a
 			// reader always finds them. For example, SUCCESS costs two bytes: tag 0x08 followed by
 			// 0x00.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
-			if (resultCode == dralelor.ResDevilCastleMatching.ResultCode.SUCCESS)
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			if (resultCode == dralelor.ResDevilCastleMatching.ResultCode.OK)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			}
-			else if (resultCode == dralelor.ResDevilCastleMatching.ResultCode.FAIL_NOT_PLAYABLE)
+			else if (resultCode == dralelor.ResDevilCastleMatching.ResultCode.UNKNOWN_ERROR)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
-			else if (resultCode == dralelor.ResDevilCastleMatching.ResultCode.FAIL_NOT_USER)
+			else if (resultCode == dralelor.ResDevilCastleMatching.ResultCode.TABLE_DATA_ERROR)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			}
-			else if (resultCode == dralelor.ResDevilCastleMatching.ResultCode.FAIL_INVALID_ENEMY_UUID)
+			else if (resultCode == dralelor.ResDevilCastleMatching.ResultCode.NOT_ENOUGH_PP)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			}
-			else if (resultCode == dralelor.ResDevilCastleMatching.ResultCode.FAIL_UPDATE_CAULDRON)
+			else if (resultCode == dralelor.ResDevilCastleMatching.ResultCode.DEVIL_CASTLE_OFF)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			}
-			else if (resultCode == dralelor.ResDevilCastleMatching.ResultCode.FAIL_NOT_ENOUGH)
+			else if (resultCode == dralelor.ResDevilCastleMatching.ResultCode.NOT_FOUND_VS)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			}
@@ -303,12 +303,12 @@ namespace dralelor
 				ProtoBuf.ProtoWriter.ThrowEnumException(writer, resultCode);
 			}
 			int spendPp = message.spend_pp;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			// A negative int32 is sign-extended to 64 bits and always takes ten bytes. By
 			// contrast, 300 takes two bytes (0xAC 0x02).
 			ProtoBuf.ProtoWriter.WriteInt32(spendPp, writer);
 			int currentPp = message.current_pp;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(currentPp, writer);
 			System.Collections.Generic.List<int> criticalTable = message.critical_table;
 			// A null list and an empty list both write nothing, so a reader cannot tell the two
@@ -320,7 +320,7 @@ namespace dralelor
 					// Elements are written unpacked, with one header per element, and Read accepts
 					// this form as well as packed. Three values cost three 0x20 tag bytes plus
 					// their varints.
-					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(item, writer);
 				}
 			}
@@ -364,27 +364,27 @@ namespace dralelor
 					intValue = reader.ReadInt32();
 					if (intValue == 0)
 					{
-						resultCode = dralelor.ResDevilCastleMatching.ResultCode.SUCCESS;
+						resultCode = dralelor.ResDevilCastleMatching.ResultCode.OK;
 					}
 					else if (intValue == 1)
 					{
-						resultCode = dralelor.ResDevilCastleMatching.ResultCode.FAIL_NOT_PLAYABLE;
+						resultCode = dralelor.ResDevilCastleMatching.ResultCode.UNKNOWN_ERROR;
 					}
 					else if (intValue == 2)
 					{
-						resultCode = dralelor.ResDevilCastleMatching.ResultCode.FAIL_NOT_USER;
+						resultCode = dralelor.ResDevilCastleMatching.ResultCode.TABLE_DATA_ERROR;
 					}
 					else if (intValue == 3)
 					{
-						resultCode = dralelor.ResDevilCastleMatching.ResultCode.FAIL_INVALID_ENEMY_UUID;
+						resultCode = dralelor.ResDevilCastleMatching.ResultCode.NOT_ENOUGH_PP;
 					}
 					else if (intValue == 4)
 					{
-						resultCode = dralelor.ResDevilCastleMatching.ResultCode.FAIL_UPDATE_CAULDRON;
+						resultCode = dralelor.ResDevilCastleMatching.ResultCode.DEVIL_CASTLE_OFF;
 					}
 					else if (intValue == 5)
 					{
-						resultCode = dralelor.ResDevilCastleMatching.ResultCode.FAIL_NOT_ENOUGH;
+						resultCode = dralelor.ResDevilCastleMatching.ResultCode.NOT_FOUND_VS;
 					}
 					else
 					{
@@ -439,7 +439,7 @@ namespace dralelor
 					else
 					{
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 						{
 							list.Add(reader.ReadInt32());
 						}
@@ -498,28 +498,28 @@ namespace dralelor
 
 		private static void Write(dralelor.ResDevilCastleMatching.ResultCode value, ProtoBuf.ProtoWriter writer)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
-			if (value == dralelor.ResDevilCastleMatching.ResultCode.SUCCESS)
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			if (value == dralelor.ResDevilCastleMatching.ResultCode.OK)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			}
-			else if (value == dralelor.ResDevilCastleMatching.ResultCode.FAIL_NOT_PLAYABLE)
+			else if (value == dralelor.ResDevilCastleMatching.ResultCode.UNKNOWN_ERROR)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
-			else if (value == dralelor.ResDevilCastleMatching.ResultCode.FAIL_NOT_USER)
+			else if (value == dralelor.ResDevilCastleMatching.ResultCode.TABLE_DATA_ERROR)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			}
-			else if (value == dralelor.ResDevilCastleMatching.ResultCode.FAIL_INVALID_ENEMY_UUID)
+			else if (value == dralelor.ResDevilCastleMatching.ResultCode.NOT_ENOUGH_PP)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			}
-			else if (value == dralelor.ResDevilCastleMatching.ResultCode.FAIL_UPDATE_CAULDRON)
+			else if (value == dralelor.ResDevilCastleMatching.ResultCode.DEVIL_CASTLE_OFF)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			}
-			else if (value == dralelor.ResDevilCastleMatching.ResultCode.FAIL_NOT_ENOUGH)
+			else if (value == dralelor.ResDevilCastleMatching.ResultCode.NOT_FOUND_VS)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			}
@@ -535,27 +535,27 @@ namespace dralelor
 			int intValue = reader.ReadInt32();
 			if (intValue == 0)
 			{
-				result = dralelor.ResDevilCastleMatching.ResultCode.SUCCESS;
+				result = dralelor.ResDevilCastleMatching.ResultCode.OK;
 			}
 			else if (intValue == 1)
 			{
-				result = dralelor.ResDevilCastleMatching.ResultCode.FAIL_NOT_PLAYABLE;
+				result = dralelor.ResDevilCastleMatching.ResultCode.UNKNOWN_ERROR;
 			}
 			else if (intValue == 2)
 			{
-				result = dralelor.ResDevilCastleMatching.ResultCode.FAIL_NOT_USER;
+				result = dralelor.ResDevilCastleMatching.ResultCode.TABLE_DATA_ERROR;
 			}
 			else if (intValue == 3)
 			{
-				result = dralelor.ResDevilCastleMatching.ResultCode.FAIL_INVALID_ENEMY_UUID;
+				result = dralelor.ResDevilCastleMatching.ResultCode.NOT_ENOUGH_PP;
 			}
 			else if (intValue == 4)
 			{
-				result = dralelor.ResDevilCastleMatching.ResultCode.FAIL_UPDATE_CAULDRON;
+				result = dralelor.ResDevilCastleMatching.ResultCode.DEVIL_CASTLE_OFF;
 			}
 			else if (intValue == 5)
 			{
-				result = dralelor.ResDevilCastleMatching.ResultCode.FAIL_NOT_ENOUGH;
+				result = dralelor.ResDevilCastleMatching.ResultCode.NOT_FOUND_VS;
 			}
 			else
 			{
@@ -571,18 +571,18 @@ namespace dralelor
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResDevilCastleMatchingLobby), message.GetType());
 			}
 			dralelor.ResDevilCastleMatchingLobby.ResultCode resultCode = message.result;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// Two codes count as success, 0 and 1, so a check against 0 alone treats
 			// SUCCESS_NOT_SEE_CASTLE as a failure.
-			if (resultCode == dralelor.ResDevilCastleMatchingLobby.ResultCode.SUCCESS)
+			if (resultCode == dralelor.ResDevilCastleMatchingLobby.ResultCode.OK)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			}
-			else if (resultCode == dralelor.ResDevilCastleMatchingLobby.ResultCode.SUCCESS_NOT_SEE_CASTLE)
+			else if (resultCode == dralelor.ResDevilCastleMatchingLobby.ResultCode.UNKNOWN_ERROR)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
-			else if (resultCode == dralelor.ResDevilCastleMatchingLobby.ResultCode.FAIL_NOT_ENOUGH_USER_COUNT)
+			else if (resultCode == dralelor.ResDevilCastleMatchingLobby.ResultCode.TABLE_DATA_ERROR)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			}
@@ -602,12 +602,12 @@ namespace dralelor
 				}
 			}
 			long protectStartTime = message.protect_start_time;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			// Times go out as signed 64-bit varints with no range check here. A negative value
 			// takes ten bytes.
 			ProtoBuf.ProtoWriter.WriteInt64(protectStartTime, writer);
 			long protectEndTime = message.protect_end_time;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(protectEndTime, writer);
 			ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 		}
@@ -634,15 +634,15 @@ namespace dralelor
 					intValue = reader.ReadInt32();
 					if (intValue == 0)
 					{
-						resultCode = dralelor.ResDevilCastleMatchingLobby.ResultCode.SUCCESS;
+						resultCode = dralelor.ResDevilCastleMatchingLobby.ResultCode.OK;
 					}
 					else if (intValue == 1)
 					{
-						resultCode = dralelor.ResDevilCastleMatchingLobby.ResultCode.SUCCESS_NOT_SEE_CASTLE;
+						resultCode = dralelor.ResDevilCastleMatchingLobby.ResultCode.UNKNOWN_ERROR;
 					}
 					else if (intValue == 2)
 					{
-						resultCode = dralelor.ResDevilCastleMatchingLobby.ResultCode.FAIL_NOT_ENOUGH_USER_COUNT;
+						resultCode = dralelor.ResDevilCastleMatchingLobby.ResultCode.TABLE_DATA_ERROR;
 					}
 					else
 					{
@@ -719,16 +719,16 @@ namespace dralelor
 
 		private static void Write(dralelor.ResDevilCastleMatchingLobby.ResultCode value, ProtoBuf.ProtoWriter writer)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
-			if (value == dralelor.ResDevilCastleMatchingLobby.ResultCode.SUCCESS)
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			if (value == dralelor.ResDevilCastleMatchingLobby.ResultCode.OK)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			}
-			else if (value == dralelor.ResDevilCastleMatchingLobby.ResultCode.SUCCESS_NOT_SEE_CASTLE)
+			else if (value == dralelor.ResDevilCastleMatchingLobby.ResultCode.UNKNOWN_ERROR)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
-			else if (value == dralelor.ResDevilCastleMatchingLobby.ResultCode.FAIL_NOT_ENOUGH_USER_COUNT)
+			else if (value == dralelor.ResDevilCastleMatchingLobby.ResultCode.TABLE_DATA_ERROR)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			}
@@ -744,15 +744,15 @@ namespace dralelor
 			int intValue = reader.ReadInt32();
 			if (intValue == 0)
 			{
-				result = dralelor.ResDevilCastleMatchingLobby.ResultCode.SUCCESS;
+				result = dralelor.ResDevilCastleMatchingLobby.ResultCode.OK;
 			}
 			else if (intValue == 1)
 			{
-				result = dralelor.ResDevilCastleMatchingLobby.ResultCode.SUCCESS_NOT_SEE_CASTLE;
+				result = dralelor.ResDevilCastleMatchingLobby.ResultCode.UNKNOWN_ERROR;
 			}
 			else if (intValue == 2)
 			{
-				result = dralelor.ResDevilCastleMatchingLobby.ResultCode.FAIL_NOT_ENOUGH_USER_COUNT;
+				result = dralelor.ResDevilCastleMatchingLobby.ResultCode.TABLE_DATA_ERROR;
 			}
 			else
 			{
@@ -768,19 +768,19 @@ namespace dralelor
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResDevilCastleOn), message.GetType());
 			}
 			dralelor.ResDevilCastleOn.ResultCode resultCode = message.result;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// Wire numbers here do not start with success. 0 is FAIL_NOT_EVENT_TIME and SUCCESS is
 			// 2, so code that tests the raw number against 0 for success would misread this reply.
 			// The Read below must use the same numbers.
-			if (resultCode == dralelor.ResDevilCastleOn.ResultCode.FAIL_NOT_EVENT_TIME)
+			if (resultCode == dralelor.ResDevilCastleOn.ResultCode.OK)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			}
-			else if (resultCode == dralelor.ResDevilCastleOn.ResultCode.FAIL_NOT_ATTEND_MINLEVEL)
+			else if (resultCode == dralelor.ResDevilCastleOn.ResultCode.UNKNOWN_ERROR)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
-			else if (resultCode == dralelor.ResDevilCastleOn.ResultCode.SUCCESS)
+			else if (resultCode == dralelor.ResDevilCastleOn.ResultCode.TABLE_DATA_ERROR)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			}
@@ -788,7 +788,7 @@ namespace dralelor
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			}
-			else if (resultCode == dralelor.ResDevilCastleOn.ResultCode.FAIL_NOT_DEV_CATLE)
+			else if (resultCode == dralelor.ResDevilCastleOn.ResultCode.CLEAN_PARTY)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			}
@@ -797,13 +797,13 @@ namespace dralelor
 				ProtoBuf.ProtoWriter.ThrowEnumException(writer, resultCode);
 			}
 			long startTime = message.start_time;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(startTime, writer);
 			long endTime = message.end_time;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(endTime, writer);
 			bool isReceiveReward = message.is_receive_reward;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			// The flag is written as a varint, 0 or 1, and like the other fields it is sent even
 			// when false.
 			ProtoBuf.ProtoWriter.WriteBoolean(isReceiveReward, writer);
@@ -834,15 +834,15 @@ namespace dralelor
 					intValue = reader.ReadInt32();
 					if (intValue == 0)
 					{
-						resultCode = dralelor.ResDevilCastleOn.ResultCode.FAIL_NOT_EVENT_TIME;
+						resultCode = dralelor.ResDevilCastleOn.ResultCode.OK;
 					}
 					else if (intValue == 1)
 					{
-						resultCode = dralelor.ResDevilCastleOn.ResultCode.FAIL_NOT_ATTEND_MINLEVEL;
+						resultCode = dralelor.ResDevilCastleOn.ResultCode.UNKNOWN_ERROR;
 					}
 					else if (intValue == 2)
 					{
-						resultCode = dralelor.ResDevilCastleOn.ResultCode.SUCCESS;
+						resultCode = dralelor.ResDevilCastleOn.ResultCode.TABLE_DATA_ERROR;
 					}
 					else if (intValue == 3)
 					{
@@ -850,7 +850,7 @@ namespace dralelor
 					}
 					else if (intValue == 4)
 					{
-						resultCode = dralelor.ResDevilCastleOn.ResultCode.FAIL_NOT_DEV_CATLE;
+						resultCode = dralelor.ResDevilCastleOn.ResultCode.CLEAN_PARTY;
 					}
 					else
 					{

@@ -36,16 +36,16 @@ namespace dralelor
                             resultCode = dralelor.ResEventDungeonMissionReward.ResultCode.OK;
                             break;
                         case 1:
-                            resultCode = dralelor.ResEventDungeonMissionReward.ResultCode.NG;
+                            resultCode = dralelor.ResEventDungeonMissionReward.ResultCode.UNKNOWN_ERROR;
                             break;
                         case 2:
-                            resultCode = dralelor.ResEventDungeonMissionReward.ResultCode.WAIT;
+                            resultCode = dralelor.ResEventDungeonMissionReward.ResultCode.TABLE_DATA_ERROR;
                             break;
                         case 3:
-                            resultCode = dralelor.ResEventDungeonMissionReward.ResultCode.BIG_WIN;
+                            resultCode = dralelor.ResEventDungeonMissionReward.ResultCode.NOT_COMPLETE_MISSION;
                             break;
                         case 4:
-                            resultCode = dralelor.ResEventDungeonMissionReward.ResultCode.RETIRE;
+                            resultCode = dralelor.ResEventDungeonMissionReward.ResultCode.ALREADY_RECEIVE_REWARD;
                             break;
                         default:
                             // An unknown wire number throws here, so a sender with a newer status
@@ -407,16 +407,16 @@ namespace dralelor
             case dralelor.ResEventDungeonMissionReward.ResultCode.OK:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case dralelor.ResEventDungeonMissionReward.ResultCode.NG:
+            case dralelor.ResEventDungeonMissionReward.ResultCode.UNKNOWN_ERROR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case dralelor.ResEventDungeonMissionReward.ResultCode.WAIT:
+            case dralelor.ResEventDungeonMissionReward.ResultCode.TABLE_DATA_ERROR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case dralelor.ResEventDungeonMissionReward.ResultCode.BIG_WIN:
+            case dralelor.ResEventDungeonMissionReward.ResultCode.NOT_COMPLETE_MISSION:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case dralelor.ResEventDungeonMissionReward.ResultCode.RETIRE:
+            case dralelor.ResEventDungeonMissionReward.ResultCode.ALREADY_RECEIVE_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             default:
@@ -437,13 +437,13 @@ namespace dralelor
             case 0:
                 return dralelor.ResEventDungeonMissionReward.ResultCode.OK;
             case 1:
-                return dralelor.ResEventDungeonMissionReward.ResultCode.NG;
+                return dralelor.ResEventDungeonMissionReward.ResultCode.UNKNOWN_ERROR;
             case 2:
-                return dralelor.ResEventDungeonMissionReward.ResultCode.WAIT;
+                return dralelor.ResEventDungeonMissionReward.ResultCode.TABLE_DATA_ERROR;
             case 3:
-                return dralelor.ResEventDungeonMissionReward.ResultCode.BIG_WIN;
+                return dralelor.ResEventDungeonMissionReward.ResultCode.NOT_COMPLETE_MISSION;
             case 4:
-                return dralelor.ResEventDungeonMissionReward.ResultCode.RETIRE;
+                return dralelor.ResEventDungeonMissionReward.ResultCode.ALREADY_RECEIVE_REWARD;
             default:
                 source.ThrowEnumException(typeof(dralelor.ResEventDungeonMissionReward.ResultCode), rawValue);
                 // Only reached if ThrowEnumException returns. It keeps the compiler satisfied that
@@ -472,22 +472,22 @@ namespace dralelor
                 case global::dralelor.ResEventDungeonNpcReward.ResultCode.OK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::dralelor.ResEventDungeonNpcReward.ResultCode.NG:
+                case global::dralelor.ResEventDungeonNpcReward.ResultCode.UNKNOWN_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::dralelor.ResEventDungeonNpcReward.ResultCode.WAIT:
+                case global::dralelor.ResEventDungeonNpcReward.ResultCode.TABLE_DATA_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::dralelor.ResEventDungeonNpcReward.ResultCode.BIG_WIN:
+                case global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_FOUND_EVENT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::dralelor.ResEventDungeonNpcReward.ResultCode.RETIRE:
+                case global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_FOUND_NPC:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::dralelor.ResEventDungeonNpcReward.ResultCode.NO_NPC:
+                case global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_ENOUGH_PT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::dralelor.ResEventDungeonNpcReward.ResultCode.ALREADRY_EVENT:
+                case global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_FOUND_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
                 default:

@@ -33,19 +33,19 @@ namespace dralelor {
               case 0:
                 // Wire value 0 maps to ERROR_UNKNOWN, which makes it the same as a result field
                 // that was never sent.
-                fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.ERROR_UNKNOWN; break;
+                fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.OK; break;
               case 1:
-                fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.SUCCESS; break;
+                fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.UNKNOWN_ERROR; break;
               case 2:
-                fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_FOUND_EVENT_SN; break;
+                fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.TABLE_DATA_ERROR; break;
               case 3:
-                fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_FOUND_EVENT_DUNGEON_NPC_SN; break;
+                fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_FOUND_EVENT; break;
               case 4:
-                fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.ALREADY_REWARD; break;
+                fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_FOUND_NPC; break;
               case 5:
-                fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.ALREADY_CLEAR; break;
+                fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_ENOUGH_PT; break;
               case 6:
-                fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.SPEND_GOLD_FAIL; break;
+                fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_FOUND_REWARD; break;
             }
             instance.result = fieldValue;
             break;
@@ -224,25 +224,25 @@ namespace dralelor {
       switch(instance)
       { default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance); break;
-        case global::dralelor.ResEventDungeonNpcReward.ResultCode.ERROR_UNKNOWN:
+        case global::dralelor.ResEventDungeonNpcReward.ResultCode.OK:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case global::dralelor.ResEventDungeonNpcReward.ResultCode.SUCCESS:
+        case global::dralelor.ResEventDungeonNpcReward.ResultCode.UNKNOWN_ERROR:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_FOUND_EVENT_SN:
+        case global::dralelor.ResEventDungeonNpcReward.ResultCode.TABLE_DATA_ERROR:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_FOUND_EVENT_DUNGEON_NPC_SN:
+        case global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_FOUND_EVENT:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::dralelor.ResEventDungeonNpcReward.ResultCode.ALREADY_REWARD:
+        case global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_FOUND_NPC:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case global::dralelor.ResEventDungeonNpcReward.ResultCode.ALREADY_CLEAR:
+        case global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_ENOUGH_PT:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
-        case global::dralelor.ResEventDungeonNpcReward.ResultCode.SPEND_GOLD_FAIL:
+        case global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_FOUND_REWARD:
           global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
           break;
       }
@@ -259,19 +259,19 @@ namespace dralelor {
         default:
           source.ThrowEnumException(typeof(global::dralelor.ResEventDungeonNpcReward.ResultCode), value); break;
         case 0:
-          fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.ERROR_UNKNOWN; break;
+          fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.OK; break;
         case 1:
-          fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.SUCCESS; break;
+          fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.UNKNOWN_ERROR; break;
         case 2:
-          fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_FOUND_EVENT_SN; break;
+          fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.TABLE_DATA_ERROR; break;
         case 3:
-          fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_FOUND_EVENT_DUNGEON_NPC_SN; break;
+          fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_FOUND_EVENT; break;
         case 4:
-          fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.ALREADY_REWARD; break;
+          fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_FOUND_NPC; break;
         case 5:
-          fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.ALREADY_CLEAR; break;
+          fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_ENOUGH_PT; break;
         case 6:
-          fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.SPEND_GOLD_FAIL; break;
+          fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.NOT_FOUND_REWARD; break;
       }
       return fieldValue;
     }
@@ -296,19 +296,19 @@ namespace dralelor {
       switch(instance.result)
       { default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.result); break;
-        case global::dralelor.ResEventDungeonOut.ResultCode.ERROR_UNKNOWN:
+        case global::dralelor.ResEventDungeonOut.ResultCode.OK:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case global::dralelor.ResEventDungeonOut.ResultCode.SUCCESS:
+        case global::dralelor.ResEventDungeonOut.ResultCode.UNKNOWN_ERROR:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::dralelor.ResEventDungeonOut.ResultCode.NOT_FOUND_EVENT_DUNGEON_NPC_BASE_SN:
+        case global::dralelor.ResEventDungeonOut.ResultCode.TABLE_DATA_ERROR:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::dralelor.ResEventDungeonOut.ResultCode.ALREADY_OUT_NPC:
+        case global::dralelor.ResEventDungeonOut.ResultCode.NOT_FOUND_EVENT_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::dralelor.ResEventDungeonOut.ResultCode.DEAD_OUT_NPC:
+        case global::dralelor.ResEventDungeonOut.ResultCode.NOT_FOUND_EVENT_USER:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
       }
@@ -336,15 +336,15 @@ namespace dralelor {
                 // other ResultCode types.
                 source.ThrowEnumException(typeof(global::dralelor.ResEventDungeonOut.ResultCode), value); break;
               case 0:
-                fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.ERROR_UNKNOWN; break;
+                fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.OK; break;
               case 1:
-                fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.SUCCESS; break;
+                fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.UNKNOWN_ERROR; break;
               case 2:
-                fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.NOT_FOUND_EVENT_DUNGEON_NPC_BASE_SN; break;
+                fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.TABLE_DATA_ERROR; break;
               case 3:
-                fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.ALREADY_OUT_NPC; break;
+                fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.NOT_FOUND_EVENT_INFO; break;
               case 4:
-                fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.DEAD_OUT_NPC; break;
+                fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.NOT_FOUND_EVENT_USER; break;
             }
             instance.result = fieldValue;
             break;
@@ -369,19 +369,19 @@ namespace dralelor {
       switch(instance)
       { default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(source, instance); break;
-        case global::dralelor.ResEventDungeonOut.ResultCode.ERROR_UNKNOWN:
+        case global::dralelor.ResEventDungeonOut.ResultCode.OK:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
           break;
-        case global::dralelor.ResEventDungeonOut.ResultCode.SUCCESS:
+        case global::dralelor.ResEventDungeonOut.ResultCode.UNKNOWN_ERROR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
           break;
-        case global::dralelor.ResEventDungeonOut.ResultCode.NOT_FOUND_EVENT_DUNGEON_NPC_BASE_SN:
+        case global::dralelor.ResEventDungeonOut.ResultCode.TABLE_DATA_ERROR:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
           break;
-        case global::dralelor.ResEventDungeonOut.ResultCode.ALREADY_OUT_NPC:
+        case global::dralelor.ResEventDungeonOut.ResultCode.NOT_FOUND_EVENT_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
           break;
-        case global::dralelor.ResEventDungeonOut.ResultCode.DEAD_OUT_NPC:
+        case global::dralelor.ResEventDungeonOut.ResultCode.NOT_FOUND_EVENT_USER:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
           break;
       }
@@ -398,15 +398,15 @@ namespace dralelor {
         default:
           source.ThrowEnumException(typeof(global::dralelor.ResEventDungeonOut.ResultCode), value); break;
         case 0:
-          fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.ERROR_UNKNOWN; break;
+          fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.OK; break;
         case 1:
-          fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.SUCCESS; break;
+          fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.UNKNOWN_ERROR; break;
         case 2:
-          fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.NOT_FOUND_EVENT_DUNGEON_NPC_BASE_SN; break;
+          fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.TABLE_DATA_ERROR; break;
         case 3:
-          fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.ALREADY_OUT_NPC; break;
+          fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.NOT_FOUND_EVENT_INFO; break;
         case 4:
-          fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.DEAD_OUT_NPC; break;
+          fieldValue = global::dralelor.ResEventDungeonOut.ResultCode.NOT_FOUND_EVENT_USER; break;
       }
       return fieldValue;
     }
@@ -429,13 +429,13 @@ namespace dralelor {
       switch(instance.result)
       { default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.result); break;
-        case global::dralelor.ResEventDungeonRankList.ResultCode.ERROR_UNKNOWN:
+        case global::dralelor.ResEventDungeonRankList.ResultCode.OK:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case global::dralelor.ResEventDungeonRankList.ResultCode.SUCCESS:
+        case global::dralelor.ResEventDungeonRankList.ResultCode.UNKNOWN_ERROR:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::dralelor.ResEventDungeonRankList.ResultCode.NOT_FOUND_EVENT_SN:
+        case global::dralelor.ResEventDungeonRankList.ResultCode.TABLE_DATA_ERROR:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
       }
@@ -448,22 +448,22 @@ namespace dralelor {
       switch(instance.type)
       { default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.type); break;
-        case global::dralelor.eEventDungeonRankType.COST_ENCOUNT:
+        case global::dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_NONE:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case global::dralelor.eEventDungeonRankType.TOTAL_ENCOUNT:
+        case global::dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_1:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::dralelor.eEventDungeonRankType.MAX_ENCOUNT:
+        case global::dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_2:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::dralelor.eEventDungeonRankType.TOTAL_GAIN_GOLD:
+        case global::dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_3:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::dralelor.eEventDungeonRankType.TOTAL_GOLD:
+        case global::dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_4:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case global::dralelor.eEventDungeonRankType.TOTAL_GAIN_CASH:
+        case global::dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_END:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
       }
@@ -511,11 +511,11 @@ namespace dralelor {
               default:
                 source.ThrowEnumException(typeof(global::dralelor.ResEventDungeonRankList.ResultCode), value); break;
               case 0:
-                fieldValue = global::dralelor.ResEventDungeonRankList.ResultCode.ERROR_UNKNOWN; break;
+                fieldValue = global::dralelor.ResEventDungeonRankList.ResultCode.OK; break;
               case 1:
-                fieldValue = global::dralelor.ResEventDungeonRankList.ResultCode.SUCCESS; break;
+                fieldValue = global::dralelor.ResEventDungeonRankList.ResultCode.UNKNOWN_ERROR; break;
               case 2:
-                fieldValue = global::dralelor.ResEventDungeonRankList.ResultCode.NOT_FOUND_EVENT_SN; break;
+                fieldValue = global::dralelor.ResEventDungeonRankList.ResultCode.TABLE_DATA_ERROR; break;
             }
             instance.result = fieldValue;
             break;
@@ -534,17 +534,17 @@ namespace dralelor {
                 // value.
                 source.ThrowEnumException(typeof(global::dralelor.eEventDungeonRankType), value); break;
               case 0:
-                fieldValue2 = global::dralelor.eEventDungeonRankType.COST_ENCOUNT; break;
+                fieldValue2 = global::dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_NONE; break;
               case 1:
-                fieldValue2 = global::dralelor.eEventDungeonRankType.TOTAL_ENCOUNT; break;
+                fieldValue2 = global::dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_1; break;
               case 2:
-                fieldValue2 = global::dralelor.eEventDungeonRankType.MAX_ENCOUNT; break;
+                fieldValue2 = global::dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_2; break;
               case 3:
-                fieldValue2 = global::dralelor.eEventDungeonRankType.TOTAL_GAIN_GOLD; break;
+                fieldValue2 = global::dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_3; break;
               case 4:
-                fieldValue2 = global::dralelor.eEventDungeonRankType.TOTAL_GOLD; break;
+                fieldValue2 = global::dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_4; break;
               case 5:
-                fieldValue2 = global::dralelor.eEventDungeonRankType.TOTAL_GAIN_CASH; break;
+                fieldValue2 = global::dralelor.eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_END; break;
             }
             instance.type = fieldValue2;
             break;

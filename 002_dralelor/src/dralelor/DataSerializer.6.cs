@@ -596,16 +596,16 @@ namespace dralelor
             // the same mapping, and any other value throws.
             switch (knownValue3)
             {
-                case eFriendTab.KAKAO:
+                case eFriendTab.FRIEND_TAB_LIST:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case eFriendTab.REQUEST:
+                case eFriendTab.FRIEND_TAB_ADD:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case eFriendTab.RECEIVE:
+                case eFriendTab.FRIEND_TAB_INVITE:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case eFriendTab.DELETE:
+                case eFriendTab.FRIEND_TAB_END:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
                 default: ProtoWriter.ThrowEnumException(dest, knownValue3); break;
@@ -694,16 +694,16 @@ namespace dralelor
                         switch (rawTab)
                         {
                             case 0:
-                                __tab = eFriendTab.KAKAO;
+                                __tab = eFriendTab.FRIEND_TAB_LIST;
                                 break;
                             case 1:
-                                __tab = eFriendTab.REQUEST;
+                                __tab = eFriendTab.FRIEND_TAB_ADD;
                                 break;
                             case 2:
-                                __tab = eFriendTab.RECEIVE;
+                                __tab = eFriendTab.FRIEND_TAB_INVITE;
                                 break;
                             case 3:
-                                __tab = eFriendTab.DELETE;
+                                __tab = eFriendTab.FRIEND_TAB_END;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(eFriendTab), rawTab);

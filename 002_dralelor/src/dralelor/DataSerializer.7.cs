@@ -36,16 +36,16 @@ namespace dralelor
                         switch (num1 = reader.ReadInt32())
                         {
                             case 0:
-                                value = ResGuildNameFind.ResultCode.SUCCESS;
+                                value = ResGuildNameFind.ResultCode.OK;
                                 break;
                             case 1:
-                                value = ResGuildNameFind.ResultCode.FAIL;
+                                value = ResGuildNameFind.ResultCode.UNKNOWN_ERROR;
                                 break;
                             case 2:
-                                value = ResGuildNameFind.ResultCode.OVERLAP;
+                                value = ResGuildNameFind.ResultCode.TABLE_DATA_ERROR;
                                 break;
                             case 3:
-                                value = ResGuildNameFind.ResultCode.TOO_LONG;
+                                value = ResGuildNameFind.ResultCode.INVALID_GUILD_NAME;
                                 break;
                             default:
                                 // An unmapped number is rejected here. The continue means
@@ -121,13 +121,13 @@ namespace dralelor
             switch (num = reader.ReadInt32())
             {
                 case 0:
-                    return ResGuildNameFind.ResultCode.SUCCESS;
+                    return ResGuildNameFind.ResultCode.OK;
                 case 1:
-                    return ResGuildNameFind.ResultCode.FAIL;
+                    return ResGuildNameFind.ResultCode.UNKNOWN_ERROR;
                 case 2:
-                    return ResGuildNameFind.ResultCode.OVERLAP;
+                    return ResGuildNameFind.ResultCode.TABLE_DATA_ERROR;
                 case 3:
-                    return ResGuildNameFind.ResultCode.TOO_LONG;
+                    return ResGuildNameFind.ResultCode.INVALID_GUILD_NAME;
                 default:
                     reader.ThrowEnumException(typeof (ResGuildNameFind.ResultCode), num);
                     // ThrowEnumException throws, so this return only satisfies the compiler.
@@ -324,13 +324,13 @@ namespace dralelor
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (result)
             {
-                case ResGuildRecommandUserList.ResultCode.SUCCESS:
+                case ResGuildRecommandUserList.ResultCode.OK:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ResGuildRecommandUserList.ResultCode.FAIL_NOT_FIND_NICK:
+                case ResGuildRecommandUserList.ResultCode.UNKNOWN_ERROR:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ResGuildRecommandUserList.ResultCode.FAIL_FIND_NICK:
+                case ResGuildRecommandUserList.ResultCode.TABLE_DATA_ERROR:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -384,13 +384,13 @@ namespace dralelor
                         switch (num1 = reader.ReadInt32())
                         {
                             case 0:
-                                value = ResGuildRecommandUserList.ResultCode.SUCCESS;
+                                value = ResGuildRecommandUserList.ResultCode.OK;
                                 break;
                             case 1:
-                                value = ResGuildRecommandUserList.ResultCode.FAIL_NOT_FIND_NICK;
+                                value = ResGuildRecommandUserList.ResultCode.UNKNOWN_ERROR;
                                 break;
                             case 2:
-                                value = ResGuildRecommandUserList.ResultCode.FAIL_FIND_NICK;
+                                value = ResGuildRecommandUserList.ResultCode.TABLE_DATA_ERROR;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof (ResGuildRecommandUserList.ResultCode), num1);
@@ -474,11 +474,11 @@ namespace dralelor
             switch (num = reader.ReadInt32())
             {
                 case 0:
-                    return ResGuildRecommandUserList.ResultCode.SUCCESS;
+                    return ResGuildRecommandUserList.ResultCode.OK;
                 case 1:
-                    return ResGuildRecommandUserList.ResultCode.FAIL_NOT_FIND_NICK;
+                    return ResGuildRecommandUserList.ResultCode.UNKNOWN_ERROR;
                 case 2:
-                    return ResGuildRecommandUserList.ResultCode.FAIL_FIND_NICK;
+                    return ResGuildRecommandUserList.ResultCode.TABLE_DATA_ERROR;
                 default:
                     reader.ThrowEnumException(typeof (ResGuildRecommandUserList.ResultCode), num);
                     return default;
@@ -498,19 +498,19 @@ namespace dralelor
             // rejected.
             switch (result)
             {
-                case ResGuildReject.ResultCode.SUCCESS:
+                case ResGuildReject.ResultCode.OK:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ResGuildReject.ResultCode.FAIL_ALREADY:
+                case ResGuildReject.ResultCode.UNKNOWN_ERROR:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ResGuildReject.ResultCode.FAIL_DB:
+                case ResGuildReject.ResultCode.TABLE_DATA_ERROR:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ResGuildReject.ResultCode.FAIL_DB_MOVE:
+                case ResGuildReject.ResultCode.ALREADY_OUT_MEMBER:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case ResGuildReject.ResultCode.FAIL_NOT_MEMBER:
+                case ResGuildReject.ResultCode.DO_NOT_GUILD_MEMBER:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
@@ -537,19 +537,19 @@ namespace dralelor
                     switch (num = reader.ReadInt32())
                     {
                         case 0:
-                            value = ResGuildReject.ResultCode.SUCCESS;
+                            value = ResGuildReject.ResultCode.OK;
                             break;
                         case 1:
-                            value = ResGuildReject.ResultCode.FAIL_ALREADY;
+                            value = ResGuildReject.ResultCode.UNKNOWN_ERROR;
                             break;
                         case 2:
-                            value = ResGuildReject.ResultCode.FAIL_DB;
+                            value = ResGuildReject.ResultCode.TABLE_DATA_ERROR;
                             break;
                         case 3:
-                            value = ResGuildReject.ResultCode.FAIL_DB_MOVE;
+                            value = ResGuildReject.ResultCode.ALREADY_OUT_MEMBER;
                             break;
                         case 4:
-                            value = ResGuildReject.ResultCode.FAIL_NOT_MEMBER;
+                            value = ResGuildReject.ResultCode.DO_NOT_GUILD_MEMBER;
                             break;
                         default:
                             // An unmapped number is rejected here. The continue skips the
@@ -610,15 +610,15 @@ namespace dralelor
             switch (num = reader.ReadInt32())
             {
                 case 0:
-                    return ResGuildReject.ResultCode.SUCCESS;
+                    return ResGuildReject.ResultCode.OK;
                 case 1:
-                    return ResGuildReject.ResultCode.FAIL_ALREADY;
+                    return ResGuildReject.ResultCode.UNKNOWN_ERROR;
                 case 2:
-                    return ResGuildReject.ResultCode.FAIL_DB;
+                    return ResGuildReject.ResultCode.TABLE_DATA_ERROR;
                 case 3:
-                    return ResGuildReject.ResultCode.FAIL_DB_MOVE;
+                    return ResGuildReject.ResultCode.ALREADY_OUT_MEMBER;
                 case 4:
-                    return ResGuildReject.ResultCode.FAIL_NOT_MEMBER;
+                    return ResGuildReject.ResultCode.DO_NOT_GUILD_MEMBER;
                 default:
                     reader.ThrowEnumException(typeof (ResGuildReject.ResultCode), num);
                     return default;
@@ -638,13 +638,13 @@ namespace dralelor
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (result)
             {
-                case ResGuildSkillList.ResultCode.SUCCESS:
+                case ResGuildSkillList.ResultCode.OK:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ResGuildSkillList.ResultCode.FAIL:
+                case ResGuildSkillList.ResultCode.UNKNOWN_ERROR:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ResGuildSkillList.ResultCode.FAIL_SKIP_TEST:
+                case ResGuildSkillList.ResultCode.TABLE_DATA_ERROR:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -685,13 +685,13 @@ namespace dralelor
                         switch (num1 = reader.ReadInt32())
                         {
                             case 0:
-                                value = ResGuildSkillList.ResultCode.SUCCESS;
+                                value = ResGuildSkillList.ResultCode.OK;
                                 break;
                             case 1:
-                                value = ResGuildSkillList.ResultCode.FAIL;
+                                value = ResGuildSkillList.ResultCode.UNKNOWN_ERROR;
                                 break;
                             case 2:
-                                value = ResGuildSkillList.ResultCode.FAIL_SKIP_TEST;
+                                value = ResGuildSkillList.ResultCode.TABLE_DATA_ERROR;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof (ResGuildSkillList.ResultCode), num1);
@@ -760,11 +760,11 @@ namespace dralelor
             switch (num = reader.ReadInt32())
             {
                 case 0:
-                    return ResGuildSkillList.ResultCode.SUCCESS;
+                    return ResGuildSkillList.ResultCode.OK;
                 case 1:
-                    return ResGuildSkillList.ResultCode.FAIL;
+                    return ResGuildSkillList.ResultCode.UNKNOWN_ERROR;
                 case 2:
-                    return ResGuildSkillList.ResultCode.FAIL_SKIP_TEST;
+                    return ResGuildSkillList.ResultCode.TABLE_DATA_ERROR;
                 default:
                     reader.ThrowEnumException(typeof (ResGuildSkillList.ResultCode), num);
                     return default;

@@ -16,19 +16,19 @@ namespace dralelor
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			switch(a)
 			{
-			case dralelor.ResSpUp.ResultCode.SUCCESS:
+			case dralelor.ResSpUp.ResultCode.OK:
 				ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
 				break;
-			case dralelor.ResSpUp.ResultCode.UNKNOWN:
+			case dralelor.ResSpUp.ResultCode.UNKNOWN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
 				break;
-			case dralelor.ResSpUp.ResultCode.HAS_SPECIAL:
+			case dralelor.ResSpUp.ResultCode.TABLE_DATA_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
 				break;
-			case dralelor.ResSpUp.ResultCode.NO_COST:
+			case dralelor.ResSpUp.ResultCode.EARLY_TIME:
 				ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
 				break;
-			case dralelor.ResSpUp.ResultCode.HERO_NOT_EXISTS:
+			case dralelor.ResSpUp.ResultCode.ALREADY_MAX:
 				ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
 				break;
 			// Any enum value outside the listed members, such as a value cast from an integer, is
@@ -51,19 +51,19 @@ namespace dralelor
 			switch(value)
 			{
 			case (int)0:
-				result = dralelor.ResSpUp.ResultCode.SUCCESS;
+				result = dralelor.ResSpUp.ResultCode.OK;
 				break;
 			case (int)1:
-				result = dralelor.ResSpUp.ResultCode.UNKNOWN;
+				result = dralelor.ResSpUp.ResultCode.UNKNOWN_ERROR;
 				break;
 			case (int)2:
-				result = dralelor.ResSpUp.ResultCode.HAS_SPECIAL;
+				result = dralelor.ResSpUp.ResultCode.TABLE_DATA_ERROR;
 				break;
 			case (int)3:
-				result = dralelor.ResSpUp.ResultCode.NO_COST;
+				result = dralelor.ResSpUp.ResultCode.EARLY_TIME;
 				break;
 			case (int)4:
-				result = dralelor.ResSpUp.ResultCode.HERO_NOT_EXISTS;
+				result = dralelor.ResSpUp.ResultCode.ALREADY_MAX;
 				break;
 			default:
 				b.ThrowEnumException(typeof(dralelor.ResSpUp.ResultCode), value);
@@ -88,19 +88,19 @@ namespace dralelor
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			switch(result)
 			{
-			case dralelor.ResSummonBoss.ResultCode.SUCCESS:
+			case dralelor.ResSummonBoss.ResultCode.OK:
 				ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
 				break;
-			case dralelor.ResSummonBoss.ResultCode.UNKNOWN:
+			case dralelor.ResSummonBoss.ResultCode.UNKNOWN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
 				break;
-			case dralelor.ResSummonBoss.ResultCode.BOSS_EXISTS:
+			case dralelor.ResSummonBoss.ResultCode.TABLE_DATA_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
 				break;
-			case dralelor.ResSummonBoss.ResultCode.NO_COST:
+			case dralelor.ResSummonBoss.ResultCode.NOT_ENOUGH_KEY:
 				ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
 				break;
-			case dralelor.ResSummonBoss.ResultCode.CANT_SUMMON:
+			case dralelor.ResSummonBoss.ResultCode.NOT_ENOUGH_DP:
 				ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
 				break;
 			default:
@@ -161,19 +161,19 @@ namespace dralelor
 					switch(value)
 					{
 					case (int)0:
-						result = dralelor.ResSummonBoss.ResultCode.SUCCESS;
+						result = dralelor.ResSummonBoss.ResultCode.OK;
 						break;
 					case (int)1:
-						result = dralelor.ResSummonBoss.ResultCode.UNKNOWN;
+						result = dralelor.ResSummonBoss.ResultCode.UNKNOWN_ERROR;
 						break;
 					case (int)2:
-						result = dralelor.ResSummonBoss.ResultCode.BOSS_EXISTS;
+						result = dralelor.ResSummonBoss.ResultCode.TABLE_DATA_ERROR;
 						break;
 					case (int)3:
-						result = dralelor.ResSummonBoss.ResultCode.NO_COST;
+						result = dralelor.ResSummonBoss.ResultCode.NOT_ENOUGH_KEY;
 						break;
 					case (int)4:
-						result = dralelor.ResSummonBoss.ResultCode.CANT_SUMMON;
+						result = dralelor.ResSummonBoss.ResultCode.NOT_ENOUGH_DP;
 						break;
 					default:
 						b.ThrowEnumException(typeof(dralelor.ResSummonBoss.ResultCode), value);
@@ -246,21 +246,21 @@ namespace dralelor
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			switch(a)
 			{
-			case dralelor.ResSummonBoss.ResultCode.SUCCESS:
+			case dralelor.ResSummonBoss.ResultCode.OK:
 				ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
 				break;
-			case dralelor.ResSummonBoss.ResultCode.UNKNOWN:
+			case dralelor.ResSummonBoss.ResultCode.UNKNOWN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
 				break;
-			case dralelor.ResSummonBoss.ResultCode.BOSS_EXISTS:
+			case dralelor.ResSummonBoss.ResultCode.TABLE_DATA_ERROR:
 				// Ordinals match the ResSummonBoss.Write switch; a mismatch here would make a
 				// standalone code and a message field disagree on the wire.
 				ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
 				break;
-			case dralelor.ResSummonBoss.ResultCode.NO_COST:
+			case dralelor.ResSummonBoss.ResultCode.NOT_ENOUGH_KEY:
 				ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
 				break;
-			case dralelor.ResSummonBoss.ResultCode.CANT_SUMMON:
+			case dralelor.ResSummonBoss.ResultCode.NOT_ENOUGH_DP:
 				ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
 				break;
 			default:
@@ -275,19 +275,19 @@ namespace dralelor
 			switch(value)
 			{
 			case (int)0:
-				result = dralelor.ResSummonBoss.ResultCode.SUCCESS;
+				result = dralelor.ResSummonBoss.ResultCode.OK;
 				break;
 			case (int)1:
-				result = dralelor.ResSummonBoss.ResultCode.UNKNOWN;
+				result = dralelor.ResSummonBoss.ResultCode.UNKNOWN_ERROR;
 				break;
 			case (int)2:
-				result = dralelor.ResSummonBoss.ResultCode.BOSS_EXISTS;
+				result = dralelor.ResSummonBoss.ResultCode.TABLE_DATA_ERROR;
 				break;
 			case (int)3:
-				result = dralelor.ResSummonBoss.ResultCode.NO_COST;
+				result = dralelor.ResSummonBoss.ResultCode.NOT_ENOUGH_KEY;
 				break;
 			case (int)4:
-				result = dralelor.ResSummonBoss.ResultCode.CANT_SUMMON;
+				result = dralelor.ResSummonBoss.ResultCode.NOT_ENOUGH_DP;
 				break;
 			default:
 				b.ThrowEnumException(typeof(dralelor.ResSummonBoss.ResultCode), value);
@@ -525,19 +525,19 @@ namespace dralelor
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			switch(result)
 			{
-			case dralelor.ResSuperBossBattleResult.ResultCode.SUCCESS:
+			case dralelor.ResSuperBossBattleResult.ResultCode.OK:
 				ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
 				break;
-			case dralelor.ResSuperBossBattleResult.ResultCode.UNKNOWN:
+			case dralelor.ResSuperBossBattleResult.ResultCode.UNKNOWN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
 				break;
-			case dralelor.ResSuperBossBattleResult.ResultCode.GIVEUP:
+			case dralelor.ResSuperBossBattleResult.ResultCode.TABLE_DATA_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
 				break;
-			case dralelor.ResSuperBossBattleResult.ResultCode.NORMAL:
+			case dralelor.ResSuperBossBattleResult.ResultCode.DO_NOT_END_SEASON:
 				ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
 				break;
-			case dralelor.ResSuperBossBattleResult.ResultCode.TIME_OUT:
+			case dralelor.ResSuperBossBattleResult.ResultCode.ALREADY_RECEIVE_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
 				break;
 			default:

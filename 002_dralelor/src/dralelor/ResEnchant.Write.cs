@@ -30,34 +30,34 @@ namespace dralelor
             // Write(ResEnchant.ResultCode).
             switch (tmp0)
             {
-                case dralelor.ResEnchant.ResultCode.Success:
+                case dralelor.ResEnchant.ResultCode.OK:
                     ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case dralelor.ResEnchant.ResultCode.UnKnownHero:
+                case dralelor.ResEnchant.ResultCode.UNKNOWN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case dralelor.ResEnchant.ResultCode.UnKnownEquip:
+                case dralelor.ResEnchant.ResultCode.TABLE_DATA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case dralelor.ResEnchant.ResultCode.NotEnoughMat1:
+                case dralelor.ResEnchant.ResultCode.NOT_ENOUGH_METERIAL:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case dralelor.ResEnchant.ResultCode.NotEnoughMat2:
+                case dralelor.ResEnchant.ResultCode.NOT_ENOUGH_CASH:
                     ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                     break;
-                case dralelor.ResEnchant.ResultCode.NotEnoughGold:
+                case dralelor.ResEnchant.ResultCode.NOT_ENOUGH_GOLD:
                     ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                     break;
-                case dralelor.ResEnchant.ResultCode.NotEnoughCash:
+                case dralelor.ResEnchant.ResultCode.INVALID_EQUIP_SLOT:
                     ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                     break;
-                case dralelor.ResEnchant.ResultCode.UnKnown:
+                case dralelor.ResEnchant.ResultCode.INVALID_HERO_SN:
                     ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                     break;
-                case dralelor.ResEnchant.ResultCode.UnMatchMaterialGoodType1:
+                case dralelor.ResEnchant.ResultCode.INVALID_ITEM_SN:
                     ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                     break;
-                case dralelor.ResEnchant.ResultCode.UnMatchMaterialGoodType2:
+                case dralelor.ResEnchant.ResultCode.CANNOT_UP_ITEM:
                     ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                     break;
                 // Any value that is not a named member, such as an integer cast to the enum, makes
@@ -112,25 +112,25 @@ namespace dralelor
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
             switch (tmp11)
             {
-                case dralelor.eEquipSlot.Weapon:
+                case dralelor.eEquipSlot.EQUIP_SLOT_NONE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case dralelor.eEquipSlot.RHand:
+                case dralelor.eEquipSlot.EQUIP_SLOT_RELIC:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case dralelor.eEquipSlot.LHand:
+                case dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING1:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case dralelor.eEquipSlot.Head:
+                case dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING2:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case dralelor.eEquipSlot.Cloth:
+                case dralelor.eEquipSlot.EQUIP_SLOT_RING1:
                     ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                     break;
-                case dralelor.eEquipSlot.Neck:
+                case dralelor.eEquipSlot.EQUIP_SLOT_RING2:
                     ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                     break;
-                case dralelor.eEquipSlot.Foot:
+                case dralelor.eEquipSlot.EQUIP_SLOT_END:
                     ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                     break;
                 default:
@@ -172,34 +172,34 @@ dralelor.eEquipSlot tmp10 = default(dralelor.eEquipSlot);
                         switch(value0)
                         {
                             case 0:
-                               tmp0 = dralelor.ResEnchant.ResultCode.Success;
+                               tmp0 = dralelor.ResEnchant.ResultCode.OK;
                                break;
                             case 1:
-                               tmp0 = dralelor.ResEnchant.ResultCode.UnKnownHero;
+                               tmp0 = dralelor.ResEnchant.ResultCode.UNKNOWN_ERROR;
                                break;
                             case 2:
-                               tmp0 = dralelor.ResEnchant.ResultCode.UnKnownEquip;
+                               tmp0 = dralelor.ResEnchant.ResultCode.TABLE_DATA_ERROR;
                                break;
                             case 3:
-                               tmp0 = dralelor.ResEnchant.ResultCode.NotEnoughMat1;
+                               tmp0 = dralelor.ResEnchant.ResultCode.NOT_ENOUGH_METERIAL;
                                break;
                             case 4:
-                               tmp0 = dralelor.ResEnchant.ResultCode.NotEnoughMat2;
+                               tmp0 = dralelor.ResEnchant.ResultCode.NOT_ENOUGH_CASH;
                                break;
                             case 5:
-                               tmp0 = dralelor.ResEnchant.ResultCode.NotEnoughGold;
+                               tmp0 = dralelor.ResEnchant.ResultCode.NOT_ENOUGH_GOLD;
                                break;
                             case 6:
-                               tmp0 = dralelor.ResEnchant.ResultCode.NotEnoughCash;
+                               tmp0 = dralelor.ResEnchant.ResultCode.INVALID_EQUIP_SLOT;
                                break;
                             case 7:
-                               tmp0 = dralelor.ResEnchant.ResultCode.UnKnown;
+                               tmp0 = dralelor.ResEnchant.ResultCode.INVALID_HERO_SN;
                                break;
                             case 8:
-                               tmp0 = dralelor.ResEnchant.ResultCode.UnMatchMaterialGoodType1;
+                               tmp0 = dralelor.ResEnchant.ResultCode.INVALID_ITEM_SN;
                                break;
                             case 9:
-                               tmp0 = dralelor.ResEnchant.ResultCode.UnMatchMaterialGoodType2;
+                               tmp0 = dralelor.ResEnchant.ResultCode.CANNOT_UP_ITEM;
                                break;
                             default:
                                source.ThrowEnumException(typeof(dralelor.ResEnchant.ResultCode), value0);
@@ -263,25 +263,25 @@ dralelor.eEquipSlot tmp10 = default(dralelor.eEquipSlot);
                         switch(value10)
                         {
                             case 0:
-                               tmp10 = dralelor.eEquipSlot.Weapon;
+                               tmp10 = dralelor.eEquipSlot.EQUIP_SLOT_NONE;
                                break;
                             case 1:
-                               tmp10 = dralelor.eEquipSlot.RHand;
+                               tmp10 = dralelor.eEquipSlot.EQUIP_SLOT_RELIC;
                                break;
                             case 2:
-                               tmp10 = dralelor.eEquipSlot.LHand;
+                               tmp10 = dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING1;
                                break;
                             case 3:
-                               tmp10 = dralelor.eEquipSlot.Head;
+                               tmp10 = dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING2;
                                break;
                             case 4:
-                               tmp10 = dralelor.eEquipSlot.Cloth;
+                               tmp10 = dralelor.eEquipSlot.EQUIP_SLOT_RING1;
                                break;
                             case 5:
-                               tmp10 = dralelor.eEquipSlot.Neck;
+                               tmp10 = dralelor.eEquipSlot.EQUIP_SLOT_RING2;
                                break;
                             case 6:
-                               tmp10 = dralelor.eEquipSlot.Foot;
+                               tmp10 = dralelor.eEquipSlot.EQUIP_SLOT_END;
                                break;
                             default:
                                source.ThrowEnumException(typeof(dralelor.eEquipSlot), value10);
@@ -315,34 +315,34 @@ dralelor.eEquipSlot tmp10 = default(dralelor.eEquipSlot);
 // members as the typed switch above.
 switch ((int)obj)
 {
-    case (int)dralelor.ResEnchant.ResultCode.Success:
+    case (int)dralelor.ResEnchant.ResultCode.OK:
         ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
         break;
-    case (int)dralelor.ResEnchant.ResultCode.UnKnownHero:
+    case (int)dralelor.ResEnchant.ResultCode.UNKNOWN_ERROR:
         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
         break;
-    case (int)dralelor.ResEnchant.ResultCode.UnKnownEquip:
+    case (int)dralelor.ResEnchant.ResultCode.TABLE_DATA_ERROR:
         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
         break;
-    case (int)dralelor.ResEnchant.ResultCode.NotEnoughMat1:
+    case (int)dralelor.ResEnchant.ResultCode.NOT_ENOUGH_METERIAL:
         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
         break;
-    case (int)dralelor.ResEnchant.ResultCode.NotEnoughMat2:
+    case (int)dralelor.ResEnchant.ResultCode.NOT_ENOUGH_CASH:
         ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
         break;
-    case (int)dralelor.ResEnchant.ResultCode.NotEnoughGold:
+    case (int)dralelor.ResEnchant.ResultCode.NOT_ENOUGH_GOLD:
         ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
         break;
-    case (int)dralelor.ResEnchant.ResultCode.NotEnoughCash:
+    case (int)dralelor.ResEnchant.ResultCode.INVALID_EQUIP_SLOT:
         ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
         break;
-    case (int)dralelor.ResEnchant.ResultCode.UnKnown:
+    case (int)dralelor.ResEnchant.ResultCode.INVALID_HERO_SN:
         ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
         break;
-    case (int)dralelor.ResEnchant.ResultCode.UnMatchMaterialGoodType1:
+    case (int)dralelor.ResEnchant.ResultCode.INVALID_ITEM_SN:
         ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
         break;
-    case (int)dralelor.ResEnchant.ResultCode.UnMatchMaterialGoodType2:
+    case (int)dralelor.ResEnchant.ResultCode.CANNOT_UP_ITEM:
         ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
         break;
     default:
@@ -361,25 +361,25 @@ switch ((int)obj)
             switch (readValue)
             {
                 case 0:
-                    return dralelor.ResEnchant.ResultCode.Success;
+                    return dralelor.ResEnchant.ResultCode.OK;
                 case 1:
-                    return dralelor.ResEnchant.ResultCode.UnKnownHero;
+                    return dralelor.ResEnchant.ResultCode.UNKNOWN_ERROR;
                 case 2:
-                    return dralelor.ResEnchant.ResultCode.UnKnownEquip;
+                    return dralelor.ResEnchant.ResultCode.TABLE_DATA_ERROR;
                 case 3:
-                    return dralelor.ResEnchant.ResultCode.NotEnoughMat1;
+                    return dralelor.ResEnchant.ResultCode.NOT_ENOUGH_METERIAL;
                 case 4:
-                    return dralelor.ResEnchant.ResultCode.NotEnoughMat2;
+                    return dralelor.ResEnchant.ResultCode.NOT_ENOUGH_CASH;
                 case 5:
-                    return dralelor.ResEnchant.ResultCode.NotEnoughGold;
+                    return dralelor.ResEnchant.ResultCode.NOT_ENOUGH_GOLD;
                 case 6:
-                    return dralelor.ResEnchant.ResultCode.NotEnoughCash;
+                    return dralelor.ResEnchant.ResultCode.INVALID_EQUIP_SLOT;
                 case 7:
-                    return dralelor.ResEnchant.ResultCode.UnKnown;
+                    return dralelor.ResEnchant.ResultCode.INVALID_HERO_SN;
                 case 8:
-                    return dralelor.ResEnchant.ResultCode.UnMatchMaterialGoodType1;
+                    return dralelor.ResEnchant.ResultCode.INVALID_ITEM_SN;
                 case 9:
-                    return dralelor.ResEnchant.ResultCode.UnMatchMaterialGoodType2;
+                    return dralelor.ResEnchant.ResultCode.CANNOT_UP_ITEM;
                 default:
                     source.ThrowEnumException(typeof(dralelor.ResEnchant.ResultCode), readValue);
                     return default(dralelor.ResEnchant.ResultCode);
@@ -399,31 +399,31 @@ switch ((int)obj)
             // is 7, so result numbers cannot be compared across message types.
             switch (tmp0)
             {
-                case dralelor.ResEtherConvertion.ResultCode.Success:
+                case dralelor.ResEtherConvertion.ResultCode.OK:
                     ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case dralelor.ResEtherConvertion.ResultCode.UnKnown:
+                case dralelor.ResEtherConvertion.ResultCode.UNKNOWN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case dralelor.ResEtherConvertion.ResultCode.UnKnownHero:
+                case dralelor.ResEtherConvertion.ResultCode.TABLE_DATA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case dralelor.ResEtherConvertion.ResultCode.NotAllowConvertHeroClass:
+                case dralelor.ResEtherConvertion.ResultCode.INVALID_HERO_SN:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case dralelor.ResEtherConvertion.ResultCode.NotEnoughGold:
+                case dralelor.ResEtherConvertion.ResultCode.NOT_ENOUGH_CP:
                     ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                     break;
-                case dralelor.ResEtherConvertion.ResultCode.NotEnoughCP:
+                case dralelor.ResEtherConvertion.ResultCode.NOT_ENOUGH_GOLD:
                     ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                     break;
-                case dralelor.ResEtherConvertion.ResultCode.HeroConvertionLimit:
+                case dralelor.ResEtherConvertion.ResultCode.NOT_ENOUGH_HERO_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                     break;
-                case dralelor.ResEtherConvertion.ResultCode.NameDuplicate:
+                case dralelor.ResEtherConvertion.ResultCode.NOT_ENOUGH_HERO_ENCHANT_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                     break;
-                case dralelor.ResEtherConvertion.ResultCode.UnsignedNameCharacterSetBad:
+                case dralelor.ResEtherConvertion.ResultCode.DO_NOT_CONVERTION_HERO:
                     ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                     break;
                 default:
@@ -479,31 +479,31 @@ dralelor.ResEtherConvertion.ResultCode tmp0 = default(dralelor.ResEtherConvertio
                         switch(value0)
                         {
                             case 0:
-                               tmp0 = dralelor.ResEtherConvertion.ResultCode.Success;
+                               tmp0 = dralelor.ResEtherConvertion.ResultCode.OK;
                                break;
                             case 1:
-                               tmp0 = dralelor.ResEtherConvertion.ResultCode.UnKnown;
+                               tmp0 = dralelor.ResEtherConvertion.ResultCode.UNKNOWN_ERROR;
                                break;
                             case 2:
-                               tmp0 = dralelor.ResEtherConvertion.ResultCode.UnKnownHero;
+                               tmp0 = dralelor.ResEtherConvertion.ResultCode.TABLE_DATA_ERROR;
                                break;
                             case 3:
-                               tmp0 = dralelor.ResEtherConvertion.ResultCode.NotAllowConvertHeroClass;
+                               tmp0 = dralelor.ResEtherConvertion.ResultCode.INVALID_HERO_SN;
                                break;
                             case 4:
-                               tmp0 = dralelor.ResEtherConvertion.ResultCode.NotEnoughGold;
+                               tmp0 = dralelor.ResEtherConvertion.ResultCode.NOT_ENOUGH_CP;
                                break;
                             case 5:
-                               tmp0 = dralelor.ResEtherConvertion.ResultCode.NotEnoughCP;
+                               tmp0 = dralelor.ResEtherConvertion.ResultCode.NOT_ENOUGH_GOLD;
                                break;
                             case 6:
-                               tmp0 = dralelor.ResEtherConvertion.ResultCode.HeroConvertionLimit;
+                               tmp0 = dralelor.ResEtherConvertion.ResultCode.NOT_ENOUGH_HERO_LEVEL;
                                break;
                             case 7:
-                               tmp0 = dralelor.ResEtherConvertion.ResultCode.NameDuplicate;
+                               tmp0 = dralelor.ResEtherConvertion.ResultCode.NOT_ENOUGH_HERO_ENCHANT_LEVEL;
                                break;
                             case 8:
-                               tmp0 = dralelor.ResEtherConvertion.ResultCode.UnsignedNameCharacterSetBad;
+                               tmp0 = dralelor.ResEtherConvertion.ResultCode.DO_NOT_CONVERTION_HERO;
                                break;
                             default:
                                source.ThrowEnumException(typeof(dralelor.ResEtherConvertion.ResultCode), value0);
@@ -561,31 +561,31 @@ dralelor.ResEtherConvertion.ResultCode tmp0 = default(dralelor.ResEtherConvertio
 
 switch ((int)obj)
 {
-    case (int)dralelor.ResEtherConvertion.ResultCode.Success:
+    case (int)dralelor.ResEtherConvertion.ResultCode.OK:
         ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
         break;
-    case (int)dralelor.ResEtherConvertion.ResultCode.UnKnown:
+    case (int)dralelor.ResEtherConvertion.ResultCode.UNKNOWN_ERROR:
         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
         break;
-    case (int)dralelor.ResEtherConvertion.ResultCode.UnKnownHero:
+    case (int)dralelor.ResEtherConvertion.ResultCode.TABLE_DATA_ERROR:
         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
         break;
-    case (int)dralelor.ResEtherConvertion.ResultCode.NotAllowConvertHeroClass:
+    case (int)dralelor.ResEtherConvertion.ResultCode.INVALID_HERO_SN:
         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
         break;
-    case (int)dralelor.ResEtherConvertion.ResultCode.NotEnoughGold:
+    case (int)dralelor.ResEtherConvertion.ResultCode.NOT_ENOUGH_CP:
         ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
         break;
-    case (int)dralelor.ResEtherConvertion.ResultCode.NotEnoughCP:
+    case (int)dralelor.ResEtherConvertion.ResultCode.NOT_ENOUGH_GOLD:
         ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
         break;
-    case (int)dralelor.ResEtherConvertion.ResultCode.HeroConvertionLimit:
+    case (int)dralelor.ResEtherConvertion.ResultCode.NOT_ENOUGH_HERO_LEVEL:
         ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
         break;
-    case (int)dralelor.ResEtherConvertion.ResultCode.NameDuplicate:
+    case (int)dralelor.ResEtherConvertion.ResultCode.NOT_ENOUGH_HERO_ENCHANT_LEVEL:
         ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
         break;
-    case (int)dralelor.ResEtherConvertion.ResultCode.UnsignedNameCharacterSetBad:
+    case (int)dralelor.ResEtherConvertion.ResultCode.DO_NOT_CONVERTION_HERO:
         ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
         break;
     default:
@@ -604,23 +604,23 @@ switch ((int)obj)
             switch (readValue)
             {
                 case 0:
-                    return dralelor.ResEtherConvertion.ResultCode.Success;
+                    return dralelor.ResEtherConvertion.ResultCode.OK;
                 case 1:
-                    return dralelor.ResEtherConvertion.ResultCode.UnKnown;
+                    return dralelor.ResEtherConvertion.ResultCode.UNKNOWN_ERROR;
                 case 2:
-                    return dralelor.ResEtherConvertion.ResultCode.UnKnownHero;
+                    return dralelor.ResEtherConvertion.ResultCode.TABLE_DATA_ERROR;
                 case 3:
-                    return dralelor.ResEtherConvertion.ResultCode.NotAllowConvertHeroClass;
+                    return dralelor.ResEtherConvertion.ResultCode.INVALID_HERO_SN;
                 case 4:
-                    return dralelor.ResEtherConvertion.ResultCode.NotEnoughGold;
+                    return dralelor.ResEtherConvertion.ResultCode.NOT_ENOUGH_CP;
                 case 5:
-                    return dralelor.ResEtherConvertion.ResultCode.NotEnoughCP;
+                    return dralelor.ResEtherConvertion.ResultCode.NOT_ENOUGH_GOLD;
                 case 6:
-                    return dralelor.ResEtherConvertion.ResultCode.HeroConvertionLimit;
+                    return dralelor.ResEtherConvertion.ResultCode.NOT_ENOUGH_HERO_LEVEL;
                 case 7:
-                    return dralelor.ResEtherConvertion.ResultCode.NameDuplicate;
+                    return dralelor.ResEtherConvertion.ResultCode.NOT_ENOUGH_HERO_ENCHANT_LEVEL;
                 case 8:
-                    return dralelor.ResEtherConvertion.ResultCode.UnsignedNameCharacterSetBad;
+                    return dralelor.ResEtherConvertion.ResultCode.DO_NOT_CONVERTION_HERO;
                 default:
                     source.ThrowEnumException(typeof(dralelor.ResEtherConvertion.ResultCode), readValue);
                     return default(dralelor.ResEtherConvertion.ResultCode);
@@ -640,19 +640,19 @@ switch ((int)obj)
             // before is_win is written.
             switch (tmp0)
             {
-                case dralelor.ResEventDungeonBattleEnd.ResultCode.Success:
+                case dralelor.ResEventDungeonBattleEnd.ResultCode.OK:
                     ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case dralelor.ResEventDungeonBattleEnd.ResultCode.IncorrectData:
+                case dralelor.ResEventDungeonBattleEnd.ResultCode.UNKNOWN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case dralelor.ResEventDungeonBattleEnd.ResultCode.AccountNotFound:
+                case dralelor.ResEventDungeonBattleEnd.ResultCode.TABLE_DATA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case dralelor.ResEventDungeonBattleEnd.ResultCode.NotExistMonsterData:
+                case dralelor.ResEventDungeonBattleEnd.ResultCode.NOT_FOUND_EVENT_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case dralelor.ResEventDungeonBattleEnd.ResultCode.NotFound:
+                case dralelor.ResEventDungeonBattleEnd.ResultCode.NOT_FOUND_EVENT_USER:
                     ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                     break;
                 default:
