@@ -8,7 +8,7 @@ public sealed partial class DataSerializer : TypeModel
 	/// key falls through both switches, writes nothing and throws nothing, so the caller gets no
 	/// sign that the value was dropped.
 	/// </summary>
-	protected internal void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
+	protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
 	{
 		int num = key;
 		// The outer switch picks a block of 128 keys with key / 128, and the inner switch then

@@ -10,7 +10,7 @@ public sealed partial class DataSerializer : TypeModel
     /// read by the wrong reader. The cases run in order from 0 to 1002 with no gaps, so adding a
     /// type in the middle shifts every key after it.
     /// </summary>
-    protected internal override Object Deserialize(int key, Object value, ProtoBuf.ProtoReader source)
+    protected override Object Deserialize(int key, Object value, ProtoBuf.ProtoReader source)
 	{
 		// Each case casts value to the type its reader expects. A null value passes any of these
 		// casts, because they are all casts to a reference type. A non-null value of another type
