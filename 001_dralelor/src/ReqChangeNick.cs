@@ -1,0 +1,20 @@
+namespace dralelor
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqChangeNick")]
+  public class ReqChangeNick : global::ProtoBuf.IExtensible
+  {
+    public ReqChangeNick() {}
+    
+    private string _nick;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"nick", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public string nick
+    {
+      get { return _nick; }
+      set { _nick = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

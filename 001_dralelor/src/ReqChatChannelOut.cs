@@ -1,0 +1,20 @@
+namespace dralelor
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqChatChannelOut")]
+  public class ReqChatChannelOut : global::ProtoBuf.IExtensible
+  {
+    public ReqChatChannelOut() {}
+    
+    private string _language;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"language", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public string language
+    {
+      get { return _language; }
+      set { _language = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

@@ -1,0 +1,20 @@
+namespace dralelor
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqFloorMissionList")]
+  public class ReqFloorMissionList : global::ProtoBuf.IExtensible
+  {
+    public ReqFloorMissionList() {}
+    
+    private int _temp;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"temp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int temp
+    {
+      get { return _temp; }
+      set { _temp = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}
