@@ -147,8 +147,8 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (((object)instance).GetType() != typeof(ReqGiantBossBattleInfo))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReqGiantBossBattleInfo), ((object)instance).GetType());
-        // The phase is always written, even when it holds the default IN_1, so a receiver always
-        // sees field 1. For example, HF_2 goes out as header byte 0x08 (field 1 shifted left by 3,
+        // The phase is always written, even when it holds the default GIANT_BOSS_PHASE_NONE, so a receiver always
+        // sees field 1. For example, GIANT_BOSS_PHASE_2_2 goes out as header byte 0x08 (field 1 shifted left by 3,
         // wire type 0) followed by varint 4.
         eGiantBossPhase val1 = instance.phase;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);

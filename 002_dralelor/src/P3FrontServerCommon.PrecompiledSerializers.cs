@@ -6,7 +6,7 @@
 
 public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		/// <summary>
-		/// Every Write emits the value as field 1 with Variant wire type, so HIDDEN goes out as the
+		/// Every Write emits the value as field 1 with Variant wire type, so ACHIEVE_STATE_NONE goes out as the
 		/// two bytes 0x08 0x00. The number sent for each member comes from this switch, matched by
 		/// member name. Changing a number here breaks data written earlier and any peer that still
 		/// expects the old one.
@@ -53,7 +53,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			return result;
 		}
 		/// <summary>
-		/// eAttackerType maps MOB through DEFENSE_POD to 0 to 5. Each fits in a single varint byte
+		/// eAttackerType maps ATTACKER_TYPE_NONE through ATTACKER_TYPE_END to 0 to 5. Each fits in a single varint byte
 		/// after the header.
 		/// </summary>
 		private static void Write(dralelor.eAttackerType obj, ProtoBuf.ProtoWriter dest) {
@@ -69,8 +69,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		/// <summary>
-		/// Only 0 to 5 are accepted; any other value throws instead of returning MOB, even though
-		/// MOB is what result starts as.
+		/// Only 0 to 5 are accepted; any other value throws instead of returning ATTACKER_TYPE_NONE, even though
+		/// ATTACKER_TYPE_NONE is what result starts as.
 		/// </summary>
 		private static dralelor.eAttackerType Read(dralelor.eAttackerType obj, ProtoBuf.ProtoReader source) {
 			dralelor.eAttackerType result = default(dralelor.eAttackerType);
@@ -138,8 +138,6 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 case dralelor.eBaseTableType.BASE_TABLE_TYPE_BALLOON_MSG: ProtoBuf.ProtoWriter.WriteInt32((int) 38, dest); break;
                 case dralelor.eBaseTableType.BASE_TABLE_TYPE_LANGUAGE_FILTER: ProtoBuf.ProtoWriter.WriteInt32((int) 39, dest); break;
                 case dralelor.eBaseTableType.BASE_TABLE_TYPE_ATTENDANCE: ProtoBuf.ProtoWriter.WriteInt32((int) 40, dest); break;
-                // STATS at 41 and STATUS at 42 differ by one letter; keep them paired with the
-                // same numbers in Read.
                 case dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_SKILL: ProtoBuf.ProtoWriter.WriteInt32((int) 41, dest); break;
                 case dralelor.eBaseTableType.BASE_TABLE_TYPE_POWER_UP: ProtoBuf.ProtoWriter.WriteInt32((int) 42, dest); break;
                 case dralelor.eBaseTableType.BASE_TABLE_TYPE_COUPON: ProtoBuf.ProtoWriter.WriteInt32((int) 43, dest); break;
@@ -190,8 +188,6 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 case (int) 21: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_QUEST; break;
                 case (int) 22: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_TALK; break;
                 case (int) 23: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPER_BOSS_REWARD; break;
-                // 24 through 34 cover PROPERTIES and the REF_ tables. Keep each name next to its
-                // number when editing, because Read and Write must agree entry by entry.
                 case (int) 24: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_ACHIEVEMENT; break;
                 case (int) 25: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPBER_BOSS; break;
                 case (int) 26: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_MAP; break;
@@ -209,7 +205,6 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 case (int) 38: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_BALLOON_MSG; break;
                 case (int) 39: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_LANGUAGE_FILTER; break;
                 case (int) 40: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_ATTENDANCE; break;
-                // Must match the numbers used in Write for STATS and STATUS.
                 case (int) 41: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_SKILL; break;
                 case (int) 42: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_POWER_UP; break;
                 case (int) 43: result = dralelor.eBaseTableType.BASE_TABLE_TYPE_COUPON; break;
@@ -277,7 +272,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			return result;
 		}
 		/// <summary>
-		/// eBossState maps WANDER through DIE to 0 to 4. WANDER shares wire value 0 with the
+		/// eBossState maps BOSS_STATE_NONE through BOSS_STATE_END to 0 to 4. BOSS_STATE_NONE shares wire value 0 with the
 		/// default of the enum's numeric type, but it is still written explicitly with its header.
 		/// </summary>
 		private static void Write(dralelor.eBossState obj, ProtoBuf.ProtoWriter dest) {
@@ -309,7 +304,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			return result;
 		}
 		/// <summary>
-		/// eCheat maps HACKING_TOOL through STATS_MONSTER_KILL to 0 to 8. These numbers are fixed
+		/// eCheat maps CHEAT_NONE through CHEAT_END to 0 to 8. These numbers are fixed
 		/// per name here, so reordering members in code does not change what goes on the wire.
 		/// </summary>
 		private static void Write(dralelor.eCheat obj, ProtoBuf.ProtoWriter dest) {
@@ -328,7 +323,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		/// <summary>
-		/// Only 0 to 8 are accepted; any other value throws instead of being read as HACKING_TOOL.
+		/// Only 0 to 8 are accepted; any other value throws instead of being read as CHEAT_NONE.
 		/// </summary>
 		private static dralelor.eCheat Read(dralelor.eCheat obj, ProtoBuf.ProtoReader source) {
 			dralelor.eCheat result = default(dralelor.eCheat);
@@ -349,8 +344,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			return result;
 		}
 		/// <summary>
-		/// eCombatStatType maps HP through GROGGY to 0 to 7. Its ATTACK member and
-		/// eBossState.ATTACK both use wire value 2, but the two types go through separate
+		/// eCombatStatType maps COMBAT_STAT_TYPE_NONE through COMBAT_STAT_TYPE_END to 0 to 7. Its COMBAT_STAT_TYPE_ATTACK member and
+		/// eBossState.BOSS_STATE_WIN both use wire value 2, but the two types go through separate
 		/// overloads, so the number alone does not say which type it belongs to. The caller's
 		/// choice of overload decides that.
 		/// </summary>

@@ -123,7 +123,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                         // Each entry is a nested length-delimited message, read between its own
                         // StartSubItem and EndSubItem.
                         global::ProtoBuf.SubItemToken token_list = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        lst_list.Add(Read(null,source));
+                        lst_list.Add(Read((dralelor.GuildInfo)null,source));
                         global::ProtoBuf.ProtoReader.EndSubItem(token_list, source);
                     } while (source.TryReadFieldHeader(field));
 
@@ -216,7 +216,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if((object)value.GetType()!=typeof(global::dralelor.ResGuildLevelUp))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(global::dralelor.ResGuildLevelUp), value.GetType());
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        // Seven codes are accepted, 0 SUCCESS through 6 ERROR_NO_AUTHORITY. Their enum values must
+        // Seven codes are accepted, 0 OK through 6 DO_NOT_GUILD_MEMBER. Their enum values must
         // match the reader's table or a round trip changes the code.
         switch((global::dralelor.ResGuildLevelUp.ResultCode)value.result)
         {
@@ -572,7 +572,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                     do
                     {
                         global::ProtoBuf.SubItemToken token_list = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        lst_list.Add(Read(null,source));
+                        lst_list.Add(Read((dralelor.GuildLevelUpHistoryInfo)null,source));
                         global::ProtoBuf.ProtoReader.EndSubItem(token_list, source);
                     } while (source.TryReadFieldHeader(field));
 
@@ -746,7 +746,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                     do
                     {
                         global::ProtoBuf.SubItemToken token_list = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        lst_list.Add(Read(null,source));
+                        lst_list.Add(Read((dralelor.GuildInfo)null,source));
                         global::ProtoBuf.ProtoReader.EndSubItem(token_list, source);
                     } while (source.TryReadFieldHeader(field));
 
@@ -855,14 +855,14 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             case global::dralelor.ResGuildNameFind.ResultCode.OK:
                  global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildNameFind.ResultCode.OK, dest);
                  break;
-            case global::dralelor.ResGuildNameFind.ResultCode.ERROR_INPUT_CHECK:
-                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildNameFind.ResultCode.ERROR_INPUT_CHECK, dest);
+            case global::dralelor.ResGuildNameFind.ResultCode.UNKNOWN_ERROR:
+                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildNameFind.ResultCode.UNKNOWN_ERROR, dest);
                  break;
-            case global::dralelor.ResGuildNameFind.ResultCode.ERROR_SERVER_ERROR:
-                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildNameFind.ResultCode.ERROR_SERVER_ERROR, dest);
+            case global::dralelor.ResGuildNameFind.ResultCode.TABLE_DATA_ERROR:
+                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildNameFind.ResultCode.TABLE_DATA_ERROR, dest);
                  break;
-            case global::dralelor.ResGuildNameFind.ResultCode.ERROR_INVALID_WORD:
-                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildNameFind.ResultCode.ERROR_INVALID_WORD, dest);
+            case global::dralelor.ResGuildNameFind.ResultCode.INVALID_GUILD_NAME:
+                 global::ProtoBuf.ProtoWriter.WriteInt32((int) global::dralelor.ResGuildNameFind.ResultCode.INVALID_GUILD_NAME, dest);
                  break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value.result);

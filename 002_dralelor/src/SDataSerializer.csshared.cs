@@ -11,12 +11,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoWriter.ThrowEnumException(pDest, pValue);
 			} else {
 				// The writer sends the enum's own numeric value, but the reader's switch has fixed
-				// numbers. A round trip holds only while ATK to RESURRECT equal 1 to 5.
+				// numbers. A round trip holds only while ITEM_OPTION_GOLD to ITEM_OPTION_END equal 1 to 5.
 				// Renumbering the enum changes the wire without changing the reader.
 				ProtoWriter.WriteInt32((int)pValue, pDest);
 			}
 		} else {
-			// NONE is sent as the literal 0 rather than a cast. The reader turns 0 back into NONE,
+			// ITEM_OPTION_NONE is sent as the literal 0 rather than a cast. The reader turns 0 back into ITEM_OPTION_NONE,
 			// so the two must stay in step.
 			ProtoWriter.WriteInt32(0, pDest);
 		}
@@ -62,7 +62,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	/// <summary>
 	/// Every code from 0 to 17 maps to one member. Any other number throws instead of producing an
-	/// undefined enum value. The writer's cast means WEAPON must stay 17 for a round trip.
+	/// undefined enum value. The writer's cast means ITEM_TYPE_END must stay 17 for a round trip.
 	/// </summary>
 	private static dralelor.eItemType Read(dralelor.eItemType pValue, ProtoReader pSource) {
 		int value = pSource.ReadInt32();
@@ -209,7 +209,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		return pValue;
 	}
 	/// <summary>
-	/// Besides ALL_MONSTER, only MONSTER_000 to MONSTER_008 pass. Their cast values must equal 0 to
+	/// Besides MAP_BIT_NON_TILE, only MAP_BIT_TILE to MAP_BIT_START_POS pass. Their cast values must equal 0 to
 	/// 8 to match the reader's cases.
 	/// </summary>
 	private static void Write(dralelor.eMapBit pValue, ProtoWriter pDest) {
@@ -221,14 +221,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoWriter.WriteInt32((int)pValue, pDest);
 			}
 		} else {
-			// ALL_MONSTER goes out as the literal -1, not its cast value, and the reader maps -1
+			// MAP_BIT_NON_TILE goes out as the literal -1, not its cast value, and the reader maps -1
 			// back. A negative int32 becomes a ten-byte varint on the wire, against one byte for
 			// the codes 0 to 8.
 			ProtoWriter.WriteInt32(-1, pDest);
 		}
 	}
 	/// <summary>
-	/// The case for -1 must stay in step with the literal the writer sends for ALL_MONSTER.
+	/// The case for -1 must stay in step with the literal the writer sends for MAP_BIT_NON_TILE.
 	/// </summary>
 	private static dralelor.eMapBit Read(dralelor.eMapBit pValue, ProtoReader pSource) {
 		int value = pSource.ReadInt32();
@@ -411,19 +411,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		return 0;
 	}
 	/// <summary>
-	/// None is the only value this writer accepts. Any other ePartyNumber throws before a value is
+	/// PARTY_NUMBER_PVP is the only value this writer accepts. Any other ePartyNumber throws before a value is
 	/// written, though the field header is already out.
 	/// </summary>
 	private static void Write(dralelor.ePartyNumber pValue, ProtoWriter pDest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, pDest);
-		if (pValue != dralelor.ePartyNumber.None) {
+		if (pValue != dralelor.ePartyNumber.PARTY_NUMBER_PVP) {
 			ProtoWriter.ThrowEnumException(pDest, pValue);
 		} else {
 			ProtoWriter.WriteInt32((int)pValue, pDest);
 		}
 	}
 	/// <summary>
-	/// Only 0 decodes, to None. Every other number throws, mirroring the writer.
+	/// Only 0 decodes, to PARTY_NUMBER_PVP. Every other number throws, mirroring the writer.
 	/// </summary>
 	private static dralelor.ePartyNumber Read(dralelor.ePartyNumber pValue, ProtoReader pSource) {
 		int num = pSource.ReadInt32();
@@ -431,10 +431,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			pSource.ThrowEnumException(typeof(dralelor.ePartyNumber), num);
 			return 0;
 		}
-		return dralelor.ePartyNumber.None;
+		return dralelor.ePartyNumber.PARTY_NUMBER_PVP;
 	}
 	/// <summary>
-	/// Codes 0 to 7 map one to one onto ALLIANCE through WHOLE_INFO. Adding a chat code needs the
+	/// Codes 0 to 7 map one to one onto PHOTON_CHAT_CODE_NONE through PHOTON_CHAT_END. Adding a chat code needs the
 	/// writer's list and the reader's switch updated together.
 	/// </summary>
 	private static void Write(dralelor.ePhotonChatCode pValue, ProtoWriter pDest) {

@@ -1,4 +1,3 @@
-namespace Code {
   using ProtoBuf;
   
   
@@ -72,12 +71,9 @@ namespace Code {
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_HERO_ITEM_USE;
                     break;
                 case 15:
-                    // 14 and 15 are separate codes for the ping request and its refresh. A client
-                    // must send the exact number for the variant it wants.
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_CRAFT;
                     break;
                 case 16:
-                    // 16 (REQ_FAST_ANTE) is a code of its own, separate from 5 (REQ_ANTE).
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_ENCHANT;
                     break;
                 case 17:
@@ -136,8 +132,6 @@ namespace Code {
                     break;
                 case 35:
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_REVIVAL;
-                    // 36 decodes to REQ_USER_TARGET and 223 to REQ_USER_TARGET_ROOM. A shared name
-                    // stem does not mean a shared or nearby wire number.
                     break;
                 case 36:
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_MISSION_COMPLETE;
@@ -336,8 +330,6 @@ namespace Code {
                     break;
                 case 101:
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_HERO_OUT;
-                    // 101 decodes to REQ_FORCE_RELOAD, which is a distinct code from 21
-                    // (REQ_RELOAD). The two are not folded together when decoding.
                     break;
                 case 102:
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_ADD_FRIEND;
@@ -358,10 +350,7 @@ namespace Code {
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_FRIEND_ACCEPT;
                     break;
                 case 108:
-                    // 108 decodes to FEVER_TIME_BASERULE, one of the few members without the REQ_
-                    // prefix. The prefix has no effect on decoding; only the number decides the
-                    // member.
-                    val = global::dralelor.REQ_GAME_PROTOCOL.FEVER_TIME_BASERULE;
+                    val = global::dralelor.REQ_GAME_PROTOCOL.REQ_FRIEND_REJECT;
                     break;
                 case 109:
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_NEW_EVENT_COUNT;
@@ -427,8 +416,6 @@ namespace Code {
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_SKILL_LEARN;
                     break;
                 case 138:
-                    // The _0, _1 and _2 suffixes fall on 138, 139 and 140. Apart from their order,
-                    // the suffix and the wire number are unrelated.
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_SKILL_RETRY_ENCHANT;
                     break;
                 case 139:
@@ -491,8 +478,6 @@ namespace Code {
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_USER_SKILL_LIST;
                     break;
                 case 158:
-                    // 158 to 163 are three REQ_GENDOR_ names, each split into _01 and _02 on
-                    // adjacent codes. The _01 member always takes the lower number of its pair.
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_USER_SKILL_ADD;
                     break;
                 case 159:
@@ -535,10 +520,7 @@ namespace Code {
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_GIANT_BOSS_BATTLE_INFO;
                     break;
                 case 172:
-                    // 172, 173 and 174 carry the _01, _02 and _03 suffixes in the same order.
-                    // Inserting another member into this run would need a number outside it,
-                    // because 175 is already taken.
-                    val = global::dralelor.REQ_GAME_PROTOCOL.REQ_LANDSCAPE_01;
+                    val = global::dralelor.REQ_GAME_PROTOCOL.REQ_GIANT_BOSS_REWARD;
                     break;
                 case 173:
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_ABYSS_DUNGEON_INFO;
@@ -580,16 +562,10 @@ namespace Code {
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_CHANGE_ETHER_ELEMENT;
                     break;
                 case 186:
-                    // 186 is a separate code from 112, which decodes to
-                    // REQ_ROOM_TABLE_CHANGE_ON_OFF. Both remain accepted and each gives its own
-                    // member. A client sending one is not treated as having sent the other.
-                    val = global::dralelor.REQ_GAME_PROTOCOL.REQ_ROOM_TABLE_CHANGE_ON_OFF_NEW;
+                    val = global::dralelor.REQ_GAME_PROTOCOL.REQ_DEVIL_CASTLE_INFO;
                     break;
                 case 187:
-                    // 187 to 189 repeat the JACKPOT, COMEBACK and SEENBACK suffixes of 167 to 169
-                    // under the REQ_USE_CHARGEITEM_USER_ name. Each of the six is a distinct code
-                    // with its own member.
-                    val = global::dralelor.REQ_GAME_PROTOCOL.REQ_USE_CHARGEITEM_USER_JACKPOT;
+                    val = global::dralelor.REQ_GAME_PROTOCOL.REQ_DEVIL_CASTLE_SET_PARTY;
                     break;
                 case 188:
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_DEVIL_CASTLE_ON;
@@ -598,10 +574,7 @@ namespace Code {
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_DEVIL_CASTLE_REWARD;
                     break;
                 case 190:
-                    // 190 to 196 decode to IOI_ members rather than REQ_ ones. They are ordinary
-                    // request codes in the same range and follow the same rules as the codes
-                    // around them.
-                    val = global::dralelor.REQ_GAME_PROTOCOL.IOI_STAMP_01;
+                    val = global::dralelor.REQ_GAME_PROTOCOL.REQ_DEVIL_CASTLE_MATCHING;
                     break;
                 case 191:
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_DEVIL_CASTLE_BATTLE_START;
@@ -629,9 +602,6 @@ namespace Code {
                     break;
                 case 199:
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_PP_UP;
-                    // 200 gives the confirm member and 201 the list member of the REQ_ROOM_REWARD_
-                    // group. Wire numbers here follow the order in which the members were listed,
-                    // not any order of use.
                     break;
                 case 200:
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_DEVIL_CASTLE_VS_SEARCH;
@@ -724,10 +694,7 @@ namespace Code {
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_EVENT_DUNGEON_GIANT_BOSS_BATTLE_SPEED;
                     break;
                 case 230:
-                    // 230 to 234 are the REQ_LIVE_COMPETE_ codes. 238 to 242 carry REQ_GUESS_RANK_
-                    // members whose last four suffixes match them in the same order. The two
-                    // families alternate again at 281 and 282 and at 283 and 284.
-                    val = global::dralelor.REQ_GAME_PROTOCOL.REQ_LIVE_COMPETE_LIST;
+                    val = global::dralelor.REQ_GAME_PROTOCOL.REQ_EVENT_DUNGEON_GIANT_BOSS_BATTLE_STATUS;
                     break;
                 case 231:
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_EVENT_DUNGEON_GIANT_BOSS_BATTLE_RESULT;
@@ -742,10 +709,7 @@ namespace Code {
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_EVENT_DUNGEON_NPC_REWARD;
                     break;
                 case 235:
-                    // The digits in REQ_MQ_P3_11 and its siblings are not wire codes. 235 decodes
-                    // to P3_11, 236 to P3_12 and 237 to P3_19. The series picks up again at 243
-                    // with P3_21.
-                    val = global::dralelor.REQ_GAME_PROTOCOL.REQ_MQ_P3_11;
+                    val = global::dralelor.REQ_GAME_PROTOCOL.REQ_EVENT_SUMMON_FOR_STEP_UP;
                     break;
                 case 236:
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_EVENT_SUMMON_FOR_ROULETTE;
@@ -769,10 +733,7 @@ namespace Code {
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_RESET_MARA_COMPLETE;
                     break;
                 case 243:
-                    // 243 to 247 continue the REQ_MQ_P3_ series begun at 235 to 237. The
-                    // REQ_GUESS_RANK_ codes take 238 to 242 in between. Wire order therefore does
-                    // not keep a name family together.
-                    val = global::dralelor.REQ_GAME_PROTOCOL.REQ_MQ_P3_21;
+                    val = global::dralelor.REQ_GAME_PROTOCOL.REQ_GUILD_INFO;
                     break;
                 case 244:
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_GUILD_JOIN;
@@ -802,19 +763,13 @@ namespace Code {
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_GUILD_INVITE_LIST;
                     break;
                 case 253:
-                    // From 253 to 266 many requests come as a code and a following _RES code, such
-                    // as 253 and 254, 256 and 257, 259 and 260. Each half is its own wire number
-                    // and its own member. The _RES codes are decoded here as incoming requests
-                    // like any other.
-                    val = global::dralelor.REQ_GAME_PROTOCOL.REQ_INGAME_FRIEND_NOTI;
+                    val = global::dralelor.REQ_GAME_PROTOCOL.REQ_GUILD_LEVEL_UP;
                     break;
                 case 254:
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_GUILD_SKILL_UP;
                     break;
                 case 255:
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_GUILD_NAME_FIND;
-                    // 255 (REQ_INGAME_FRIEND_NOTI_OPEN) breaks the code and _RES pattern of its
-                    // neighbours. It stands alone with no paired response code.
                     break;
                 case 256:
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_GUILD_INFO_MODIFY;
@@ -850,8 +805,6 @@ namespace Code {
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_GUILD_JOIN_CANCEL;
                     break;
                 case 267:
-                    // 267 and 268 sit inside the REQ_INGAME_FRIEND_ block but decode to
-                    // REQ_BIG_ROOM_ members. The block resumes at 269 and runs to 280.
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_GUILD_WAIT_MEMBER;
                     break;
                 case 268:
@@ -888,8 +841,6 @@ namespace Code {
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_GUILD_EVENT_PVP_STATUS;
                     break;
                 case 279:
-                    // 279 ends in _RES_EXIST but is its own request code, not the response half of
-                    // 256. Decoding treats it like any other single number.
                     val = global::dralelor.REQ_GAME_PROTOCOL.REQ_GUILD_EVENT_PVP_RESULT;
                     break;
                 case 280:
@@ -932,5 +883,37 @@ namespace Code {
             // val holds the member that case assigned.
             return val;
     }
+  
+  /// <summary>
+  /// Writes one REQ_GAME_PROTOCOL as protobuf field 1 on the given writer. The number sent is the
+  /// C# constant itself, not a name or a lookup.
+  /// </summary>
+  private static void Write(global::dralelor.REQ_GAME_PROTOCOL value, global::ProtoBuf.ProtoWriter writer) {
+    // The field header goes out before the range check. When the check fails, the writer already
+    // holds the header for field 1 with no value after it, and the exception leaves it that way.
+    // The header is field 1 with wire type Variant, which encodes as the single byte 0x08.
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+    // The accepted set is two closed ranges compared on the underlying int. REQ_CREATE_USER
+    // through REQ_ITEM_RETRY_ENCHANT covers 1 to 120. REQ_RESERVED_SKILL through
+    // REQX_INFORM_GUILD_EVENT_PVP_TIMEOUT covers 130 to 287. Anything else, including 0, negatives and
+    // numbers in the 121 to 129 gap, takes the throw below. The bounds are named members rather
+    // than literals, so renumbering an end member moves the range with it.
+    bool known =
+      (value >= global::dralelor.REQ_GAME_PROTOCOL.REQ_CREATE_USER && value <= global::dralelor.REQ_GAME_PROTOCOL.REQ_ITEM_RETRY_ENCHANT) ||
+      (value >= global::dralelor.REQ_GAME_PROTOCOL.REQ_RESERVED_SKILL && value <= global::dralelor.REQ_GAME_PROTOCOL.REQX_INFORM_GUILD_EVENT_PVP_TIMEOUT);
+    if (known) {
+      // The enum is written as its plain int, as a varint, matching the Variant header above.
+      // Values 1 to 127 take one byte and 128 to 16383 take two. For example, 401 is written as
+      // 0x91 0x03, so the whole field is 08 91 03.
+      global::ProtoBuf.ProtoWriter.WriteInt32((int)value, writer);
+      // Without this return, a known value would fall through to the throw after its bytes had
+      // been written.
+      return;
+    }
+    // Only values outside both ranges reach this line. The exception stops the whole
+    // serialization, so an out-of-range code is never written as a bare number.
+    // default(REQ_GAME_PROTOCOL) is 0, which is below the first range, so an unset code ends here
+    // too.
+    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
   }
-}
+  }

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace dralelor
-{
+using dralelor;
     public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 	{
         private static dralelor.ResAbyssDungeonIn.ResultCode Read(dralelor.ResAbyssDungeonIn.ResultCode previous, global::ProtoBuf.ProtoReader source)
@@ -10,10 +9,10 @@ namespace dralelor
             int value = source.ReadInt32();
             switch (value)
             {
-                case (int)dralelor.ResAbyssDungeonIn.ResultCode.OK: return dralelor.ResAbyssDungeonIn.ResultCode.OK;
-                case (int)dralelor.ResAbyssDungeonIn.ResultCode.IN_DUNGEON: return dralelor.ResAbyssDungeonIn.ResultCode.IN_DUNGEON;
-                case (int)dralelor.ResAbyssDungeonIn.ResultCode.NOT_ENOUGH_ALL: return dralelor.ResAbyssDungeonIn.ResultCode.NOT_ENOUGH_ALL;
-                case (int)dralelor.ResAbyssDungeonIn.ResultCode.MAX_ENTER_COUNT: return dralelor.ResAbyssDungeonIn.ResultCode.MAX_ENTER_COUNT;
+                case (int)dralelor.ResAbyssDungeonIn.ResultCode.SUCCESS: return dralelor.ResAbyssDungeonIn.ResultCode.SUCCESS;
+                case (int)dralelor.ResAbyssDungeonIn.ResultCode.FAIL: return dralelor.ResAbyssDungeonIn.ResultCode.FAIL;
+                case (int)dralelor.ResAbyssDungeonIn.ResultCode.ABYSS_READY: return dralelor.ResAbyssDungeonIn.ResultCode.ABYSS_READY;
+                case (int)dralelor.ResAbyssDungeonIn.ResultCode.NOT_BATTLE: return dralelor.ResAbyssDungeonIn.ResultCode.NOT_BATTLE;
             }
             // ThrowEnumException throws, so the return below only satisfies the compiler and is
             // never reached.
@@ -37,14 +36,14 @@ namespace dralelor
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (writeByte)
             {
-                case ResAbyssDungeonInfo.ResultCode.None:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonInfo.ResultCode.None, dest);
+                case ResAbyssDungeonInfo.ResultCode.UNKNOWN_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonInfo.ResultCode.UNKNOWN_ERROR, dest);
                     break;
                 case ResAbyssDungeonInfo.ResultCode.OK:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonInfo.ResultCode.OK, dest);
                     break;
-                case ResAbyssDungeonInfo.ResultCode.IN_DUNGEON:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonInfo.ResultCode.IN_DUNGEON, dest);
+                case ResAbyssDungeonInfo.ResultCode.TABLE_DATA_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonInfo.ResultCode.TABLE_DATA_ERROR, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, writeByte); break;
@@ -86,14 +85,14 @@ namespace dralelor
                             int tmp = source.ReadInt32();
                             switch (tmp)
                             {
-                                case (int)ResAbyssDungeonInfo.ResultCode.None:
-                                    etmp = ResAbyssDungeonInfo.ResultCode.None;
+                                case (int)ResAbyssDungeonInfo.ResultCode.UNKNOWN_ERROR:
+                                    etmp = ResAbyssDungeonInfo.ResultCode.UNKNOWN_ERROR;
                                     break;
                                 case (int)ResAbyssDungeonInfo.ResultCode.OK:
                                     etmp = ResAbyssDungeonInfo.ResultCode.OK;
                                     break;
-                                case (int)ResAbyssDungeonInfo.ResultCode.IN_DUNGEON:
-                                    etmp = ResAbyssDungeonInfo.ResultCode.IN_DUNGEON;
+                                case (int)ResAbyssDungeonInfo.ResultCode.TABLE_DATA_ERROR:
+                                    etmp = ResAbyssDungeonInfo.ResultCode.TABLE_DATA_ERROR;
                                     break;
                                 default:
                                     // An unknown code throws here, so the assignment below never
@@ -141,30 +140,30 @@ namespace dralelor
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case ResAbyssDungeonInfo.ResultCode.None:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonInfo.ResultCode.None, dest);
+                case ResAbyssDungeonInfo.ResultCode.UNKNOWN_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonInfo.ResultCode.UNKNOWN_ERROR, dest);
                     break;
                 case ResAbyssDungeonInfo.ResultCode.OK:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonInfo.ResultCode.OK, dest);
                     break;
-                case ResAbyssDungeonInfo.ResultCode.IN_DUNGEON:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonInfo.ResultCode.IN_DUNGEON, dest);
+                case ResAbyssDungeonInfo.ResultCode.TABLE_DATA_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonInfo.ResultCode.TABLE_DATA_ERROR, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
         /// <summary>
-        /// Reads a bare info code; only None, OK and IN_DUNGEON are accepted.
+        /// Reads a bare info code; only OK, UNKNOWN_ERROR and TABLE_DATA_ERROR are accepted.
         /// </summary>
         private static dralelor.ResAbyssDungeonInfo.ResultCode Read(dralelor.ResAbyssDungeonInfo.ResultCode previous, global::ProtoBuf.ProtoReader source)
         {
             int value = source.ReadInt32();
             switch (value)
             {
-                case (int)dralelor.ResAbyssDungeonInfo.ResultCode.None: return dralelor.ResAbyssDungeonInfo.ResultCode.None;
+                case (int)dralelor.ResAbyssDungeonInfo.ResultCode.UNKNOWN_ERROR: return dralelor.ResAbyssDungeonInfo.ResultCode.UNKNOWN_ERROR;
                 case (int)dralelor.ResAbyssDungeonInfo.ResultCode.OK: return dralelor.ResAbyssDungeonInfo.ResultCode.OK;
-                case (int)dralelor.ResAbyssDungeonInfo.ResultCode.IN_DUNGEON: return dralelor.ResAbyssDungeonInfo.ResultCode.IN_DUNGEON;
+                case (int)dralelor.ResAbyssDungeonInfo.ResultCode.TABLE_DATA_ERROR: return dralelor.ResAbyssDungeonInfo.ResultCode.TABLE_DATA_ERROR;
             }
             source.ThrowEnumException(typeof(dralelor.ResAbyssDungeonInfo.ResultCode), value);
             return default;
@@ -185,20 +184,20 @@ namespace dralelor
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (writeByte)
 			{
-				case ResAbyssDungeonResult.ResultCode.None:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.None, dest);
+				case ResAbyssDungeonResult.ResultCode.UNKNOWN_ERROR:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.UNKNOWN_ERROR, dest);
 					break;
 				case ResAbyssDungeonResult.ResultCode.OK:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.OK, dest);
 					break;
-				case ResAbyssDungeonResult.ResultCode.ERR_NOT_DUNGEON:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.ERR_NOT_DUNGEON, dest);
+				case ResAbyssDungeonResult.ResultCode.TABLE_DATA_ERROR:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.TABLE_DATA_ERROR, dest);
 					break;
-				case ResAbyssDungeonResult.ResultCode.ERR_ALREADY_FINISH:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.ERR_ALREADY_FINISH, dest);
+				case ResAbyssDungeonResult.ResultCode.REWARD_COUNT_ZERO:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.REWARD_COUNT_ZERO, dest);
 					break;
-				case ResAbyssDungeonResult.ResultCode.ERR_TEAM_FULL:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.ERR_TEAM_FULL, dest);
+				case ResAbyssDungeonResult.ResultCode.ALREADY_RECEIVE_REWARD:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.ALREADY_RECEIVE_REWARD, dest);
 					break;
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, writeByte); break;
@@ -340,20 +339,20 @@ namespace dralelor
 						int tmpEnumVal = source.ReadInt32();
 						switch (tmpEnumVal)
 						{
-							case (int)ResAbyssDungeonResult.ResultCode.None:
-								etmp = ResAbyssDungeonResult.ResultCode.None;
+							case (int)ResAbyssDungeonResult.ResultCode.UNKNOWN_ERROR:
+								etmp = ResAbyssDungeonResult.ResultCode.UNKNOWN_ERROR;
 								break;
 							case (int)ResAbyssDungeonResult.ResultCode.OK:
 								etmp = ResAbyssDungeonResult.ResultCode.OK;
 								break;
-							case (int)ResAbyssDungeonResult.ResultCode.ERR_NOT_DUNGEON:
-								etmp = ResAbyssDungeonResult.ResultCode.ERR_NOT_DUNGEON;
+							case (int)ResAbyssDungeonResult.ResultCode.TABLE_DATA_ERROR:
+								etmp = ResAbyssDungeonResult.ResultCode.TABLE_DATA_ERROR;
 								break;
-							case (int)ResAbyssDungeonResult.ResultCode.ERR_ALREADY_FINISH:
-								etmp = ResAbyssDungeonResult.ResultCode.ERR_ALREADY_FINISH;
+							case (int)ResAbyssDungeonResult.ResultCode.REWARD_COUNT_ZERO:
+								etmp = ResAbyssDungeonResult.ResultCode.REWARD_COUNT_ZERO;
 								break;
-							case (int)ResAbyssDungeonResult.ResultCode.ERR_TEAM_FULL:
-								etmp = ResAbyssDungeonResult.ResultCode.ERR_TEAM_FULL;
+							case (int)ResAbyssDungeonResult.ResultCode.ALREADY_RECEIVE_REWARD:
+								etmp = ResAbyssDungeonResult.ResultCode.ALREADY_RECEIVE_REWARD;
 								break;
 							default:
 								source.ThrowEnumException(typeof(ResAbyssDungeonResult.ResultCode), tmpEnumVal);
@@ -636,20 +635,20 @@ namespace dralelor
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
-				case ResAbyssDungeonResult.ResultCode.None:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.None, dest);
+				case ResAbyssDungeonResult.ResultCode.UNKNOWN_ERROR:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.UNKNOWN_ERROR, dest);
 					break;
 				case ResAbyssDungeonResult.ResultCode.OK:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.OK, dest);
 					break;
-				case ResAbyssDungeonResult.ResultCode.ERR_NOT_DUNGEON:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.ERR_NOT_DUNGEON, dest);
+				case ResAbyssDungeonResult.ResultCode.TABLE_DATA_ERROR:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.TABLE_DATA_ERROR, dest);
 					break;
-				case ResAbyssDungeonResult.ResultCode.ERR_ALREADY_FINISH:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.ERR_ALREADY_FINISH, dest);
+				case ResAbyssDungeonResult.ResultCode.REWARD_COUNT_ZERO:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.REWARD_COUNT_ZERO, dest);
 					break;
-				case ResAbyssDungeonResult.ResultCode.ERR_TEAM_FULL:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.ERR_TEAM_FULL, dest);
+				case ResAbyssDungeonResult.ResultCode.ALREADY_RECEIVE_REWARD:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.ALREADY_RECEIVE_REWARD, dest);
 					break;
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
@@ -663,11 +662,11 @@ namespace dralelor
 			int value = source.ReadInt32();
 			switch (value)
 			{
-				case (int)dralelor.ResAbyssDungeonResult.ResultCode.None: return dralelor.ResAbyssDungeonResult.ResultCode.None;
+				case (int)dralelor.ResAbyssDungeonResult.ResultCode.UNKNOWN_ERROR: return dralelor.ResAbyssDungeonResult.ResultCode.UNKNOWN_ERROR;
 				case (int)dralelor.ResAbyssDungeonResult.ResultCode.OK: return dralelor.ResAbyssDungeonResult.ResultCode.OK;
-				case (int)dralelor.ResAbyssDungeonResult.ResultCode.ERR_NOT_DUNGEON: return dralelor.ResAbyssDungeonResult.ResultCode.ERR_NOT_DUNGEON;
-				case (int)dralelor.ResAbyssDungeonResult.ResultCode.ERR_ALREADY_FINISH: return dralelor.ResAbyssDungeonResult.ResultCode.ERR_ALREADY_FINISH;
-				case (int)dralelor.ResAbyssDungeonResult.ResultCode.ERR_TEAM_FULL: return dralelor.ResAbyssDungeonResult.ResultCode.ERR_TEAM_FULL;
+				case (int)dralelor.ResAbyssDungeonResult.ResultCode.TABLE_DATA_ERROR: return dralelor.ResAbyssDungeonResult.ResultCode.TABLE_DATA_ERROR;
+				case (int)dralelor.ResAbyssDungeonResult.ResultCode.REWARD_COUNT_ZERO: return dralelor.ResAbyssDungeonResult.ResultCode.REWARD_COUNT_ZERO;
+				case (int)dralelor.ResAbyssDungeonResult.ResultCode.ALREADY_RECEIVE_REWARD: return dralelor.ResAbyssDungeonResult.ResultCode.ALREADY_RECEIVE_REWARD;
 			}
 			source.ThrowEnumException(typeof(dralelor.ResAbyssDungeonResult.ResultCode), value);
 			return default;
@@ -684,17 +683,17 @@ namespace dralelor
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ResAccountChange), obj.GetType());
 			var writeByte = obj.result;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			// Only None, OK and ERR_NONE_USER_ID are valid here; any other code throws.
+			// Only OK, UNKNOWN_ERROR and TABLE_DATA_ERROR are valid here; any other code throws.
 			switch (writeByte)
 			{
-				case ResAccountChange.ResultCode.None:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAccountChange.ResultCode.None, dest);
+				case ResAccountChange.ResultCode.UNKNOWN_ERROR:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAccountChange.ResultCode.UNKNOWN_ERROR, dest);
 					break;
 				case ResAccountChange.ResultCode.OK:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAccountChange.ResultCode.OK, dest);
 					break;
-				case ResAccountChange.ResultCode.ERR_NONE_USER_ID:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAccountChange.ResultCode.ERR_NONE_USER_ID, dest);
+				case ResAccountChange.ResultCode.TABLE_DATA_ERROR:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAccountChange.ResultCode.TABLE_DATA_ERROR, dest);
 					break;
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, writeByte); break;
@@ -706,20 +705,20 @@ namespace dralelor
 			// Only these five account types can be written; any other value throws.
 			switch (writeByte27)
 			{
-				case eUserType.Guest:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)eUserType.Guest, dest);
+				case eUserType.USER_TYPE_DEVELOPER:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)eUserType.USER_TYPE_DEVELOPER, dest);
 					break;
-				case eUserType.GameCenter:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)eUserType.GameCenter, dest);
+				case eUserType.USER_TYPE_FENVIRIO:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)eUserType.USER_TYPE_FENVIRIO, dest);
 					break;
-				case eUserType.GooglePlayGameService:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)eUserType.GooglePlayGameService, dest);
+				case eUserType.USER_TYPE_GUEST:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)eUserType.USER_TYPE_GUEST, dest);
 					break;
-				case eUserType.SelfAuth:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)eUserType.SelfAuth, dest);
+				case eUserType.USER_TYPE_FACEBOOK:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)eUserType.USER_TYPE_FACEBOOK, dest);
 					break;
-				case eUserType.Facebook:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)eUserType.Facebook, dest);
+				case eUserType.USER_TYPE_GOOGLE_PLUS:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)eUserType.USER_TYPE_GOOGLE_PLUS, dest);
 					break;
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, writeByte27); break;
@@ -727,5 +726,4 @@ namespace dralelor
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 	}
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

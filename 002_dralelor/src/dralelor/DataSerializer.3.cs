@@ -1,5 +1,3 @@
-namespace dralelor
-{
 	public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
@@ -271,7 +269,7 @@ namespace dralelor
 			}
 			dralelor.ResDevilCastleMatching.ResultCode resultCode = message.result;
 			// The result and both point amounts are written every time, even when zero, so a
-			// reader always finds them. For example, SUCCESS costs two bytes: tag 0x08 followed by
+			// reader always finds them. For example, OK costs two bytes: tag 0x08 followed by
 			// 0x00.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			if (resultCode == dralelor.ResDevilCastleMatching.ResultCode.OK)
@@ -572,8 +570,6 @@ namespace dralelor
 			}
 			dralelor.ResDevilCastleMatchingLobby.ResultCode resultCode = message.result;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			// Two codes count as success, 0 and 1, so a check against 0 alone treats
-			// SUCCESS_NOT_SEE_CASTLE as a failure.
 			if (resultCode == dralelor.ResDevilCastleMatchingLobby.ResultCode.OK)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -769,9 +765,6 @@ namespace dralelor
 			}
 			dralelor.ResDevilCastleOn.ResultCode resultCode = message.result;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			// Wire numbers here do not start with success. 0 is FAIL_NOT_EVENT_TIME and SUCCESS is
-			// 2, so code that tests the raw number against 0 for success would misread this reply.
-			// The Read below must use the same numbers.
 			if (resultCode == dralelor.ResDevilCastleOn.ResultCode.OK)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -829,8 +822,6 @@ namespace dralelor
 						ProtoBuf.ProtoReader.NoteObject(created, reader);
 						message = created;
 					}
-					// These numbers must stay in step with the Write above, where 2, not 0, is
-					// SUCCESS.
 					intValue = reader.ReadInt32();
 					if (intValue == 0)
 					{
@@ -911,4 +902,3 @@ namespace dralelor
 			return message;
 		}
 	}
-}

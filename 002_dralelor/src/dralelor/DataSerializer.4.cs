@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612
-namespace dralelor
-{
     public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     {
     private static dralelor.ResEventDungeonMissionReward Read(dralelor.ResEventDungeonMissionReward instance, global::ProtoBuf.ProtoReader source)
@@ -29,7 +27,7 @@ namespace dralelor
                     enumValue = source.ReadInt32();
                     // These wire numbers 0–4 must stay in step with the Write and Read methods for
                     // ResultCode below. Renumbering only one side would swap statuses silently,
-                    // for example reading WAIT as NG.
+                    // for example reading TABLE_DATA_ERROR as UNKNOWN_ERROR.
                     switch (enumValue)
                     {
                         case 0:
@@ -145,7 +143,7 @@ namespace dralelor
                         global::ProtoBuf.SubItemToken heroToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // A null instance is passed so the nested Read builds a fresh Hero for
                         // every entry instead of merging into a previous one.
-                        dralelor.Hero hero = dralelor.DataSerializer.Read((dralelor.Hero)null, source);
+                        dralelor.Hero hero = DataSerializer.Read((dralelor.Hero)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(heroToken, source);
                         heroes.Add(hero);
                     } while (source.TryReadFieldHeader(heroFieldNumber));
@@ -165,7 +163,7 @@ namespace dralelor
                     do
                     {
                         global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        dralelor.Item item = dralelor.DataSerializer.Read((dralelor.Item)null, source);
+                        dralelor.Item item = DataSerializer.Read((dralelor.Item)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
                         rewardItems.Add(item);
                     } while (source.TryReadFieldHeader(itemFieldNumber));
@@ -547,7 +545,7 @@ namespace dralelor
                     // StartSubItem reserves the length prefix, and EndSubItem fills it in once the
                     // nested Write has finished. The pair must wrap exactly one entry.
                     var token = global::ProtoBuf.ProtoWriter.StartSubItem(heroEntry, dest);
-                    dralelor.DataSerializer.Write(heroEntry, dest);
+                    DataSerializer.Write(heroEntry, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -561,7 +559,7 @@ namespace dralelor
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
                     var token = global::ProtoBuf.ProtoWriter.StartSubItem(itemEntry, dest);
-                    dralelor.DataSerializer.Write(itemEntry, dest);
+                    DataSerializer.Write(itemEntry, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -667,5 +665,4 @@ namespace dralelor
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     }
-}
 #pragma warning restore CS1591, CS0612

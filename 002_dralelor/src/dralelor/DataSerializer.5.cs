@@ -1,7 +1,7 @@
 #pragma warning disable CS1591, CS0612, CS3021
 #region Designer generated code
 
-namespace dralelor {
+using dralelor;
   #region Messages
   #region ResEventDungeonNpcReward
 
@@ -31,7 +31,7 @@ namespace dralelor {
                 // sender with a newer enum cannot be read until this table is extended.
                 source.ThrowEnumException(typeof(global::dralelor.ResEventDungeonNpcReward.ResultCode), value); break;
               case 0:
-                // Wire value 0 maps to ERROR_UNKNOWN, which makes it the same as a result field
+                // Wire value 0 maps to OK, which makes it the same as a result field
                 // that was never sent.
                 fieldValue = global::dralelor.ResEventDungeonNpcReward.ResultCode.OK; break;
               case 1:
@@ -284,7 +284,7 @@ namespace dralelor {
   public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Writes ResEventDungeonOut. Field 1, the result, is always written, even when its value is
-    /// ERROR_UNKNOWN (0).
+    /// OK (0).
     /// </summary>
     private static void Write(global::dralelor.ResEventDungeonOut instance, global::ProtoBuf.ProtoWriter dest) {
       // Only the exact type is serialized. A subclass would have fields that this writer does not
@@ -530,7 +530,7 @@ namespace dralelor {
             value = source.ReadInt32();
             switch (value) {
               default:
-                // Rank types outside 0..5 throw. Here, 0 maps to COST_ENCOUNT, not to an error
+                // Rank types outside 0..5 throw. Here, 0 maps to EVENT_DUNGEON_RANK_TYPE_NONE, not to an error
                 // value.
                 source.ThrowEnumException(typeof(global::dralelor.eEventDungeonRankType), value); break;
               case 0:
@@ -578,8 +578,8 @@ namespace dralelor {
             break;
         }
       }
-      // With no fields present, the result is a fresh instance with result ERROR_UNKNOWN, type
-      // COST_ENCOUNT and zero numbers.
+      // With no fields present, the result is a fresh instance with result OK, type
+      // EVENT_DUNGEON_RANK_TYPE_NONE and zero numbers.
       if (instance is null) {
         instance = new global::dralelor.ResEventDungeonRankList();global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
       return instance;
@@ -589,6 +589,5 @@ namespace dralelor {
 
   #endregion
   #endregion
-}
 
 #endregion Designer generated code

@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace dralelor
-{
+using dralelor;
     partial class DataSerializer
     {
         /// <summary>
@@ -592,7 +591,7 @@ namespace dralelor
             }
             var knownValue3 = value.tab;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            // Tab numbers are fixed: KAKAO 0, REQUEST 1, RECEIVE 2, DELETE 3. The reader must use
+            // Tab numbers are fixed: FRIEND_TAB_LIST 0, FRIEND_TAB_ADD 1, FRIEND_TAB_INVITE 2, FRIEND_TAB_END 3. The reader must use
             // the same mapping, and any other value throws.
             switch (knownValue3)
             {
@@ -791,4 +790,3 @@ namespace dralelor
         }
 
     }
-}

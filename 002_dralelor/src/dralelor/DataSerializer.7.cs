@@ -4,8 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 #pragma warning disable 1591, 0612, 3021
-namespace dralelor
-{
+using dralelor;
     public sealed partial class DataSerializer : TypeModel
     {
         /// <summary>
@@ -86,7 +85,7 @@ namespace dralelor
 
         /// <summary>
         /// Writes the field 1 header itself, so the caller must not write one. For example,
-        /// TOO_LONG goes out as header byte 0x08 ((1 &lt;&lt; 3) | 0 for Variant) followed by 3.
+        /// INVALID_GUILD_NAME goes out as header byte 0x08 ((1 &lt;&lt; 3) | 0 for Variant) followed by 3.
         /// </summary>
         private static void Write(ResGuildNameFind.ResultCode value, ProtoWriter writer)
         {
@@ -494,7 +493,7 @@ namespace dralelor
                 TypeModel.ThrowUnexpectedSubtype(typeof (ResGuildReject), obj.GetType());
             ResGuildReject.ResultCode result = obj.result;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            // For example, FAIL_DB_MOVE goes out as 0x08 followed by 3. Any number outside 0..4 is
+            // For example, ALREADY_OUT_MEMBER goes out as 0x08 followed by 3. Any number outside 0..4 is
             // rejected.
             switch (result)
             {
@@ -634,7 +633,7 @@ namespace dralelor
             if (obj.GetType() != typeof (ResGuildSkillList))
                 TypeModel.ThrowUnexpectedSubtype(typeof (ResGuildSkillList), obj.GetType());
             ResGuildSkillList.ResultCode result = obj.result;
-            // The result is always written, even when it is SUCCESS (0).
+            // The result is always written, even when it is OK (0).
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (result)
             {
@@ -771,4 +770,3 @@ namespace dralelor
             }
         }
     }
-}

@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 
-namespace dralelor
-{
 	public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
-		/// Writes the result code as field 1 using fixed wire ordinals. For example HAS_SPECIAL is
-		/// sent as 2 and HERO_NOT_EXISTS as 4. These ordinals are the contract with the peer, so
+		/// Writes the result code as field 1 using fixed wire ordinals. For example TABLE_DATA_ERROR is
+		/// sent as 2 and ALREADY_MAX as 4. These ordinals are the contract with the peer, so
 		/// reordering enum members must not change them.
 		/// </summary>
 		static void Write(dralelor.ResSpUp.ResultCode a, ProtoBuf.ProtoWriter b)
@@ -116,7 +114,7 @@ namespace dralelor
 				// The floor is length-prefixed (WireType.String). StartSubItem and EndSubItem must
 				// stay paired around the nested write, or the length prefix is never closed.
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(floor, b);
-				dralelor.DataSerializer.Write(floor, b);
+				DataSerializer.Write(floor, b);
 				ProtoBuf.ProtoWriter.EndSubItem(token, b);
 			}
 			// current_key and current_dp are always written, even when zero, so the reader always
@@ -193,7 +191,7 @@ namespace dralelor
 					// merges into the same object instead of replacing it.
 					dralelor.BossFloor floor1 = a.floor;
 					ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(b);
-					dralelor.BossFloor floor2 = dralelor.DataSerializer.Read(floor1, b);
+					dralelor.BossFloor floor2 = DataSerializer.Read(floor1, b);
 					ProtoBuf.ProtoReader.EndSubItem(token1, b);
 					dralelor.BossFloor floor = floor2;
 					// A null from the nested read leaves any floor already on the message
@@ -299,7 +297,7 @@ namespace dralelor
 
 		/// <summary>
 		/// Serialises a helper summon reply. This result enum has only three codes: NO_COST is
-		/// ordinal 2 here but 3 in the boss reply, so the two enums cannot be swapped.
+		/// ordinal 2.
 		/// </summary>
 		static void Write(dralelor.ResSummonHelper a, ProtoBuf.ProtoWriter b)
 		{
@@ -512,7 +510,7 @@ namespace dralelor
 		}
 
 		/// <summary>
-		/// Serialises a super boss battle outcome. Here NORMAL is 3 and TIME_OUT is 4; these codes
+		/// Serialises a super boss battle outcome. Here DO_NOT_END_SEASON is 3 and ALREADY_RECEIVE_REWARD is 4; these codes
 		/// are independent of the other replies' enums.
 		/// </summary>
 		static void Write(dralelor.ResSuperBossBattleResult a, ProtoBuf.ProtoWriter b)
@@ -558,7 +556,7 @@ namespace dralelor
 						// Each reward is its own length-prefixed sub-message under field 3. A list
 						// of three rewards emits three field-3 headers.
 						ProtoBuf.SubItemToken rewardToken = ProtoBuf.ProtoWriter.StartSubItem(reward, b);
-						dralelor.DataSerializer.Write(reward, b);
+						DataSerializer.Write(reward, b);
 						ProtoBuf.ProtoWriter.EndSubItem(rewardToken, b);
 					}
 			}
@@ -589,7 +587,7 @@ namespace dralelor
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, b);
 						ProtoBuf.SubItemToken heroToken = ProtoBuf.ProtoWriter.StartSubItem(hero, b);
-						dralelor.DataSerializer.Write(hero, b);
+						DataSerializer.Write(hero, b);
 						ProtoBuf.ProtoWriter.EndSubItem(heroToken, b);
 					}
 			}
@@ -628,7 +626,7 @@ namespace dralelor
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, b);
 						ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoWriter.StartSubItem(item, b);
-						dralelor.DataSerializer.Write(item, b);
+						DataSerializer.Write(item, b);
 						ProtoBuf.ProtoWriter.EndSubItem(itemToken, b);
 					}
 			}
@@ -655,4 +653,3 @@ namespace dralelor
 			ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 		}
 	}
-}

@@ -5,14 +5,12 @@ using System;
 // Consider using 'partial classes' to extend these types
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace dralelor
-{
     public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Serializes a ResEnchant as fields 1 to 12 in ascending order, followed by any unknown
         /// fields kept from an earlier read. Only field 2 is optional; every other field is written
-        /// even when it holds its default value, so a Success result still costs two bytes on the
+        /// even when it holds its default value, so an OK result still costs two bytes on the
         /// wire.
         /// </summary>
         private static void Write(dralelor.ResEnchant obj, ProtoBuf.ProtoWriter dest)
@@ -22,7 +20,7 @@ namespace dralelor
             if(obj.GetType() != typeof(dralelor.ResEnchant)) ThrowUnexpectedSubtype(typeof(dralelor.ResEnchant), obj.GetType());
             dralelor.ResEnchant.ResultCode tmp0 = obj.result;
             // Field 1 as a varint gives the key byte (1 << 3) | 0 = 0x08. For example,
-            // NotEnoughGold goes out as 0x08 0x05.
+            // NOT_ENOUGH_GOLD goes out as 0x08 0x05.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // The wire numbers come from this table, not from the enum's own numeric values.
             // Reordering or renumbering the enum members keeps the wire format intact, but these
@@ -107,7 +105,7 @@ namespace dralelor
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp10, dest);
             dralelor.eEquipSlot tmp11 = obj.slot;
-            // Field 11 has key (11 << 3) | 0 = 0x58. The slot uses its own fixed table, so Foot is
+            // Field 11 has key (11 << 3) | 0 = 0x58. The slot uses its own fixed table, so EQUIP_SLOT_END is
             // written as 0x58 0x06.
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
             switch (tmp11)
@@ -395,8 +393,8 @@ switch ((int)obj)
             if(obj.GetType() != typeof(dralelor.ResEtherConvertion)) ThrowUnexpectedSubtype(typeof(dralelor.ResEtherConvertion), obj.GetType());
             dralelor.ResEtherConvertion.ResultCode tmp0 = obj.result;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            // This table belongs to this message only. Here UnKnown is 1, while in ResEnchant it
-            // is 7, so result numbers cannot be compared across message types.
+            // This table belongs to this message only, so result numbers cannot be compared
+            // across message types.
             switch (tmp0)
             {
                 case dralelor.ResEtherConvertion.ResultCode.OK:
@@ -667,6 +665,5 @@ switch ((int)obj)
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     } // closes DataSerializer type
-} // closes namespace
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
