@@ -1,9 +1,11 @@
 using System;
 using System.IO;
+using System.Linq;
 using dralelor;
 using ProtoBuf.Meta;
 
-// Encodes a login request, prints its bytes as hex, decodes them and prints the fields back.
+// Encodes a login request with DataSerializer, prints its bytes as hex, decodes them with DataSerializer
+// and with protobuf-net's attribute model, and prints the fields back and whether the two models agree.
 class Program
 {
     static void Main()
@@ -21,15 +23,29 @@ class Program
             user_first_type = eUserFirstType.USER_FIRST_TYPE_DEVELOPER,
         };
 
+        var serializer = new DataSerializer();
         var stream = new MemoryStream();
-        RuntimeTypeModel.Default.Serialize(stream, login);
+        serializer.Serialize(stream, login);
         byte[] bytes = stream.ToArray();
-        Console.WriteLine("ReqLogin, " + bytes.Length + " bytes: " + BitConverter.ToString(bytes).Replace("-", " "));
+        Console.WriteLine("ReqLogin from DataSerializer, " + bytes.Length + " bytes: " + BitConverter.ToString(bytes).Replace("-", " "));
 
-        var back = (ReqLogin)RuntimeTypeModel.Default.Deserialize(new MemoryStream(bytes), null, typeof(ReqLogin));
-        Console.WriteLine("id=" + back.id + " pw=" + back.pw + " client_version=" + back.client_version
-            + " os_type=" + back.os_type + " os_version=" + back.os_version + " user_type=" + back.user_type
-            + " country_code=" + back.country_code + " login_market=" + back.login_market
-            + " user_first_type=" + back.user_first_type);
+        var back = (ReqLogin)serializer.Deserialize(new MemoryStream(bytes), null, typeof(ReqLogin));
+        Console.WriteLine(Fields(back));
+
+        var attributes = RuntimeTypeModel.Create();
+        var other = (ReqLogin)attributes.Deserialize(new MemoryStream(bytes), null, typeof(ReqLogin));
+        var attributeBytes = new MemoryStream();
+        attributes.Serialize(attributeBytes, login);
+        bool agree = Fields(other) == Fields(back) && attributeBytes.ToArray().SequenceEqual(bytes);
+        Console.WriteLine(agree ? "DataSerializer and the attribute model agree" : "DataSerializer and the attribute model DISAGREE");
+        Environment.ExitCode = agree ? 0 : 1;
+    }
+
+    static string Fields(ReqLogin login)
+    {
+        return "id=" + login.id + " pw=" + login.pw + " client_version=" + login.client_version
+            + " os_type=" + login.os_type + " os_version=" + login.os_version + " user_type=" + login.user_type
+            + " country_code=" + login.country_code + " login_market=" + login.login_market
+            + " user_first_type=" + login.user_first_type;
     }
 }

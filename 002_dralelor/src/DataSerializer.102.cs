@@ -20,15 +20,15 @@ public sealed partial class DataSerializer : TypeModel
 		}
 		else if (num == 1)
 		{
-			result = ResPvPRevenge.ResultCode.HOME;
+			result = ResPvPRevenge.ResultCode.UNKNOWN_ERROR;
 		}
 		else if (num == 2)
 		{
-			result = ResPvPRevenge.ResultCode.ERROR;
+			result = ResPvPRevenge.ResultCode.TABLE_DATA_ERROR;
 		}
 		else if (num == 3)
 		{
-			result = ResPvPRevenge.ResultCode.REVENGED_TARGET;
+			result = ResPvPRevenge.ResultCode.NOT_FOUND_USER_NICK;
 		}
 		else
 		{

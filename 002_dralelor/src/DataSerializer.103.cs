@@ -7,7 +7,7 @@ using System.Collections.Generic;
 public sealed partial class DataSerializer : TypeModel
 {
 	/// <summary>
-	/// The enum mapping (OK 0, CantVs 1, NoShow 2, RequestCountOver 3) must stay in step with the
+	/// The enum mapping (OK 0, UNKNOWN_ERROR 1, TABLE_DATA_ERROR 2, NOT_FOUND_USER_NICK 3) must stay in step with the
 	/// matching Read. Any other value throws.
 	/// </summary>
 	private static void Write(ResPvPVsInfo.ResultCode value, ProtoWriter writer)
@@ -458,7 +458,7 @@ public sealed partial class DataSerializer : TypeModel
 		}
 		else
 		{
-			if (val2 != eQuestState.END)
+			if (val2 != eQuestState.QUEST_STATE_END)
 			{
 				ProtoWriter.ThrowEnumException(writer, quest_state);
 			}
@@ -572,7 +572,7 @@ public sealed partial class DataSerializer : TypeModel
 					}
 					else
 					{
-						state = eQuestState.END;
+						state = eQuestState.QUEST_STATE_END;
 					}
 				}
 				obj.quest_state = state;

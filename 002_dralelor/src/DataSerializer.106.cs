@@ -117,15 +117,15 @@ case (int)global::dralelor.ResResetMaraComplete.ResultCode.LIMIT_FREE_ERROR: tmp
 case (int)global::dralelor.ResResetMaraComplete.ResultCode.CLAIM_ERROR: tmpValue = (global::dralelor.ResResetMaraComplete.ResultCode.CLAIM_ERROR); break;
 }global::dralelor.ResResetMaraComplete.ResultCode tmpvar38 = tmpValue;return tmpvar38;
 }private static void Write(global::dralelor.ResRevival obj, ProtoBuf.ProtoWriter writer){
-// Only OK, AP_CHUG and CASH_SHORT are accepted as the result. spend_cash and current_cash are
+// Only OK, UNKNOWN_ERROR and TABLE_DATA_ERROR are accepted as the result. spend_cash and current_cash are
 // always written, zero included. For example, spend_cash 50 and current_cash 950 encode as 0x10
 // 0x32 0x18 0xB6 0x07. Here 950 splits into the low seven bits 0x36 with the continuation bit set,
 // giving 0xB6, followed by 950 >> 7 = 7.
 if(((object)obj).GetType() != typeof(global::dralelor.ResRevival)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResRevival), ((object)obj).GetType());global::dralelor.ResRevival.ResultCode tmpEnumVal = default(global::dralelor.ResRevival.ResultCode);tmpEnumVal = obj.result;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);switch(tmpEnumVal){
 default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmpEnumVal); break;
 case global::dralelor.ResRevival.ResultCode.OK: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResRevival.ResultCode.OK, writer); break;
-case global::dralelor.ResRevival.ResultCode.AP_CHUG: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResRevival.ResultCode.AP_CHUG, writer); break;
-case global::dralelor.ResRevival.ResultCode.CASH_SHORT: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResRevival.ResultCode.CASH_SHORT, writer); break;
+case global::dralelor.ResRevival.ResultCode.UNKNOWN_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResRevival.ResultCode.UNKNOWN_ERROR, writer); break;
+case global::dralelor.ResRevival.ResultCode.TABLE_DATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResRevival.ResultCode.TABLE_DATA_ERROR, writer); break;
 }int tmpvar39 = ((int)((global::dralelor.ResRevival)obj).spend_cash);ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);ProtoBuf.ProtoWriter.WriteInt32((int)tmpvar39, writer);int tmpvar40 = ((int)((global::dralelor.ResRevival)obj).current_cash);ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);ProtoBuf.ProtoWriter.WriteInt32((int)tmpvar40, writer);		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)((global::dralelor.ResRevival)obj), (ProtoBuf.ProtoWriter)writer);
 }private static global::dralelor.ResRevival Read(global::dralelor.ResRevival obj, ProtoBuf.ProtoReader reader){
 global::dralelor.ResRevival.ResultCode tmpEnumVal = default(global::dralelor.ResRevival.ResultCode);int tmpFieldNumber;
@@ -134,8 +134,8 @@ while((tmpFieldNumber = reader.ReadFieldHeader()) > 0)switch(tmpFieldNumber){
 case 1:if((object)obj == null){obj = new global::dralelor.ResRevival();ProtoBuf.ProtoReader.NoteObject(obj, (ProtoBuf.ProtoReader)reader);}int Read_result_tmpResultCode = reader.ReadInt32();switch(((int)(Read_result_tmpResultCode))){
 default: reader.ThrowEnumException(typeof(global::dralelor.ResRevival.ResultCode), Read_result_tmpResultCode); break;
 case (int)global::dralelor.ResRevival.ResultCode.OK: tmpEnumVal = (global::dralelor.ResRevival.ResultCode.OK); break;
-case (int)global::dralelor.ResRevival.ResultCode.AP_CHUG: tmpEnumVal = (global::dralelor.ResRevival.ResultCode.AP_CHUG); break;
-case (int)global::dralelor.ResRevival.ResultCode.CASH_SHORT: tmpEnumVal = (global::dralelor.ResRevival.ResultCode.CASH_SHORT); break;
+case (int)global::dralelor.ResRevival.ResultCode.UNKNOWN_ERROR: tmpEnumVal = (global::dralelor.ResRevival.ResultCode.UNKNOWN_ERROR); break;
+case (int)global::dralelor.ResRevival.ResultCode.TABLE_DATA_ERROR: tmpEnumVal = (global::dralelor.ResRevival.ResultCode.TABLE_DATA_ERROR); break;
 }obj.result = (global::dralelor.ResRevival.ResultCode)tmpEnumVal;break;
 // spend_cash is stored as read, with no sign or range check, and the last value wins.
 case 2:if((object)obj == null){obj = new global::dralelor.ResRevival();ProtoBuf.ProtoReader.NoteObject(obj, (ProtoBuf.ProtoReader)reader);}int Read_spend_cash_tmpTypedVal = reader.ReadInt32();obj.spend_cash = (int)Read_spend_cash_tmpTypedVal;break;
@@ -147,25 +147,25 @@ reader.AppendExtensionData((ProtoBuf.IExtensible)obj);break;}
 if((object)obj == null){obj = new global::dralelor.ResRevival();ProtoBuf.ProtoReader.NoteObject(obj, (ProtoBuf.ProtoReader)reader);}
 global::dralelor.ResRevival tmpvar41 = obj;return tmpvar41;
 }private static void Write(global::dralelor.ResRevival.ResultCode obj, ProtoBuf.ProtoWriter writer){ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);switch(obj){default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
-// The writer accepts only OK, AP_CHUG and CASH_SHORT and writes its own field 1 header.
+// The writer accepts only OK, UNKNOWN_ERROR and TABLE_DATA_ERROR and writes its own field 1 header.
 case global::dralelor.ResRevival.ResultCode.OK: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResRevival.ResultCode.OK, writer); break;
-case global::dralelor.ResRevival.ResultCode.AP_CHUG: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResRevival.ResultCode.AP_CHUG, writer); break;
-case global::dralelor.ResRevival.ResultCode.CASH_SHORT: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResRevival.ResultCode.CASH_SHORT, writer); break;
+case global::dralelor.ResRevival.ResultCode.UNKNOWN_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResRevival.ResultCode.UNKNOWN_ERROR, writer); break;
+case global::dralelor.ResRevival.ResultCode.TABLE_DATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResRevival.ResultCode.TABLE_DATA_ERROR, writer); break;
 }}private static global::dralelor.ResRevival.ResultCode Read(global::dralelor.ResRevival.ResultCode obj, ProtoBuf.ProtoReader reader){global::dralelor.ResRevival.ResultCode tmpValue = default(global::dralelor.ResRevival.ResultCode);int tmpValue42 = reader.ReadInt32();switch(tmpValue42){
 // The obj argument is ignored, and an unknown code throws.
 default: reader.ThrowEnumException(typeof(global::dralelor.ResRevival.ResultCode), tmpValue42); break;
 case (int)global::dralelor.ResRevival.ResultCode.OK: tmpValue = (global::dralelor.ResRevival.ResultCode.OK); break;
-case (int)global::dralelor.ResRevival.ResultCode.AP_CHUG: tmpValue = (global::dralelor.ResRevival.ResultCode.AP_CHUG); break;
-case (int)global::dralelor.ResRevival.ResultCode.CASH_SHORT: tmpValue = (global::dralelor.ResRevival.ResultCode.CASH_SHORT); break;
+case (int)global::dralelor.ResRevival.ResultCode.UNKNOWN_ERROR: tmpValue = (global::dralelor.ResRevival.ResultCode.UNKNOWN_ERROR); break;
+case (int)global::dralelor.ResRevival.ResultCode.TABLE_DATA_ERROR: tmpValue = (global::dralelor.ResRevival.ResultCode.TABLE_DATA_ERROR); break;
 }global::dralelor.ResRevival.ResultCode tmpvar43 = tmpValue;return tmpvar43;
 }private static void Write(global::dralelor.ResSelectParty obj, ProtoBuf.ProtoWriter writer){
-// The result must be SUCCESS, PARAM_ERROR or LOCK_PARTY_ERROR. party_no is always written,
+// The result must be OK, UNKNOWN_ERROR or TABLE_DATA_ERROR. party_no is always written,
 // including zero.
 if(((object)obj).GetType() != typeof(global::dralelor.ResSelectParty)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResSelectParty), ((object)obj).GetType());global::dralelor.ResSelectParty.ResultCode tmpEnumVal = default(global::dralelor.ResSelectParty.ResultCode);tmpEnumVal = obj.result;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);switch(tmpEnumVal){
 default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmpEnumVal); break;
-case global::dralelor.ResSelectParty.ResultCode.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSelectParty.ResultCode.SUCCESS, writer); break;
-case global::dralelor.ResSelectParty.ResultCode.PARAM_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSelectParty.ResultCode.PARAM_ERROR, writer); break;
-case global::dralelor.ResSelectParty.ResultCode.LOCK_PARTY_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSelectParty.ResultCode.LOCK_PARTY_ERROR, writer); break;
+case global::dralelor.ResSelectParty.ResultCode.OK: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSelectParty.ResultCode.OK, writer); break;
+case global::dralelor.ResSelectParty.ResultCode.UNKNOWN_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSelectParty.ResultCode.UNKNOWN_ERROR, writer); break;
+case global::dralelor.ResSelectParty.ResultCode.TABLE_DATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSelectParty.ResultCode.TABLE_DATA_ERROR, writer); break;
 }int tmpvar44 = ((int)((global::dralelor.ResSelectParty)obj).party_no);ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);ProtoBuf.ProtoWriter.WriteInt32((int)tmpvar44, writer);		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)((global::dralelor.ResSelectParty)obj), (ProtoBuf.ProtoWriter)writer);
 }private static global::dralelor.ResSelectParty Read(global::dralelor.ResSelectParty obj, ProtoBuf.ProtoReader reader){
 global::dralelor.ResSelectParty.ResultCode tmpEnumVal = default(global::dralelor.ResSelectParty.ResultCode);int tmpFieldNumber;
@@ -173,9 +173,9 @@ while((tmpFieldNumber = reader.ReadFieldHeader()) > 0)switch(tmpFieldNumber){
 // An unknown code throws. If field 1 repeats, the last listed code wins.
 case 1:if((object)obj == null){obj = new global::dralelor.ResSelectParty();ProtoBuf.ProtoReader.NoteObject(obj, (ProtoBuf.ProtoReader)reader);}int Read_result_tmpResultCode = reader.ReadInt32();switch(((int)(Read_result_tmpResultCode))){
 default: reader.ThrowEnumException(typeof(global::dralelor.ResSelectParty.ResultCode), Read_result_tmpResultCode); break;
-case (int)global::dralelor.ResSelectParty.ResultCode.SUCCESS: tmpEnumVal = (global::dralelor.ResSelectParty.ResultCode.SUCCESS); break;
-case (int)global::dralelor.ResSelectParty.ResultCode.PARAM_ERROR: tmpEnumVal = (global::dralelor.ResSelectParty.ResultCode.PARAM_ERROR); break;
-case (int)global::dralelor.ResSelectParty.ResultCode.LOCK_PARTY_ERROR: tmpEnumVal = (global::dralelor.ResSelectParty.ResultCode.LOCK_PARTY_ERROR); break;
+case (int)global::dralelor.ResSelectParty.ResultCode.OK: tmpEnumVal = (global::dralelor.ResSelectParty.ResultCode.OK); break;
+case (int)global::dralelor.ResSelectParty.ResultCode.UNKNOWN_ERROR: tmpEnumVal = (global::dralelor.ResSelectParty.ResultCode.UNKNOWN_ERROR); break;
+case (int)global::dralelor.ResSelectParty.ResultCode.TABLE_DATA_ERROR: tmpEnumVal = (global::dralelor.ResSelectParty.ResultCode.TABLE_DATA_ERROR); break;
 }obj.result = (global::dralelor.ResSelectParty.ResultCode)tmpEnumVal;break;
 // party_no is stored as read, with no range check.
 case 2:if((object)obj == null){obj = new global::dralelor.ResSelectParty();ProtoBuf.ProtoReader.NoteObject(obj, (ProtoBuf.ProtoReader)reader);}int Read_party_no_tmpTypedVal = reader.ReadInt32();obj.party_no = (int)Read_party_no_tmpTypedVal;break;default:
@@ -186,15 +186,15 @@ if((object)obj == null){obj = new global::dralelor.ResSelectParty();ProtoBuf.Pro
 global::dralelor.ResSelectParty tmpvar45 = obj;return tmpvar45;
 }private static void Write(global::dralelor.ResSelectParty.ResultCode obj, ProtoBuf.ProtoWriter writer){ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);switch(obj){default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
 // The writer accepts only the three listed codes.
-case global::dralelor.ResSelectParty.ResultCode.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSelectParty.ResultCode.SUCCESS, writer); break;
-case global::dralelor.ResSelectParty.ResultCode.PARAM_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSelectParty.ResultCode.PARAM_ERROR, writer); break;
-case global::dralelor.ResSelectParty.ResultCode.LOCK_PARTY_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSelectParty.ResultCode.LOCK_PARTY_ERROR, writer); break;
+case global::dralelor.ResSelectParty.ResultCode.OK: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSelectParty.ResultCode.OK, writer); break;
+case global::dralelor.ResSelectParty.ResultCode.UNKNOWN_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSelectParty.ResultCode.UNKNOWN_ERROR, writer); break;
+case global::dralelor.ResSelectParty.ResultCode.TABLE_DATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSelectParty.ResultCode.TABLE_DATA_ERROR, writer); break;
 }}private static global::dralelor.ResSelectParty.ResultCode Read(global::dralelor.ResSelectParty.ResultCode obj, ProtoBuf.ProtoReader reader){global::dralelor.ResSelectParty.ResultCode tmpValue = default(global::dralelor.ResSelectParty.ResultCode);int tmpValue46 = reader.ReadInt32();switch(tmpValue46){
 // The obj argument is ignored, and an unknown code throws.
 default: reader.ThrowEnumException(typeof(global::dralelor.ResSelectParty.ResultCode), tmpValue46); break;
-case (int)global::dralelor.ResSelectParty.ResultCode.SUCCESS: tmpValue = (global::dralelor.ResSelectParty.ResultCode.SUCCESS); break;
-case (int)global::dralelor.ResSelectParty.ResultCode.PARAM_ERROR: tmpValue = (global::dralelor.ResSelectParty.ResultCode.PARAM_ERROR); break;
-case (int)global::dralelor.ResSelectParty.ResultCode.LOCK_PARTY_ERROR: tmpValue = (global::dralelor.ResSelectParty.ResultCode.LOCK_PARTY_ERROR); break;
+case (int)global::dralelor.ResSelectParty.ResultCode.OK: tmpValue = (global::dralelor.ResSelectParty.ResultCode.OK); break;
+case (int)global::dralelor.ResSelectParty.ResultCode.UNKNOWN_ERROR: tmpValue = (global::dralelor.ResSelectParty.ResultCode.UNKNOWN_ERROR); break;
+case (int)global::dralelor.ResSelectParty.ResultCode.TABLE_DATA_ERROR: tmpValue = (global::dralelor.ResSelectParty.ResultCode.TABLE_DATA_ERROR); break;
 }global::dralelor.ResSelectParty.ResultCode tmpvar47 = tmpValue;return tmpvar47;
 }private static void Write(global::dralelor.ResSetParty obj, ProtoBuf.ProtoWriter writer){
 // Six result codes are accepted here, a wider set than ResSelectParty allows. party_no is always
@@ -202,12 +202,12 @@ case (int)global::dralelor.ResSelectParty.ResultCode.LOCK_PARTY_ERROR: tmpValue 
 // tell them apart.
 if(((object)obj).GetType() != typeof(global::dralelor.ResSetParty)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResSetParty), ((object)obj).GetType());global::dralelor.ResSetParty.ResultCode tmpEnumVal = default(global::dralelor.ResSetParty.ResultCode);tmpEnumVal = obj.result;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);switch(tmpEnumVal){
 default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmpEnumVal); break;
-case global::dralelor.ResSetParty.ResultCode.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.SUCCESS, writer); break;
-case global::dralelor.ResSetParty.ResultCode.PARAM_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.PARAM_ERROR, writer); break;
-case global::dralelor.ResSetParty.ResultCode.HERO_COUNT_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.HERO_COUNT_ERROR, writer); break;
-case global::dralelor.ResSetParty.ResultCode.LOCK_PARTY_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.LOCK_PARTY_ERROR, writer); break;
-case global::dralelor.ResSetParty.ResultCode.CAPABILITY_OVER_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.CAPABILITY_OVER_ERROR, writer); break;
-case global::dralelor.ResSetParty.ResultCode.DUP_HERO_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.DUP_HERO_ERROR, writer); break;
+case global::dralelor.ResSetParty.ResultCode.OK: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.OK, writer); break;
+case global::dralelor.ResSetParty.ResultCode.UNKNOWN_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.UNKNOWN_ERROR, writer); break;
+case global::dralelor.ResSetParty.ResultCode.TABLE_DATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.TABLE_DATA_ERROR, writer); break;
+case global::dralelor.ResSetParty.ResultCode.INVALID_HERO_TYPE: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.INVALID_HERO_TYPE, writer); break;
+case global::dralelor.ResSetParty.ResultCode.INVALID_HERO_SN: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.INVALID_HERO_SN, writer); break;
+case global::dralelor.ResSetParty.ResultCode.ALREADY_SET_HERO_JOB: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.ALREADY_SET_HERO_JOB, writer); break;
 }int tmpvar48 = ((int)((global::dralelor.ResSetParty)obj).party_no);ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);ProtoBuf.ProtoWriter.WriteInt32((int)tmpvar48, writer);System.Collections.Generic.List<global::dralelor.HeroSimpleParty> tmpvar49 = ((global::dralelor.ResSetParty)obj).info;if(tmpvar49 != null){System.Collections.Generic.List<global::dralelor.HeroSimpleParty>.Enumerator en12 = tmpvar49.GetEnumerator();while(en12.MoveNext()){
 // Each list item goes out as its own length-prefixed field 3 entry, in list order. No count is
 // written, so the reader learns the length only by collecting entries.
@@ -218,12 +218,12 @@ while((tmpFieldNumber = reader.ReadFieldHeader()) > 0)switch(tmpFieldNumber){
 // An unknown code throws. If field 1 repeats, the last listed code wins.
 case 1:if((object)obj == null){obj = new global::dralelor.ResSetParty();ProtoBuf.ProtoReader.NoteObject(obj, (ProtoBuf.ProtoReader)reader);}int Read_result_tmpResultCode = reader.ReadInt32();switch(((int)(Read_result_tmpResultCode))){
 default: reader.ThrowEnumException(typeof(global::dralelor.ResSetParty.ResultCode), Read_result_tmpResultCode); break;
-case (int)global::dralelor.ResSetParty.ResultCode.SUCCESS: tmpEnumVal = (global::dralelor.ResSetParty.ResultCode.SUCCESS); break;
-case (int)global::dralelor.ResSetParty.ResultCode.PARAM_ERROR: tmpEnumVal = (global::dralelor.ResSetParty.ResultCode.PARAM_ERROR); break;
-case (int)global::dralelor.ResSetParty.ResultCode.HERO_COUNT_ERROR: tmpEnumVal = (global::dralelor.ResSetParty.ResultCode.HERO_COUNT_ERROR); break;
-case (int)global::dralelor.ResSetParty.ResultCode.LOCK_PARTY_ERROR: tmpEnumVal = (global::dralelor.ResSetParty.ResultCode.LOCK_PARTY_ERROR); break;
-case (int)global::dralelor.ResSetParty.ResultCode.CAPABILITY_OVER_ERROR: tmpEnumVal = (global::dralelor.ResSetParty.ResultCode.CAPABILITY_OVER_ERROR); break;
-case (int)global::dralelor.ResSetParty.ResultCode.DUP_HERO_ERROR: tmpEnumVal = (global::dralelor.ResSetParty.ResultCode.DUP_HERO_ERROR); break;
+case (int)global::dralelor.ResSetParty.ResultCode.OK: tmpEnumVal = (global::dralelor.ResSetParty.ResultCode.OK); break;
+case (int)global::dralelor.ResSetParty.ResultCode.UNKNOWN_ERROR: tmpEnumVal = (global::dralelor.ResSetParty.ResultCode.UNKNOWN_ERROR); break;
+case (int)global::dralelor.ResSetParty.ResultCode.TABLE_DATA_ERROR: tmpEnumVal = (global::dralelor.ResSetParty.ResultCode.TABLE_DATA_ERROR); break;
+case (int)global::dralelor.ResSetParty.ResultCode.INVALID_HERO_TYPE: tmpEnumVal = (global::dralelor.ResSetParty.ResultCode.INVALID_HERO_TYPE); break;
+case (int)global::dralelor.ResSetParty.ResultCode.INVALID_HERO_SN: tmpEnumVal = (global::dralelor.ResSetParty.ResultCode.INVALID_HERO_SN); break;
+case (int)global::dralelor.ResSetParty.ResultCode.ALREADY_SET_HERO_JOB: tmpEnumVal = (global::dralelor.ResSetParty.ResultCode.ALREADY_SET_HERO_JOB); break;
 }obj.result = (global::dralelor.ResSetParty.ResultCode)tmpEnumVal;break;
 // party_no is stored as read, with no range check.
 case 2:if((object)obj == null){obj = new global::dralelor.ResSetParty();ProtoBuf.ProtoReader.NoteObject(obj, (ProtoBuf.ProtoReader)reader);}int Read_party_no_tmpTypedVal6 = reader.ReadInt32();obj.party_no = (int)Read_party_no_tmpTypedVal6;break;
@@ -239,10 +239,10 @@ if((object)obj == null){obj = new global::dralelor.ResSetParty();ProtoBuf.ProtoR
 global::dralelor.ResSetParty tmpvar54 = obj;return tmpvar54;
 }private static void Write(global::dralelor.ResSetParty.ResultCode obj, ProtoBuf.ProtoWriter writer){ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);switch(obj){default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
 // The writer accepts only the six listed codes and writes its own field 1 header.
-case global::dralelor.ResSetParty.ResultCode.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.SUCCESS, writer); break;
-case global::dralelor.ResSetParty.ResultCode.PARAM_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.PARAM_ERROR, writer); break;
-case global::dralelor.ResSetParty.ResultCode.HERO_COUNT_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.HERO_COUNT_ERROR, writer); break;
-case global::dralelor.ResSetParty.ResultCode.LOCK_PARTY_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.LOCK_PARTY_ERROR, writer); break;
-case global::dralelor.ResSetParty.ResultCode.CAPABILITY_OVER_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.CAPABILITY_OVER_ERROR, writer); break;
-case global::dralelor.ResSetParty.ResultCode.DUP_HERO_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.DUP_HERO_ERROR, writer); break;
+case global::dralelor.ResSetParty.ResultCode.OK: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.OK, writer); break;
+case global::dralelor.ResSetParty.ResultCode.UNKNOWN_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.UNKNOWN_ERROR, writer); break;
+case global::dralelor.ResSetParty.ResultCode.TABLE_DATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.TABLE_DATA_ERROR, writer); break;
+case global::dralelor.ResSetParty.ResultCode.INVALID_HERO_TYPE: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.INVALID_HERO_TYPE, writer); break;
+case global::dralelor.ResSetParty.ResultCode.INVALID_HERO_SN: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.INVALID_HERO_SN, writer); break;
+case global::dralelor.ResSetParty.ResultCode.ALREADY_SET_HERO_JOB: ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResSetParty.ResultCode.ALREADY_SET_HERO_JOB, writer); break;
 }}} 

@@ -541,8 +541,8 @@ public sealed partial class DataSerializer : TypeModel
 
     /// <summary>
     /// Reads one ResSetParty result code; the caller has already consumed the field header. The
-    /// numbering differs from ResShopBuy: here 0 is Success, while for ResShopBuy 0 is ServerError.
-    /// Keep the two tables separate.
+    /// table is its own, apart from ResShopBuy's: here 3 is INVALID_HERO_TYPE, while for ResShopBuy
+    /// 3 is NOT_ENOUGH_CASH. Keep the two tables separate.
     /// </summary>
     private static dralelor.ResSetParty.ResultCode Read(dralelor.ResSetParty.ResultCode value, ProtoBuf.ProtoReader reader)
     {
@@ -593,8 +593,8 @@ public sealed partial class DataSerializer : TypeModel
         }
         ResShopBuy.ResultCode result = value.result;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        // This table must stay the exact inverse of the one in Read. For example, Shortage goes
-        // out as 5 and reads back as Shortage only because case 5 maps to it there. Any enum value
+        // This table must stay the exact inverse of the one in Read. For example, BUY_AFTER_OVER_MAX
+        // goes out as 5 and reads back as BUY_AFTER_OVER_MAX only because case 5 maps to it there. Any enum value
         // outside these eight cases throws.
         switch (result)
         {
@@ -804,7 +804,7 @@ public sealed partial class DataSerializer : TypeModel
     /// <summary>
     /// Reads a bare ResShopBuy result code; the field header must already be consumed. It uses the
     /// same table as the field 1 case in the message Read, for example 6 maps to
-    /// EquipmentInventoryFull.
+    /// NOT_ENOUGH_PVP_POINT.
     /// </summary>
     static dralelor.ResShopBuy.ResultCode Read(dralelor.ResShopBuy.ResultCode value, ProtoBuf.ProtoReader reader)
     {

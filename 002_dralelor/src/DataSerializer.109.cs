@@ -483,7 +483,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::dralelor.ResSimulation.ResultCode obj, global::ProtoBuf.ProtoWriter writer) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // The numbers written here must stay the same as the ones the matching Read accepts.
-        // Success is 0, and NotEnoughBossKeyIndexThird is 9.
+        // OK is 0, and NOT_ENOUGH_PREMIUM_SIMULATION_TICKET is 9.
         switch(obj) {
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
             case global::dralelor.ResSimulation.ResultCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
@@ -556,7 +556,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt64(heroSn, writer);
         global::dralelor.eSkillSlot skillSlot = obj.skill_slot;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        // Skill slots map to 0 to 3, with Basic as 0. Any other value throws.
+        // Skill slots map to 0 to 3, with SKILL_SLOT_NONE as 0. Any other value throws.
         switch(skillSlot) {
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, skillSlot); break;
             case global::dralelor.eSkillSlot.SKILL_SLOT_NONE: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;

@@ -13,49 +13,49 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		int field = source.ReadInt32();
 		if(field == 0)
 		{
-			result = global::dralelor.eTowerType.Invalid; }
+			result = global::dralelor.eTowerType.TOWER_TYPE_NONE; }
 		else if(field == 1)
 		{
-			result = global::dralelor.eTowerType.MeinLeben; }
+			result = global::dralelor.eTowerType.TOWER_TYPE_PRINCESS; }
 		else if(field == 2)
 		{
-			result = global::dralelor.eTowerType.PinkWoman; }
+			result = global::dralelor.eTowerType.TOWER_TYPE_ELITE; }
 		else if(field == 3)
 		{
-			result = global::dralelor.eTowerType.BlackCat; }
+			result = global::dralelor.eTowerType.TOWER_TYPE_EVENT; }
 		else if(field == 4)
 		{
-			result = global::dralelor.eTowerType.ValentinsDayDog; }
+			result = global::dralelor.eTowerType.TOWER_TYPE_PVP; }
 		else if(field == 5)
 		{
-			result = global::dralelor.eTowerType.Laitanti; }
+			result = global::dralelor.eTowerType.TOWER_TYPE_BOSS; }
 		else if(field == 6)
 		{
-			result = global::dralelor.eTowerType.Aonago; }
+			result = global::dralelor.eTowerType.TOWER_TYPE_WEEK; }
 		else if(field == 7)
 		{
-			result = global::dralelor.eTowerType.Kanjou; }
+			result = global::dralelor.eTowerType.TOWER_TYPE_ELEMENT; }
 		else if(field == 8)
 		{
-			result = global::dralelor.eTowerType.Sabetai; }
+			result = global::dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON; }
 		else if(field == 9)
 		{
-			result = global::dralelor.eTowerType.RainProj; }
+			result = global::dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS; }
 		else if(field == 10)
 		{
-			result = global::dralelor.eTowerType.BlackCat2; }
+			result = global::dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE; }
 		else if(field == 11)
 		{
-			result = global::dralelor.eTowerType.Laitanti2; }
+			result = global::dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON; }
 		else if(field == 12)
 		{
-			result = global::dralelor.eTowerType.Aonago2; }
+			result = global::dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS; }
 		else if(field == 13)
 		{
-			result = global::dralelor.eTowerType.Kanjou2; }
+			result = global::dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP; }
 		else if(field == 14)
 		{
-			result = global::dralelor.eTowerType.Sabetai2; }
+			result = global::dralelor.eTowerType.TOWER_TYPE_END; }
 		else { source.ThrowEnumException(typeof(global::dralelor.eTowerType), field); }
 		return result;
 	}

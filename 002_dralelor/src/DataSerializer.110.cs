@@ -177,7 +177,7 @@ public sealed partial class DataSerializer : TypeModel
 				}
 				int num4 = source.ReadInt32();
 				eElement spend_element_type;
-				// Element numbers 0 through 7 map to eElement, with 0 as TOTAL. Anything above 7
+				// Element numbers 0 through 7 map to eElement, with 0 as ELEMENT_NONE. Anything above 7
 				// or negative throws, so adding an element needs a case here and in every writer.
 				switch (num4)
 				{
@@ -358,8 +358,8 @@ public sealed partial class DataSerializer : TypeModel
 		ResSkillLearn.ResultCode result = value.result;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// Learn result codes run 0 through 11. These are a separate table from the enchant codes,
-		// so the same number can mean different results in the two messages, for example 4 is
-		// NO_GOLD here but HERO_LEVEL_TOO_LOW for enchant.
+		// so the same number can mean different results in the two messages, for example 7 is
+		// NOT_ENOUGH_GOLD here but INVALID_RESOURCE_HERO_SN for enchant.
 		switch (result)
 		{
 		case ResSkillLearn.ResultCode.OK:

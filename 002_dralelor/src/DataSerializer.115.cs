@@ -472,9 +472,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         switch (_contents_type)
         {
-            // The content type also uses 0 for NONE. GACHA_COST here is a member of
-            // eSpecialEffectContentsType, separate from the member of the same name in
-            // eSpecialEffectType, and each has its own wire number.
+            // The content type also uses 0 for NONE. Its members belong to
+            // eSpecialEffectContentsType, separate from those of eSpecialEffectType, and each
+            // enum has its own wire numbers.
             case global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_NONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
             case global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_ALL: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
             case global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_PVP: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;

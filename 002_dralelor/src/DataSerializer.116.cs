@@ -520,8 +520,8 @@ public sealed partial class DataSerializer : TypeModel
 		// The field-1 header is written before the enum is checked. If the value is unmapped, the
 		// exception is thrown with this header already in dest.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		// This mapping must mirror the reader's numbering, from NONE = 0 through SUPER_BOSS_TABLE
-		// = 52. A value cast from an undefined integer falls through to the default case and
+		// This mapping must mirror the reader's numbering, from BASE_TABLE_TYPE_NONE = 0 through
+		// BASE_TABLE_TYPE_END = 52. A value cast from an undefined integer falls through to the default case and
 		// throws.
 		switch (type)
 		{
@@ -688,7 +688,7 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoWriter.ThrowEnumException(dest, type);
 			break;
 		}
-		// version is written even when it is 0. For example, ITEM_TABLE with version 3 encodes as
+		// version is written even when it is 0. For example, BASE_TABLE_TYPE_CONSTANT with version 3 encodes as
 		// 08 14 10 03.
 		int version = value.version;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);

@@ -31,7 +31,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                     instance = newInst;
                 }
                 // Wire numbers are mapped to members by name, not by the enum's underlying value.
-                // For example, wire 39 is always MAX_TABLE_MASTER_COUNT, so reordering the enum
+                // For example, wire 39 is always BASE_TABLE_TYPE_LANGUAGE_FILTER, so reordering the enum
                 // does not change the protocol.
                 field = source.ReadInt32();
                 switch (field)
@@ -143,7 +143,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.Tower), instance.GetType());
 		}
 		global::dralelor.eTowerType value = instance.type;
-		// The header goes out before the value is validated. For example, E_TOWER_TYPE_CHARLIE
+		// The header goes out before the value is validated. For example, TOWER_TYPE_ELITE
 		// encodes as bytes 0x08 0x02, which is (1<<3)|0 and then 2.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (value)
@@ -185,7 +185,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 	private static global::dralelor.Tower Read(global::dralelor.Tower instance, global::ProtoBuf.ProtoReader source)
 	{
 		// Like the other readers, unknown enum numbers throw rather than defaulting to
-		// E_TOWER_TYPE_ALPHA.
+		// TOWER_TYPE_NONE.
 		global::dralelor.eTowerType value = default(global::dralelor.eTowerType);
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)

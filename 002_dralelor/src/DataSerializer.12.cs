@@ -10,7 +10,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         // throw below happens, the stream already ends in a header for field 1 with no value after
         // it.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        if (obj == global::dralelor.eUserSkillType.NONE)
+        if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_NONE)
         {
             // Each number in this chain is the wire code for its member. Stored data and peers
             // decode by these numbers, so an existing code must never be renumbered or reused. A
@@ -169,10 +169,8 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.GURAD_COND_UP)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_FIRE_SKILLCTM_FAST)
         {
-            // GURAD_COND_UP takes code 39 and SACRIFICE_GURAD takes code 40. The member names
-            // stand as declared, and renaming them does not change the wire codes.
             global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
         }
         else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_WATER_SKILLCTM_FAST)
@@ -328,9 +326,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)77, dest);
         }
-        else if (obj == global::dralelor.eUserSkillType.RANDOM_DMG_RATE)
+        else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_END)
         {
-            // RANDOM_DMG_RATE, code 78, is the highest code. The next new member would take 79 in
+            // USER_SKILL_TYPE_END, code 78, is the highest code. The next new member would take 79 in
             // both Write and Read.
             global::ProtoBuf.ProtoWriter.WriteInt32((int)78, dest);
         }
@@ -357,7 +355,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         int num = source.ReadInt32();
         if (num == (int)0)
         {
-            result = global::dralelor.eUserSkillType.NONE;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_NONE;
         }
         else if (num == (int)1)
         {
@@ -513,7 +511,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         }
         else if (num == (int)39)
         {
-            result = global::dralelor.eUserSkillType.GURAD_COND_UP;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_FIRE_SKILLCTM_FAST;
         }
         else if (num == (int)40)
         {
@@ -670,7 +668,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         else if (num == (int)78)
         {
             // This is the last accepted code, matching code 78 in Write.
-            result = global::dralelor.eUserSkillType.RANDOM_DMG_RATE;
+            result = global::dralelor.eUserSkillType.USER_SKILL_TYPE_END;
         }
         else
         {

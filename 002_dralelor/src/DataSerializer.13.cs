@@ -11,7 +11,7 @@ public sealed partial class DataSerializer : TypeModel
     /// for a repeated scalar field the last value read wins. If a non-null instance is passed in,
     /// fields are read into it.
     /// </summary>
-    private static dralelor.EventDungeonRankRewardInfo Read_EventDungeonRankRewardInfo(dralelor.EventDungeonRankRewardInfo result, ProtoReader source)
+    private static dralelor.EventDungeonRankRewardInfo Read(dralelor.EventDungeonRankRewardInfo result, ProtoReader source)
     {
         // This holds the decoded enum until it is stored. It starts at the zero value of the enum.
         // An unknown wire value throws before line 54, so result.type is never given an unmapped
@@ -229,7 +229,7 @@ public sealed partial class DataSerializer : TypeModel
     /// Writes the list as repeated field 1. Each element is a length-delimited sub-message, so the
     /// header tag is (1 &lt;&lt; 3) | 2 = 10.
     /// </summary>
-    private static void Write_EventDungeonRankRewardList(dralelor.EventDungeonRankRewardList instance, ProtoWriter dest)
+    private static void Write(dralelor.EventDungeonRankRewardList instance, ProtoWriter dest)
     {
         // Only the exact type is accepted. A subclass would have its extra members silently
         // dropped, so it throws instead.
@@ -248,7 +248,7 @@ public sealed partial class DataSerializer : TypeModel
                 // element's bytes are known. The two calls must stay paired around the element
                 // write.
                 var token = ProtoWriter.StartSubItem(obj, dest);
-                Write_EventDungeonRankRewardInfo(obj, dest);
+                Write(obj, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -260,7 +260,7 @@ public sealed partial class DataSerializer : TypeModel
     /// Decodes the list wrapper. Repeated elements append to result.list when it already exists, so
     /// reading into an existing instance merges rather than replaces.
     /// </summary>
-    private static dralelor.EventDungeonRankRewardList Read_EventDungeonRankRewardList(dralelor.EventDungeonRankRewardList result, ProtoReader source)
+    private static dralelor.EventDungeonRankRewardList Read(dralelor.EventDungeonRankRewardList result, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -287,7 +287,7 @@ public sealed partial class DataSerializer : TypeModel
                     var token = ProtoReader.StartSubItem(source);
                     // A null is passed so every element gets a fresh instance, never one shared
                     // with another element.
-                    var item = Read_EventDungeonRankRewardInfo(null, source);
+                    var item = Read((dralelor.EventDungeonRankRewardInfo)null, source);
                     ProtoReader.EndSubItem(token, source);
                     list2.Add(item);
                 } while (source.TryReadFieldHeader(fieldNumber));
@@ -317,7 +317,7 @@ public sealed partial class DataSerializer : TypeModel
     /// Writes one reward box entry. Every field is written even when it is zero, so the output
     /// always contains fields 1 through 5.
     /// </summary>
-    private static void Write_EventDungeonRewardInfo(dralelor.EventDungeonRewardInfo instance, ProtoWriter dest)
+    private static void Write(dralelor.EventDungeonRewardInfo instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(dralelor.EventDungeonRewardInfo))
         {
@@ -331,7 +331,7 @@ public sealed partial class DataSerializer : TypeModel
         switch (field)
         {
             case dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_NONE:
-                // The wire value is fixed here per member, and Read_EventDungeonRewardInfo maps it
+                // The wire value is fixed here per member, and the Read of EventDungeonRewardInfo maps it
                 // back with the same numbers. The two switches must change together.
                 ProtoWriter.WriteInt32(0, dest);
                 break;
@@ -372,7 +372,7 @@ public sealed partial class DataSerializer : TypeModel
     /// Decodes one reward box entry. It follows the same rules as the rank reward reader: lazy
     /// creation, last value wins, unknown fields kept, unknown enum numbers throw.
     /// </summary>
-    private static dralelor.EventDungeonRewardInfo Read_EventDungeonRewardInfo(dralelor.EventDungeonRewardInfo result, ProtoReader source)
+    private static dralelor.EventDungeonRewardInfo Read(dralelor.EventDungeonRewardInfo result, ProtoReader source)
     {
         // This starts at the enum's zero value and is overwritten only by a mapped wire number.
         dralelor.eTreasureBoxType eTreasureBoxType = default(dralelor.eTreasureBoxType);
@@ -490,7 +490,7 @@ public sealed partial class DataSerializer : TypeModel
     /// Writes boss settings. element_list is written unpacked, with one header and one varint per
     /// element. The other five ints are always written.
     /// </summary>
-    private static void Write_EventGiantBossInfo(dralelor.EventGiantBossInfo instance, ProtoWriter dest)
+    private static void Write(dralelor.EventGiantBossInfo instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(dralelor.EventGiantBossInfo))
         {
@@ -529,7 +529,7 @@ public sealed partial class DataSerializer : TypeModel
     /// Decodes boss settings. It accepts element_list both unpacked and packed, so either encoding
     /// from a sender reads the same.
     /// </summary>
-    private static dralelor.EventGiantBossInfo Read_EventGiantBossInfo(dralelor.EventGiantBossInfo result, ProtoReader source)
+    private static dralelor.EventGiantBossInfo Read(dralelor.EventGiantBossInfo result, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -663,7 +663,7 @@ public sealed partial class DataSerializer : TypeModel
     /// Writes an event record. Enum and numeric fields are always written, string fields only when
     /// not null, and the rank reward list only when present.
     /// </summary>
-    private static void Write_EventInfo(dralelor.EventInfo instance, ProtoWriter dest)
+    private static void Write(dralelor.EventInfo instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(dralelor.EventInfo))
         {
@@ -761,7 +761,7 @@ public sealed partial class DataSerializer : TypeModel
             var token = ProtoWriter.StartSubItem(field8, dest);
             // The nested list is written through its own writer, so its type check and extension
             // data apply inside the sub-item.
-            Write_EventDungeonRankRewardList(field8, dest);
+            Write(field8, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         var field9 = instance.prologue_event;
@@ -790,7 +790,7 @@ public sealed partial class DataSerializer : TypeModel
     /// Decodes an event record. It uses the same rules as the other readers, and it reads the
     /// nested rank reward list into any list already on the instance.
     /// </summary>
-    private static dralelor.EventInfo Read_EventInfo(dralelor.EventInfo result, ProtoReader source)
+    private static dralelor.EventInfo Read(dralelor.EventInfo result, ProtoReader source)
     {
         // This starts at the zero value of the enum and is assigned only from the mapped cases. An
         // unknown event type throws before result.type is touched.
@@ -1005,7 +1005,7 @@ public sealed partial class DataSerializer : TypeModel
                         // reader's loop ends at the sub-item's end instead of consuming later
                         // EventInfo fields.
                         var token = ProtoReader.StartSubItem(source);
-                        var eventDungeonRankRewardList = Read_EventDungeonRankRewardList(value, source);
+                        var eventDungeonRankRewardList = Read(value, source);
                         ProtoReader.EndSubItem(token, source);
                         var value2 = eventDungeonRankRewardList;
                         // The nested reader always returns an instance, so in practice this
@@ -1069,7 +1069,7 @@ public sealed partial class DataSerializer : TypeModel
                             ProtoReader.NoteObject(typed_result, source);
                             result = typed_result;
                         }
-                        // Unknown fields are kept on the event record. Write_EventInfo emits them
+                        // Unknown fields are kept on the event record. The Write of EventInfo emits them
                         // again after the known fields.
                         source.AppendExtensionData(result);
                         break;

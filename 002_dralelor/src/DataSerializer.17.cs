@@ -629,7 +629,7 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static dralelor.GuildInfo Read(dralelor.GuildInfo value, ProtoReader reader)
 	{
-		// The local starts at AUTO but is copied to value.policy only when field 3 arrives, so a
+		// The local starts at GUILD_POLICY_NONE but is copied to value.policy only when field 3 arrives, so a
 		// message without field 3 leaves the policy the instance already had.
 		dralelor.eGuildPolicy policy = dralelor.eGuildPolicy.GUILD_POLICY_NONE;
 		int num;

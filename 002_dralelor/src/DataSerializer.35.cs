@@ -68,17 +68,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         long itemSn = obj.item_sn;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(itemSn, dest);
-        // Enum values are mapped to fixed wire numbers one by one: Head 0, Body 1, LeftWeapon 2,
-        // RightWeapon 3, Sash 4, Jewelry 5, Nuts 6.
+        // Enum values are mapped to fixed wire numbers one by one, 0 to 6.
         dralelor.eEquipSlot slot = obj.slot;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         dralelor.eEquipSlot current = slot;
-        if (current != dralelor.eEquipSlot.eEquipHead) {
-            if (current != dralelor.eEquipSlot.eEquipBody) {
-                if (current != dralelor.eEquipSlot.eEquipLeftWeapon) {
-                    if (current != dralelor.eEquipSlot.eEquipRightWeapon) {
-                        if (current != dralelor.eEquipSlot.eEquipSash) {
-                            if (current != dralelor.eEquipSlot.eEquipJewelry) {
+        if (current != dralelor.eEquipSlot.EQUIP_SLOT_NONE) {
+            if (current != dralelor.eEquipSlot.EQUIP_SLOT_RELIC) {
+                if (current != dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING1) {
+                    if (current != dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING2) {
+                        if (current != dralelor.eEquipSlot.EQUIP_SLOT_RING1) {
+                            if (current != dralelor.eEquipSlot.EQUIP_SLOT_RING2) {
                                 if (current == dralelor.eEquipSlot.EQUIP_SLOT_END) {
                                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                                 } else {
@@ -139,22 +138,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                                                     source.ThrowEnumException(typeof(dralelor.eEquipSlot), rawSlot);
                                                 }
                                             } else {
-                                                slot = dralelor.eEquipSlot.eEquipJewelry;
+                                                slot = dralelor.eEquipSlot.EQUIP_SLOT_RING2;
                                             }
                                         } else {
-                                            slot = dralelor.eEquipSlot.eEquipSash;
+                                            slot = dralelor.eEquipSlot.EQUIP_SLOT_RING1;
                                         }
                                     } else {
-                                        slot = dralelor.eEquipSlot.eEquipRightWeapon;
+                                        slot = dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING2;
                                     }
                                 } else {
-                                    slot = dralelor.eEquipSlot.eEquipLeftWeapon;
+                                    slot = dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING1;
                                 }
                             } else {
-                                slot = dralelor.eEquipSlot.eEquipBody;
+                                slot = dralelor.eEquipSlot.EQUIP_SLOT_RELIC;
                             }
                         } else {
-                            slot = dralelor.eEquipSlot.eEquipHead;
+                            slot = dralelor.eEquipSlot.EQUIP_SLOT_NONE;
                         }
                         obj.slot = slot;
                     }
@@ -195,12 +194,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         dralelor.eEquipSlot slot = obj.slot;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         dralelor.eEquipSlot current = slot;
-        if (current != dralelor.eEquipSlot.eEquipHead) {
-            if (current != dralelor.eEquipSlot.eEquipBody) {
-                if (current != dralelor.eEquipSlot.eEquipLeftWeapon) {
-                    if (current != dralelor.eEquipSlot.eEquipRightWeapon) {
-                        if (current != dralelor.eEquipSlot.eEquipSash) {
-                            if (current != dralelor.eEquipSlot.eEquipJewelry) {
+        if (current != dralelor.eEquipSlot.EQUIP_SLOT_NONE) {
+            if (current != dralelor.eEquipSlot.EQUIP_SLOT_RELIC) {
+                if (current != dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING1) {
+                    if (current != dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING2) {
+                        if (current != dralelor.eEquipSlot.EQUIP_SLOT_RING1) {
+                            if (current != dralelor.eEquipSlot.EQUIP_SLOT_RING2) {
                                 if (current == dralelor.eEquipSlot.EQUIP_SLOT_END) {
                                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                                 } else {
@@ -232,12 +231,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // Reuses the same local for the target slot; the throw below reports targetSlot so the
         // error names the right value.
         current = targetSlot;
-        if (current != dralelor.eEquipSlot.eEquipHead) {
-            if (current != dralelor.eEquipSlot.eEquipBody) {
-                if (current != dralelor.eEquipSlot.eEquipLeftWeapon) {
-                    if (current != dralelor.eEquipSlot.eEquipRightWeapon) {
-                        if (current != dralelor.eEquipSlot.eEquipSash) {
-                            if (current != dralelor.eEquipSlot.eEquipJewelry) {
+        if (current != dralelor.eEquipSlot.EQUIP_SLOT_NONE) {
+            if (current != dralelor.eEquipSlot.EQUIP_SLOT_RELIC) {
+                if (current != dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING1) {
+                    if (current != dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING2) {
+                        if (current != dralelor.eEquipSlot.EQUIP_SLOT_RING1) {
+                            if (current != dralelor.eEquipSlot.EQUIP_SLOT_RING2) {
                                 if (current == dralelor.eEquipSlot.EQUIP_SLOT_END) {
                                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                                 } else {
@@ -296,22 +295,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                                                         source.ThrowEnumException(typeof(dralelor.eEquipSlot), rawSlot);
                                                     }
                                                 } else {
-                                                    slot = dralelor.eEquipSlot.eEquipJewelry;
+                                                    slot = dralelor.eEquipSlot.EQUIP_SLOT_RING2;
                                                 }
                                             } else {
-                                                slot = dralelor.eEquipSlot.eEquipSash;
+                                                slot = dralelor.eEquipSlot.EQUIP_SLOT_RING1;
                                             }
                                         } else {
-                                            slot = dralelor.eEquipSlot.eEquipRightWeapon;
+                                            slot = dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING2;
                                         }
                                     } else {
-                                        slot = dralelor.eEquipSlot.eEquipLeftWeapon;
+                                        slot = dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING1;
                                     }
                                 } else {
-                                    slot = dralelor.eEquipSlot.eEquipBody;
+                                    slot = dralelor.eEquipSlot.EQUIP_SLOT_RELIC;
                                 }
                             } else {
-                                slot = dralelor.eEquipSlot.eEquipHead;
+                                slot = dralelor.eEquipSlot.EQUIP_SLOT_NONE;
                             }
                             // Tag 4 sets target_slot; tag 2 below sets slot.
                             obj.target_slot = slot;
@@ -342,22 +341,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                                                 source.ThrowEnumException(typeof(dralelor.eEquipSlot), rawSlot);
                                             }
                                         } else {
-                                            slot = dralelor.eEquipSlot.eEquipJewelry;
+                                            slot = dralelor.eEquipSlot.EQUIP_SLOT_RING2;
                                         }
                                     } else {
-                                        slot = dralelor.eEquipSlot.eEquipSash;
+                                        slot = dralelor.eEquipSlot.EQUIP_SLOT_RING1;
                                     }
                                 } else {
-                                    slot = dralelor.eEquipSlot.eEquipRightWeapon;
+                                    slot = dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING2;
                                 }
                             } else {
-                                slot = dralelor.eEquipSlot.eEquipLeftWeapon;
+                                slot = dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING1;
                             }
                         } else {
-                            slot = dralelor.eEquipSlot.eEquipBody;
+                            slot = dralelor.eEquipSlot.EQUIP_SLOT_RELIC;
                         }
                     } else {
-                        slot = dralelor.eEquipSlot.eEquipHead;
+                        slot = dralelor.eEquipSlot.EQUIP_SLOT_NONE;
                     }
                     obj.slot = slot;
                 }
@@ -427,12 +426,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         dralelor.eEquipSlot slot = obj.slot;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         dralelor.eEquipSlot current = slot;
-        if (current != dralelor.eEquipSlot.eEquipHead) {
-            if (current != dralelor.eEquipSlot.eEquipBody) {
-                if (current != dralelor.eEquipSlot.eEquipLeftWeapon) {
-                    if (current != dralelor.eEquipSlot.eEquipRightWeapon) {
-                        if (current != dralelor.eEquipSlot.eEquipSash) {
-                            if (current != dralelor.eEquipSlot.eEquipJewelry) {
+        if (current != dralelor.eEquipSlot.EQUIP_SLOT_NONE) {
+            if (current != dralelor.eEquipSlot.EQUIP_SLOT_RELIC) {
+                if (current != dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING1) {
+                    if (current != dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING2) {
+                        if (current != dralelor.eEquipSlot.EQUIP_SLOT_RING1) {
+                            if (current != dralelor.eEquipSlot.EQUIP_SLOT_RING2) {
                                 if (current == dralelor.eEquipSlot.EQUIP_SLOT_END) {
                                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                                 } else {
@@ -487,22 +486,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                                                 source.ThrowEnumException(typeof(dralelor.eEquipSlot), rawSlot);
                                             }
                                         } else {
-                                            slot = dralelor.eEquipSlot.eEquipJewelry;
+                                            slot = dralelor.eEquipSlot.EQUIP_SLOT_RING2;
                                         }
                                     } else {
-                                        slot = dralelor.eEquipSlot.eEquipSash;
+                                        slot = dralelor.eEquipSlot.EQUIP_SLOT_RING1;
                                     }
                                 } else {
-                                    slot = dralelor.eEquipSlot.eEquipRightWeapon;
+                                    slot = dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING2;
                                 }
                             } else {
-                                slot = dralelor.eEquipSlot.eEquipLeftWeapon;
+                                slot = dralelor.eEquipSlot.EQUIP_SLOT_EAR_RING1;
                             }
                         } else {
-                            slot = dralelor.eEquipSlot.eEquipBody;
+                            slot = dralelor.eEquipSlot.EQUIP_SLOT_RELIC;
                         }
                     } else {
-                        slot = dralelor.eEquipSlot.eEquipHead;
+                        slot = dralelor.eEquipSlot.EQUIP_SLOT_NONE;
                     }
                     obj.slot = slot;
                 }
@@ -551,15 +550,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(osVersion, dest);
         }
-        // User type maps Early1 0, Early2 1, GameCenter 2, MS3Account 3, Early3 4; anything else
-        // throws.
+        // User type maps its members to 0 to 4; anything else throws.
         dralelor.eUserType userType = obj.user_type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         dralelor.eUserType currentUserType = userType;
-        if (currentUserType != dralelor.eUserType.kEarly1) {
-            if (currentUserType != dralelor.eUserType.kEarly2) {
-                if (currentUserType != dralelor.eUserType.kGameCenter) {
-                    if (currentUserType != dralelor.eUserType.kMS3Account) {
+        if (currentUserType != dralelor.eUserType.USER_TYPE_DEVELOPER) {
+            if (currentUserType != dralelor.eUserType.USER_TYPE_FENVIRIO) {
+                if (currentUserType != dralelor.eUserType.USER_TYPE_GUEST) {
+                    if (currentUserType != dralelor.eUserType.USER_TYPE_FACEBOOK) {
                         if (currentUserType == dralelor.eUserType.USER_TYPE_GOOGLE_PLUS) {
                             ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         } else {
@@ -582,22 +580,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(countryCode, dest);
         }
-        // Market maps Guest 1 through Naver 11 with no value 0, so a zero-valued enum member, if
+        // Market maps its members to 1 through 11 with no value 0, so a zero-valued enum member, if
         // one exists, would throw here.
         dralelor.eProviderType loginMarket = obj.login_market;
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
         dralelor.eProviderType currentMarket = loginMarket;
-        if (currentMarket != dralelor.eProviderType.kGuest) {
-            if (currentMarket != dralelor.eProviderType.kIosStore) {
-                if (currentMarket != dralelor.eProviderType.kGoogleStore) {
-                    if (currentMarket != dralelor.eProviderType.kGameCenter) {
-                        if (currentMarket != dralelor.eProviderType.kFacebook) {
-                            if (currentMarket != dralelor.eProviderType.kRakuten) {
-                                if (currentMarket != dralelor.eProviderType.kKakao) {
-                                    if (currentMarket != dralelor.eProviderType.kP3Dev) {
-                                        if (currentMarket != dralelor.eProviderType.kOneStore) {
-                                            if (currentMarket != dralelor.eProviderType.k2Haoyouxi) {
-                                                if (currentMarket != dralelor.eProviderType.kNaver) {
+        if (currentMarket != dralelor.eProviderType.PROVIDER_TYPE_IOS) {
+            if (currentMarket != dralelor.eProviderType.PROVIDER_TYPE_TSTORE) {
+                if (currentMarket != dralelor.eProviderType.PROVIDER_TYPE_KT) {
+                    if (currentMarket != dralelor.eProviderType.PROVIDER_TYPE_UPLUS) {
+                        if (currentMarket != dralelor.eProviderType.PROVIDER_TYPE_ANDROID) {
+                            if (currentMarket != dralelor.eProviderType.PROVIDER_TYPE_SAMSUNG) {
+                                if (currentMarket != dralelor.eProviderType.PROVIDER_TYPE_NSTORE) {
+                                    if (currentMarket != dralelor.eProviderType.PROVIDER_TYPE_AFRICA_TV) {
+                                        if (currentMarket != dralelor.eProviderType.PROVIDER_TYPE_KAKAO) {
+                                            if (currentMarket != dralelor.eProviderType.PROVIDER_TYPE_AMAZON) {
+                                                if (currentMarket != dralelor.eProviderType.PROVIDER_TYPE_END) {
                                                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, loginMarket);
                                                 } else {
                                                     ProtoBuf.ProtoWriter.WriteInt32(11, dest);
@@ -632,13 +630,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         } else {
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
-        // First-type maps Nor 0, Ios 1, Animation 2, Help 3.
+        // First-type maps its members to 0 to 3.
         dralelor.eUserFirstType userFirstType = obj.user_first_type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
         dralelor.eUserFirstType currentFirstType = userFirstType;
-        if (currentFirstType != dralelor.eUserFirstType.Nor) {
-            if (currentFirstType != dralelor.eUserFirstType.Ios) {
-                if (currentFirstType != dralelor.eUserFirstType.Animation) {
+        if (currentFirstType != dralelor.eUserFirstType.USER_FIRST_TYPE_FENVIRIO) {
+            if (currentFirstType != dralelor.eUserFirstType.USER_FIRST_TYPE_DEVELOPER) {
+                if (currentFirstType != dralelor.eUserFirstType.USER_FIRST_TYPE_KAKAO) {
                     if (currentFirstType == dralelor.eUserFirstType.USER_FIRST_TYPE_JAPAN_JALMEVIK) {
                         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     } else {

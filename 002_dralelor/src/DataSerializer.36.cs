@@ -182,47 +182,47 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         int num5 = source.ReadInt32();
                         if (num5 == 1)
                         {
-                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_GOOGLE;
+                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_IOS;
                         }
                         else if (num5 == 2)
                         {
-                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_FACEBOOK;
+                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_TSTORE;
                         }
                         else if (num5 == 3)
                         {
-                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_APPLE;
+                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_KT;
                         }
                         else if (num5 == 4)
                         {
-                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_JALMEVIK;
+                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_UPLUS;
                         }
                         else if (num5 == 5)
                         {
-                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_MAUI;
+                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_ANDROID;
                         }
                         else if (num5 == 6)
                         {
-                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_LINE;
+                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_SAMSUNG;
                         }
                         else if (num5 == 7)
                         {
-                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_KAKAO;
+                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_NSTORE;
                         }
                         else if (num5 == 8)
                         {
-                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_TUTORIAL;
+                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_AFRICA_TV;
                         }
                         else if (num5 == 9)
                         {
-                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_TWITTER;
+                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_KAKAO;
                         }
                         else if (num5 == 10)
                         {
-                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_TRIALS;
+                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_AMAZON;
                         }
                         else if (num5 == 11)
                         {
-                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_GAME_TOP;
+                            eProviderTypeTmp = dralelor.eProviderType.PROVIDER_TYPE_END;
                         }
                         else
                         {

@@ -275,7 +275,7 @@ public sealed partial class DataSerializer : TypeModel
                 case 8:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::dralelor.ResAbyssDungeonGiveUp(), source);
-                    var list1 = obj.hero ?? new global::System.Collections.Generic.List<global::dralelor.Hero>();
+                    var list1 = obj.hero ?? (obj.hero = new global::System.Collections.Generic.List<global::dralelor.Hero>());
                     // field2 is reused to hold the tag being repeated. TryReadFieldHeader consumes
                     // the next header only when it matches that tag, so a run of consecutive tag 8
                     // entries is read in one pass and any other tag ends the loop.
@@ -296,7 +296,7 @@ public sealed partial class DataSerializer : TypeModel
                 case 9:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::dralelor.ResAbyssDungeonGiveUp(), source);
-                    var list3 = obj.reward_item ?? new global::System.Collections.Generic.List<global::dralelor.Item>();
+                    var list3 = obj.reward_item ?? (obj.reward_item = new global::System.Collections.Generic.List<global::dralelor.Item>());
                     field2 = source.FieldNumber;
                     do
                     {
@@ -323,7 +323,7 @@ public sealed partial class DataSerializer : TypeModel
                 case 12:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::dralelor.ResAbyssDungeonGiveUp(), source);
-                    var list4 = obj.currentElement ?? new global::System.Collections.Generic.List<int>();
+                    var list4 = obj.currentElement ?? (obj.currentElement = new global::System.Collections.Generic.List<int>());
                     // Tag 12 may arrive packed as one length-delimited block of varints, e.g. 62
                     // 02 05 07 for [5, 7]. HasSubValue stops at the end of that block.
                     if (source.WireType == ProtoBuf.WireType.String)
@@ -344,7 +344,7 @@ public sealed partial class DataSerializer : TypeModel
                 case 13:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::dralelor.ResAbyssDungeonGiveUp(), source);
-                    var list5 = obj.currentMaterial ?? new global::System.Collections.Generic.List<int>();
+                    var list5 = obj.currentMaterial ?? (obj.currentMaterial = new global::System.Collections.Generic.List<int>());
                     if (source.WireType == ProtoBuf.WireType.String)
                     {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -361,7 +361,7 @@ public sealed partial class DataSerializer : TypeModel
                 case 14:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::dralelor.ResAbyssDungeonGiveUp(), source);
-                    var list6 = obj.gainElement ?? new global::System.Collections.Generic.List<int>();
+                    var list6 = obj.gainElement ?? (obj.gainElement = new global::System.Collections.Generic.List<int>());
                     if (source.WireType == ProtoBuf.WireType.String)
                     {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -378,7 +378,7 @@ public sealed partial class DataSerializer : TypeModel
                 case 15:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::dralelor.ResAbyssDungeonGiveUp(), source);
-                    var list7 = obj.gainMaterial ?? new global::System.Collections.Generic.List<int>();
+                    var list7 = obj.gainMaterial ?? (obj.gainMaterial = new global::System.Collections.Generic.List<int>());
                     if (source.WireType == ProtoBuf.WireType.String)
                     {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -397,7 +397,7 @@ public sealed partial class DataSerializer : TypeModel
                 case 16:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::dralelor.ResAbyssDungeonGiveUp(), source);
-                    var list8 = obj.current_enchant_stone ?? new global::System.Collections.Generic.List<int>();
+                    var list8 = obj.current_enchant_stone ?? (obj.current_enchant_stone = new global::System.Collections.Generic.List<int>());
                     if (source.WireType == ProtoBuf.WireType.String)
                     {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -414,7 +414,7 @@ public sealed partial class DataSerializer : TypeModel
                 case 17:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::dralelor.ResAbyssDungeonGiveUp(), source);
-                    var list9 = obj.gain_enchant_stone ?? new global::System.Collections.Generic.List<int>();
+                    var list9 = obj.gain_enchant_stone ?? (obj.gain_enchant_stone = new global::System.Collections.Generic.List<int>());
                     if (source.WireType == ProtoBuf.WireType.String)
                     {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -629,7 +629,7 @@ public sealed partial class DataSerializer : TypeModel
                 case 4:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::dralelor.ResAbyssDungeonIn(), source);
-                    var list1 = obj.monster ?? new global::System.Collections.Generic.List<global::dralelor.Monster>();
+                    var list1 = obj.monster ?? (obj.monster = new global::System.Collections.Generic.List<global::dralelor.Monster>());
                     // Reads consecutive tag 4 entries in one pass. TryReadFieldHeader leaves any
                     // other header for the outer loop.
                     field2 = source.FieldNumber;
@@ -646,7 +646,7 @@ public sealed partial class DataSerializer : TypeModel
                 case 5:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::dralelor.ResAbyssDungeonIn(), source);
-                    var list3 = obj.critical_table ?? new global::System.Collections.Generic.List<int>();
+                    var list3 = obj.critical_table ?? (obj.critical_table = new global::System.Collections.Generic.List<int>());
                     // Both packed (header 2A) and unpacked (header 28) critical_table are
                     // accepted, though Write produces only the unpacked form.
                     if (source.WireType == ProtoBuf.WireType.String)

@@ -16,14 +16,14 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(val)
             {
-                case global::dralelor.ResAssistList.ResultCode.ULTRASUCCESS:
-                    ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.ULTRASUCCESS, writer);
+                case global::dralelor.ResAssistList.ResultCode.OK:
+                    ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.OK, writer);
                     break;
-                case global::dralelor.ResAssistList.ResultCode.SUCCESS:
-                    ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.SUCCESS, writer);
+                case global::dralelor.ResAssistList.ResultCode.UNKNOWN_ERROR:
+                    ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.UNKNOWN_ERROR, writer);
                     break;
-                case global::dralelor.ResAssistList.ResultCode.INVALIDREQUEST:
-                    ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.INVALIDREQUEST, writer);
+                case global::dralelor.ResAssistList.ResultCode.TABLE_DATA_ERROR:
+                    ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.TABLE_DATA_ERROR, writer);
                     break;
                 default:
                     // A result value outside the three listed codes throws instead of writing an
@@ -33,8 +33,8 @@ public sealed partial class DataSerializer : TypeModel
                     break;
             }
         }
-        // A null assist list writes nothing, so on reading it comes back as null rather than as an
-        // empty list; an empty list also writes nothing and reads back as null.
+        // A null assist list writes nothing, and an empty list also writes nothing; on reading, the
+        // list created with the object comes back empty.
         if(obj.assist != null) {
             List<global::dralelor.AssistSimple> list = obj.assist;
             {
@@ -73,14 +73,14 @@ public sealed partial class DataSerializer : TypeModel
                 int enumValue = reader.ReadInt32();
                 switch(enumValue)
                 {
-                    case (int)global::dralelor.ResAssistList.ResultCode.ULTRASUCCESS: 
-                        obj.result = global::dralelor.ResAssistList.ResultCode.ULTRASUCCESS;
+                    case (int)global::dralelor.ResAssistList.ResultCode.OK: 
+                        obj.result = global::dralelor.ResAssistList.ResultCode.OK;
                         break;
-                    case (int)global::dralelor.ResAssistList.ResultCode.SUCCESS: 
-                        obj.result = global::dralelor.ResAssistList.ResultCode.SUCCESS;
+                    case (int)global::dralelor.ResAssistList.ResultCode.UNKNOWN_ERROR: 
+                        obj.result = global::dralelor.ResAssistList.ResultCode.UNKNOWN_ERROR;
                         break;
-                    case (int)global::dralelor.ResAssistList.ResultCode.INVALIDREQUEST: 
-                        obj.result = global::dralelor.ResAssistList.ResultCode.INVALIDREQUEST;
+                    case (int)global::dralelor.ResAssistList.ResultCode.TABLE_DATA_ERROR: 
+                        obj.result = global::dralelor.ResAssistList.ResultCode.TABLE_DATA_ERROR;
                         break;
                     // An unknown result number throws rather than being stored, so a newer peer
                     // that sends an extra code cannot be read with this set of cases.
@@ -91,7 +91,6 @@ public sealed partial class DataSerializer : TypeModel
                 if(obj==null) ProtoReader.NoteObject(obj = new global::dralelor.ResAssistList(), reader);
                 // An existing list is reused and appended to, so reading into a pre-filled object
                 // adds entries instead of replacing them.
-                if(obj.assist == null) obj.assist = new List<global::dralelor.AssistSimple>();
                 // The field number is saved so that the loop can keep consuming consecutive field
                 // 2 entries without going back through the outer switch.
                 int field2 = reader.FieldNumber;
@@ -128,14 +127,14 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, ignore);
         switch(obj)
         {
-            case global::dralelor.ResAssistList.ResultCode.ULTRASUCCESS:
-                ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.ULTRASUCCESS, ignore);
+            case global::dralelor.ResAssistList.ResultCode.OK:
+                ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.OK, ignore);
                 break;
-            case global::dralelor.ResAssistList.ResultCode.SUCCESS:
-                ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.SUCCESS, ignore);
+            case global::dralelor.ResAssistList.ResultCode.UNKNOWN_ERROR:
+                ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.UNKNOWN_ERROR, ignore);
                 break;
-            case global::dralelor.ResAssistList.ResultCode.INVALIDREQUEST:
-                ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.INVALIDREQUEST, ignore);
+            case global::dralelor.ResAssistList.ResultCode.TABLE_DATA_ERROR:
+                ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.TABLE_DATA_ERROR, ignore);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(ignore, obj);
@@ -151,12 +150,12 @@ public sealed partial class DataSerializer : TypeModel
         int value = ignore.ReadInt32();
         switch(value)
         {
-            case (int)global::dralelor.ResAssistList.ResultCode.ULTRASUCCESS: 
-                return global::dralelor.ResAssistList.ResultCode.ULTRASUCCESS;
-            case (int)global::dralelor.ResAssistList.ResultCode.SUCCESS: 
-                return global::dralelor.ResAssistList.ResultCode.SUCCESS;
-            case (int)global::dralelor.ResAssistList.ResultCode.INVALIDREQUEST: 
-                return global::dralelor.ResAssistList.ResultCode.INVALIDREQUEST;
+            case (int)global::dralelor.ResAssistList.ResultCode.OK: 
+                return global::dralelor.ResAssistList.ResultCode.OK;
+            case (int)global::dralelor.ResAssistList.ResultCode.UNKNOWN_ERROR: 
+                return global::dralelor.ResAssistList.ResultCode.UNKNOWN_ERROR;
+            case (int)global::dralelor.ResAssistList.ResultCode.TABLE_DATA_ERROR: 
+                return global::dralelor.ResAssistList.ResultCode.TABLE_DATA_ERROR;
             // The return after ThrowEnumException exists only to satisfy the compiler, because the
             // throw always ends the method first.
             default: ignore.ThrowEnumException(typeof(global::dralelor.ResAssistList.ResultCode), value); return default(global::dralelor.ResAssistList.ResultCode);
@@ -172,14 +171,14 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(val)
             {
-                case global::dralelor.ResAttendanceList.ResultCode.ULTRASUCCESS:
-                    ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.ULTRASUCCESS, writer);
+                case global::dralelor.ResAttendanceList.ResultCode.OK:
+                    ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.OK, writer);
                     break;
-                case global::dralelor.ResAttendanceList.ResultCode.SUCCESS:
-                    ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.SUCCESS, writer);
+                case global::dralelor.ResAttendanceList.ResultCode.UNKNOWN_ERROR:
+                    ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.UNKNOWN_ERROR, writer);
                     break;
-                case global::dralelor.ResAttendanceList.ResultCode.INVALIDREQUEST:
-                    ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.INVALIDREQUEST, writer);
+                case global::dralelor.ResAttendanceList.ResultCode.TABLE_DATA_ERROR:
+                    ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.TABLE_DATA_ERROR, writer);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(writer, val);
@@ -201,7 +200,7 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteInt32(val, writer);
         }
         // As with the assist list, null and empty logs lists produce the same bytes and both read
-        // back as null.
+        // back as an empty list.
         if(obj.logs != null) {
             List<global::dralelor.AttendanceLogSimple> list = obj.logs;
             {
@@ -237,14 +236,14 @@ public sealed partial class DataSerializer : TypeModel
                 int enumValue = reader.ReadInt32();
                 switch(enumValue)
                 {
-                    case (int)global::dralelor.ResAttendanceList.ResultCode.ULTRASUCCESS: 
-                        obj.result = global::dralelor.ResAttendanceList.ResultCode.ULTRASUCCESS;
+                    case (int)global::dralelor.ResAttendanceList.ResultCode.OK: 
+                        obj.result = global::dralelor.ResAttendanceList.ResultCode.OK;
                         break;
-                    case (int)global::dralelor.ResAttendanceList.ResultCode.SUCCESS: 
-                        obj.result = global::dralelor.ResAttendanceList.ResultCode.SUCCESS;
+                    case (int)global::dralelor.ResAttendanceList.ResultCode.UNKNOWN_ERROR: 
+                        obj.result = global::dralelor.ResAttendanceList.ResultCode.UNKNOWN_ERROR;
                         break;
-                    case (int)global::dralelor.ResAttendanceList.ResultCode.INVALIDREQUEST: 
-                        obj.result = global::dralelor.ResAttendanceList.ResultCode.INVALIDREQUEST;
+                    case (int)global::dralelor.ResAttendanceList.ResultCode.TABLE_DATA_ERROR: 
+                        obj.result = global::dralelor.ResAttendanceList.ResultCode.TABLE_DATA_ERROR;
                         break;
                     default: reader.ThrowEnumException(typeof(global::dralelor.ResAttendanceList.ResultCode), enumValue); break;
                 }
@@ -261,7 +260,6 @@ public sealed partial class DataSerializer : TypeModel
                 if(obj==null) ProtoReader.NoteObject(obj = new global::dralelor.ResAttendanceList(), reader);
                 // Logs read from the wire are appended to a list that may already hold entries
                 // when an existing object is passed in.
-                if(obj.logs == null) obj.logs = new List<global::dralelor.AttendanceLogSimple>();
                 int field2 = reader.FieldNumber;
                 do
                 {
@@ -296,14 +294,14 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, ignore);
         switch(obj)
         {
-            case global::dralelor.ResAttendanceList.ResultCode.ULTRASUCCESS:
-                ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.ULTRASUCCESS, ignore);
+            case global::dralelor.ResAttendanceList.ResultCode.OK:
+                ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.OK, ignore);
                 break;
-            case global::dralelor.ResAttendanceList.ResultCode.SUCCESS:
-                ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.SUCCESS, ignore);
+            case global::dralelor.ResAttendanceList.ResultCode.UNKNOWN_ERROR:
+                ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.UNKNOWN_ERROR, ignore);
                 break;
-            case global::dralelor.ResAttendanceList.ResultCode.INVALIDREQUEST:
-                ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.INVALIDREQUEST, ignore);
+            case global::dralelor.ResAttendanceList.ResultCode.TABLE_DATA_ERROR:
+                ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.TABLE_DATA_ERROR, ignore);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(ignore, obj);
@@ -319,12 +317,12 @@ public sealed partial class DataSerializer : TypeModel
         int value = ignore.ReadInt32();
         switch(value)
         {
-            case (int)global::dralelor.ResAttendanceList.ResultCode.ULTRASUCCESS: 
-                return global::dralelor.ResAttendanceList.ResultCode.ULTRASUCCESS;
-            case (int)global::dralelor.ResAttendanceList.ResultCode.SUCCESS: 
-                return global::dralelor.ResAttendanceList.ResultCode.SUCCESS;
-            case (int)global::dralelor.ResAttendanceList.ResultCode.INVALIDREQUEST: 
-                return global::dralelor.ResAttendanceList.ResultCode.INVALIDREQUEST;
+            case (int)global::dralelor.ResAttendanceList.ResultCode.OK: 
+                return global::dralelor.ResAttendanceList.ResultCode.OK;
+            case (int)global::dralelor.ResAttendanceList.ResultCode.UNKNOWN_ERROR: 
+                return global::dralelor.ResAttendanceList.ResultCode.UNKNOWN_ERROR;
+            case (int)global::dralelor.ResAttendanceList.ResultCode.TABLE_DATA_ERROR: 
+                return global::dralelor.ResAttendanceList.ResultCode.TABLE_DATA_ERROR;
             default: ignore.ThrowEnumException(typeof(global::dralelor.ResAttendanceList.ResultCode), value); return default(global::dralelor.ResAttendanceList.ResultCode);
         }
     }
@@ -341,14 +339,14 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(val)
             {
-                case global::dralelor.ResBaseTable.ResultCode.ULTRASUCCESS:
-                    ProtoWriter.WriteInt32((int)global::dralelor.ResBaseTable.ResultCode.ULTRASUCCESS, writer);
+                case global::dralelor.ResBaseTable.ResultCode.END_DATE:
+                    ProtoWriter.WriteInt32((int)global::dralelor.ResBaseTable.ResultCode.END_DATE, writer);
                     break;
                 case global::dralelor.ResBaseTable.ResultCode.SUCCESS:
                     ProtoWriter.WriteInt32((int)global::dralelor.ResBaseTable.ResultCode.SUCCESS, writer);
                     break;
-                case global::dralelor.ResBaseTable.ResultCode.INVALIDREQUEST:
-                    ProtoWriter.WriteInt32((int)global::dralelor.ResBaseTable.ResultCode.INVALIDREQUEST, writer);
+                case global::dralelor.ResBaseTable.ResultCode.OTHER_ERROR:
+                    ProtoWriter.WriteInt32((int)global::dralelor.ResBaseTable.ResultCode.OTHER_ERROR, writer);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(writer, val);
@@ -362,128 +360,128 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch(val)
             {
-                case global::dralelor.eBaseTableType.User:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.User, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_NONE:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_NONE, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserName:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserName, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_BASE_STAT:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_BASE_STAT, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserChallenge:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserChallenge, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_PROPENSITY:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_PROPENSITY, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserEvent:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserEvent, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_FEATURE:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_FEATURE, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserEscape:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserEscape, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_GRADE:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_GRADE, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserEquipeedItem:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserEquipeedItem, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT_STAT:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT_STAT, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserFriend:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserFriend, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_ENCHANT:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_ENCHANT, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserGacha:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserGacha, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserItem:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserItem, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserItemChara:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserItemChara, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserItemBook:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserItemBook, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_LEVEL:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_LEVEL, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserItemMaterial:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserItemMaterial, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserCountSkill:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserCountSkill, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_DUNGEON:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_DUNGEON, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserLottery:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserLottery, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserLotteryItem:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserLotteryItem, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_DROP:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_DROP, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserMission:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserMission, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SHOP:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SHOP, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserMissionCounter:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserMissionCounter, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CRAFT:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CRAFT, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserMoveBackground:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserMoveBackground, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT_UP_STAT:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT_UP_STAT, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserMoveLog:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserMoveLog, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER_BURNNING:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER_BURNNING, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserParam:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserParam, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_LEVEL:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_LEVEL, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserPickup:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserPickup, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CONSTANT:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CONSTANT, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserPosition:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserPosition, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_QUEST:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_QUEST, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserReward:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserReward, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_TALK:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_TALK, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserRoom:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserRoom, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPER_BOSS_REWARD:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPER_BOSS_REWARD, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserRoomLog:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserRoomLog, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ACHIEVEMENT:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ACHIEVEMENT, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserRouletteCounter:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserRouletteCounter, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPBER_BOSS:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPBER_BOSS, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserSaveData:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSaveData, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MAP:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MAP, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserSerialLog:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSerialLog, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_FLOOR_MISSION:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_FLOOR_MISSION, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserSkill:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSkill, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ENCHANT_RATE:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ENCHANT_RATE, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserSkillLog:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSkillLog, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HELPER:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HELPER, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserSoeveEvent:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSoeveEvent, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_PVP_LEAGUE:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_PVP_LEAGUE, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserTutorial:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserTutorial, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserCountViewUrl:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserCountViewUrl, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CONVERT_POINT:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CONVERT_POINT, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserPurchase:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserPurchase, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_ENCHANT_RATE:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_ENCHANT_RATE, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserGachaSpecial:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserGachaSpecial, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_WAKE_UP:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_WAKE_UP, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserExchangeCountSkill:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserExchangeCountSkill, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN_EFFECT:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN_EFFECT, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserSoeveEventItem:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSoeveEventItem, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_EVOLUTION:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_EVOLUTION, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserSpecialEventFlag:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSpecialEventFlag, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserSpecialEventOpen:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSpecialEventOpen, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_BALLOON_MSG:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_BALLOON_MSG, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserSpecialEventRadio:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSpecialEventRadio, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_LANGUAGE_FILTER:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_LANGUAGE_FILTER, writer);
                     break;
-                case global::dralelor.eBaseTableType.UserSpecialEventDaily:
-                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.UserSpecialEventDaily, writer);
+                case global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ATTENDANCE:
+                    ProtoWriter.WriteInt32((int)global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ATTENDANCE, writer);
                     break;
                 default:
                     // Members of eBaseTableType that have no case above still reach the wire if

@@ -638,19 +638,19 @@ public sealed partial class DataSerializer : TypeModel {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (val)
         {
-            case dralelor.ResDevilCastleVSSearch.ResultCode.RESULT_OK:
+            case dralelor.ResDevilCastleVSSearch.ResultCode.GET_PLAYER:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case dralelor.ResDevilCastleVSSearch.ResultCode.NOT_EXIST_DEVIL_CASTLE:
+            case dralelor.ResDevilCastleVSSearch.ResultCode.GET_NPC:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case dralelor.ResDevilCastleVSSearch.ResultCode.NOT_GOLD:
+            case dralelor.ResDevilCastleVSSearch.ResultCode.GET_PAST:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case dralelor.ResDevilCastleVSSearch.ResultCode.NOT_EXIST_VS_USER:
+            case dralelor.ResDevilCastleVSSearch.ResultCode.MAX_UPDATE:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case dralelor.ResDevilCastleVSSearch.ResultCode.NOT_ENOUGH_COST:
+            case dralelor.ResDevilCastleVSSearch.ResultCode.NOT_VALIDATE:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
             default:

@@ -170,11 +170,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         // header already emitted stays in dest.
         switch (tmp)
         {
-            case global::dralelor.ResDpUp.ResultCode.FULL_DP: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.FULL_DP, dest); break;
-            case global::dralelor.ResDpUp.ResultCode.COMPLETE: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.COMPLETE, dest); break;
-            case global::dralelor.ResDpUp.ResultCode.NOT_ENOUGH_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.NOT_ENOUGH_GOLD, dest); break;
-            case global::dralelor.ResDpUp.ResultCode.OVER_MAX_DP: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.OVER_MAX_DP, dest); break;
-            case global::dralelor.ResDpUp.ResultCode.OVER_CLEAR_STAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.OVER_CLEAR_STAGE, dest); break;
+            case global::dralelor.ResDpUp.ResultCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.OK, dest); break;
+            case global::dralelor.ResDpUp.ResultCode.UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.UNKNOWN_ERROR, dest); break;
+            case global::dralelor.ResDpUp.ResultCode.TABLE_DATA_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.TABLE_DATA_ERROR, dest); break;
+            case global::dralelor.ResDpUp.ResultCode.EARLY_TIME: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.EARLY_TIME, dest); break;
+            case global::dralelor.ResDpUp.ResultCode.ALREADY_MAX: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.ALREADY_MAX, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp); break;
         }
 
@@ -219,11 +219,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             int code = source.ReadInt32();
             switch (code)
             {
-                case (int)global::dralelor.ResDpUp.ResultCode.FULL_DP: resultCode = global::dralelor.ResDpUp.ResultCode.FULL_DP; break;
-                case (int)global::dralelor.ResDpUp.ResultCode.COMPLETE: resultCode = global::dralelor.ResDpUp.ResultCode.COMPLETE; break;
-                case (int)global::dralelor.ResDpUp.ResultCode.NOT_ENOUGH_GOLD: resultCode = global::dralelor.ResDpUp.ResultCode.NOT_ENOUGH_GOLD; break;
-                case (int)global::dralelor.ResDpUp.ResultCode.OVER_MAX_DP: resultCode = global::dralelor.ResDpUp.ResultCode.OVER_MAX_DP; break;
-                case (int)global::dralelor.ResDpUp.ResultCode.OVER_CLEAR_STAGE: resultCode = global::dralelor.ResDpUp.ResultCode.OVER_CLEAR_STAGE; break;
+                case (int)global::dralelor.ResDpUp.ResultCode.OK: resultCode = global::dralelor.ResDpUp.ResultCode.OK; break;
+                case (int)global::dralelor.ResDpUp.ResultCode.UNKNOWN_ERROR: resultCode = global::dralelor.ResDpUp.ResultCode.UNKNOWN_ERROR; break;
+                case (int)global::dralelor.ResDpUp.ResultCode.TABLE_DATA_ERROR: resultCode = global::dralelor.ResDpUp.ResultCode.TABLE_DATA_ERROR; break;
+                case (int)global::dralelor.ResDpUp.ResultCode.EARLY_TIME: resultCode = global::dralelor.ResDpUp.ResultCode.EARLY_TIME; break;
+                case (int)global::dralelor.ResDpUp.ResultCode.ALREADY_MAX: resultCode = global::dralelor.ResDpUp.ResultCode.ALREADY_MAX; break;
                 default: source.ThrowEnumException(typeof(global::dralelor.ResDpUp.ResultCode), code); break;
             }
 
@@ -272,11 +272,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case global::dralelor.ResDpUp.ResultCode.FULL_DP: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.FULL_DP, dest); break;
-            case global::dralelor.ResDpUp.ResultCode.COMPLETE: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.COMPLETE, dest); break;
-            case global::dralelor.ResDpUp.ResultCode.NOT_ENOUGH_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.NOT_ENOUGH_GOLD, dest); break;
-            case global::dralelor.ResDpUp.ResultCode.OVER_MAX_DP: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.OVER_MAX_DP, dest); break;
-            case global::dralelor.ResDpUp.ResultCode.OVER_CLEAR_STAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.OVER_CLEAR_STAGE, dest); break;
+            case global::dralelor.ResDpUp.ResultCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.OK, dest); break;
+            case global::dralelor.ResDpUp.ResultCode.UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.UNKNOWN_ERROR, dest); break;
+            case global::dralelor.ResDpUp.ResultCode.TABLE_DATA_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.TABLE_DATA_ERROR, dest); break;
+            case global::dralelor.ResDpUp.ResultCode.EARLY_TIME: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.EARLY_TIME, dest); break;
+            case global::dralelor.ResDpUp.ResultCode.ALREADY_MAX: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDpUp.ResultCode.ALREADY_MAX, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -288,11 +288,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         int code = source.ReadInt32();
         switch (code)
         {
-            case (int)global::dralelor.ResDpUp.ResultCode.FULL_DP: return global::dralelor.ResDpUp.ResultCode.FULL_DP;
-            case (int)global::dralelor.ResDpUp.ResultCode.COMPLETE: return global::dralelor.ResDpUp.ResultCode.COMPLETE;
-            case (int)global::dralelor.ResDpUp.ResultCode.NOT_ENOUGH_GOLD: return global::dralelor.ResDpUp.ResultCode.NOT_ENOUGH_GOLD;
-            case (int)global::dralelor.ResDpUp.ResultCode.OVER_MAX_DP: return global::dralelor.ResDpUp.ResultCode.OVER_MAX_DP;
-            case (int)global::dralelor.ResDpUp.ResultCode.OVER_CLEAR_STAGE: return global::dralelor.ResDpUp.ResultCode.OVER_CLEAR_STAGE;
+            case (int)global::dralelor.ResDpUp.ResultCode.OK: return global::dralelor.ResDpUp.ResultCode.OK;
+            case (int)global::dralelor.ResDpUp.ResultCode.UNKNOWN_ERROR: return global::dralelor.ResDpUp.ResultCode.UNKNOWN_ERROR;
+            case (int)global::dralelor.ResDpUp.ResultCode.TABLE_DATA_ERROR: return global::dralelor.ResDpUp.ResultCode.TABLE_DATA_ERROR;
+            case (int)global::dralelor.ResDpUp.ResultCode.EARLY_TIME: return global::dralelor.ResDpUp.ResultCode.EARLY_TIME;
+            case (int)global::dralelor.ResDpUp.ResultCode.ALREADY_MAX: return global::dralelor.ResDpUp.ResultCode.ALREADY_MAX;
             default: source.ThrowEnumException(typeof(global::dralelor.ResDpUp.ResultCode), code); break;
         }
 
@@ -311,9 +311,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (tmp)
         {
-            case global::dralelor.ResDungeonBattleEnd.ResultCode.RES_OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDungeonBattleEnd.ResultCode.RES_OK, dest); break;
-            case global::dralelor.ResDungeonBattleEnd.ResultCode.RES_VERIFICATION_FAILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDungeonBattleEnd.ResultCode.RES_VERIFICATION_FAILED, dest); break;
-            case global::dralelor.ResDungeonBattleEnd.ResultCode.DUNGEON_CLEARED: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDungeonBattleEnd.ResultCode.DUNGEON_CLEARED, dest); break;
+            case global::dralelor.ResDungeonBattleEnd.ResultCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDungeonBattleEnd.ResultCode.OK, dest); break;
+            case global::dralelor.ResDungeonBattleEnd.ResultCode.UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDungeonBattleEnd.ResultCode.UNKNOWN_ERROR, dest); break;
+            case global::dralelor.ResDungeonBattleEnd.ResultCode.TABLE_DATA_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDungeonBattleEnd.ResultCode.TABLE_DATA_ERROR, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp); break;
         }
 
@@ -370,9 +370,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             int code = source.ReadInt32();
             switch (code)
             {
-            case (int)global::dralelor.ResDungeonBattleEnd.ResultCode.RES_OK: resultCode = global::dralelor.ResDungeonBattleEnd.ResultCode.RES_OK; break;
-            case (int)global::dralelor.ResDungeonBattleEnd.ResultCode.RES_VERIFICATION_FAILED: resultCode = global::dralelor.ResDungeonBattleEnd.ResultCode.RES_VERIFICATION_FAILED; break;
-            case (int)global::dralelor.ResDungeonBattleEnd.ResultCode.DUNGEON_CLEARED: resultCode = global::dralelor.ResDungeonBattleEnd.ResultCode.DUNGEON_CLEARED; break;
+            case (int)global::dralelor.ResDungeonBattleEnd.ResultCode.OK: resultCode = global::dralelor.ResDungeonBattleEnd.ResultCode.OK; break;
+            case (int)global::dralelor.ResDungeonBattleEnd.ResultCode.UNKNOWN_ERROR: resultCode = global::dralelor.ResDungeonBattleEnd.ResultCode.UNKNOWN_ERROR; break;
+            case (int)global::dralelor.ResDungeonBattleEnd.ResultCode.TABLE_DATA_ERROR: resultCode = global::dralelor.ResDungeonBattleEnd.ResultCode.TABLE_DATA_ERROR; break;
             default: source.ThrowEnumException(typeof(global::dralelor.ResDungeonBattleEnd.ResultCode), code); break;
             }
             value.result = resultCode;
@@ -447,9 +447,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case global::dralelor.ResDungeonBattleEnd.ResultCode.RES_OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDungeonBattleEnd.ResultCode.RES_OK, dest); break;
-            case global::dralelor.ResDungeonBattleEnd.ResultCode.RES_VERIFICATION_FAILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDungeonBattleEnd.ResultCode.RES_VERIFICATION_FAILED, dest); break;
-            case global::dralelor.ResDungeonBattleEnd.ResultCode.DUNGEON_CLEARED: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDungeonBattleEnd.ResultCode.DUNGEON_CLEARED, dest); break;
+            case global::dralelor.ResDungeonBattleEnd.ResultCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDungeonBattleEnd.ResultCode.OK, dest); break;
+            case global::dralelor.ResDungeonBattleEnd.ResultCode.UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDungeonBattleEnd.ResultCode.UNKNOWN_ERROR, dest); break;
+            case global::dralelor.ResDungeonBattleEnd.ResultCode.TABLE_DATA_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dralelor.ResDungeonBattleEnd.ResultCode.TABLE_DATA_ERROR, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -461,9 +461,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         int code = source.ReadInt32();
         switch (code)
         {
-            case (int)global::dralelor.ResDungeonBattleEnd.ResultCode.RES_OK: return global::dralelor.ResDungeonBattleEnd.ResultCode.RES_OK;
-            case (int)global::dralelor.ResDungeonBattleEnd.ResultCode.RES_VERIFICATION_FAILED: return global::dralelor.ResDungeonBattleEnd.ResultCode.RES_VERIFICATION_FAILED;
-            case (int)global::dralelor.ResDungeonBattleEnd.ResultCode.DUNGEON_CLEARED: return global::dralelor.ResDungeonBattleEnd.ResultCode.DUNGEON_CLEARED;
+            case (int)global::dralelor.ResDungeonBattleEnd.ResultCode.OK: return global::dralelor.ResDungeonBattleEnd.ResultCode.OK;
+            case (int)global::dralelor.ResDungeonBattleEnd.ResultCode.UNKNOWN_ERROR: return global::dralelor.ResDungeonBattleEnd.ResultCode.UNKNOWN_ERROR;
+            case (int)global::dralelor.ResDungeonBattleEnd.ResultCode.TABLE_DATA_ERROR: return global::dralelor.ResDungeonBattleEnd.ResultCode.TABLE_DATA_ERROR;
             default: source.ThrowEnumException(typeof(global::dralelor.ResDungeonBattleEnd.ResultCode), code); break;
         }
         return default(global::dralelor.ResDungeonBattleEnd.ResultCode);

@@ -325,11 +325,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         switch (val)
         {
             default:
-                if (val != global::dralelor.ResDungeonBattleStart.ResultCode.SUCC)
+                if (val != global::dralelor.ResDungeonBattleStart.ResultCode.OK)
                 {
-                    if (val != global::dralelor.ResDungeonBattleStart.ResultCode.FAIL)
+                    if (val != global::dralelor.ResDungeonBattleStart.ResultCode.UNKNOWN_ERROR)
                     {
-                        if (val != global::dralelor.ResDungeonBattleStart.ResultCode.INVALID_USER_STATE)
+                        if (val != global::dralelor.ResDungeonBattleStart.ResultCode.TABLE_DATA_ERROR)
                             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
                         else
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
@@ -416,15 +416,15 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                                 if ((num2 != 2))
                                     reader.ThrowEnumException(typeof(global::dralelor.ResDungeonBattleStart.ResultCode), num2);
                                 else
-                                    val = global::dralelor.ResDungeonBattleStart.ResultCode.INVALID_USER_STATE;
+                                    val = global::dralelor.ResDungeonBattleStart.ResultCode.TABLE_DATA_ERROR;
                             }
                             else
-                                val = global::dralelor.ResDungeonBattleStart.ResultCode.FAIL;
+                                val = global::dralelor.ResDungeonBattleStart.ResultCode.UNKNOWN_ERROR;
                             break;
                         }
                         case 0:
                         {
-                            val = global::dralelor.ResDungeonBattleStart.ResultCode.SUCC;
+                            val = global::dralelor.ResDungeonBattleStart.ResultCode.OK;
                             break;
                         }
                     }
@@ -522,11 +522,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         switch (obj)
         {
             default:
-                if (obj != global::dralelor.ResDungeonBattleStart.ResultCode.SUCC)
+                if (obj != global::dralelor.ResDungeonBattleStart.ResultCode.OK)
                 {
-                    if (obj != global::dralelor.ResDungeonBattleStart.ResultCode.FAIL)
+                    if (obj != global::dralelor.ResDungeonBattleStart.ResultCode.UNKNOWN_ERROR)
                     {
-                        if (obj != global::dralelor.ResDungeonBattleStart.ResultCode.INVALID_USER_STATE)
+                        if (obj != global::dralelor.ResDungeonBattleStart.ResultCode.TABLE_DATA_ERROR)
                             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
                         else
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
@@ -553,17 +553,17 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             }
             case 0:
             {
-                result = global::dralelor.ResDungeonBattleStart.ResultCode.SUCC;
+                result = global::dralelor.ResDungeonBattleStart.ResultCode.OK;
                 break;
             }
             case 1:
             {
-                result = global::dralelor.ResDungeonBattleStart.ResultCode.FAIL;
+                result = global::dralelor.ResDungeonBattleStart.ResultCode.UNKNOWN_ERROR;
                 break;
             }
             case 2:
             {
-                result = global::dralelor.ResDungeonBattleStart.ResultCode.INVALID_USER_STATE;
+                result = global::dralelor.ResDungeonBattleStart.ResultCode.TABLE_DATA_ERROR;
                 break;
             }
         }
@@ -578,11 +578,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         switch (val)
         {
             default:
-                if (val != global::dralelor.ResDungeonBattleStatus.ResultCode.SUCC)
+                if (val != global::dralelor.ResDungeonBattleStatus.ResultCode.OK)
                 {
-                    if (val != global::dralelor.ResDungeonBattleStatus.ResultCode.FAIL)
+                    if (val != global::dralelor.ResDungeonBattleStatus.ResultCode.UNKNOWN_ERROR)
                     {
-                        if (val != global::dralelor.ResDungeonBattleStatus.ResultCode.INVALID_USER_STATE)
+                        if (val != global::dralelor.ResDungeonBattleStatus.ResultCode.TABLE_DATA_ERROR)
                             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
                         else
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
@@ -634,15 +634,15 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                                 if ((num2 != 2))
                                     reader.ThrowEnumException(typeof(global::dralelor.ResDungeonBattleStatus.ResultCode), num2);
                                 else
-                                    val = global::dralelor.ResDungeonBattleStatus.ResultCode.INVALID_USER_STATE;
+                                    val = global::dralelor.ResDungeonBattleStatus.ResultCode.TABLE_DATA_ERROR;
                             }
                             else
-                                val = global::dralelor.ResDungeonBattleStatus.ResultCode.FAIL;
+                                val = global::dralelor.ResDungeonBattleStatus.ResultCode.UNKNOWN_ERROR;
                             break;
                         }
                         case 0:
                         {
-                            val = global::dralelor.ResDungeonBattleStatus.ResultCode.SUCC;
+                            val = global::dralelor.ResDungeonBattleStatus.ResultCode.OK;
                             break;
                         }
                     }
@@ -670,11 +670,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         switch (obj)
         {
             default:
-                if (obj != global::dralelor.ResDungeonBattleStatus.ResultCode.SUCC)
+                if (obj != global::dralelor.ResDungeonBattleStatus.ResultCode.OK)
                 {
-                    if (obj != global::dralelor.ResDungeonBattleStatus.ResultCode.FAIL)
+                    if (obj != global::dralelor.ResDungeonBattleStatus.ResultCode.UNKNOWN_ERROR)
                     {
-                        if (obj != global::dralelor.ResDungeonBattleStatus.ResultCode.INVALID_USER_STATE)
+                        if (obj != global::dralelor.ResDungeonBattleStatus.ResultCode.TABLE_DATA_ERROR)
                             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
                         else
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
@@ -701,17 +701,17 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             }
             case 0:
             {
-                result = global::dralelor.ResDungeonBattleStatus.ResultCode.SUCC;
+                result = global::dralelor.ResDungeonBattleStatus.ResultCode.OK;
                 break;
             }
             case 1:
             {
-                result = global::dralelor.ResDungeonBattleStatus.ResultCode.FAIL;
+                result = global::dralelor.ResDungeonBattleStatus.ResultCode.UNKNOWN_ERROR;
                 break;
             }
             case 2:
             {
-                result = global::dralelor.ResDungeonBattleStatus.ResultCode.INVALID_USER_STATE;
+                result = global::dralelor.ResDungeonBattleStatus.ResultCode.TABLE_DATA_ERROR;
                 break;
             }
         }

@@ -117,7 +117,7 @@ public sealed partial class DataSerializer : TypeModel
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							// Each hero is read into a fresh object (null passed), never merged
 							// into an existing one.
-							global::dralelor.HeroSimple item = DataSerializer.Read(null, source);
+							global::dralelor.HeroSimple item = DataSerializer.Read((global::dralelor.HeroSimple)null, source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
 							obj2.Add(item);
 						}

@@ -641,24 +641,24 @@ public sealed partial class DataSerializer : TypeModel
 					ProtoReader.NoteObject(resDungeonFloorResult30, b);
 					a = resDungeonFloorResult30;
 				}
-				// Wire values map 0 to ERROR, 1 to DONE_FLOOR_UP, 2 to DONE_SUB_FLOOR_UP and 3 to
-				// DONE. Any other number throws instead of becoming an undefined enum value.
+				// Wire values map 0 to OK, 1 to UNKNOWN_ERROR, 2 to TABLE_DATA_ERROR and 3 to
+				// ALREADY_RECEIVE_REWARD. Any other number throws instead of becoming an undefined enum value.
 				int num2 = b.ReadInt32();
 				if (num2 == 0)
 				{
-					resultCode = ResDungeonFloorResult.ResultCode.ERROR;
+					resultCode = ResDungeonFloorResult.ResultCode.OK;
 				}
 				else if (num2 == 1)
 				{
-					resultCode = ResDungeonFloorResult.ResultCode.DONE_FLOOR_UP;
+					resultCode = ResDungeonFloorResult.ResultCode.UNKNOWN_ERROR;
 				}
 				else if (num2 == 2)
 				{
-					resultCode = ResDungeonFloorResult.ResultCode.DONE_SUB_FLOOR_UP;
+					resultCode = ResDungeonFloorResult.ResultCode.TABLE_DATA_ERROR;
 				}
 				else if (num2 == 3)
 				{
-					resultCode = ResDungeonFloorResult.ResultCode.DONE;
+					resultCode = ResDungeonFloorResult.ResultCode.ALREADY_RECEIVE_REWARD;
 				}
 				else
 				{
@@ -680,20 +680,21 @@ public sealed partial class DataSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Writes the enum as field 1, including its own header. The mapping matches the reader: ERROR
-	/// 0, DONE_FLOOR_UP 1, DONE_SUB_FLOOR_UP 2, DONE 3. For example, DONE is written as 0x08 0x03.
+	/// Writes the enum as field 1, including its own header. The mapping matches the reader: OK
+	/// 0, UNKNOWN_ERROR 1, TABLE_DATA_ERROR 2, ALREADY_RECEIVE_REWARD 3. For example,
+	/// ALREADY_RECEIVE_REWARD is written as 0x08 0x03.
 	/// A value outside these four throws rather than writing its raw number.
 	/// </summary>
 	private static void Write(ResDungeonFloorResult.ResultCode a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a != ResDungeonFloorResult.ResultCode.ERROR)
+		if (a != ResDungeonFloorResult.ResultCode.OK)
 		{
-			if (a != ResDungeonFloorResult.ResultCode.DONE_FLOOR_UP)
+			if (a != ResDungeonFloorResult.ResultCode.UNKNOWN_ERROR)
 			{
-				if (a != ResDungeonFloorResult.ResultCode.DONE_SUB_FLOOR_UP)
+				if (a != ResDungeonFloorResult.ResultCode.TABLE_DATA_ERROR)
 				{
-					if (a != ResDungeonFloorResult.ResultCode.DONE)
+					if (a != ResDungeonFloorResult.ResultCode.ALREADY_RECEIVE_REWARD)
 					{
 						ProtoWriter.ThrowEnumException(b, a);
 					}
@@ -738,22 +739,22 @@ public sealed partial class DataSerializer : TypeModel
 					}
 					else
 					{
-						result = ResDungeonFloorResult.ResultCode.DONE;
+						result = ResDungeonFloorResult.ResultCode.ALREADY_RECEIVE_REWARD;
 					}
 				}
 				else
 				{
-					result = ResDungeonFloorResult.ResultCode.DONE_SUB_FLOOR_UP;
+					result = ResDungeonFloorResult.ResultCode.TABLE_DATA_ERROR;
 				}
 			}
 			else
 			{
-				result = ResDungeonFloorResult.ResultCode.DONE_FLOOR_UP;
+				result = ResDungeonFloorResult.ResultCode.UNKNOWN_ERROR;
 			}
 		}
 		else
 		{
-			result = ResDungeonFloorResult.ResultCode.ERROR;
+			result = ResDungeonFloorResult.ResultCode.OK;
 		}
 		return result;
 	}
@@ -772,15 +773,15 @@ public sealed partial class DataSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ResDungeonFloorUp), a.GetType());
 		}
 		ResDungeonFloorUp.ResultCode result = a.result;
-		// This ResultCode has no DONE, unlike the one in ResDungeonFloorResult, so only 0 to 2 are
-		// valid here. For example, DONE_SUB_FLOOR_UP is written as 0x08 0x02.
+		// This ResultCode has no ALREADY_RECEIVE_REWARD, unlike the one in ResDungeonFloorResult, so only 0 to 2 are
+		// valid here. For example, TABLE_DATA_ERROR is written as 0x08 0x02.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ResDungeonFloorUp.ResultCode resultCode = result;
-		if (resultCode != ResDungeonFloorUp.ResultCode.ERROR)
+		if (resultCode != ResDungeonFloorUp.ResultCode.OK)
 		{
-			if (resultCode != ResDungeonFloorUp.ResultCode.DONE_FLOOR_UP)
+			if (resultCode != ResDungeonFloorUp.ResultCode.UNKNOWN_ERROR)
 			{
-				if (resultCode != ResDungeonFloorUp.ResultCode.DONE_SUB_FLOOR_UP)
+				if (resultCode != ResDungeonFloorUp.ResultCode.TABLE_DATA_ERROR)
 				{
 					ProtoWriter.ThrowEnumException(b, result);
 				}
@@ -799,40 +800,40 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoWriter.WriteInt32(0, b);
 		}
 		eTowerType eTowerType = a.type;
-		// Tower types are written as 0 for TowerNone through 14 for TowerDisord, in the order
+		// Tower types are written as 0 for TOWER_TYPE_NONE through 14 for TOWER_TYPE_END, in the order
 		// tested below. The reader uses the same table, so a value added to eTowerType must be
 		// added in both places, or writing or reading it throws.
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		eTowerType eTowerType2 = eTowerType;
-		if (eTowerType2 != eTowerType.TowerNone)
+		if (eTowerType2 != eTowerType.TOWER_TYPE_NONE)
 		{
-			if (eTowerType2 != eTowerType.TowerRock)
+			if (eTowerType2 != eTowerType.TOWER_TYPE_PRINCESS)
 			{
-				if (eTowerType2 != eTowerType.TowerCorpse)
+				if (eTowerType2 != eTowerType.TOWER_TYPE_ELITE)
 				{
-					if (eTowerType2 != eTowerType.TowerBird)
+					if (eTowerType2 != eTowerType.TOWER_TYPE_EVENT)
 					{
-						if (eTowerType2 != eTowerType.TowerForest)
+						if (eTowerType2 != eTowerType.TOWER_TYPE_PVP)
 						{
-							if (eTowerType2 != eTowerType.TowerAncient)
+							if (eTowerType2 != eTowerType.TOWER_TYPE_BOSS)
 							{
-								if (eTowerType2 != eTowerType.TowerOcean)
+								if (eTowerType2 != eTowerType.TOWER_TYPE_WEEK)
 								{
-									if (eTowerType2 != eTowerType.TowerSnow)
+									if (eTowerType2 != eTowerType.TOWER_TYPE_ELEMENT)
 									{
-										if (eTowerType2 != eTowerType.TowerWindmill)
+										if (eTowerType2 != eTowerType.TOWER_TYPE_ABYSS_DUNGEON)
 										{
-											if (eTowerType2 != eTowerType.TowerMoss)
+											if (eTowerType2 != eTowerType.TOWER_TYPE_GIANT_BOSS)
 											{
-												if (eTowerType2 != eTowerType.TowerDesert)
+												if (eTowerType2 != eTowerType.TOWER_TYPE_DEVIL_CASTLE)
 												{
-													if (eTowerType2 != eTowerType.TowerTemple)
+													if (eTowerType2 != eTowerType.TOWER_TYPE_EVENT_DUNGEON)
 													{
-														if (eTowerType2 != eTowerType.TowerCave)
+														if (eTowerType2 != eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS)
 														{
-															if (eTowerType2 != eTowerType.TowerRainbowRoad)
+															if (eTowerType2 != eTowerType.TOWER_TYPE_GUILD_EVENT_PVP)
 															{
-																if (eTowerType2 != eTowerType.TowerDisord)
+																if (eTowerType2 != eTowerType.TOWER_TYPE_END)
 																{
 																	ProtoWriter.ThrowEnumException(b, eTowerType);
 																}
@@ -1005,68 +1006,68 @@ public sealed partial class DataSerializer : TypeModel
 						ProtoReader.NoteObject(resDungeonFloorUp5, b);
 						a = resDungeonFloorUp5;
 					}
-					// The reverse of the table in Write: 0 to 14 map to TowerNone through
-					// TowerDisord. Any other number throws and leaves a.type unchanged.
+					// The reverse of the table in Write: 0 to 14 map to TOWER_TYPE_NONE through
+					// TOWER_TYPE_END. Any other number throws and leaves a.type unchanged.
 					int num2 = b.ReadInt32();
 					if (num2 == 0)
 					{
-						eTowerType = eTowerType.TowerNone;
+						eTowerType = eTowerType.TOWER_TYPE_NONE;
 					}
 					else if (num2 == 1)
 					{
-						eTowerType = eTowerType.TowerRock;
+						eTowerType = eTowerType.TOWER_TYPE_PRINCESS;
 					}
 					else if (num2 == 2)
 					{
-						eTowerType = eTowerType.TowerCorpse;
+						eTowerType = eTowerType.TOWER_TYPE_ELITE;
 					}
 					else if (num2 == 3)
 					{
-						eTowerType = eTowerType.TowerBird;
+						eTowerType = eTowerType.TOWER_TYPE_EVENT;
 					}
 					else if (num2 == 4)
 					{
-						eTowerType = eTowerType.TowerForest;
+						eTowerType = eTowerType.TOWER_TYPE_PVP;
 					}
 					else if (num2 == 5)
 					{
-						eTowerType = eTowerType.TowerAncient;
+						eTowerType = eTowerType.TOWER_TYPE_BOSS;
 					}
 					else if (num2 == 6)
 					{
-						eTowerType = eTowerType.TowerOcean;
+						eTowerType = eTowerType.TOWER_TYPE_WEEK;
 					}
 					else if (num2 == 7)
 					{
-						eTowerType = eTowerType.TowerSnow;
+						eTowerType = eTowerType.TOWER_TYPE_ELEMENT;
 					}
 					else if (num2 == 8)
 					{
-						eTowerType = eTowerType.TowerWindmill;
+						eTowerType = eTowerType.TOWER_TYPE_ABYSS_DUNGEON;
 					}
 					else if (num2 == 9)
 					{
-						eTowerType = eTowerType.TowerMoss;
+						eTowerType = eTowerType.TOWER_TYPE_GIANT_BOSS;
 					}
 					else if (num2 == 10)
 					{
-						eTowerType = eTowerType.TowerDesert;
+						eTowerType = eTowerType.TOWER_TYPE_DEVIL_CASTLE;
 					}
 					else if (num2 == 11)
 					{
-						eTowerType = eTowerType.TowerTemple;
+						eTowerType = eTowerType.TOWER_TYPE_EVENT_DUNGEON;
 					}
 					else if (num2 == 12)
 					{
-						eTowerType = eTowerType.TowerCave;
+						eTowerType = eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS;
 					}
 					else if (num2 == 13)
 					{
-						eTowerType = eTowerType.TowerRainbowRoad;
+						eTowerType = eTowerType.TOWER_TYPE_GUILD_EVENT_PVP;
 					}
 					else if (num2 == 14)
 					{
-						eTowerType = eTowerType.TowerDisord;
+						eTowerType = eTowerType.TOWER_TYPE_END;
 					}
 					else
 					{
@@ -1084,20 +1085,20 @@ public sealed partial class DataSerializer : TypeModel
 					ProtoReader.NoteObject(resDungeonFloorUp6, b);
 					a = resDungeonFloorUp6;
 				}
-				// Only 0 to 2 are accepted here. A 3, which means DONE in ResDungeonFloorResult,
+				// Only 0 to 2 are accepted here. A 3, which means ALREADY_RECEIVE_REWARD in ResDungeonFloorResult,
 				// throws for this message.
 				int num3 = b.ReadInt32();
 				if (num3 == 0)
 				{
-					resultCode = ResDungeonFloorUp.ResultCode.ERROR;
+					resultCode = ResDungeonFloorUp.ResultCode.OK;
 				}
 				else if (num3 == 1)
 				{
-					resultCode = ResDungeonFloorUp.ResultCode.DONE_FLOOR_UP;
+					resultCode = ResDungeonFloorUp.ResultCode.UNKNOWN_ERROR;
 				}
 				else if (num3 == 2)
 				{
-					resultCode = ResDungeonFloorUp.ResultCode.DONE_SUB_FLOOR_UP;
+					resultCode = ResDungeonFloorUp.ResultCode.TABLE_DATA_ERROR;
 				}
 				else
 				{
@@ -1123,11 +1124,11 @@ public sealed partial class DataSerializer : TypeModel
 	private static void Write(ResDungeonFloorUp.ResultCode a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a != ResDungeonFloorUp.ResultCode.ERROR)
+		if (a != ResDungeonFloorUp.ResultCode.OK)
 		{
-			if (a != ResDungeonFloorUp.ResultCode.DONE_FLOOR_UP)
+			if (a != ResDungeonFloorUp.ResultCode.UNKNOWN_ERROR)
 			{
-				if (a != ResDungeonFloorUp.ResultCode.DONE_SUB_FLOOR_UP)
+				if (a != ResDungeonFloorUp.ResultCode.TABLE_DATA_ERROR)
 				{
 					ProtoWriter.ThrowEnumException(b, a);
 				}
@@ -1165,17 +1166,17 @@ public sealed partial class DataSerializer : TypeModel
 				}
 				else
 				{
-					result = ResDungeonFloorUp.ResultCode.DONE_SUB_FLOOR_UP;
+					result = ResDungeonFloorUp.ResultCode.TABLE_DATA_ERROR;
 				}
 			}
 			else
 			{
-				result = ResDungeonFloorUp.ResultCode.DONE_FLOOR_UP;
+				result = ResDungeonFloorUp.ResultCode.UNKNOWN_ERROR;
 			}
 		}
 		else
 		{
-			result = ResDungeonFloorUp.ResultCode.ERROR;
+			result = ResDungeonFloorUp.ResultCode.OK;
 		}
 		return result;
 	}

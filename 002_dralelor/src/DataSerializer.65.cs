@@ -909,15 +909,15 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 		global::dralelor.ResEventDungeonBattleStatus.ResultCode result = P_0.result;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 		global::dralelor.ResEventDungeonBattleStatus.ResultCode resultCode = result;
-		if (resultCode != global::dralelor.ResEventDungeonBattleStatus.ResultCode.SUCCESS)
+		if (resultCode != global::dralelor.ResEventDungeonBattleStatus.ResultCode.OK)
 		{
-			if (resultCode != global::dralelor.ResEventDungeonBattleStatus.ResultCode.ALREADY_TERMINATED)
+			if (resultCode != global::dralelor.ResEventDungeonBattleStatus.ResultCode.UNKNOWN_ERROR)
 			{
-				if (resultCode != global::dralelor.ResEventDungeonBattleStatus.ResultCode.PLEASE_GIVEUP)
+				if (resultCode != global::dralelor.ResEventDungeonBattleStatus.ResultCode.TABLE_DATA_ERROR)
 				{
-					if (resultCode != global::dralelor.ResEventDungeonBattleStatus.ResultCode.NEW_VERSION_NOTICE)
+					if (resultCode != global::dralelor.ResEventDungeonBattleStatus.ResultCode.NOT_FOUND_EVENT_INFO)
 					{
-						if (resultCode != global::dralelor.ResEventDungeonBattleStatus.ResultCode.DOSE_NOT_MATCH)
+						if (resultCode != global::dralelor.ResEventDungeonBattleStatus.ResultCode.NOT_FOUND_EVENT_USER)
 						{
 							// An undefined code throws before any extension data is appended. By
 							// then the field 1 header has already reached the writer.

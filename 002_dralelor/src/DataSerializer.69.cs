@@ -15,22 +15,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         int raw = reader.ReadInt32();
         switch(raw){
             case 0:
-                result = GiantBossInResponse.ResultCode.RESULT_OK;
+                result = GiantBossInResponse.ResultCode.OK;
             break;
             case 1:
-                result = GiantBossInResponse.ResultCode.ERROR_NO_EVENT;
+                result = GiantBossInResponse.ResultCode.UNKNOWN_ERROR;
             break;
             case 2:
-                result = GiantBossInResponse.ResultCode.ERROR_EVENT_TIMEOUT;
+                result = GiantBossInResponse.ResultCode.TABLE_DATA_ERROR;
             break;
             case 3:
-                result = GiantBossInResponse.ResultCode.ERROR_NO_GIANT_BOSS_BATTLE;
+                result = GiantBossInResponse.ResultCode.EXPIRE_TIME;
             break;
             case 4:
-                result = GiantBossInResponse.ResultCode.ERROR_GIANT_BOSS_ALREADEY_OUT;
+                result = GiantBossInResponse.ResultCode.NOT_FOUND_GIANT_BOSS;
             break;
             case 5:
-                result = GiantBossInResponse.ResultCode.ERROR_BACK_TO_TITLE;
+                result = GiantBossInResponse.ResultCode.NOT_ENOUGH_BP;
             break;
             default:
                 reader.ThrowEnumException(typeof(GiantBossInResponse.ResultCode),raw);
@@ -44,17 +44,17 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         if(obj.GetType()!=typeof(GiantBossInfoResponse)){
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GiantBossInfoResponse),obj.GetType());
         }
-        // The result is always written, even for RESULT_OK. Field 1 as a varint gives tag byte
-        // 0x08, so ERROR_EVENT_TIMEOUT goes out as 08 02.
+        // The result is always written, even for OK. Field 1 as a varint gives tag byte
+        // 0x08, so TABLE_DATA_ERROR goes out as 08 02.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
         switch(obj.result){
-            case GiantBossInfoResponse.ResultCode.RESULT_OK:
+            case GiantBossInfoResponse.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0,writer);
             break;
-            case GiantBossInfoResponse.ResultCode.ERROR_NO_EVENT:
+            case GiantBossInfoResponse.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1,writer);
             break;
-            case GiantBossInfoResponse.ResultCode.ERROR_EVENT_TIMEOUT:
+            case GiantBossInfoResponse.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2,writer);
             break;
             default:
@@ -99,13 +99,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     int raw=reader.ReadInt32();
                     switch(raw){
                         case 0:
-                            obj.result = GiantBossInfoResponse.ResultCode.RESULT_OK;
+                            obj.result = GiantBossInfoResponse.ResultCode.OK;
                         break;
                         case 1:
-                            obj.result = GiantBossInfoResponse.ResultCode.ERROR_NO_EVENT;
+                            obj.result = GiantBossInfoResponse.ResultCode.UNKNOWN_ERROR;
                         break;
                         case 2:
-                            obj.result = GiantBossInfoResponse.ResultCode.ERROR_EVENT_TIMEOUT;
+                            obj.result = GiantBossInfoResponse.ResultCode.TABLE_DATA_ERROR;
                         break;
                         default:
                             reader.ThrowEnumException(typeof(GiantBossInfoResponse.ResultCode),raw);
@@ -162,13 +162,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(GiantBossInfoResponse.ResultCode value, ProtoBuf.ProtoWriter writer){
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
         switch(value){
-            case GiantBossInfoResponse.ResultCode.RESULT_OK:
+            case GiantBossInfoResponse.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0,writer);
             break;
-            case GiantBossInfoResponse.ResultCode.ERROR_NO_EVENT:
+            case GiantBossInfoResponse.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1,writer);
             break;
-            case GiantBossInfoResponse.ResultCode.ERROR_EVENT_TIMEOUT:
+            case GiantBossInfoResponse.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2,writer);
             break;
             default:
@@ -184,13 +184,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         int raw = reader.ReadInt32();
         switch(raw){
             case 0:
-                result = GiantBossInfoResponse.ResultCode.RESULT_OK;
+                result = GiantBossInfoResponse.ResultCode.OK;
             break;
             case 1:
-                result = GiantBossInfoResponse.ResultCode.ERROR_NO_EVENT;
+                result = GiantBossInfoResponse.ResultCode.UNKNOWN_ERROR;
             break;
             case 2:
-                result = GiantBossInfoResponse.ResultCode.ERROR_EVENT_TIMEOUT;
+                result = GiantBossInfoResponse.ResultCode.TABLE_DATA_ERROR;
             break;
             default:
                 reader.ThrowEnumException(typeof(GiantBossInfoResponse.ResultCode),raw);
@@ -482,22 +482,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // before any other field is sent.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
         switch(obj.result){
-            case DungeonInResponse.ResultCode.RESULT_OK:
+            case DungeonInResponse.ResultCode.SUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32(0,writer);
             break;
-            case DungeonInResponse.ResultCode.ERROR_NO_EVENT:
+            case DungeonInResponse.ResultCode.NOT_FOUND_EVENT_DUNGEON:
                 ProtoBuf.ProtoWriter.WriteInt32(1,writer);
             break;
-            case DungeonInResponse.ResultCode.ERROR_EVENT_TIMEOUT:
+            case DungeonInResponse.ResultCode.NOT_PUBLIC_PERIOD:
                 ProtoBuf.ProtoWriter.WriteInt32(2,writer);
             break;
-            case DungeonInResponse.ResultCode.ERROR_DP_DEFICIENCY:
+            case DungeonInResponse.ResultCode.NOT_ENOUGH_PAYMENT:
                 ProtoBuf.ProtoWriter.WriteInt32(3,writer);
             break;
-            case DungeonInResponse.ResultCode.ERROR_NOT_UNLOCKED_AREA:
+            case DungeonInResponse.ResultCode.UNABLE_ENTER:
                 ProtoBuf.ProtoWriter.WriteInt32(4,writer);
             break;
-            case DungeonInResponse.ResultCode.ERROR_GIANT_BOSS:
+            case DungeonInResponse.ResultCode.IOS_DEVICE:
                 ProtoBuf.ProtoWriter.WriteInt32(5,writer);
             break;
             default:

@@ -55,7 +55,6 @@ public sealed partial class DataSerializer : TypeModel
     //[ProtoContract] enum eGuildSkillSlot
     private static void Write(eGuildSkillSlot value, ProtoWriter dest)
     {
-        // The slots named 1 to 5 are sent as 0 to 4, one lower than the digit in the name.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         if(value == eGuildSkillSlot.GUILD_SKILL_SLOT_NONE) ProtoWriter.WriteInt32(0, dest);
         else if(value == eGuildSkillSlot.GUILD_SKILL_SLOT_1) ProtoWriter.WriteInt32(1, dest);
@@ -70,11 +69,9 @@ public sealed partial class DataSerializer : TypeModel
     {
         eGuildSkillSlot retVal = default(eGuildSkillSlot);
         int num = source.ReadInt32();
-        // Wire 0 reads back as GUILD_SKILL_SLOT_1. The offset of one between wire number and name
-        // must stay the same in both directions.
-        if(num == 0) retVal = eGuildSkillSlot.GUILD_SKILL_SLOT_1;
-        else if(num == 1) retVal = eGuildSkillSlot.GUILD_SKILL_SLOT_2;
-        else if(num == 2) retVal = eGuildSkillSlot.GUILD_SKILL_SLOT_3;
+        if(num == 0) retVal = eGuildSkillSlot.GUILD_SKILL_SLOT_NONE;
+        else if(num == 1) retVal = eGuildSkillSlot.GUILD_SKILL_SLOT_1;
+        else if(num == 2) retVal = eGuildSkillSlot.GUILD_SKILL_SLOT_2;
         else if(num == 3) retVal = eGuildSkillSlot.GUILD_SKILL_SLOT_3;
         else if(num == 4) retVal = eGuildSkillSlot.GUILD_SKILL_SLOT_END;
         else source.ThrowEnumException(typeof(eGuildSkillSlot), num);

@@ -623,11 +623,11 @@ public sealed partial class DataSerializer : TypeModel
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (val)
     {
-      case global::dralelor.ResEventDungeonMissionReward.ResultCode.SUCCESS:
-      case global::dralelor.ResEventDungeonMissionReward.ResultCode.NOT_FOUND_EVENT_DUNGEON:
-      case global::dralelor.ResEventDungeonMissionReward.ResultCode.NOT_PUBLIC_PERIOD:
-      case global::dralelor.ResEventDungeonMissionReward.ResultCode.CANT_REWARD:
-      case global::dralelor.ResEventDungeonMissionReward.ResultCode.IOS_DEVICE:
+      case global::dralelor.ResEventDungeonMissionReward.ResultCode.OK:
+      case global::dralelor.ResEventDungeonMissionReward.ResultCode.UNKNOWN_ERROR:
+      case global::dralelor.ResEventDungeonMissionReward.ResultCode.TABLE_DATA_ERROR:
+      case global::dralelor.ResEventDungeonMissionReward.ResultCode.NOT_COMPLETE_MISSION:
+      case global::dralelor.ResEventDungeonMissionReward.ResultCode.ALREADY_RECEIVE_REWARD:
         {
           ProtoWriter.WriteInt32((int)val, writer);
           break;

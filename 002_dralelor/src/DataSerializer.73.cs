@@ -571,19 +571,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // This reply uses its own result enum, and its members differ from the roulette and
         // step-up codes even though both map to 0..3.
         switch (resultCode) {
-        case dralelor.ResEventSummonInfo.ResultCode.SUCCEEDED:
+        case dralelor.ResEventSummonInfo.ResultCode.SUCCESS:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             
             break;
-        case dralelor.ResEventSummonInfo.ResultCode.ERR_INTERNAL_SERVER:
+        case dralelor.ResEventSummonInfo.ResultCode.NO_EVENT:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             
             break;
-        case dralelor.ResEventSummonInfo.ResultCode.ERR_PARAM:
+        case dralelor.ResEventSummonInfo.ResultCode.EVENT_OVER:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             
             break;
-        case dralelor.ResEventSummonInfo.ResultCode.ERR_ETC:
+        case dralelor.ResEventSummonInfo.ResultCode.WAIT_INITIALIZE:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             
             break;

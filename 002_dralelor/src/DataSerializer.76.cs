@@ -29,8 +29,8 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
                     }
                     num = source.ReadInt32();
                     switch (num) {
-                        case (int) dralelor.ResFloorMissionReward.ResultCode.RESULT_OK:
-                            agg0__ = dralelor.ResFloorMissionReward.ResultCode.RESULT_OK;
+                        case (int) dralelor.ResFloorMissionReward.ResultCode.OK:
+                            agg0__ = dralelor.ResFloorMissionReward.ResultCode.OK;
                             break;
                         case (int) dralelor.ResFloorMissionReward.ResultCode.UNKNOWN_ERROR:
                             agg0__ = dralelor.ResFloorMissionReward.ResultCode.UNKNOWN_ERROR;
@@ -329,10 +329,10 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
     private static void Write(dralelor.ResFloorMissionReward.ResultCode obj, ProtoBuf.ProtoWriter source) {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
         switch (obj) {
-            case dralelor.ResFloorMissionReward.ResultCode.RESULT_OK:
+            case dralelor.ResFloorMissionReward.ResultCode.OK:
                 // Write emits the literals 0-3, but Read matches against the enum members' own
-                // integer values. The two sides round-trip only while RESULT_OK through
-                // RESULT_ERR_MISSION_NOT_CLEAR keep the values 0, 1, 2 and 3. Renumbering the enum
+                // integer values. The two sides round-trip only while OK through
+                // NOT_COMPLETE_MISSION keep the values 0, 1, 2 and 3. Renumbering the enum
                 // breaks that silently.
                 ProtoWriter.WriteInt32(0, source);
                 break;
@@ -357,8 +357,8 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
     private static dralelor.ResFloorMissionReward.ResultCode Read(dralelor.ResFloorMissionReward.ResultCode obj, ProtoBuf.ProtoReader source) {
         int num = source.ReadInt32();
         switch (num) {
-            case (int) dralelor.ResFloorMissionReward.ResultCode.RESULT_OK:
-                return dralelor.ResFloorMissionReward.ResultCode.RESULT_OK;
+            case (int) dralelor.ResFloorMissionReward.ResultCode.OK:
+                return dralelor.ResFloorMissionReward.ResultCode.OK;
             case (int) dralelor.ResFloorMissionReward.ResultCode.UNKNOWN_ERROR:
                 return dralelor.ResFloorMissionReward.ResultCode.UNKNOWN_ERROR;
             case (int) dralelor.ResFloorMissionReward.ResultCode.TABLE_DATA_ERROR:
@@ -709,18 +709,18 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
         var agg0__ = obj.result;
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
         switch (agg0__) {
-            case dralelor.ResFriendInfo.ResultCode.RESULT_OK:
+            case dralelor.ResFriendInfo.ResultCode.SUCCESS:
                 ProtoWriter.WriteInt32(0, source);
                 break;
-            case dralelor.ResFriendInfo.ResultCode.RESULT_ERR_NO_BASE:
+            case dralelor.ResFriendInfo.ResultCode.FAIL:
                 ProtoWriter.WriteInt32(1, source);
                 break;
-            case dralelor.ResFriendInfo.ResultCode.RESULT_ERR_TRANSACTION_FAILED:
+            case dralelor.ResFriendInfo.ResultCode.ERROR:
                 ProtoWriter.WriteInt32(2, source);
                 break;
-            // RESULT_ERR_KAKO_USER_NO_NOT_REGISTERED goes out as 3. Any reader must map 3 back to
+            // NODATA goes out as 3. Any reader must map 3 back to
             // this member for the code to survive the round trip.
-            case dralelor.ResFriendInfo.ResultCode.RESULT_ERR_KAKO_USER_NO_NOT_REGISTERED:
+            case dralelor.ResFriendInfo.ResultCode.NODATA:
                 ProtoWriter.WriteInt32(3, source);
                 break;
             default:

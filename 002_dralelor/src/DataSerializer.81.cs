@@ -162,7 +162,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 
     /// <summary>
     /// Writes only the code, as field 1 with varint encoding. The header byte is (1 &lt;&lt; 3) | 0
-    /// = 0x08, so E_RESULT_CODE_NOT_ENOUGH_CASH goes out as 0x08 0x04.
+    /// = 0x08, so FAIL_NOT_ENOUGH_GOLD goes out as 0x08 0x04.
     /// </summary>
     private static void Write(
         dralelor.ResGuildCreate.ResultCode data,

@@ -8,42 +8,42 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, a1);
         switch ((int)a0)
         {
-            case 0/*ResGuildEventPvPMatching.ResultCode.SUCCESS*/:
+            case 0/*ResGuildEventPvPMatching.ResultCode.OK*/:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, a1);
                 break;
             }
-            case 1/*ResGuildEventPvPMatching.ResultCode.GMP_UNDER*/:
+            case 1/*ResGuildEventPvPMatching.ResultCode.UNKNOWN_ERROR*/:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, a1);
                 break;
             }
-            case 2/*ResGuildEventPvPMatching.ResultCode.ERROR_PARAM*/:
+            case 2/*ResGuildEventPvPMatching.ResultCode.TABLE_DATA_ERROR*/:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, a1);
                 break;
             }
-            case 3/*ResGuildEventPvPMatching.ResultCode.CHALLENGE_TIMEUP*/:
+            case 3/*ResGuildEventPvPMatching.ResultCode.EXPIRE_SEASON*/:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, a1);
                 break;
             }
-            case 4/*ResGuildEventPvPMatching.ResultCode.OTHER_NG*/:
+            case 4/*ResGuildEventPvPMatching.ResultCode.EARLY_MATCHING_TIME*/:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, a1);
                 break;
             }
-            case 5/*ResGuildEventPvPMatching.ResultCode.CHALLENGE_COST*/:
+            case 5/*ResGuildEventPvPMatching.ResultCode.NOT_FOUND_GULD_EVENT_SN*/:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)5, a1);
                 break;
             }
-            case 6/*ResGuildEventPvPMatching.ResultCode.GIVEUP */:
+            case 6/*ResGuildEventPvPMatching.ResultCode.NOT_ENOUGH_BP*/:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)6, a1);
                 break;
             }
-            case 7/*ResGuildEventPvPMatching.ResultCode.OTHER_SUCCESS*/:
+            case 7/*ResGuildEventPvPMatching.ResultCode.INVALID_GUILD_EVENT_SN*/:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)7, a1);
                 break;
@@ -68,44 +68,44 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         int num = a1.ReadInt32();
         switch (num)
         {
-            case 0/*ResGuildEventPvPMatching.ResultCode.SUCCESS*/:
+            case 0/*ResGuildEventPvPMatching.ResultCode.OK*/:
             {
-                v = dralelor.ResGuildEventPvPMatching.ResultCode.SUCCESS;
+                v = dralelor.ResGuildEventPvPMatching.ResultCode.OK;
                 break;
             }
-            case 1/*ResGuildEventPvPMatching.ResultCode.GMP_UNDER*/:
+            case 1/*ResGuildEventPvPMatching.ResultCode.UNKNOWN_ERROR*/:
             {
-                v = dralelor.ResGuildEventPvPMatching.ResultCode.GMP_UNDER;
+                v = dralelor.ResGuildEventPvPMatching.ResultCode.UNKNOWN_ERROR;
                 break;
             }
-            case 2/*ResGuildEventPvPMatching.ResultCode.ERROR_PARAM*/:
+            case 2/*ResGuildEventPvPMatching.ResultCode.TABLE_DATA_ERROR*/:
             {
-                v = dralelor.ResGuildEventPvPMatching.ResultCode.ERROR_PARAM;
+                v = dralelor.ResGuildEventPvPMatching.ResultCode.TABLE_DATA_ERROR;
                 break;
             }
-            case 3/*ResGuildEventPvPMatching.ResultCode.CHALLENGE_TIMEUP*/:
+            case 3/*ResGuildEventPvPMatching.ResultCode.EXPIRE_SEASON*/:
             {
-                v = dralelor.ResGuildEventPvPMatching.ResultCode.CHALLENGE_TIMEUP;
+                v = dralelor.ResGuildEventPvPMatching.ResultCode.EXPIRE_SEASON;
                 break;
             }
-            case 4/*ResGuildEventPvPMatching.ResultCode.OTHER_NG*/:
+            case 4/*ResGuildEventPvPMatching.ResultCode.EARLY_MATCHING_TIME*/:
             {
-                v = dralelor.ResGuildEventPvPMatching.ResultCode.OTHER_NG;
+                v = dralelor.ResGuildEventPvPMatching.ResultCode.EARLY_MATCHING_TIME;
                 break;
             }
-            case 5/*ResGuildEventPvPMatching.ResultCode.CHALLENGE_COST*/:
+            case 5/*ResGuildEventPvPMatching.ResultCode.NOT_FOUND_GULD_EVENT_SN*/:
             {
-                v = dralelor.ResGuildEventPvPMatching.ResultCode.CHALLENGE_COST;
+                v = dralelor.ResGuildEventPvPMatching.ResultCode.NOT_FOUND_GULD_EVENT_SN;
                 break;
             }
-            case 6/*ResGuildEventPvPMatching.ResultCode.GIVEUP */:
+            case 6/*ResGuildEventPvPMatching.ResultCode.NOT_ENOUGH_BP*/:
             {
-                v = dralelor.ResGuildEventPvPMatching.ResultCode.GIVEUP;
+                v = dralelor.ResGuildEventPvPMatching.ResultCode.NOT_ENOUGH_BP;
                 break;
             }
-            case 7/*ResGuildEventPvPMatching.ResultCode.OTHER_SUCCESS*/:
+            case 7/*ResGuildEventPvPMatching.ResultCode.INVALID_GUILD_EVENT_SN*/:
             {
-                v = dralelor.ResGuildEventPvPMatching.ResultCode.OTHER_SUCCESS;
+                v = dralelor.ResGuildEventPvPMatching.ResultCode.INVALID_GUILD_EVENT_SN;
                 break;
             }
             default:
@@ -175,21 +175,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(val2, a1);
         dralelor.eGuildEventPvPResult v2 = a0.pvp_result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, a1);
-        // Only WIN, LOSE and TIE (0 to 2) are accepted. Any other value stored in pvp_result
+        // Only TIE, WIN and LOSE (0 to 2) are accepted. Any other value stored in pvp_result
         // throws and aborts the whole message.
         switch ((int)v2)
         {
-            case 0/*eGuildEventPvPResult.WIN*/:
+            case 0/*eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_TIE*/:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, a1);
                 break;
             }
-            case 1/*eGuildEventPvPResult.LOSE*/:
+            case 1/*eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_WIN*/:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, a1);
                 break;
             }
-            case 2/*eGuildEventPvPResult.TIE*/:
+            case 2/*eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_LOSE*/:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, a1);
                 break;
@@ -333,19 +333,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     num2 = a1.ReadInt32();
                     switch (num2)
                     {
-                        case 0/*eGuildEventPvPResult.WIN*/:
+                        case 0/*eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_TIE*/:
                         {
-                            v2 = dralelor.eGuildEventPvPResult.WIN;
+                            v2 = dralelor.eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_TIE;
                             break;
                         }
-                        case 1/*eGuildEventPvPResult.LOSE*/:
+                        case 1/*eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_WIN*/:
                         {
-                            v2 = dralelor.eGuildEventPvPResult.LOSE;
+                            v2 = dralelor.eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_WIN;
                             break;
                         }
-                        case 2/*eGuildEventPvPResult.TIE*/:
+                        case 2/*eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_LOSE*/:
                         {
-                            v2 = dralelor.eGuildEventPvPResult.TIE;
+                            v2 = dralelor.eGuildEventPvPResult.GUILD_EVENT_PVP_RESULT_LOSE;
                             break;
                         }
                         default:

@@ -36,7 +36,7 @@ private static dralelor.ResGuildEventRewardInfo.ResultCode Read(dralelor.ResGuil
 // number throws below, so that default is never returned for it.
 dralelor.ResGuildEventRewardInfo.ResultCode result = default(dralelor.ResGuildEventRewardInfo.ResultCode); int raw=reader.ReadInt32();
 // Read compares against the enum's own numeric values, but Write emits literal numbers. The two
-// only agree while ERROR, SUCCESS and ALL_BAG_IS_FULL keep the values 0, 1 and 2.
+// only agree while OK, UNKNOWN_ERROR and TABLE_DATA_ERROR keep the values 0, 1 and 2.
 if (raw == (int)dralelor.ResGuildEventRewardInfo.ResultCode.OK)
 {
 result = dralelor.ResGuildEventRewardInfo.ResultCode.OK;

@@ -351,8 +351,8 @@ public sealed partial class DataSerializer : TypeModel {
     return newresult;
   }
   /// <summary>
-  /// The group response has its own ResultCode table. HERO_UP_LV_FAILED is 3 here but 8 in
-  /// ResHeroLevelUp, so codes from the two messages are not interchangeable.
+  /// The group response has its own ResultCode table. 3 is PARTY_NOT_FOUND here but
+  /// INVALID_HERO_SN in ResHeroLevelUp, so codes from the two messages are not interchangeable.
   /// </summary>
   static void Write(dralelor.ResHeroLevelUpGroup instance, ProtoWriter writer) {
     if ((object) instance.GetType() != (object) typeof (dralelor.ResHeroLevelUpGroup)) ThrowUnexpectedSubtype(typeof (dralelor.ResHeroLevelUpGroup), instance.GetType());
@@ -498,7 +498,7 @@ public sealed partial class DataSerializer : TypeModel {
     if ((object) instance.GetType() != (object) typeof (dralelor.ResHeroList)) ThrowUnexpectedSubtype(typeof (dralelor.ResHeroList), instance.GetType());
     dralelor.ResHeroList.ResultCode local_result = instance.result;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    // ResHeroList uses a third table. ERROR_FLAG_TAG_INFO is 2 here but 9 in ResHeroLevelUp.
+    // ResHeroList uses a third table. 2 is ERROR_FLAG_TAG_INFO here but TABLE_DATA_ERROR in ResHeroLevelUp.
     switch (local_result) {
     case global::dralelor.ResHeroList.ResultCode.OK:
       ProtoWriter.WriteInt32((int) 0, writer);

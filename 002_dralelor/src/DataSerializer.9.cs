@@ -30,22 +30,22 @@ public sealed partial class DataSerializer : TypeModel
 			case M.eEquipSlot.EQUIP_SLOT_NONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
 				break;
-			case M.eEquipSlot.EQUIP_SLOT_WEAPON:
+			case M.eEquipSlot.EQUIP_SLOT_RELIC:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 				break;
-			case M.eEquipSlot.EQUIP_SLOT_SHIP:
+			case M.eEquipSlot.EQUIP_SLOT_EAR_RING1:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 				break;
-			case M.eEquipSlot.EQUIP_SLOT_PALING:
+			case M.eEquipSlot.EQUIP_SLOT_EAR_RING2:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 				break;
-			case M.eEquipSlot.EQUIP_SLOT_SENSOR:
+			case M.eEquipSlot.EQUIP_SLOT_RING1:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
 				break;
-			case M.eEquipSlot.EQUIP_SLOT_GENERATOR:
+			case M.eEquipSlot.EQUIP_SLOT_RING2:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
 				break;
-			case M.eEquipSlot.EQUIP_SLOT_SHOES:
+			case M.eEquipSlot.EQUIP_SLOT_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
 				break;
 			default:
@@ -117,23 +117,23 @@ public sealed partial class DataSerializer : TypeModel
 							case (global::System.Int32)M.eEquipSlot.EQUIP_SLOT_NONE:
 								tmp = M.eEquipSlot.EQUIP_SLOT_NONE;
 								break;
-							case (global::System.Int32)M.eEquipSlot.EQUIP_SLOT_WEAPON:
-								tmp = M.eEquipSlot.EQUIP_SLOT_WEAPON;
+							case (global::System.Int32)M.eEquipSlot.EQUIP_SLOT_RELIC:
+								tmp = M.eEquipSlot.EQUIP_SLOT_RELIC;
 								break;
-							case (global::System.Int32)M.eEquipSlot.EQUIP_SLOT_SHIP:
-								tmp = M.eEquipSlot.EQUIP_SLOT_SHIP;
+							case (global::System.Int32)M.eEquipSlot.EQUIP_SLOT_EAR_RING1:
+								tmp = M.eEquipSlot.EQUIP_SLOT_EAR_RING1;
 								break;
-							case (global::System.Int32)M.eEquipSlot.EQUIP_SLOT_PALING:
-								tmp = M.eEquipSlot.EQUIP_SLOT_PALING;
+							case (global::System.Int32)M.eEquipSlot.EQUIP_SLOT_EAR_RING2:
+								tmp = M.eEquipSlot.EQUIP_SLOT_EAR_RING2;
 								break;
-							case (global::System.Int32)M.eEquipSlot.EQUIP_SLOT_SENSOR:
-								tmp = M.eEquipSlot.EQUIP_SLOT_SENSOR;
+							case (global::System.Int32)M.eEquipSlot.EQUIP_SLOT_RING1:
+								tmp = M.eEquipSlot.EQUIP_SLOT_RING1;
 								break;
-							case (global::System.Int32)M.eEquipSlot.EQUIP_SLOT_GENERATOR:
-								tmp = M.eEquipSlot.EQUIP_SLOT_GENERATOR;
+							case (global::System.Int32)M.eEquipSlot.EQUIP_SLOT_RING2:
+								tmp = M.eEquipSlot.EQUIP_SLOT_RING2;
 								break;
-							case (global::System.Int32)M.eEquipSlot.EQUIP_SLOT_SHOES:
-								tmp = M.eEquipSlot.EQUIP_SLOT_SHOES;
+							case (global::System.Int32)M.eEquipSlot.EQUIP_SLOT_END:
+								tmp = M.eEquipSlot.EQUIP_SLOT_END;
 								break;
 							default:
 								// An unknown raw slot throws before the assignment below runs, so
@@ -230,49 +230,49 @@ public sealed partial class DataSerializer : TypeModel
 			case M.eRewardType.REWARD_TYPE_NONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
 				break;
-			case M.eRewardType.REWARD_TYPE_GAME_MONEY:
+			case M.eRewardType.REWARD_TYPE_GOLD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 				break;
-			case M.eRewardType.REWARD_TYPE_CRYSTAL:
+			case M.eRewardType.REWARD_TYPE_MATERIAL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 				break;
-			case M.eRewardType.REWARD_TYPE_POINT:
+			case M.eRewardType.REWARD_TYPE_ELEMENT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 				break;
-			case M.eRewardType.REWARD_TYPE_FACEBOOK_CREDIT:
+			case M.eRewardType.REWARD_TYPE_TOKEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
 				break;
-			case M.eRewardType.REWARD_TYPE_INVEN_ITEM:
+			case M.eRewardType.REWARD_TYPE_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
 				break;
-			case M.eRewardType.REWARD_TYPE_ENERGY:
+			case M.eRewardType.REWARD_TYPE_USE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
 				break;
-			case M.eRewardType.REWARD_TYPE_CALLPOINT:
+			case M.eRewardType.REWARD_TYPE_CASH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
 				break;
-			case M.eRewardType.REWARD_TYPE_EQUIP_ITEM:
+			case M.eRewardType.REWARD_TYPE_SUMMON_STONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
 				break;
-			case M.eRewardType.REWARD_TYPE_EQUIP_ITEM_RANDOM:
+			case M.eRewardType.REWARD_TYPE_USER_EXP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
 				break;
-			case M.eRewardType.REWARD_TYPE_WEAPON_ITEM:
+			case M.eRewardType.REWARD_TYPE_PARTS:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
 				break;
-			case M.eRewardType.REWARD_TYPE_WEAPON_ITEM_RANDOM:
+			case M.eRewardType.REWARD_TYPE_ENCHANT_STONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
 				break;
-			case M.eRewardType.REWARD_TYPE_SKILL:
+			case M.eRewardType.REWARD_TYPE_SOUL_STONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
 				break;
-			case M.eRewardType.REWARD_TYPE_CHECKING_LOGIN_ITEM:
+			case M.eRewardType.REWARD_TYPE_ETHER_STONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
 				break;
-			case M.eRewardType.REWARD_TYPE_SHOES_ITEM_RANDOM:
+			case M.eRewardType.REWARD_TYPE_ITEM_STONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
 				break;
-			case M.eRewardType.REWARD_TYPE_JEWEL_ITEM_RANDOM:
+			case M.eRewardType.REWARD_TYPE_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
 				break;
 			default:
@@ -293,36 +293,36 @@ public sealed partial class DataSerializer : TypeModel
 		{
 			case (global::System.Int32)M.eRewardType.REWARD_TYPE_NONE:
 				return M.eRewardType.REWARD_TYPE_NONE;
-			case (global::System.Int32)M.eRewardType.REWARD_TYPE_GAME_MONEY:
-				return M.eRewardType.REWARD_TYPE_GAME_MONEY;
-			case (global::System.Int32)M.eRewardType.REWARD_TYPE_CRYSTAL:
-				return M.eRewardType.REWARD_TYPE_CRYSTAL;
-			case (global::System.Int32)M.eRewardType.REWARD_TYPE_POINT:
-				return M.eRewardType.REWARD_TYPE_POINT;
-			case (global::System.Int32)M.eRewardType.REWARD_TYPE_FACEBOOK_CREDIT:
-				return M.eRewardType.REWARD_TYPE_FACEBOOK_CREDIT;
-			case (global::System.Int32)M.eRewardType.REWARD_TYPE_INVEN_ITEM:
-				return M.eRewardType.REWARD_TYPE_INVEN_ITEM;
-			case (global::System.Int32)M.eRewardType.REWARD_TYPE_ENERGY:
-				return M.eRewardType.REWARD_TYPE_ENERGY;
-			case (global::System.Int32)M.eRewardType.REWARD_TYPE_CALLPOINT:
-				return M.eRewardType.REWARD_TYPE_CALLPOINT;
-			case (global::System.Int32)M.eRewardType.REWARD_TYPE_EQUIP_ITEM:
-				return M.eRewardType.REWARD_TYPE_EQUIP_ITEM;
-			case (global::System.Int32)M.eRewardType.REWARD_TYPE_EQUIP_ITEM_RANDOM:
-				return M.eRewardType.REWARD_TYPE_EQUIP_ITEM_RANDOM;
-			case (global::System.Int32)M.eRewardType.REWARD_TYPE_WEAPON_ITEM:
-				return M.eRewardType.REWARD_TYPE_WEAPON_ITEM;
-			case (global::System.Int32)M.eRewardType.REWARD_TYPE_WEAPON_ITEM_RANDOM:
-				return M.eRewardType.REWARD_TYPE_WEAPON_ITEM_RANDOM;
-			case (global::System.Int32)M.eRewardType.REWARD_TYPE_SKILL:
-				return M.eRewardType.REWARD_TYPE_SKILL;
-			case (global::System.Int32)M.eRewardType.REWARD_TYPE_CHECKING_LOGIN_ITEM:
-				return M.eRewardType.REWARD_TYPE_CHECKING_LOGIN_ITEM;
-			case (global::System.Int32)M.eRewardType.REWARD_TYPE_SHOES_ITEM_RANDOM:
-				return M.eRewardType.REWARD_TYPE_SHOES_ITEM_RANDOM;
-			case (global::System.Int32)M.eRewardType.REWARD_TYPE_JEWEL_ITEM_RANDOM:
-				return M.eRewardType.REWARD_TYPE_JEWEL_ITEM_RANDOM;
+			case (global::System.Int32)M.eRewardType.REWARD_TYPE_GOLD:
+				return M.eRewardType.REWARD_TYPE_GOLD;
+			case (global::System.Int32)M.eRewardType.REWARD_TYPE_MATERIAL:
+				return M.eRewardType.REWARD_TYPE_MATERIAL;
+			case (global::System.Int32)M.eRewardType.REWARD_TYPE_ELEMENT:
+				return M.eRewardType.REWARD_TYPE_ELEMENT;
+			case (global::System.Int32)M.eRewardType.REWARD_TYPE_TOKEN:
+				return M.eRewardType.REWARD_TYPE_TOKEN;
+			case (global::System.Int32)M.eRewardType.REWARD_TYPE_HERO:
+				return M.eRewardType.REWARD_TYPE_HERO;
+			case (global::System.Int32)M.eRewardType.REWARD_TYPE_USE:
+				return M.eRewardType.REWARD_TYPE_USE;
+			case (global::System.Int32)M.eRewardType.REWARD_TYPE_CASH:
+				return M.eRewardType.REWARD_TYPE_CASH;
+			case (global::System.Int32)M.eRewardType.REWARD_TYPE_SUMMON_STONE:
+				return M.eRewardType.REWARD_TYPE_SUMMON_STONE;
+			case (global::System.Int32)M.eRewardType.REWARD_TYPE_USER_EXP:
+				return M.eRewardType.REWARD_TYPE_USER_EXP;
+			case (global::System.Int32)M.eRewardType.REWARD_TYPE_PARTS:
+				return M.eRewardType.REWARD_TYPE_PARTS;
+			case (global::System.Int32)M.eRewardType.REWARD_TYPE_ENCHANT_STONE:
+				return M.eRewardType.REWARD_TYPE_ENCHANT_STONE;
+			case (global::System.Int32)M.eRewardType.REWARD_TYPE_SOUL_STONE:
+				return M.eRewardType.REWARD_TYPE_SOUL_STONE;
+			case (global::System.Int32)M.eRewardType.REWARD_TYPE_ETHER_STONE:
+				return M.eRewardType.REWARD_TYPE_ETHER_STONE;
+			case (global::System.Int32)M.eRewardType.REWARD_TYPE_ITEM_STONE:
+				return M.eRewardType.REWARD_TYPE_ITEM_STONE;
+			case (global::System.Int32)M.eRewardType.REWARD_TYPE_END:
+				return M.eRewardType.REWARD_TYPE_END;
 			default:
 				reader.ThrowEnumException(typeof(M.eRewardType), raw);
 				// This line is only reached in form, because ThrowEnumException throws. The return
@@ -340,85 +340,85 @@ public sealed partial class DataSerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
-			case M.eShopProductType.SHOPPRODUCT_TYPE_NONE:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_NONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_CASH:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_CASH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_GAMEMONEY:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_DP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_CRYSTAL:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_GOLD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_POINT:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_REAL_MONEY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_ENERGY:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_BP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_FACEBOOK_CREDIT:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_ETC:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_KAKAO:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_HERO_SLOT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_FISH:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_SIMULATION:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_PRODUCT:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_SIMULATION_TICKET:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_EQUIP_ITEM:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_PARTS_SLOT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_EQUIP_ITEM_RANDOM:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_PVP_POINT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_WEAPON_ITEM:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_WEAPON_ITEM_RANDOM:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_BOSS_KEY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_SKILL:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_SP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_FACEBOOK_SUBSCRIBE_MONTHLY:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_GOLD_BOOST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_KAKAO_SUBSCRIBE_MONTHLY:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_EXP_BOOST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_CHARACTER_LICENSE:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_FIXED_CHARGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_CHARACTER_POINT:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_STARTER_PACKAGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_SHOES_ITEM_RANDOM:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_ITEM:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_SHOES_ITEM:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_CHANGE_NICK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_SHOES_ITEM_GACHA:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_PREMIUM_SIMULATION_TICKET:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_JEWEL_ITEM_RANDOM:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_CHANGE_ETHER_TICKET:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_JEWEL_ITEM:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_PP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_JEWEL_ITEM_GACHA:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_ELEMENT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_PROMOTION_EVENT:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_CP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
 				break;
-			case M.eShopProductType.SHOPPRODUCT_TYPE_AND_ADVANCED_PACK:
+			case M.eShopProductType.SHOP_PRODUCT_TYPE_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
 				break;
 			default:
@@ -435,60 +435,60 @@ public sealed partial class DataSerializer : TypeModel
 		int raw = reader.ReadInt32();
 		switch (raw)
 		{
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_NONE:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_NONE;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_CASH:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_CASH;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_GAMEMONEY:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_GAMEMONEY;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_CRYSTAL:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_CRYSTAL;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_POINT:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_POINT;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_ENERGY:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_ENERGY;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_FACEBOOK_CREDIT:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_FACEBOOK_CREDIT;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_KAKAO:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_KAKAO;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_FISH:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_FISH;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_PRODUCT:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_PRODUCT;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_EQUIP_ITEM:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_EQUIP_ITEM;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_EQUIP_ITEM_RANDOM:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_EQUIP_ITEM_RANDOM;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_WEAPON_ITEM:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_WEAPON_ITEM;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_WEAPON_ITEM_RANDOM:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_WEAPON_ITEM_RANDOM;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_SKILL:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_SKILL;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_FACEBOOK_SUBSCRIBE_MONTHLY:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_FACEBOOK_SUBSCRIBE_MONTHLY;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_KAKAO_SUBSCRIBE_MONTHLY:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_KAKAO_SUBSCRIBE_MONTHLY;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_CHARACTER_LICENSE:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_CHARACTER_LICENSE;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_CHARACTER_POINT:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_CHARACTER_POINT;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_SHOES_ITEM_RANDOM:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_SHOES_ITEM_RANDOM;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_SHOES_ITEM:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_SHOES_ITEM;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_SHOES_ITEM_GACHA:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_SHOES_ITEM_GACHA;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_JEWEL_ITEM_RANDOM:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_JEWEL_ITEM_RANDOM;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_JEWEL_ITEM:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_JEWEL_ITEM;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_JEWEL_ITEM_GACHA:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_JEWEL_ITEM_GACHA;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_PROMOTION_EVENT:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_PROMOTION_EVENT;
-			case (global::System.Int32)M.eShopProductType.SHOPPRODUCT_TYPE_AND_ADVANCED_PACK:
-				return M.eShopProductType.SHOPPRODUCT_TYPE_AND_ADVANCED_PACK;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_NONE:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_NONE;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_CASH:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_CASH;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_DP:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_DP;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_GOLD:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_GOLD;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_REAL_MONEY:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_REAL_MONEY;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_BP:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_BP;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_ETC:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_ETC;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_HERO_SLOT:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_HERO_SLOT;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_SIMULATION:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_SIMULATION;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_SIMULATION_TICKET:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_SIMULATION_TICKET;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_PARTS_SLOT:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_PARTS_SLOT;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_PVP_POINT:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_PVP_POINT;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_HERO:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_HERO;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_BOSS_KEY:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_BOSS_KEY;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_SP:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_SP;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_GOLD_BOOST:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_GOLD_BOOST;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_EXP_BOOST:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_EXP_BOOST;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_FIXED_CHARGE:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_FIXED_CHARGE;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_STARTER_PACKAGE:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_STARTER_PACKAGE;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_ITEM:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_ITEM;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_CHANGE_NICK:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_CHANGE_NICK;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_PREMIUM_SIMULATION_TICKET:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_PREMIUM_SIMULATION_TICKET;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_CHANGE_ETHER_TICKET:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_CHANGE_ETHER_TICKET;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_PP:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_PP;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_ELEMENT:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_ELEMENT;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_CP:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_CP;
+			case (global::System.Int32)M.eShopProductType.SHOP_PRODUCT_TYPE_END:
+				return M.eShopProductType.SHOP_PRODUCT_TYPE_END;
 			default:
 				reader.ThrowEnumException(typeof(M.eShopProductType), raw);
 				return default(M.eShopProductType);
@@ -503,22 +503,22 @@ public sealed partial class DataSerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
-			case M.eSkillCondition.SKILL_CONDITION_ARMOR_POINT_LESS_THAN:
+			case M.eSkillCondition.SKILL_CONDITION_NONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
 				break;
-			case M.eSkillCondition.SKILL_CONDITION_ARMOR_POINT_MORE_THAN:
+			case M.eSkillCondition.SKILL_CONDITION_ATTACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 				break;
-			case M.eSkillCondition.SKILL_CONDITION_TARGET_HP_LESS_THAN:
+			case M.eSkillCondition.SKILL_CONDITION_DEFENCE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 				break;
-			case M.eSkillCondition.SKILL_CONDITION_TARGET_HP_MORE_THAN:
+			case M.eSkillCondition.SKILL_CONDITION_ATTACK_AND_MY_TURN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 				break;
-			case M.eSkillCondition.SKILL_CONDITION_MSEC_FROM_START_LESS_THAN:
+			case M.eSkillCondition.SKILL_CONDITION_DEFENCE_AND_MY_TURN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
 				break;
-			case M.eSkillCondition.SKILL_CONDITION_MSEC_FROM_START_MORE_THAN:
+			case M.eSkillCondition.SKILL_CONDITION_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
 				break;
 			default:
@@ -534,18 +534,18 @@ public sealed partial class DataSerializer : TypeModel
 		int raw = reader.ReadInt32();
 		switch (raw)
 		{
-			case (global::System.Int32)M.eSkillCondition.SKILL_CONDITION_ARMOR_POINT_LESS_THAN:
-				return M.eSkillCondition.SKILL_CONDITION_ARMOR_POINT_LESS_THAN;
-			case (global::System.Int32)M.eSkillCondition.SKILL_CONDITION_ARMOR_POINT_MORE_THAN:
-				return M.eSkillCondition.SKILL_CONDITION_ARMOR_POINT_MORE_THAN;
-			case (global::System.Int32)M.eSkillCondition.SKILL_CONDITION_TARGET_HP_LESS_THAN:
-				return M.eSkillCondition.SKILL_CONDITION_TARGET_HP_LESS_THAN;
-			case (global::System.Int32)M.eSkillCondition.SKILL_CONDITION_TARGET_HP_MORE_THAN:
-				return M.eSkillCondition.SKILL_CONDITION_TARGET_HP_MORE_THAN;
-			case (global::System.Int32)M.eSkillCondition.SKILL_CONDITION_MSEC_FROM_START_LESS_THAN:
-				return M.eSkillCondition.SKILL_CONDITION_MSEC_FROM_START_LESS_THAN;
-			case (global::System.Int32)M.eSkillCondition.SKILL_CONDITION_MSEC_FROM_START_MORE_THAN:
-				return M.eSkillCondition.SKILL_CONDITION_MSEC_FROM_START_MORE_THAN;
+			case (global::System.Int32)M.eSkillCondition.SKILL_CONDITION_NONE:
+				return M.eSkillCondition.SKILL_CONDITION_NONE;
+			case (global::System.Int32)M.eSkillCondition.SKILL_CONDITION_ATTACK:
+				return M.eSkillCondition.SKILL_CONDITION_ATTACK;
+			case (global::System.Int32)M.eSkillCondition.SKILL_CONDITION_DEFENCE:
+				return M.eSkillCondition.SKILL_CONDITION_DEFENCE;
+			case (global::System.Int32)M.eSkillCondition.SKILL_CONDITION_ATTACK_AND_MY_TURN:
+				return M.eSkillCondition.SKILL_CONDITION_ATTACK_AND_MY_TURN;
+			case (global::System.Int32)M.eSkillCondition.SKILL_CONDITION_DEFENCE_AND_MY_TURN:
+				return M.eSkillCondition.SKILL_CONDITION_DEFENCE_AND_MY_TURN;
+			case (global::System.Int32)M.eSkillCondition.SKILL_CONDITION_END:
+				return M.eSkillCondition.SKILL_CONDITION_END;
 			default:
 				reader.ThrowEnumException(typeof(M.eSkillCondition), raw);
 				return default(M.eSkillCondition);
@@ -560,100 +560,100 @@ public sealed partial class DataSerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
-			case M.eSkillEffect.SKILL_EFFECT_DAMAGE:
+			case M.eSkillEffect.SKILL_EFFECT_NONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_HP_RECOVER:
+			case M.eSkillEffect.SKILL_EFFECT_IMMEDIATELY_ATTACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_ARMOR_RECOVER:
+			case M.eSkillEffect.SKILL_EFFECT_IMMEDIATELY_RECOVERY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_LOCK_ON:
+			case M.eSkillEffect.SKILL_EFFECT_TURN_ATTACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_CLOSE_AIM:
+			case M.eSkillEffect.SKILL_EFFECT_TURN_RECOVERY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_FIRE_RATE_UP:
+			case M.eSkillEffect.SKILL_EFFECT_TURN_ATTACK_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_DAMAGE_UP:
+			case M.eSkillEffect.SKILL_EFFECT_TURN_ATTACK_DOWN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_DEFENCE_UP:
+			case M.eSkillEffect.SKILL_EFFECT_TURN_DEFENCE_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_DEFENCE_DOWN:
+			case M.eSkillEffect.SKILL_EFFECT_TURN_DEFENCE_DOWN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_DETECT:
+			case M.eSkillEffect.SKILL_EFFECT_TURN_CRITICAL_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_STUN:
+			case M.eSkillEffect.SKILL_EFFECT_TURN_CRITICAL_DOWN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_ATTACK_UP:
+			case M.eSkillEffect.SKILL_EFFECT_TURN_ACCURACY_RATE_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_SELF_DESTRUCTION:
+			case M.eSkillEffect.SKILL_EFFECT_TURN_ACCURACY_RATE_DOWN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_INVINCIBLE:
+			case M.eSkillEffect.SKILL_EFFECT_TURN_EVADE_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_ABSORB:
+			case M.eSkillEffect.SKILL_EFFECT_TURN_EVADE_DOWN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_MULTI_LOCK_ON:
+			case M.eSkillEffect.SKILL_EFFECT_TURN_ATTACK_SPEED_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_DOT:
+			case M.eSkillEffect.SKILL_EFFECT_TURN_ATTACK_SPEED_DOWN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_BOOST:
+			case M.eSkillEffect.SKILL_EFFECT_UNBEATABLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_WALL:
+			case M.eSkillEffect.SKILL_EFFECT_VAMPIRE_ATTACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_FAKE_SHIP:
+			case M.eSkillEffect.SKILL_EFFECT_THORN_ARMOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_SEEK_TIME_BONUS:
+			case M.eSkillEffect.SKILL_EFFECT_REFLECTION:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_AIM_BONUS:
+			case M.eSkillEffect.SKILL_EFFECT_SLEEP_ATTACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_LOCK_ON_BONUS:
+			case M.eSkillEffect.SKILL_EFFECT_PASS_OUT_ATTACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_CRITICAL:
+			case M.eSkillEffect.SKILL_EFFECT_FREEZE_ATTACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_SPEED_UP:
+			case M.eSkillEffect.SKILL_EFFECT_SILENCE_ATTACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_TEAM_CRITICAL:
+			case M.eSkillEffect.SKILL_EFFECT_BLINDNESS_ATTACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_REVIVE:
+			case M.eSkillEffect.SKILL_EFFECT_RECALL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_ABSORB_LIMITED:
+			case M.eSkillEffect.SKILL_EFFECT_PROVOCATION:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_DAMAGE_LIMITED:
+			case M.eSkillEffect.SKILL_EFFECT_CLEANS:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_JUSTDAMAGE:
+			case M.eSkillEffect.SKILL_EFFECT_INVALIDATION:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_DODGE:
+			case M.eSkillEffect.SKILL_EFFECT_VAMPIRE_BUFF:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
 				break;
-			case M.eSkillEffect.SKILL_EFFECT_ALLHEAL:
+			case M.eSkillEffect.SKILL_EFFECT_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
 				break;
 			default:
@@ -670,70 +670,70 @@ public sealed partial class DataSerializer : TypeModel
 		int raw = reader.ReadInt32();
 		switch (raw)
 		{
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_DAMAGE:
-				return M.eSkillEffect.SKILL_EFFECT_DAMAGE;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_HP_RECOVER:
-				return M.eSkillEffect.SKILL_EFFECT_HP_RECOVER;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_ARMOR_RECOVER:
-				return M.eSkillEffect.SKILL_EFFECT_ARMOR_RECOVER;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_LOCK_ON:
-				return M.eSkillEffect.SKILL_EFFECT_LOCK_ON;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_CLOSE_AIM:
-				return M.eSkillEffect.SKILL_EFFECT_CLOSE_AIM;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_FIRE_RATE_UP:
-				return M.eSkillEffect.SKILL_EFFECT_FIRE_RATE_UP;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_DAMAGE_UP:
-				return M.eSkillEffect.SKILL_EFFECT_DAMAGE_UP;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_DEFENCE_UP:
-				return M.eSkillEffect.SKILL_EFFECT_DEFENCE_UP;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_DEFENCE_DOWN:
-				return M.eSkillEffect.SKILL_EFFECT_DEFENCE_DOWN;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_DETECT:
-				return M.eSkillEffect.SKILL_EFFECT_DETECT;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_STUN:
-				return M.eSkillEffect.SKILL_EFFECT_STUN;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_ATTACK_UP:
-				return M.eSkillEffect.SKILL_EFFECT_ATTACK_UP;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_SELF_DESTRUCTION:
-				return M.eSkillEffect.SKILL_EFFECT_SELF_DESTRUCTION;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_INVINCIBLE:
-				return M.eSkillEffect.SKILL_EFFECT_INVINCIBLE;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_ABSORB:
-				return M.eSkillEffect.SKILL_EFFECT_ABSORB;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_MULTI_LOCK_ON:
-				return M.eSkillEffect.SKILL_EFFECT_MULTI_LOCK_ON;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_DOT:
-				return M.eSkillEffect.SKILL_EFFECT_DOT;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_BOOST:
-				return M.eSkillEffect.SKILL_EFFECT_BOOST;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_WALL:
-				return M.eSkillEffect.SKILL_EFFECT_WALL;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_FAKE_SHIP:
-				return M.eSkillEffect.SKILL_EFFECT_FAKE_SHIP;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_SEEK_TIME_BONUS:
-				return M.eSkillEffect.SKILL_EFFECT_SEEK_TIME_BONUS;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_AIM_BONUS:
-				return M.eSkillEffect.SKILL_EFFECT_AIM_BONUS;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_LOCK_ON_BONUS:
-				return M.eSkillEffect.SKILL_EFFECT_LOCK_ON_BONUS;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_CRITICAL:
-				return M.eSkillEffect.SKILL_EFFECT_CRITICAL;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_SPEED_UP:
-				return M.eSkillEffect.SKILL_EFFECT_SPEED_UP;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_TEAM_CRITICAL:
-				return M.eSkillEffect.SKILL_EFFECT_TEAM_CRITICAL;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_REVIVE:
-				return M.eSkillEffect.SKILL_EFFECT_REVIVE;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_ABSORB_LIMITED:
-				return M.eSkillEffect.SKILL_EFFECT_ABSORB_LIMITED;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_DAMAGE_LIMITED:
-				return M.eSkillEffect.SKILL_EFFECT_DAMAGE_LIMITED;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_JUSTDAMAGE:
-				return M.eSkillEffect.SKILL_EFFECT_JUSTDAMAGE;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_DODGE:
-				return M.eSkillEffect.SKILL_EFFECT_DODGE;
-			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_ALLHEAL:
-				return M.eSkillEffect.SKILL_EFFECT_ALLHEAL;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_NONE:
+				return M.eSkillEffect.SKILL_EFFECT_NONE;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_IMMEDIATELY_ATTACK:
+				return M.eSkillEffect.SKILL_EFFECT_IMMEDIATELY_ATTACK;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_IMMEDIATELY_RECOVERY:
+				return M.eSkillEffect.SKILL_EFFECT_IMMEDIATELY_RECOVERY;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_TURN_ATTACK:
+				return M.eSkillEffect.SKILL_EFFECT_TURN_ATTACK;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_TURN_RECOVERY:
+				return M.eSkillEffect.SKILL_EFFECT_TURN_RECOVERY;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_TURN_ATTACK_UP:
+				return M.eSkillEffect.SKILL_EFFECT_TURN_ATTACK_UP;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_TURN_ATTACK_DOWN:
+				return M.eSkillEffect.SKILL_EFFECT_TURN_ATTACK_DOWN;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_TURN_DEFENCE_UP:
+				return M.eSkillEffect.SKILL_EFFECT_TURN_DEFENCE_UP;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_TURN_DEFENCE_DOWN:
+				return M.eSkillEffect.SKILL_EFFECT_TURN_DEFENCE_DOWN;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_TURN_CRITICAL_UP:
+				return M.eSkillEffect.SKILL_EFFECT_TURN_CRITICAL_UP;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_TURN_CRITICAL_DOWN:
+				return M.eSkillEffect.SKILL_EFFECT_TURN_CRITICAL_DOWN;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_TURN_ACCURACY_RATE_UP:
+				return M.eSkillEffect.SKILL_EFFECT_TURN_ACCURACY_RATE_UP;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_TURN_ACCURACY_RATE_DOWN:
+				return M.eSkillEffect.SKILL_EFFECT_TURN_ACCURACY_RATE_DOWN;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_TURN_EVADE_UP:
+				return M.eSkillEffect.SKILL_EFFECT_TURN_EVADE_UP;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_TURN_EVADE_DOWN:
+				return M.eSkillEffect.SKILL_EFFECT_TURN_EVADE_DOWN;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_TURN_ATTACK_SPEED_UP:
+				return M.eSkillEffect.SKILL_EFFECT_TURN_ATTACK_SPEED_UP;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_TURN_ATTACK_SPEED_DOWN:
+				return M.eSkillEffect.SKILL_EFFECT_TURN_ATTACK_SPEED_DOWN;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_UNBEATABLE:
+				return M.eSkillEffect.SKILL_EFFECT_UNBEATABLE;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_VAMPIRE_ATTACK:
+				return M.eSkillEffect.SKILL_EFFECT_VAMPIRE_ATTACK;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_THORN_ARMOR:
+				return M.eSkillEffect.SKILL_EFFECT_THORN_ARMOR;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_REFLECTION:
+				return M.eSkillEffect.SKILL_EFFECT_REFLECTION;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_SLEEP_ATTACK:
+				return M.eSkillEffect.SKILL_EFFECT_SLEEP_ATTACK;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_PASS_OUT_ATTACK:
+				return M.eSkillEffect.SKILL_EFFECT_PASS_OUT_ATTACK;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_FREEZE_ATTACK:
+				return M.eSkillEffect.SKILL_EFFECT_FREEZE_ATTACK;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_SILENCE_ATTACK:
+				return M.eSkillEffect.SKILL_EFFECT_SILENCE_ATTACK;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_BLINDNESS_ATTACK:
+				return M.eSkillEffect.SKILL_EFFECT_BLINDNESS_ATTACK;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_RECALL:
+				return M.eSkillEffect.SKILL_EFFECT_RECALL;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_PROVOCATION:
+				return M.eSkillEffect.SKILL_EFFECT_PROVOCATION;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_CLEANS:
+				return M.eSkillEffect.SKILL_EFFECT_CLEANS;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_INVALIDATION:
+				return M.eSkillEffect.SKILL_EFFECT_INVALIDATION;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_VAMPIRE_BUFF:
+				return M.eSkillEffect.SKILL_EFFECT_VAMPIRE_BUFF;
+			case (global::System.Int32)M.eSkillEffect.SKILL_EFFECT_END:
+				return M.eSkillEffect.SKILL_EFFECT_END;
 			default:
 				reader.ThrowEnumException(typeof(M.eSkillEffect), raw);
 				return default(M.eSkillEffect);
@@ -751,16 +751,16 @@ public sealed partial class DataSerializer : TypeModel
 			case M.eSkillEnchantBonus.SKILL_ENCHANT_BONUS_NONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
 				break;
-			case M.eSkillEnchantBonus.SKILL_ENCHANT_BONUS_DAMAGE:
+			case M.eSkillEnchantBonus.SKILL_ENCHANT_BONUS_COOLTIME:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 				break;
-			case M.eSkillEnchantBonus.SKILL_ENCHANT_BONUS_EFFECT_DURATION:
+			case M.eSkillEnchantBonus.SKILL_ENCHANT_BONUS_TURN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 				break;
-			case M.eSkillEnchantBonus.SKILL_ENCHANT_BONUS_FIRE_RATE:
+			case M.eSkillEnchantBonus.SKILL_ENCHANT_BONUS_RATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 				break;
-			case M.eSkillEnchantBonus.SKILL_ENCHANT_BONUS_POWER:
+			case M.eSkillEnchantBonus.SKILL_ENCHANT_BONUS_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
 				break;
 			default:

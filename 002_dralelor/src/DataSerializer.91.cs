@@ -589,37 +589,37 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
       // but changing a number here breaks existing readers.
       switch (result)
       {
-        case global::dralelor.ResInventoryItemUse.ResultCode.SUCCEED:
+        case global::dralelor.ResInventoryItemUse.ResultCode.EN_INVENTORY_USE_SUCC:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
-        case global::dralelor.ResInventoryItemUse.ResultCode.NOT_ENOUGH_ITEM:
+        case global::dralelor.ResInventoryItemUse.ResultCode.EN_INVENTORY_USE_INVALID_ITEM:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::dralelor.ResInventoryItemUse.ResultCode.NOT_ENOUGH_GOLD:
+        case global::dralelor.ResInventoryItemUse.ResultCode.EN_INVENTORY_USE_ITEM_NOT_FOUND:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case global::dralelor.ResInventoryItemUse.ResultCode.NOT_ENOUGH_CASH:
+        case global::dralelor.ResInventoryItemUse.ResultCode.EN_INVENTORY_USE_ENCHANT_GAIN_FAIL:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case global::dralelor.ResInventoryItemUse.ResultCode.UNUSABLE_ITEM:
+        case global::dralelor.ResInventoryItemUse.ResultCode.EN_INVENTORY_USE_ENCHANT_GAIN_FULL_SLOT:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
-        case global::dralelor.ResInventoryItemUse.ResultCode.HERO_SLOT_FULL:
+        case global::dralelor.ResInventoryItemUse.ResultCode.EN_INVENTORY_USE_ERROR_NO_HERO:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           break;
-        case global::dralelor.ResInventoryItemUse.ResultCode.INVALID_TARGET_HERO:
+        case global::dralelor.ResInventoryItemUse.ResultCode.EN_INVENTORY_USE_ERROR_NO_HERO_GRADE:
           global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
           break;
-        case global::dralelor.ResInventoryItemUse.ResultCode.HERO_MAX_LEVEL:
+        case global::dralelor.ResInventoryItemUse.ResultCode.EN_INVENTORY_USE_ERROR_MAX_HERO_SLOT:
           global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
           break;
-        case global::dralelor.ResInventoryItemUse.ResultCode.HP_ALREADY_FULL:
+        case global::dralelor.ResInventoryItemUse.ResultCode.EN_INVENTORY_USE_ERROR_MAX_PARTY_SLOT:
           global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
           break;
-        case global::dralelor.ResInventoryItemUse.ResultCode.HERO_SLOT_LOCKED:
+        case global::dralelor.ResInventoryItemUse.ResultCode.EN_INVENTORY_USE_ERROR_MAX_CASH:
           global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
           break;
-        case global::dralelor.ResInventoryItemUse.ResultCode.LEADER_HERO_CANNOT_REMOVE:
+        case global::dralelor.ResInventoryItemUse.ResultCode.EN_INVENTORY_USE_ERROR_MAX_GOLD:
           global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
           break;
         default:

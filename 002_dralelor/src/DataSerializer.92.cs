@@ -123,7 +123,7 @@ public sealed partial class DataSerializer : TypeModel
                             SubItemToken itemToken = ProtoReader.StartSubItem(source);
                             // Each entry is read into a new Item (null target) rather than reusing
                             // one, so every repeated entry becomes a separate list element.
-                            dralelor.Item item = Read(null, source);
+                            dralelor.Item item = Read((dralelor.Item)null, source);
                             ProtoReader.EndSubItem(itemToken, source);
                             target.Add(item);
                         }
@@ -381,7 +381,7 @@ public sealed partial class DataSerializer : TypeModel
                         {
                             List<dralelor.Item> target = list;
                             SubItemToken token = ProtoReader.StartSubItem(source);
-                            dralelor.Item item = Read(null, source);
+                            dralelor.Item item = Read((dralelor.Item)null, source);
                             ProtoReader.EndSubItem(token, source);
                             target.Add(item);
                         }

@@ -201,7 +201,7 @@ public sealed partial class DataSerializer : TypeModel
 
     /// <summary>
     /// Writes a bare ResItemEquip.ResultCode under field header 1 as a varint. The mapping is 0
-    /// success through 4 INVALID_WAIT_SLOT and must match the Read switch above.
+    /// OK through 4 INVALID_ITEM_SLOT and must match the Read switch above.
     /// </summary>
     private static void Write(ResItemEquip.ResultCode value, ProtoWriter writer)
     {
@@ -718,8 +718,8 @@ public sealed partial class DataSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes a bare ResItemForward.ResultCode as field 1. The mapping is 0 success through 7
-    /// INVALID_FORWARD_EQUIP and must stay in step with the Read switches.
+    /// Writes a bare ResItemForward.ResultCode as field 1. The mapping is 0 OK through 7
+    /// NOT_ENOUGH_GOLD and must stay in step with the Read switches.
     /// </summary>
     private static void Write(ResItemForward.ResultCode value, ProtoWriter writer)
     {
@@ -1042,8 +1042,8 @@ public sealed partial class DataSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes a bare ResItemRetryEnchant.ResultCode as field 1. The mapping is 0 success through 5
-    /// PLUS_EQUIP_ERROR and must match the Read side.
+    /// Writes a bare ResItemRetryEnchant.ResultCode as field 1. The mapping is 0 OK through 5
+    /// INVALID_ITEM and must match the Read side.
     /// </summary>
     private static void Write(ResItemRetryEnchant.ResultCode value, ProtoWriter writer)
     {

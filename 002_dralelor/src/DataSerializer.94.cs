@@ -602,16 +602,16 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch(field_result)
 		{
-			case global::dralelor.ResLoginEventList.ResultCode.Unknown:
+			case global::dralelor.ResLoginEventList.ResultCode.RESULT_SUCCESS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::dralelor.ResLoginEventList.ResultCode.Success:
+			case global::dralelor.ResLoginEventList.ResultCode.FAIL_DB:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::dralelor.ResLoginEventList.ResultCode.Fail:
+			case global::dralelor.ResLoginEventList.ResultCode.FAIL_PKT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::dralelor.ResLoginEventList.ResultCode.TableNotFound:
+			case global::dralelor.ResLoginEventList.ResultCode.FAIL_SYSTEM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -675,16 +675,16 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 				switch(raw_result = reader.ReadInt32())
 				{
 					case 0:
-						value_result = global::dralelor.ResLoginEventList.ResultCode.Unknown;
+						value_result = global::dralelor.ResLoginEventList.ResultCode.RESULT_SUCCESS;
 						break;
 					case 1:
-						value_result = global::dralelor.ResLoginEventList.ResultCode.Success;
+						value_result = global::dralelor.ResLoginEventList.ResultCode.FAIL_DB;
 						break;
 					case 2:
-						value_result = global::dralelor.ResLoginEventList.ResultCode.Fail;
+						value_result = global::dralelor.ResLoginEventList.ResultCode.FAIL_PKT;
 						break;
 					case 3:
-						value_result = global::dralelor.ResLoginEventList.ResultCode.TableNotFound;
+						value_result = global::dralelor.ResLoginEventList.ResultCode.FAIL_SYSTEM;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(global::dralelor.ResLoginEventList.ResultCode), raw_result);

@@ -314,8 +314,8 @@ global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), writer);
 }
 else
 {
-// ResMyAge maps two codes beyond the three it shares with the other results: FAIL_INVALID_AGE as 3
-// and FAIL_INIT_COMPLETE as 4. Reader and writer must keep these numbers in step.
+// ResMyAge maps two codes beyond the three it shares with the other results: UNKNOWN_AGE_TYPE as 3
+// and ALREADY_SET_MY_AGE as 4. Reader and writer must keep these numbers in step.
 if ((resultCode == global::dralelor.ResMyAge.ResultCode.UNKNOWN_AGE_TYPE))
 {
 global::ProtoBuf.ProtoWriter.WriteInt32(((int)3), writer);

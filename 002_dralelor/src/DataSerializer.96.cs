@@ -101,7 +101,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     	ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     	ProtoWriter.WriteInt64(value15, writer);
     	dralelor.eEquipSlot value9 = obj.slot;
-    	// For example, slot RING is written as header 0x18 (field 3, varint) then the single byte
+    	// For example, slot EQUIP_SLOT_RING1 is written as header 0x18 (field 3, varint) then the single byte
     	// 0x04.
     	ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     	dralelor.eEquipSlot value2 = value9;

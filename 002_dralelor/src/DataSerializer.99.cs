@@ -282,8 +282,8 @@ public sealed partial class DataSerializer : TypeModel {
             }
             global::dralelor.ePvPLeague fieldValue0 = instance.league;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            // League numbers 0 to 7 are fixed per member, from PLEAGUE_NONE as 0 up to
-            // PLEAGUE_RED_ORIHARUKON as 7. Adding a league needs a new case here and in the
+            // League numbers 0 to 7 are fixed per member, from PVP_LEAGUE_NONE as 0 up to
+            // PVP_LEAGUE_END as 7. Adding a league needs a new case here and in the
             // reader, otherwise writing it throws.
             switch((global::dralelor.ePvPLeague)fieldValue0)
             {
@@ -362,7 +362,7 @@ public sealed partial class DataSerializer : TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue9, dest);
             global::dralelor.ePvPContinueStatus fieldValue10 = instance.continue_status;
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
-            // Continue status uses wire numbers 0 to 2 from CONTINUE_FIRST to CONTINUE_TIMEOVER;
+            // Continue status uses wire numbers 0 to 2 from PVP_CONTINUE_STATUS_NONE to PVP_CONTINUE_STATUS_LOSE;
             // any other value throws.
             switch((global::dralelor.ePvPContinueStatus)fieldValue10)
             {
@@ -534,7 +534,7 @@ public sealed partial class DataSerializer : TypeModel {
                     if(instance==null)ProtoBuf.ProtoReader.NoteObject(instance = new global::dralelor.ResPvPInfo(), source);
                     int statusNumber = source.ReadInt32();
                     // Unknown continue status numbers throw rather than falling back to
-                    // CONTINUE_FIRST.
+                    // PVP_CONTINUE_STATUS_NONE.
                     switch(statusNumber)
                     {
                         case 0:

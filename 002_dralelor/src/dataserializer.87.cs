@@ -358,8 +358,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		return instance;
 	}
 	/// <summary>
-	/// Wire numbers 0 to 3 for ResHeroElementEnchant. This success member is named SUCCESS, unlike
-	/// the SUCCESSAA of the other hero replies.
+	/// Wire numbers 0 to 3 for ResHeroElementEnchant.
 	/// </summary>
 	private static void Write(dralelor.ResHeroElementEnchant.ResultCode code, ProtoBuf.ProtoWriter dataWriter)
 	{
@@ -517,9 +516,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		return instance;
 	}
 	/// <summary>
-	/// Wire numbers 0 to 4 for ResGuildWaitMember. The member name
-	/// FAIL_NOT_COMPLETE_GUILD_GIUDE_QUEST must be kept exactly as spelled, because these cases
-	/// refer to it by name.
+	/// Wire numbers 0 to 4 for ResGuildWaitMember.
 	/// </summary>
 	private static void Write(dralelor.ResGuildWaitMember.ResultCode code, ProtoBuf.ProtoWriter dataWriter)
 	{

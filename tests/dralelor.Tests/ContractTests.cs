@@ -28,7 +28,7 @@ namespace dralelor.Tests
                 }
             }
             Assert.True(types.Count > 600, "contract classes found: " + types.Count);
-            Assert.Empty(failures);
+            Assert.True(failures.Count == 0, failures.Count + " failures:\n" + string.Join("\n", failures));
         }
     }
 }

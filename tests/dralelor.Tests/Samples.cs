@@ -42,7 +42,7 @@ namespace dralelor.Tests
             if (type.IsEnum)
             {
                 var values = Enum.GetValues(type);
-                return values.GetValue(values.Length > 1 ? 1 + seed % (values.Length - 1) : 0);
+                return values.GetValue(seed % values.Length);
             }
             switch (Type.GetTypeCode(type))
             {
