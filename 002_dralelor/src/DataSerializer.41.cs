@@ -3,7 +3,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Writes ReqTimeStop as field 1 (tower type) and then field 2 (is_stop). Both are always
     /// emitted, even at their defaults. Unknown fields kept from an earlier read follow them.
-    /// Example: BLOCK_TYPE_ROCK with is_stop true gives the bytes 08 09 10 01, because a varint
+    /// Example: TOWER_TYPE_GIANT_BOSS with is_stop true gives the bytes 08 09 10 01, because a varint
     /// field header is the field number shifted left by three.
     /// </summary>
     private static void Write(global::dralelor.ReqTimeStop obj, global::ProtoBuf.ProtoWriter writer)

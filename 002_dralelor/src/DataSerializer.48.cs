@@ -129,7 +129,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                                 // are already in the writer's output.
                                 switch(value){
                                     // The number written must stay identical to the mapping in the
-                                    // matching Read. For example, RESULT_ERR_RECEIVED goes out as
+                                    // matching Read. For example, ALREADY_RECEIVE_REWARD goes out as
                                     // 3 and must come back as 3.
                                     case dralelor.ResAchieveRewardGroup.ResultCode.OK: {ProtoBuf.ProtoWriter.WriteInt32(0,writer); break;}case dralelor.ResAchieveRewardGroup.ResultCode.UNKNOWN_ERROR: {ProtoBuf.ProtoWriter.WriteInt32(1,writer); break;}case dralelor.ResAchieveRewardGroup.ResultCode.TABLE_DATA_ERROR: {ProtoBuf.ProtoWriter.WriteInt32(2,writer); break;}case dralelor.ResAchieveRewardGroup.ResultCode.ALREADY_RECEIVE_REWARD: {ProtoBuf.ProtoWriter.WriteInt32(3,writer); break;}case dralelor.ResAchieveRewardGroup.ResultCode.NOT_COMPLETED: {ProtoBuf.ProtoWriter.WriteInt32(4,writer); break;}default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
     }}
@@ -149,12 +149,12 @@ private static dralelor.ResAchieveRewardGroup.ResultCode Read(dralelor.ResAchiev
             // The subtype check above runs first. Only this exact type is written, because fields
             // of a derived class would otherwise be silently lost.
             dralelor.ResAddFriend.ResultCode resultCode=value.result;
-            // The result is always written, even RESULT_OK (0). A reader therefore sees field 1
+            // The result is always written, even OK (0). A reader therefore sees field 1
             // explicitly rather than falling back to the default.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                                 switch(resultCode){
                                     // Wire numbers 0 to 8 must match the Read switch below. For
-                                    // example, RESULT_ERR_BLOCK is written as 8.
+                                    // example, TARGET_FRIEND_REQ_ADD_MAX is written as 8.
                                     case dralelor.ResAddFriend.ResultCode.OK: {ProtoBuf.ProtoWriter.WriteInt32(0,writer); break;}case dralelor.ResAddFriend.ResultCode.UNKNOWN_ERROR: {ProtoBuf.ProtoWriter.WriteInt32(1,writer); break;}case dralelor.ResAddFriend.ResultCode.TABLE_DATA_ERROR: {ProtoBuf.ProtoWriter.WriteInt32(2,writer); break;}case dralelor.ResAddFriend.ResultCode.INVALID_FRIEND_SN: {ProtoBuf.ProtoWriter.WriteInt32(3,writer); break;}case dralelor.ResAddFriend.ResultCode.ALREADY_FRIEND: {ProtoBuf.ProtoWriter.WriteInt32(4,writer); break;}case dralelor.ResAddFriend.ResultCode.ALREADY_REQ_ADD: {ProtoBuf.ProtoWriter.WriteInt32(5,writer); break;}case dralelor.ResAddFriend.ResultCode.MY_FRIEND_MAX: {ProtoBuf.ProtoWriter.WriteInt32(6,writer); break;}case dralelor.ResAddFriend.ResultCode.TARGET_FRIEND_MAX: {ProtoBuf.ProtoWriter.WriteInt32(7,writer); break;}case dralelor.ResAddFriend.ResultCode.TARGET_FRIEND_REQ_ADD_MAX: {ProtoBuf.ProtoWriter.WriteInt32(8,writer); break;}default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, resultCode); break;
             }if(value.simple != null){
             // Field 2 is emitted only when simple is not null, so a null friend summary is simply
@@ -220,12 +220,12 @@ private static dralelor.ResAddFriend.ResultCode Read(dralelor.ResAddFriend.Resul
     // dralelor.ResAssistFriend
     private static void Write(dralelor.ResAssistFriend value, ProtoBuf.ProtoWriter writer){if(value.GetType() != typeof(dralelor.ResAssistFriend))ThrowUnexpectedSubtype(typeof(dralelor.ResAssistFriend), value.GetType());
             // As with ResAddFriend, the exact-type check has already run before this point, and
-            // the result is always emitted even when it is RESULT_OK.
+            // the result is always emitted even when it is OK.
             dralelor.ResAssistFriend.ResultCode resultCode=value.result;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                                 switch(resultCode){
                                     // Wire numbers 0 to 4 pair with the Read switch. For example,
-                                    // RESULT_ERR_SAME_USER is written as 4.
+                                    // ALREADY_ASSIST is written as 4.
                                     case dralelor.ResAssistFriend.ResultCode.OK: {ProtoBuf.ProtoWriter.WriteInt32(0,writer); break;}case dralelor.ResAssistFriend.ResultCode.UNKNOWN_ERROR: {ProtoBuf.ProtoWriter.WriteInt32(1,writer); break;}case dralelor.ResAssistFriend.ResultCode.TABLE_DATA_ERROR: {ProtoBuf.ProtoWriter.WriteInt32(2,writer); break;}case dralelor.ResAssistFriend.ResultCode.INVALID_FRIEND_SN: {ProtoBuf.ProtoWriter.WriteInt32(3,writer); break;}case dralelor.ResAssistFriend.ResultCode.ALREADY_ASSIST: {ProtoBuf.ProtoWriter.WriteInt32(4,writer); break;}default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, resultCode); break;
             }if(value.assist_hero != null){
             // The borrowed hero is written only when it is not null. Its bytes are framed as a

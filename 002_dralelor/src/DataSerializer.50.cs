@@ -280,7 +280,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
         if(((object)obj).GetType() != typeof(dralelor.ResBossList)) ThrowUnexpectedSubtype(typeof(dralelor.ResBossList), ((object)obj).GetType());
         global::dralelor.ResBossList.ResultCode __vx_result = obj.result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        // The result code is written even when it is SUCCESS (0); this writer never skips default
+        // The result code is written even when it is OK (0); this writer never skips default
         // values.
         switch ( __vx_result) {
             case (global::dralelor.ResBossList.ResultCode.OK):

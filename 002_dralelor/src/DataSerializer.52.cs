@@ -71,8 +71,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     ProtoReader.NoteObject(obj3, source);
                     value = obj3;
                 }
-                // Wire numbers 0 to 3 map in order onto ePartyFormation_1 to ePartyFormation_4.
-                // For example, a wire value of 2 becomes ePartyFormation_3.
+                // Wire numbers 0 to 3 map in order onto PARTY_FORMATION_NONE to PARTY_FORMATION_END.
+                // For example, a wire value of 2 becomes PARTY_FORMATION_REAR.
                 enumValue = source.ReadInt32();
                 switch (enumValue)
                 {

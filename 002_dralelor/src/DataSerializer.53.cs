@@ -281,7 +281,7 @@ public sealed partial class DataSerializer : TypeModel {
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(value_starter_package_flag, dest);
 
-		// MON to SUN map to 0 to 6, RENEW to 7 and MAX to 8. The reader holds the same table, and
+		// TOWER_WEEK_NONE to TOWER_WEEK_SATURDAY map to 0 to 6, TOWER_WEEK_SUNDAY to 7 and TOWER_WEEK_END to 8. The reader holds the same table, and
 		// both must change together.
 		dralelor.eTowerWeek value_today_week = value.today_week;
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
@@ -455,7 +455,7 @@ public sealed partial class DataSerializer : TypeModel {
 				dralelor.eTowerWeek value_today_week = value.today_week;
 				num = source.ReadInt32();
 				// A weekday number outside 0 to 8 throws, so the whole reply fails instead of
-				// defaulting to MON.
+				// defaulting to TOWER_WEEK_NONE.
 				switch(num) {
 				case 0: value_today_week = dralelor.eTowerWeek.TOWER_WEEK_NONE; break;
 				case 1: value_today_week = dralelor.eTowerWeek.TOWER_WEEK_MONDAY; break;

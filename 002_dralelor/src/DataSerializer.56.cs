@@ -30,7 +30,7 @@ public sealed partial class DataSerializer : TypeModel {
                         obj = __key;
                     }
                     // Wire values map to members by number, not by the enum's own underlying
-                    // values. For example, a 2 on the wire becomes CAN_NOT_STEAL.
+                    // values. For example, a 2 on the wire becomes TABLE_DATA_ERROR.
                     int __enumValue = source.ReadInt32();
                     switch (__enumValue)
                     {
@@ -391,7 +391,7 @@ public sealed partial class DataSerializer : TypeModel {
     }
     /// <summary>
     /// Always writes the header for field 1, so it fits only where the result code is field 1.
-    /// RESULT_OK is written explicitly as 0 and not omitted. For example, NOT_EXIST_DEVIL_CASTLE
+    /// OK is written explicitly as 0 and not omitted. For example, UNKNOWN_ERROR
     /// becomes 0x08 0x01.
     /// </summary>
     private static void Write(dralelor.ResDevilCastleReward.ResultCode obj, ProtoBuf.ProtoWriter dest) {
@@ -448,7 +448,7 @@ public sealed partial class DataSerializer : TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResDevilCastleSetParty), obj.GetType());
         }
         dralelor.ResDevilCastleSetParty.ResultCode val = obj.result;
-        // The result is always written, even when it is RESULT_OK. A reader that gets no field 1
+        // The result is always written, even when it is OK. A reader that gets no field 1
         // therefore means the field was truly absent.
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (val)

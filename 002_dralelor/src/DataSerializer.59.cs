@@ -16,7 +16,7 @@ public sealed partial class DataSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResDungeonBlockOpen), obj.GetType());
 		}
-		// Result is always written, even when it is Succeed (0), so the reader never has to rely
+		// Result is always written, even when it is OK (0), so the reader never has to rely
 		// on the field's default.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		if (obj.result == global::dralelor.ResDungeonBlockOpen.ResultCode.OK)

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Decodes a result code for the older ResDungeonFloorIn type. Only 0 to 6 are valid. There is
-    /// no AlreadyPlay, so 7 throws here even though ResDungeonFloorInNew accepts it.
+    /// no MISMATCH_ASSIST_HERO_ELEMENT, so 7 throws here even though ResDungeonFloorInNew accepts it.
     /// </summary>
     private static dralelor.ResDungeonFloorIn.ResultCode Read(dralelor.ResDungeonFloorIn.ResultCode a, ProtoBuf.ProtoReader b) {
         int num = b.ReadInt32();
@@ -27,7 +27,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 return dralelor.ResDungeonFloorIn.ResultCode.NOT_ENOUGH_GOLD;
         }
         // ThrowEnumException throws for unknown values, so this return only exists because C#
-        // needs a value on every path. It does not mean unknown input becomes NoError.
+        // needs a value on every path. It does not mean unknown input becomes OK.
         return dralelor.ResDungeonFloorIn.ResultCode.OK;
     }
     /// <summary>
@@ -176,7 +176,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         int map_id = a.map_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(map_id, b);
-        // Directions map S=0, W=1, E=2, N=3. This order is part of the wire format and must match
+        // Directions map MAP_DIRECTION_ORIGINAL=0, MAP_DIRECTION_TOP_TO_BOTTOM=1, MAP_DIRECTION_LEFT_TO_RIGHT=2, MAP_DIRECTION_LRTB=3. This order is part of the wire format and must match
         // the switch in Read.
         dralelor.eMapDirection map_direction = a.map_direction;
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, b);
@@ -514,7 +514,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.NoteObject(resDungeonFloorInNew, b);
                     a = resDungeonFloorInNew;
                 }
-                // Result codes 0 to 7 are accepted. 7 (AlreadyPlay) exists only in this type, not
+                // Result codes 0 to 7 are accepted. 7 (MISMATCH_ASSIST_HERO_ELEMENT) exists only in this type, not
                 // in ResDungeonFloorIn.ResultCode.
                 int raw = b.ReadInt32();
                 switch (raw) {

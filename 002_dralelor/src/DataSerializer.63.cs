@@ -14,7 +14,7 @@ public sealed partial class DataSerializer : TypeModel
         // Field 1 is written even when it holds the zero value, because nothing here skips
         // defaults. Every encoded message carries fields 1 to 4.
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        // The wire numbers are fixed here and in Read: SUCCESS=0, LACK_MONEY=1, ERROR=2. Any other
+        // The wire numbers are fixed here and in Read: OK=0, UNKNOWN_ERROR=1, TABLE_DATA_ERROR=2. Any other
         // value, such as a cast from 3, throws rather than going out as a raw integer. Changing
         // the enum means changing both switches.
         switch(result) {

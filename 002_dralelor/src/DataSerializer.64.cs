@@ -12,7 +12,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResDungeonUseItem), ((object) (a)).GetType());
       }
       // The wire numbers are fixed per enum member and do not depend on the CLR enum values. For
-      // example, SUCCESS is always sent as 1, so reordering the enum does not change the encoding,
+      // example, UNKNOWN_ERROR is always sent as 1, so reordering the enum does not change the encoding,
       // but renumbering a case here does.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       switch (a.result)

@@ -166,8 +166,8 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResEventDungeonBattleGiveUp), P_0.GetType());
 		}
 		global::dralelor.ResEventDungeonBattleGiveUp.ResultCode result = P_0.result;
-		// Field 1 is written even for SUCCESS (value 0), so a result is always present on the
-		// wire. For example, DOSE_NOT_MATCH gives the two bytes 0x08 0x04: the field 1 varint tag,
+		// Field 1 is written even for OK (value 0), so a result is always present on the
+		// wire. For example, NOT_FOUND_EVENT_USER gives the two bytes 0x08 0x04: the field 1 varint tag,
 		// then the value 4.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 		global::dralelor.ResEventDungeonBattleGiveUp.ResultCode resultCode = result;

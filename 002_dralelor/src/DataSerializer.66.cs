@@ -31,9 +31,9 @@ public sealed partial class DataSerializer : TypeModel
                             case 0:
                                 // The wire numbers here are the contract with the other side and
                                 // must match the writer below exactly. In this message 2 means
-                                // NUMBER_OF_TRIAL_ARE_INSUFFICIENT and 4 means SERVER_MAINTENANCE.
+                                // TABLE_DATA_ERROR and 4 means NOT_FOUND_EVENT_USER.
                                 // The giant-boss messages use their own numbering, where 2 is
-                                // SERVER_MAINTENANCE.
+                                // TABLE_DATA_ERROR.
                                 obj.result = dralelor.ResEventDungeonBattleStatus.ResultCode.OK;
                                 break;
                             case 1:
@@ -144,7 +144,7 @@ public sealed partial class DataSerializer : TypeModel
             // written without its extra members.
             if (wrapped_.GetType() != typeof(dralelor.ResEventDungeonGiantBossBattleInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResEventDungeonGiantBossBattleInfo), wrapped_.GetType());
             dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode val = wrapped_.result;
-            // Field 1 is always written, even when the result is RESULT_SUCCESS (0). The reader
+            // Field 1 is always written, even when the result is OK (0). The reader
             // therefore always sees an explicit value.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (val)
@@ -164,7 +164,7 @@ public sealed partial class DataSerializer : TypeModel
             }
             dralelor.eGiantBossPhase val2 = wrapped_.phase;
             // The phase numbering runs from 0 to 11 in declaration order, for example
-            // BOSS_SHIELD_FIST is 5 and PHASE8_2 is 11. The same table appears in the result
+            // GIANT_BOSS_PHASE_3_1 is 5 and GIANT_BOSS_PHASE_END is 11. The same table appears in the result
             // message as field 16 and in the reader, and all three must change together.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch (val2)
@@ -339,7 +339,7 @@ public sealed partial class DataSerializer : TypeModel
             return (dralelor.ResEventDungeonGiantBossBattleInfo)obj;
         }
         /// <summary>
-        /// In this message SERVER_MAINTENANCE is 2, unlike in ResEventDungeonBattleStatus, where it
+        /// In this message TABLE_DATA_ERROR is 2, as in ResEventDungeonBattleStatus, where NOT_FOUND_EVENT_USER
         /// is 4.
         /// </summary>
         private static void Write(dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode obj, ProtoBuf.ProtoWriter dest)
@@ -407,7 +407,7 @@ public sealed partial class DataSerializer : TypeModel
                 case dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.TABLE_DATA_ERROR:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                // INVALID_CONTENTS is 3 in this message but does not exist in the battle-info
+                // ALREADY_RECEIVE_REWARD is 3 in this message but does not exist in the battle-info
                 // result code.
                 case dralelor.ResEventDungeonGiantBossBattleResult.ResultCode.ALREADY_RECEIVE_REWARD:
                     ProtoWriter.WriteInt32(3, dest);

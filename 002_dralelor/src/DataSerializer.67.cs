@@ -44,7 +44,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                             break;
                         default:
                             // ThrowEnumException throws, so an unknown number such as 4 aborts the
-                            // whole message instead of leaving the default win.
+                            // whole message instead of leaving the default OK.
                             source.ThrowEnumException(typeof(dralelor.ResEventDungeonGiantBossBattleResult.ResultCode), resultValue);
                             break;
                     }
@@ -413,10 +413,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResEventDungeonGiantBossBattleSpeed), data.GetType());
         }
-        // This ResultCode has only win, lose and exception (0 to 2). Unlike the battle result, 3
+        // This ResultCode has only OK, UNKNOWN_ERROR and TABLE_DATA_ERROR (0 to 2). Unlike the battle result, 3
         // has no meaning here.
         dralelor.ResEventDungeonGiantBossBattleSpeed.ResultCode val2 = data.result;
-        // Every field is written even when it holds its default, so win is sent as the header plus
+        // Every field is written even when it holds its default, so OK is sent as the header plus
         // 0 and is not left out.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (val2)
@@ -487,7 +487,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        // An empty message returns an instance with result win and speed 0.
+        // An empty message returns an instance with result OK and speed 0.
         if (instance == null) { dralelor.ResEventDungeonGiantBossBattleSpeed x3 = new dralelor.ResEventDungeonGiantBossBattleSpeed(); ProtoBuf.ProtoReader.NoteObject(x3, source); instance = x3; }
         return instance;
     }
@@ -549,7 +549,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResEventDungeonGiantBossBattleStart), data.GetType());
         }
-        // The start codes are success, timeout and exception on 0 to 2. They are a separate enum
+        // The start codes are OK, UNKNOWN_ERROR and TABLE_DATA_ERROR on 0 to 2. They are a separate enum
         // from the battle and speed codes that share these numbers.
         dralelor.ResEventDungeonGiantBossBattleStart.ResultCode val2 = data.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);

@@ -35,9 +35,9 @@ public sealed partial class DataSerializer : TypeModel
 					value = resEventDungeonGiantBossBattleStart;
 				}
 				num2 = reader.ReadInt32();
-				// In this message the result wire numbers are 0 = RESULT_FAIL_NOHAVE_BP, 1 =
-				// RESULT_FAIL_NOHAVE_AMOUNT_RESPURCE and 2 = RESULT_OK. The status and entry
-				// messages send RESULT_OK as 0, so each ResultCode has its own mapping and none
+				// In this message the result wire numbers are 0 = OK, 1 =
+				// UNKNOWN_ERROR and 2 = TABLE_DATA_ERROR. The status and entry
+				// messages also send OK as 0, but each ResultCode has its own mapping and none
 				// may be reused for another type.
 				switch (num2)
 				{
@@ -66,8 +66,8 @@ public sealed partial class DataSerializer : TypeModel
 					value = resEventDungeonGiantBossBattleStart2;
 				}
 				num2 = reader.ReadInt32();
-				// Phase wire numbers are positions in the list, not the percentages in the names:
-				// 0 is GBPhase_100, 9 is GBPhase_10, 10 is GBPhase_5 and 11 is GBPhase_0. This
+				// Phase wire numbers are positions in the list, not the numbers in the names:
+				// 0 is GIANT_BOSS_PHASE_NONE, 9 is GIANT_BOSS_PHASE_5_1, 10 is GIANT_BOSS_PHASE_5_2 and 11 is GIANT_BOSS_PHASE_END. This
 				// table must match the phase write in the entry message.
 				switch (num2)
 				{
@@ -229,7 +229,7 @@ public sealed partial class DataSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Writes a status message. Both fields are written every time, even when result is RESULT_OK
+	/// Writes a status message. Both fields are written every time, even when result is OK
 	/// (0) and is_hack_user is false.
 	/// </summary>
 	private static void Write(global::dralelor.ResEventDungeonGiantBossBattleStatus value, ProtoBuf.ProtoWriter writer)
@@ -242,8 +242,8 @@ public sealed partial class DataSerializer : TypeModel
 		}
 		global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode valueFrac35 = value.result;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		// Status wire numbers are 0 = RESULT_OK, 1 = RESULT_FAIL and 2 =
-		// RESULT_FAIL_LAST_BOSS_MAX. They must match the status Read methods.
+		// Status wire numbers are 0 = OK, 1 = UNKNOWN_ERROR and 2 =
+		// TABLE_DATA_ERROR. They must match the status Read methods.
 		switch (valueFrac35)
 		{
 		default:
@@ -390,8 +390,8 @@ public sealed partial class DataSerializer : TypeModel
 		}
 		global::dralelor.ResEventDungeonGiantBossIn.ResultCode valueFrac38 = value.result;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		// Entry result numbers 0 to 5 run from RESULT_OK to RESULT_FAIL. Here the generic
-		// RESULT_FAIL is last, not second as in the status message.
+		// Entry result numbers 0 to 5 run from OK to NOT_ENOUGH_BP. Here the generic
+		// UNKNOWN_ERROR is second, as in the status message.
 		switch (valueFrac38)
 		{
 		default:
@@ -494,8 +494,8 @@ public sealed partial class DataSerializer : TypeModel
 		}
 		global::dralelor.eEventDungeonGiantBossInBPSeq valueFrac44 = value.bp_seq;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-		// bp_seq numbers are 0 = BP_SEQ_NORMAL, 1 = BP_SEQ_TARGETABLE, 2 = BP_SEQ_RECOVER and 3 =
-		// BP_SEQ_MAX. BP_SEQ_MAX is an ordinary value on the wire, and any other value throws.
+		// bp_seq numbers are 0 = EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_NONE, 1 = EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_NORNAL, 2 = EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_DAMAGE_3X and 3 =
+		// EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_END. EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_END is an ordinary value on the wire, and any other value throws.
 		switch (valueFrac44)
 		{
 		default:

@@ -537,8 +537,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 Write(treasure,writer);
             ProtoBuf.ProtoWriter.EndSubItem(token,writer);
         }}
-        // The direction is always written, as 0 to 3 in the order UP, RIGHT, DOWN, LEFT. Field 10
-        // as a varint is tag byte 0x50, so LEFT goes out as 50 03.
+        // The direction is always written, as 0 to 3 in the order MAP_DIRECTION_ORIGINAL, MAP_DIRECTION_TOP_TO_BOTTOM, MAP_DIRECTION_LEFT_TO_RIGHT, MAP_DIRECTION_LRTB. Field 10
+        // as a varint is tag byte 0x50, so MAP_DIRECTION_LRTB goes out as 50 03.
         ProtoBuf.ProtoWriter.WriteFieldHeader(10,ProtoBuf.WireType.Variant,writer);
         switch(obj.map_direction){
             case dralelor.eMapDirection.MAP_DIRECTION_ORIGINAL:

@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 public sealed partial class DataSerializer : TypeModel {
     /// <summary>
-    /// Writes a rank-list result code as field 1. Only SUCCESS, FAIL and DB_ERROR have wire
+    /// Writes a rank-list result code as field 1. Only OK, UNKNOWN_ERROR and TABLE_DATA_ERROR have wire
     /// numbers; any other value throws.
     /// </summary>
     private static void Write(global::dralelor.ResEventDungeonRankList.ResultCode value, ProtoWriter writer) {

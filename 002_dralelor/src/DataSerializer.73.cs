@@ -263,7 +263,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResEventSummonForStepUp), message.GetType());
         }
         dralelor.ResEventSummonForStepUp.ResultCode resultValue = message.result;
-        // The result is written even when it is SUCCEEDED (0), so field 1 is always present on the
+        // The result is written even when it is OK (0), so field 1 is always present on the
         // wire.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         dralelor.ResEventSummonForStepUp.ResultCode resultCode = resultValue;
@@ -592,7 +592,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             
             break;
         }
-        // The event type covers 0..4, with END written as 4. Any other enum value throws.
+        // The event type covers 0..4, with EVENT_SUMMON_TYPE_3X3 written as 4. Any other enum value throws.
         dralelor.eEventSummonType typeValue = message.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         dralelor.eEventSummonType summonType = typeValue;

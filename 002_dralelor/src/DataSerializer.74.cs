@@ -66,7 +66,7 @@ public sealed partial class DataSerializer : TypeModel
                {
                   int raw = reader.ReadInt32();
                   // Wire values 0 to 4 map to eEventSummonType in this order. For example, 2
-                  // decodes as price_down_type_roulette. A value of 5 or more throws at 69.
+                  // decodes as EVENT_SUMMON_TYPE_STEP_UP. A value of 5 or more throws at 69.
                   switch (raw) {
                      case 0:
                         default_type = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_NONE;
@@ -675,7 +675,7 @@ public sealed partial class DataSerializer : TypeModel
       dralelor.ResFinalData.ResultCode val = value.result;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       // ResFinalData has its own ResultCode with three values. Wire 2 means
-      // FINAL_EVENT_OPEN_NO_BANNER here, not EVENT_OVER as in the other two messages.
+      // TABLE_DATA_ERROR here, not EVENT_OVER as in the other two messages.
       switch(val) {
          case global::dralelor.ResFinalData.ResultCode.OK:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
@@ -691,8 +691,8 @@ public sealed partial class DataSerializer : TypeModel
             break;
       }
 
-      // today_week is always written as field 2. Sunday is 0 through Saturday 6, and then two
-      // extra values follow: EVERYDAY is 7 and AUTO is 8. A receiver that assumes 0 to 6 must
+      // today_week is always written as field 2. TOWER_WEEK_NONE is 0 through TOWER_WEEK_SATURDAY 6, and then two
+      // extra values follow: TOWER_WEEK_SUNDAY is 7 and TOWER_WEEK_END is 8. A receiver that assumes 0 to 6 must
       // handle 7 and 8.
       dralelor.eTowerWeek val2 = value.today_week;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);

@@ -377,8 +377,8 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(dralelor.ResFriendAccept)) TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFriendAccept), obj.GetType())
                         ;
         var agg0__ = obj.result;
-        // The result is always written, even RESULT_OK (0), so every message carries field 1. For
-        // example, RESULT_ERR_FRIEND_FULL goes out as bytes 08 04.
+        // The result is always written, even OK (0), so every message carries field 1. For
+        // example, ALREADY_FRIEND_MAX goes out as bytes 08 04.
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
         switch (agg0__) {
             case dralelor.ResFriendAccept.ResultCode.OK:

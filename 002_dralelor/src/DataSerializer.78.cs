@@ -436,7 +436,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         }
     }
     /// <summary>
-    /// ResGameLoading carries only result. With SUCCESS and no kept unknown fields, the whole
+    /// ResGameLoading carries only result. With OK and no kept unknown fields, the whole
     /// message is the two bytes 0x08 0x00.
     /// </summary>
     static void Write(dralelor.ResGameLoading object1, ProtoBuf.ProtoWriter writer)
@@ -695,12 +695,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 break;
         }
         var value2 = object1.phase;
-        // Phase is always written, even when it is DOING_R1, as the varint after tag 0x10.
+        // Phase is always written, even when it is GIANT_BOSS_PHASE_NONE, as the varint after tag 0x10.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         var valueAsEnum2 = value2;
-        // Wire values follow round order: DOING_Rn is 2(n-1) and WAITING_FOR_END_Rn is 2n-1. So
-        // DOING_R3 is 4 and WAITING_FOR_END_R3 is 5. After the rounds, FINISHED is 10 and
-        // COUNTDOWN is 11.
+        // Wire values follow round order: GIANT_BOSS_PHASE_n_1 is 2n-1 and GIANT_BOSS_PHASE_n_2 is 2n. So
+        // GIANT_BOSS_PHASE_3_1 is 5 and GIANT_BOSS_PHASE_3_2 is 6. Before the rounds, GIANT_BOSS_PHASE_NONE is 0 and
+        // after them GIANT_BOSS_PHASE_END is 11.
         switch (valueAsEnum2)
         {
             case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_NONE:

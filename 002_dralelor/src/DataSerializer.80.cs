@@ -528,7 +528,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
          case dralelor.ResGiantBossReward.ResultCode.TABLE_DATA_ERROR:
             ProtoWriter.WriteInt32((int)2, writer);
             break;
-         // RewardNoExists is wire number 3, after the three shared codes, and the reader maps 3
+         // ALREADY_RECEIVE_REWARD is wire number 3, after the three shared codes, and the reader maps 3
          // back to it.
          case dralelor.ResGiantBossReward.ResultCode.ALREADY_RECEIVE_REWARD:
             ProtoWriter.WriteInt32((int)3, writer);
