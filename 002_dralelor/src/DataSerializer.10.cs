@@ -54,7 +54,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// Every value goes out as field 1 with the varint wire type, so the tag byte is (1 << 3) |
 		// 0 = 0x08. All numbers in this class are below 128, so each value costs one varint byte.
-		// For example, iGrade is sent as 0x08 0x04.
+		// For example, SKILL_ENCHANT_BONUS_GRADE_END is sent as 0x08 0x04.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
 		switch(x)
 		{
@@ -83,7 +83,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	}
 	
 	/// <summary>
-	/// Accepts 0 to 4, mirroring Write. 0 decodes to none, which is also the starting value.
+	/// Accepts 0 to 4, mirroring Write. 0 decodes to SKILL_ENCHANT_BONUS_GRADE_NONE, which is also the starting value.
 	/// </summary>
 	private static dralelor.eSkillEnchantBonusGrade Read(dralelor.eSkillEnchantBonusGrade x, ProtoBuf.ProtoReader source)
 	{
@@ -114,8 +114,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	}
 	
 	/// <summary>
-	/// Names shared with eSkillEnchantBonusGrade map to different numbers here: eSGrade is 2
-	/// instead of 1, sGrade is 5 instead of 2. The two enumerations cannot be converted through
+	/// Numbers here differ from eSkillEnchantBonusGrade: SKILL_GRADE_2 is 2 where SKILL_ENCHANT_BONUS_GRADE_MIN
+	/// is 1, and SKILL_GRADE_5 is 5 where SKILL_ENCHANT_BONUS_GRADE_MIDDLE is 2. The two enumerations cannot be converted through
 	/// their wire integers.
 	/// </summary>
 	private static void Write(dralelor.eSkillGrade x, ProtoBuf.ProtoWriter source)
@@ -154,8 +154,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	}
 	
 	/// <summary>
-	/// Accepts 0 to 7; the spelling nomal is the member's name as declared. Wire 0 is isNull, so a
-	/// peer sending 0 gets isNull, not an error.
+	/// Accepts 0 to 7. Wire 0 is SKILL_GRADE_NONE, so a
+	/// peer sending 0 gets SKILL_GRADE_NONE, not an error.
 	/// </summary>
 	private static dralelor.eSkillGrade Read(dralelor.eSkillGrade x, ProtoBuf.ProtoReader source)
 	{
@@ -197,7 +197,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	
 	
 	/// <summary>
-	/// Three members, 0 to 2. isNull on 0 means a default field is written as isNull rather than
+	/// Three members, 0 to 2. SKILL_SCOPE_NONE on 0 means a default field is written as SKILL_SCOPE_NONE rather than
 	/// rejected.
 	/// </summary>
 	private static void Write(dralelor.eSkillScope x, ProtoBuf.ProtoWriter source)
@@ -246,7 +246,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	}
 	
 	/// <summary>
-	/// Four members, 0 to 3. isNone holds 0, so a default slot serializes without error.
+	/// Four members, 0 to 3. SKILL_SLOT_NONE holds 0, so a default slot serializes without error.
 	/// </summary>
 	private static void Write(dralelor.eSkillSlot x, ProtoBuf.ProtoWriter source)
 	{
@@ -302,7 +302,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	
 	
 	/// <summary>
-	/// Five members, 0 to 4, with isNull on 0.
+	/// Five members, 0 to 4, with SKILL_TARGET_NONE on 0.
 	/// </summary>
 	private static void Write(dralelor.eSkillTarget x, ProtoBuf.ProtoWriter source)
 	{
@@ -364,7 +364,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	
 	
 	/// <summary>
-	/// Three members, 0 to 2, with isNull on 0.
+	/// Three members, 0 to 2, with SKILL_TERMS_NONE on 0.
 	/// </summary>
 	private static void Write(dralelor.eSkillTerms x, ProtoBuf.ProtoWriter source)
 	{
@@ -414,7 +414,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	
 	
 	/// <summary>
-	/// Five members, 0 to 4, with isNull on 0.
+	/// Five members, 0 to 4, with SKILL_TYPE_NONE on 0.
 	/// </summary>
 	private static void Write(dralelor.eSkillType x, ProtoBuf.ProtoWriter source)
 	{
@@ -476,7 +476,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	
 	
 	/// <summary>
-	/// Ten members, 0 to 9, with none on 0. Names are matched exactly as declared, spellings
+	/// Ten members, 0 to 9, with SPECIAL_EFFECT_CONTENTS_TYPE_NONE on 0. Names are matched exactly as declared, spellings
 	/// included.
 	/// </summary>
 	private static void Write(dralelor.eSpecialEffectContentsType x, ProtoBuf.ProtoWriter source)
@@ -728,7 +728,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	
 	
 	/// <summary>
-	/// Five members, 0 to 4. eToken_NONE holds 0, so a default token is written as NONE.
+	/// Five members, 0 to 4. TOKEN_NONE holds 0, so a default token is written as NONE.
 	/// </summary>
 	private static void Write(dralelor.eToken x, ProtoBuf.ProtoWriter source)
 	{
@@ -757,7 +757,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	}
 	
 	/// <summary>
-	/// Accepts 0 to 4. 0 decodes to eToken_NONE, which is also the starting value.
+	/// Accepts 0 to 4. 0 decodes to TOKEN_NONE, which is also the starting value.
 	/// </summary>
 	private static dralelor.eToken Read(dralelor.eToken x, ProtoBuf.ProtoReader source)
 	{
@@ -790,8 +790,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	
 	
 	/// <summary>
-	/// none is wire 6, not 0, while upperLeftGround takes 0. A default-initialized field therefore
-	/// travels as upperLeftGround, so "no area" must be set explicitly as none.
+	/// TOWER_AREA_TYPE_END is wire 6, not 0, while TOWER_AREA_TYPE_NONE takes 0. A default-initialized field therefore
+	/// travels as TOWER_AREA_TYPE_NONE, so "no area" needs no explicit setting.
 	/// </summary>
 	private static void Write(dralelor.eTowerAreaType x, ProtoBuf.ProtoWriter source)
 	{
@@ -816,7 +816,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			case dralelor.eTowerAreaType.TOWER_AREA_TYPE_5:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, source);
 			break;
-			// Renumbering none to 0 would make the reader decode upperLeftGround's number as none.
+			// Renumbering TOWER_AREA_TYPE_END to 0 would make the reader decode TOWER_AREA_TYPE_NONE's number as TOWER_AREA_TYPE_END.
 			case dralelor.eTowerAreaType.TOWER_AREA_TYPE_END:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)6, source);
 			break;
@@ -827,7 +827,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	}
 	
 	/// <summary>
-	/// Accepts 0 to 6. Wire 0 decodes to upperLeftGround and wire 6 to none, mirroring Write.
+	/// Accepts 0 to 6. Wire 0 decodes to TOWER_AREA_TYPE_NONE and wire 6 to TOWER_AREA_TYPE_END, mirroring Write.
 	/// </summary>
 	private static dralelor.eTowerAreaType Read(dralelor.eTowerAreaType x, ProtoBuf.ProtoReader source)
 	{
@@ -865,7 +865,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	}
 	
 	/// <summary>
-	/// Fifteen members map to 0 to 14. GiftJewel_Tier2 is sent as 0x08 0x0E, and normal as 0x08
+	/// Fifteen members map to 0 to 14. TOWER_TYPE_END is sent as 0x08 0x0E, and TOWER_TYPE_NONE as 0x08
 	/// 0x00.
 	/// </summary>
 	private static void Write(dralelor.eTowerType x, ProtoBuf.ProtoWriter source)

@@ -60,7 +60,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		return result;
 	}
 	/// <summary>
-	/// For eTowerWeek, 0 is NONE, 1 to 7 run MON to SUN, and 8 is SPECIAL, outside the weekday run.
+	/// For eTowerWeek, 0 is TOWER_WEEK_NONE, 1 to 7 run TOWER_WEEK_MONDAY to TOWER_WEEK_SUNDAY, and 8 is TOWER_WEEK_END, outside the weekday run.
 	/// Write below uses the same table, so both must change together.
 	/// </summary>
 	private static global::dralelor.eTowerWeek Read(global::dralelor.eTowerWeek x, ProtoBuf.ProtoReader source){
@@ -97,7 +97,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		return result;
 	}
 	/// <summary>
-	/// Each case must send the number Read maps back to the same member; for example, SAT is 6 on
+	/// Each case must send the number Read maps back to the same member; for example, TOWER_WEEK_SATURDAY is 6 on
 	/// both sides.
 	/// </summary>
 	private static void Write(global::dralelor.eTowerWeek x , ProtoBuf.ProtoWriter dest){
@@ -121,7 +121,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 	}
 	/// <summary>
-	/// For eTowerWeekLevel, 0 is LEVEL_NONE and 1 to 4 match the level in each name, so LEVEL_THREE
+	/// For eTowerWeekLevel, 0 is TOWER_WEEK_LEVEL_NONE and 1 to 3 match the level in each name, so TOWER_WEEK_LEVEL_3
 	/// travels as 3.
 	/// </summary>
 	private static global::dralelor.eTowerWeekLevel Read(global::dralelor.eTowerWeekLevel x, ProtoBuf.ProtoReader source){
@@ -161,8 +161,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 	}
 	/// <summary>
-	/// eTreasureBoxType has no none value. 0 is Wood, so a zero read here yields a real grade, not
-	/// an empty one.
+	/// For eTreasureBoxType, 0 is TREASURE_BOX_TYPE_NONE, so a zero read here yields an empty grade, not
+	/// a real one.
 	/// </summary>
 	private static global::dralelor.eTreasureBoxType Read(global::dralelor.eTreasureBoxType x, ProtoBuf.ProtoReader source){
 		global::dralelor.eTreasureBoxType result = default(global::dralelor.eTreasureBoxType);
@@ -186,7 +186,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		return result;
 	}
 	/// <summary>
-	/// The grades are sent in order from 0 (Wood) to 4 (Diamond). Reordering these numbers changes
+	/// The grades are sent in order from 0 (TREASURE_BOX_TYPE_NONE) to 4 (TREASURE_BOX_TYPE_END). Reordering these numbers changes
 	/// the meaning of any grade already stored or sent.
 	/// </summary>
 	private static void Write(global::dralelor.eTreasureBoxType x , ProtoBuf.ProtoWriter dest){
@@ -205,8 +205,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		int field = source.ReadInt32();
 		// Unlike the other enums in this file, there is no case for 0, so a zero on the wire
 		// throws. Values come in blocks of a hundred, one per tutorial section, with x01 usually
-		// the start and x99 the finish. For example, 501 is StartTownReactionFeverBomb and 599 is
-		// FinishTownReactionFeverBomb. Numbers between the listed ones, such as 600 or 1500, are
+		// the start and x99 the finish. For example, 501 is TUTORIAL_Simulation and 599 is
+		// TUTORIAL_Reward3. Numbers between the listed ones, such as 600 or 1500, are
 		// rejected.
 		if(field == 1)
 		{
@@ -464,7 +464,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 	}
 	/// <summary>
-	/// For eTutorialBoolFlag, 0 is CasheUsedFirstTime, a real flag rather than an empty marker, and
+	/// For eTutorialBoolFlag, 0 is TUTORIAL_BOOL_FLAG_NONE, an empty marker rather than a real flag, and
 	/// 0 to 4 are all accepted.
 	/// </summary>
 	private static global::dralelor.eTutorialBoolFlag Read(global::dralelor.eTutorialBoolFlag x, ProtoBuf.ProtoReader source){
@@ -503,7 +503,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		}
 	}
 	/// <summary>
-	/// For eUserFirstType, 0 is GetHeroTower, and 0 to 3 are all real entries with no none value.
+	/// For eUserFirstType, 0 is USER_FIRST_TYPE_FENVIRIO, and 0 to 3 are all real entries with no none value.
 	/// </summary>
 	private static global::dralelor.eUserFirstType Read(global::dralelor.eUserFirstType x, ProtoBuf.ProtoReader source){
 		global::dralelor.eUserFirstType result = default(global::dralelor.eUserFirstType);
@@ -524,7 +524,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		return result;
 	}
 	/// <summary>
-	/// Mirror of the Read above, so GetCollabParty is 3 on both sides.
+	/// Mirror of the Read above, so USER_FIRST_TYPE_JAPAN_JALMEVIK is 3 on both sides.
 	/// </summary>
 	private static void Write(global::dralelor.eUserFirstType x , ProtoBuf.ProtoWriter dest){
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

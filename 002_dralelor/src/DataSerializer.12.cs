@@ -267,7 +267,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         }
         else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_DARK_MAX_HP_UP)
         {
-            // MAGIC_BARRIOR takes code 63 and MAGIC_BARRIOR_REINFORCE takes code 64.
+            // USER_SKILL_TYPE_DARK_MAX_HP_UP takes code 63 and USER_SKILL_TYPE_DARK_ATTACK_UP takes code 64.
             global::ProtoBuf.ProtoWriter.WriteInt32((int)63, dest);
         }
         else if (obj == global::dralelor.eUserSkillType.USER_SKILL_TYPE_DARK_ATTACK_UP)
@@ -684,8 +684,8 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::dralelor.eUserState obj, global::ProtoBuf.ProtoWriter dest)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        // Code 0 is NOT_OPEN_CONTENTS, not NORMAL. A zero or absent value therefore reads back as
-        // NOT_OPEN_CONTENTS, and NORMAL is 1.
+        // Code 0 is USER_STATE_NONE, not USER_STATE_BAN. A zero or absent value therefore reads back as
+        // USER_STATE_NONE, and USER_STATE_BAN is 1.
         if (obj == global::dralelor.eUserState.USER_STATE_NONE)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
@@ -700,7 +700,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         }
         else
         {
-            // Only NOT_OPEN_CONTENTS, NORMAL and BAN are accepted. Any other value stops
+            // Only USER_STATE_NONE, USER_STATE_BAN and USER_STATE_END are accepted. Any other value stops
             // serialization with an exception.
             global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
         }
@@ -739,8 +739,8 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::dralelor.eUserType obj, global::ProtoBuf.ProtoWriter dest)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        // In this enum NORMAL is code 0, while eUserState.NORMAL is code 1. The two members share
-        // a name but not a wire value, so the codes must not be copied between the two maps.
+        // In this enum USER_TYPE_DEVELOPER is code 0, while eUserState.USER_STATE_NONE is code 0. The two enums share
+        // a wire value but not a meaning, so the codes must not be copied between the two maps.
         if (obj == global::dralelor.eUserType.USER_TYPE_DEVELOPER)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);

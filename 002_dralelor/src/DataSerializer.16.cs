@@ -583,8 +583,8 @@ public sealed partial class DataSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Writes a battle log entry. The result enum is mapped to fixed wire values (none=0,
-	/// success=1, fail=2) rather than written as its underlying value, so renumbering the enum does
+	/// Writes a battle log entry. The result enum is mapped to fixed wire values (GUILD_EVENT_PVP_RESULT_TIE=0,
+	/// GUILD_EVENT_PVP_RESULT_WIN=1, GUILD_EVENT_PVP_RESULT_LOSE=2) rather than written as its underlying value, so renumbering the enum does
 	/// not change the wire format.
 	/// </summary>
 	private static void Write(dralelor.GuildEventPvPVSLogSimple instance, ProtoWriter writer)

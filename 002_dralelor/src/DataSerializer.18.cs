@@ -52,7 +52,7 @@ public  sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 			// The enum is mapped to fixed wire numbers case by case rather than cast, so
-			// reordering the enum's members in code does not change stored values. ALLY, for
+			// reordering the enum's members in code does not change stored values. GUILD_STATE_END, for
 			// example, is always written as 6.
 			switch (state)
 			{

@@ -1055,7 +1055,7 @@ public sealed partial class DataSerializer : TypeModel
 	dralelor.ePartyFormation eNum = ePartyFormation;
 	switch (eNum)
 	{
-	// The wire numbers are fixed here as 0 TOP, 1 BOTTOM, 2 LEFT, 3 RIGHT, independent of the
+	// The wire numbers are fixed here as 0 PARTY_FORMATION_NONE, 1 PARTY_FORMATION_FRONT, 2 PARTY_FORMATION_REAR, 3 PARTY_FORMATION_END, independent of the
 	// enum's own values; Read must use the same mapping, and reordering the enum does not change
 	// the wire.
 	case dralelor.ePartyFormation.PARTY_FORMATION_NONE:
@@ -1071,7 +1071,7 @@ public sealed partial class DataSerializer : TypeModel
 		ProtoWriter.WriteInt32(3, dest);
 		break;
 	default:
-		// A value outside TOP, BOTTOM, LEFT and RIGHT has no wire number here, so the write fails
+		// A value outside PARTY_FORMATION_NONE, PARTY_FORMATION_FRONT, PARTY_FORMATION_REAR and PARTY_FORMATION_END has no wire number here, so the write fails
 		// rather than sending an arbitrary integer that the reader would reject.
 		ProtoWriter.ThrowEnumException(dest, eNum);
 		break;

@@ -240,7 +240,7 @@ public sealed partial class DataSerializer : TypeModel
                     break;
                 }
                 // With the default case throwing, this only runs for known numbers 0 to 14; e.g.
-                // wire value 12 lands here as E_TOWER_LAVA.
+                // wire value 12 lands here as TOWER_TYPE_EVENT_GIANT_BOSS.
                 dralelor.eTowerType eTowerType = tower_type2;
                 obj.tower_type = eTowerType;
             }
@@ -659,8 +659,7 @@ public sealed partial class DataSerializer : TypeModel
                     type2 = dralelor.eBaseTableType.BASE_TABLE_TYPE_END;
                     break;
                 }
-                // Reached only for 0 to 52; e.g. wire value 35 becomes E_TABLE_LEVEL_BOSS. The
-                // E_TABBLE_BUTCHERY spelling at 1 is the member name as it stands.
+                // Reached only for 0 to 52; e.g. wire value 35 becomes BASE_TABLE_TYPE_SKILL_LEARN_EFFECT.
                 dralelor.eBaseTableType eBaseTableType = type2;
                 obj.type = eBaseTableType;
             }

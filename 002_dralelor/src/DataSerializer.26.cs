@@ -283,7 +283,7 @@ public sealed partial class DataSerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteInt64(hero_sn, dest);
 		global::dralelor.eElement element = value.element;
 		// The field 2 header goes into dest before the switch checks the enum. Its byte is (2 <<
-		// 3) | 0 = 0x10, so Water goes out as 0x10 0x01.
+		// 3) | 0 = 0x10, so ELEMENT_FIRE goes out as 0x10 0x01.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		// The wire number comes from this switch and not from the enum's underlying value, so
 		// reordering eElement members leaves the wire format unchanged. A new member needs a case
@@ -420,7 +420,7 @@ public sealed partial class DataSerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteInt64(hero_sn, dest);
 		global::dralelor.ePartyFormation formation = value.formation;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-		// Formation maps Elemental through Support to 0 to 3. Read accepts only that range.
+		// Formation maps PARTY_FORMATION_NONE through PARTY_FORMATION_END to 0 to 3. Read accepts only that range.
 		switch (formation)
 		{
 		case global::dralelor.ePartyFormation.PARTY_FORMATION_NONE:
@@ -439,8 +439,8 @@ public sealed partial class DataSerializer : TypeModel
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, formation);
 			break;
 		}
-		// eTowerType has its own numbering that does not follow eElement. Fire is 2 here but 0 in
-		// eElement, and Dark is 1 here but 5 there. Keep the two mappings separate.
+		// eTowerType has its own numbering that does not follow eElement. 2 is TOWER_TYPE_ELITE here but
+		// ELEMENT_WATER in eElement, and 5 is TOWER_TYPE_BOSS here but ELEMENT_DARK there. Keep the two mappings separate.
 		global::dralelor.eTowerType type2 = value.type;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		switch (type2)

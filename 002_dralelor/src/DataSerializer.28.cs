@@ -164,7 +164,7 @@ public sealed partial class DataSerializer : TypeModel
 		}
 		eTowerType eTowerType = a.type;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		// Each member is written as a fixed wire number (NONE=0 through EVENT_BBUSTER=14). An enum
+		// Each member is written as a fixed wire number (TOWER_TYPE_NONE=0 through TOWER_TYPE_END=14). An enum
 		// value without a case throws instead of writing its raw integer.
 		switch (eTowerType)
 		{
@@ -815,8 +815,8 @@ public sealed partial class DataSerializer : TypeModel
 				while (enumerator.MoveNext())
 				{
 					eElement eElement = enumerator.Current;
-					// Every element gets its own field-1 header, and the switch maps FIRE=0
-					// through HELL=7. For example, [WATER, HELL] encodes as 08 01 08 07.
+					// Every element gets its own field-1 header, and the switch maps ELEMENT_NONE=0
+					// through ELEMENT_END=7. For example, [ELEMENT_FIRE, ELEMENT_END] encodes as 08 01 08 07.
 					ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 					switch (eElement)
 					{

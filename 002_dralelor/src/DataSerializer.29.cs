@@ -117,7 +117,7 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteInt64(obj.item_sn, writer);
         dralelor.eEquipSlot slot = obj.slot;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        // The slot is written as an explicit wire number. For example, RING is written as 1
+        // The slot is written as an explicit wire number. For example, EQUIP_SLOT_RELIC is written as 1
         // whatever its CLR value is. A slot outside these seven throws after the header for field
         // 2 has already been written.
         switch (slot)

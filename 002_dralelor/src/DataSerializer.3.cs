@@ -273,7 +273,7 @@ public sealed partial class DataSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Every field is written on each call, including zeros and state Ready, so the reader never
+	/// Every field is written on each call, including zeros and state BOSS_STATE_NONE, so the reader never
 	/// has to rely on protobuf defaults for this type.
 	/// </summary>
 	private static void Write(BossFloor value, ProtoWriter writer)
@@ -411,7 +411,7 @@ public sealed partial class DataSerializer : TypeModel
 											value = created;
 										}
 										// The raw number is mapped back by value, not cast, so 3
-										// becomes Clear even if eBossState's underlying values
+										// becomes BOSS_STATE_LOSE even if eBossState's underlying values
 										// differ.
 										int raw = reader.ReadInt32();
 										switch (raw)

@@ -36,7 +36,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             // The phase travels as a plain varint index from 0 to 11. Index n maps to
-            // eGiantBossPhase_(n+1), so wire 0 is phase 1 and wire 11 is phase 12.
+            // a fixed member, so wire 0 is GIANT_BOSS_PHASE_NONE and wire 11 is GIANT_BOSS_PHASE_END.
             int value = reader.ReadInt32();
             if (value == 0)
             {
@@ -122,8 +122,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // range, ThrowEnumException aborts after the header, and the output buffer must then be
         // discarded.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        // This is the inverse of the read mapping: eGiantBossPhase_(n+1) is written as n, so phase
-        // 1 is written as 0 and phase 12 as 11. Both tables must change together, or values will
+        // This is the inverse of the read mapping, so GIANT_BOSS_PHASE_NONE is written as 0 and
+        // GIANT_BOSS_PHASE_END as 11. Both tables must change together, or values will
         // not round-trip.
         switch (phase)
         {
@@ -394,7 +394,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         }
         dralelor.eGiantBossPhase phase = obj.phase;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        // This mapping must match the Start reader below: wire value n is eGiantBossPhase_(n+1).
+        // This mapping must match the Start reader below: wire value 1 is GIANT_BOSS_PHASE_1_1.
         switch (phase)
         {
             case dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_1_1:
@@ -728,7 +728,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(event_sn, writer);
         dralelor.eEventDungeonGiantBossInBPSeq bp_seq = obj.bp_seq;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        // bp_seq accepts only four values. eEventDungeonGiantBossInBPSeq_(n+1) is written as n, so
+        // bp_seq accepts only four values, and each case below writes its own fixed number, so
         // the wire range is 0 to 3.
         switch (bp_seq)
         {
@@ -790,8 +790,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         obj = new dralelor.ReqEventDungeonGiantBossIn();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    // Wire values 0 to 3 map to eEventDungeonGiantBossInBPSeq_1 to
-                    // eEventDungeonGiantBossInBPSeq_4. Anything else throws, so a bad entry value
+                    // Wire values 0 to 3 map to EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_NONE to
+                    // EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_END. Anything else throws, so a bad entry value
                     // rejects the whole message.
                     int value = reader.ReadInt32();
                     if (value == 0)

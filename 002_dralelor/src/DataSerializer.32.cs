@@ -460,7 +460,7 @@ public sealed partial class DataSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// Each enum member is written as its explicit wire number, not its underlying C# value.
 		// Reordering or renumbering the enum therefore does not change the encoding. Example:
-		// TAB_KAKAO is always sent as 2.
+		// FRIEND_TAB_INVITE is always sent as 2.
 		switch (eFriendTab)
 		{
 		// An eFriendTab value outside the four known members throws rather than writing an

@@ -814,7 +814,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventPvPResult), ((object) obj).GetType());
             global::dralelor.eGuildEventPvPResult x1 = obj.result;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            // END_WIN, END_LOSE and END_DRAW map to 0, 1 and 2 by position in this switch, not by
+            // GUILD_EVENT_PVP_RESULT_TIE, GUILD_EVENT_PVP_RESULT_WIN and GUILD_EVENT_PVP_RESULT_LOSE map to 0, 1 and 2 by position in this switch, not by
             // their underlying values. Any other value throws.
             switch (x1)
             {

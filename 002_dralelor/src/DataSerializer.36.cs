@@ -240,8 +240,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                             instance = item10;
                         }
                         int num6 = source.ReadInt32();
-                        // The mapping is not in name order. Wire 0 is USER_FIRST_TYPE_SECOND and
-                        // wire 1 is USER_FIRST_TYPE_FIRST. Keep it identical to the ReqPlugLogin
+                        // The mapping is not in name order. Wire 0 is USER_FIRST_TYPE_FENVIRIO and
+                        // wire 1 is USER_FIRST_TYPE_DEVELOPER. Keep it identical to the ReqPlugLogin
                         // writer, which uses the same numbers.
                         if (num6 == 0)
                         {
@@ -463,7 +463,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Writes ReqMyAge. Field 1 is always written, including AGE_TYPE_UNKNOWN as 0.
+    /// Writes ReqMyAge. Field 1 is always written, including MY_AGE_TYPE_NONE as 0.
     /// </summary>
     private static void Write(global::dralelor.ReqMyAge instance, ProtoWriter dest)
     {
@@ -741,7 +741,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         dralelor.eEquipSlot slot = instance.slot;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         dralelor.eEquipSlot eEquipSlot = slot;
-        // The valid slots are wire numbers 0 to 6, with EQUIP_SLOT_UNKNOWN as 0. Any other enum
+        // The valid slots are wire numbers 0 to 6, with EQUIP_SLOT_NONE as 0. Any other enum
         // value throws after the header of field 2 has been written.
         if (eEquipSlot == dralelor.eEquipSlot.EQUIP_SLOT_NONE)
         {

@@ -14,7 +14,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResUserCashInfo), type);
         }
-        // Only SUCCESS, FAIL_NO_INITIAL_CASH and FAIL are mapped. Any other value throws before
+        // Only OK, UNKNOWN_ERROR and TABLE_DATA_ERROR are mapped. Any other value throws before
         // the cash fields are written.
         dralelor.ResUserCashInfo.ResultCode tmp = value.result;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);

@@ -14,7 +14,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResUserGuildSkillList), type);
         }
-        // Only SUCCESS, NO_GUILD and NO_SUCH_USER are mapped. Other values throw before any list
+        // Only OK, UNKNOWN_ERROR and TABLE_DATA_ERROR are mapped. Other values throw before any list
         // is written.
         dralelor.ResUserGuildSkillList.ResultCode tmp = value.result;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);

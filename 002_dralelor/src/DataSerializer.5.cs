@@ -278,7 +278,7 @@ public sealed partial class DataSerializer : TypeModel {
 		}
 	}
 	/// <summary>
-	/// Inverse of the Write overload above. For example, 11 reads back as E_DEVIL_VS_DEVIL_WIN,
+	/// Inverse of the Write overload above. For example, 11 reads back as DEVIL_CASTLE_PARTY_SEQ_GUARD1,
 	/// while 6 to 10 or any negative number is rejected through the default branch.
 	/// </summary>
 	private static global::dralelor.eDevilCastlePartySeq Read(global::dralelor.eDevilCastlePartySeq val, global::ProtoBuf.ProtoReader reader) {
@@ -307,7 +307,7 @@ public sealed partial class DataSerializer : TypeModel {
 	}
 	/// <summary>
 	/// Writes one eDropType as field 1 with a varint code from 0 to 6, the same codes the matching
-	/// Read accepts. For example, E_TIME_LIMIT is written as 6.
+	/// Read accepts. For example, DROP_TYPE_END is written as 6.
 	/// </summary>
 	private static void Write(global::dralelor.eDropType val, global::ProtoBuf.ProtoWriter writer) {
 		// As with the other writers, the header is emitted before the value is validated.
@@ -348,7 +348,7 @@ public sealed partial class DataSerializer : TypeModel {
 		return default(global::dralelor.eDropType);
 	}
 	/// <summary>
-	/// Writes one eDungeonUseItemType as field 1 with a varint code from 0 to 2, for example E_CARD
+	/// Writes one eDungeonUseItemType as field 1 with a varint code from 0 to 2, for example DUNGEON_USE_ITEM_END
 	/// as 2. The header is written before the value is checked.
 	/// </summary>
 	private static void Write(global::dralelor.eDungeonUseItemType val, global::ProtoBuf.ProtoWriter writer) {
@@ -363,7 +363,7 @@ public sealed partial class DataSerializer : TypeModel {
 		}
 	}
 	/// <summary>
-	/// Reverses the writer above: 0, 1 and 2 map to E_GROUND, E_CHARGE and E_CARD, and any other
+	/// Reverses the writer above: 0, 1 and 2 map to DUNGEON_USE_ITEM_NONE, DUNGEON_USE_ITEM_POTION and DUNGEON_USE_ITEM_END, and any other
 	/// number is rejected.
 	/// </summary>
 	private static global::dralelor.eDungeonUseItemType Read(global::dralelor.eDungeonUseItemType val, global::ProtoBuf.ProtoReader reader) {

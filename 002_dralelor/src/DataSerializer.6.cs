@@ -54,7 +54,7 @@ public sealed partial class DataSerializer : TypeModel {
 	static void Write(eElementItemType value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		// Fourteen members map to 0 through 13 in declaration order of this chain. eNone and eAll
+		// Fourteen members map to 0 through 13 in declaration order of this chain. ELEMENT_ITEM_TYPE_REGENERATION and ELEMENT_ITEM_TYPE_COOLTIME_RESET
 		// sit at 10 and 11, not at the ends, so they cannot be tested with "== 0" or "max value"
 		// on the wire.
 		if(value == eElementItemType.ELEMENT_ITEM_TYPE_NONE) { ProtoWriter.WriteInt32(0, writer); }
@@ -121,7 +121,7 @@ public sealed partial class DataSerializer : TypeModel {
 	static void Write(eEnchantStoneGrade value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		// none and errorGrade are real wire values 0 and 1 that round-trip like any grade. Only
+		// ENCHANT_STONE_GRADE_NONE and ENCHANT_STONE_GRADE_1 are real wire values 0 and 1 that round-trip like any grade. Only
 		// numbers outside 0 to 7 are rejected.
 		if(value == eEnchantStoneGrade.ENCHANT_STONE_GRADE_NONE) { ProtoWriter.WriteInt32(0, writer); }
 		else if(value == eEnchantStoneGrade.ENCHANT_STONE_GRADE_1) { ProtoWriter.WriteInt32(1, writer); }
@@ -186,7 +186,7 @@ public sealed partial class DataSerializer : TypeModel {
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// The mapping is positional, 0 through 3. Code that compares the wire number as a ranking
-		// must keep Gold at 0 and Damage at 3.
+		// must keep EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_NONE at 0 and EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_END at 3.
 		if(value == eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_NONE) { ProtoWriter.WriteInt32(0, writer); }
 		else if(value == eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_NORNAL) { ProtoWriter.WriteInt32(1, writer); }
 		else if(value == eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_DAMAGE_3X) { ProtoWriter.WriteInt32(2, writer); }
@@ -239,7 +239,7 @@ public sealed partial class DataSerializer : TypeModel {
 	static void Write(eEventSummonType value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		// All and Grade_1 to Grade_4 map to 0 through 4. All is wire 0, so it is also the value a
+		// EVENT_SUMMON_TYPE_NONE and EVENT_SUMMON_TYPE_NORMAL to EVENT_SUMMON_TYPE_3X3 map to 0 through 4. EVENT_SUMMON_TYPE_NONE is wire 0, so it is also the value a
 		// peer sees when it sends the first member.
 		if(value == eEventSummonType.EVENT_SUMMON_TYPE_NONE) { ProtoWriter.WriteInt32(0, writer); }
 		else if(value == eEventSummonType.EVENT_SUMMON_TYPE_NORMAL) { ProtoWriter.WriteInt32(1, writer); }
@@ -266,7 +266,7 @@ public sealed partial class DataSerializer : TypeModel {
 	static void Write(eEventType value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		// All is wire 0 here too. Its meaning as a filter, if it has one, is not decided by this
+		// EVENT_TYPE_NONE is wire 0 here too. Its meaning as a filter, if it has one, is not decided by this
 		// mapping.
 		if(value == eEventType.EVENT_TYPE_NONE) { ProtoWriter.WriteInt32(0, writer); }
 		else if(value == eEventType.EVENT_TYPE_GIANT_BOSS_RANDOM_BATTLE) { ProtoWriter.WriteInt32(1, writer); }
@@ -297,7 +297,7 @@ public sealed partial class DataSerializer : TypeModel {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Unlike the other enums here, this one goes on the wire as single-bit values 1, 2, 4 and
 		// 8, not as a 0-based index. Each check is an exact match, so a combined value such as
-		// missionPerfect | missionClear (3) matches no branch and throws. Only one flag can be
+		// FLOOR_MISSION_BIT_1 | FLOOR_MISSION_BIT_2 (3) matches no branch and throws. Only one flag can be
 		// sent per field.
 		if(value == eFloorMissionBit.FLOOR_MISSION_BIT_1) { ProtoWriter.WriteInt32(1, writer); }
 		else if(value == eFloorMissionBit.FLOOR_MISSION_BIT_2) { ProtoWriter.WriteInt32(2, writer); }
@@ -327,7 +327,7 @@ public sealed partial class DataSerializer : TypeModel {
 	static void Write(eFriendState value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		// _NONE is sent as 0 and decoded back to _NONE. It is a normal state on the wire, not an
+		// FRIEND_STATE_NONE is sent as 0 and decoded back to FRIEND_STATE_NONE. It is a normal state on the wire, not an
 		// error marker.
 		if(value == eFriendState.FRIEND_STATE_NONE) { ProtoWriter.WriteInt32(0, writer); }
 		else if(value == eFriendState.FRIEND_STATE_ADD) { ProtoWriter.WriteInt32(1, writer); }
@@ -358,7 +358,7 @@ public sealed partial class DataSerializer : TypeModel {
 	static void Write(eFriendTab value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		// PACTED here is wire 2 of the tab enum and is unrelated to eFriendState._PACTED, which
+		// FRIEND_TAB_INVITE here is wire 2 of the tab enum and is unrelated to eFriendState.FRIEND_STATE_LINK, which
 		// also happens to be 2. The two enums must not be cast into each other based on that
 		// match.
 		if(value == eFriendTab.FRIEND_TAB_LIST) { ProtoWriter.WriteInt32(0, writer); }
@@ -374,7 +374,7 @@ public sealed partial class DataSerializer : TypeModel {
 		switch(wireValue)
 		{
 			// Only 0 to 3 are valid tabs; any other number from the peer throws instead of falling
-			// back to SEARCH.
+			// back to FRIEND_TAB_LIST.
 			case 0: result = eFriendTab.FRIEND_TAB_LIST; break;
 			case 1: result = eFriendTab.FRIEND_TAB_ADD; break;
 			case 2: result = eFriendTab.FRIEND_TAB_INVITE; break;

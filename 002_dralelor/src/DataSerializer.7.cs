@@ -81,7 +81,7 @@ public sealed partial class DataSerializer : TypeModel
     //[ProtoContract] enum eGuildState
     private static void Write(eGuildState value, ProtoWriter dest)
     {
-        // GUILD_UNKNOWN takes wire 0, the same number a zero varint decodes to.
+        // GUILD_STATE_NONE takes wire 0, the same number a zero varint decodes to.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         if(value == eGuildState.GUILD_STATE_NONE) ProtoWriter.WriteInt32(0, dest);
         else if(value == eGuildState.GUILD_STATE_JOIN_ACCEPT) ProtoWriter.WriteInt32(1, dest);
@@ -113,7 +113,7 @@ public sealed partial class DataSerializer : TypeModel
     //[ProtoContract] enum eHeroCollectionState
     private static void Write(eHeroCollectionState value, ProtoWriter dest)
     {
-        // OPENED takes 3, after OPENED_EMPTY and OPENED_COMPLETED. The numbers follow this chain,
+        // HERO_COLLECTION_STATE_END takes 3, after HERO_COLLECTION_STATE_GET and HERO_COLLECTION_STATE_MAX_LEVEL. The numbers follow this chain,
         // not any grouping the names suggest.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         if(value == eHeroCollectionState.HERO_COLLECTION_STATE_NONE) ProtoWriter.WriteInt32(0, dest);
@@ -141,7 +141,7 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(eHeroDeleteState value, ProtoWriter dest)
     {
         // Twelve members take 0 to 11, and each fits in one varint byte. For example,
-        // DELETED_LOGED_UNIT_COLLECT_ITEM_SKILL_CURRENCY_ETC is written as 0x08 0x0B.
+        // HERO_DELETE_STATE_END is written as 0x08 0x0B.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         if(value == eHeroDeleteState.HERO_DELETE_STATE_NONE) ProtoWriter.WriteInt32(0, dest);
         else if(value == eHeroDeleteState.HERO_DELETE_STATE_OUT) ProtoWriter.WriteInt32(1, dest);
@@ -213,7 +213,7 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(eInappState value, ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        // INIT is wire 0, and the numbers rise in the order of this chain up to ERROR at 4.
+        // INAPP_STATE_NONE is wire 0, and the numbers rise in the order of this chain up to INAPP_STATE_END at 4.
         if(value == eInappState.INAPP_STATE_NONE) ProtoWriter.WriteInt32(0, dest);
         else if(value == eInappState.INAPP_STATE_OPEN) ProtoWriter.WriteInt32(1, dest);
         else if(value == eInappState.INAPP_STATE_BUY) ProtoWriter.WriteInt32(2, dest);
@@ -227,7 +227,7 @@ public sealed partial class DataSerializer : TypeModel
     {
         eInappState retVal = default(eInappState);
         int num = source.ReadInt32();
-        // Must mirror the Write above: 2 reads as BUY_COMPLATE, and only 0 to 4 are accepted.
+        // Must mirror the Write above: 2 reads as INAPP_STATE_BUY, and only 0 to 4 are accepted.
         if(num == 0) retVal = eInappState.INAPP_STATE_NONE;
         else if(num == 1) retVal = eInappState.INAPP_STATE_OPEN;
         else if(num == 2) retVal = eInappState.INAPP_STATE_BUY;
@@ -284,7 +284,7 @@ public sealed partial class DataSerializer : TypeModel
     //[ProtoContract] enum eItemBuyLogPaymentType
     private static void Write(eItemBuyLogPaymentType value, ProtoWriter dest)
     {
-        // NONE is sent as 0 and PAID as 1. Nothing else is accepted.
+        // ITEM_BUY_LOG_PAYMENT_TYPE_CARD is sent as 0 and ITEM_BUY_LOG_PAYMENT_TYPE_HANDPHONE as 1. Nothing else is accepted.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         if(value == eItemBuyLogPaymentType.ITEM_BUY_LOG_PAYMENT_TYPE_CARD) ProtoWriter.WriteInt32(0, dest);
         else if(value == eItemBuyLogPaymentType.ITEM_BUY_LOG_PAYMENT_TYPE_HANDPHONE) ProtoWriter.WriteInt32(1, dest);
@@ -306,7 +306,7 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(eItemDeleteState value, ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        // ACTIVE, CONSUME and SELL take 0, 1 and 2 here as in the two item-log state enums. They
+        // ITEM_DELETE_STATE_NONE, ITEM_DELETE_STATE_SELL and ITEM_DELETE_STATE_EQUIP take 0, 1 and 2 here, as the first three members do in the two item-log state enums. They
         // are still distinct types with their own Read and Write.
         if(value == eItemDeleteState.ITEM_DELETE_STATE_NONE) ProtoWriter.WriteInt32(0, dest);
         else if(value == eItemDeleteState.ITEM_DELETE_STATE_SELL) ProtoWriter.WriteInt32(1, dest);
@@ -322,7 +322,7 @@ public sealed partial class DataSerializer : TypeModel
     {
         eItemDeleteState retVal = default(eItemDeleteState);
         int num = source.ReadInt32();
-        // Numbers 0 to 5 are accepted. 3 to 5 are the three ENCHANT members.
+        // Numbers 0 to 5 are accepted. 3 to 5 are ITEM_DELETE_STATE_ENCHANT, ITEM_DELETE_STATE_RECALL and ITEM_DELETE_STATE_END.
         if(num == 0) retVal = eItemDeleteState.ITEM_DELETE_STATE_NONE;
         else if(num == 1) retVal = eItemDeleteState.ITEM_DELETE_STATE_SELL;
         else if(num == 2) retVal = eItemDeleteState.ITEM_DELETE_STATE_EQUIP;
@@ -337,7 +337,7 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(eItemEnchantBonusGrade value, ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        // NONE is wire 0, and the grades follow from 1 in the order of this chain.
+        // ITEM_ENCHANT_BONUS_GRADE_NONE is wire 0, and the grades follow from 1 in the order of this chain.
         if(value == eItemEnchantBonusGrade.ITEM_ENCHANT_BONUS_GRADE_NONE) ProtoWriter.WriteInt32(0, dest);
         else if(value == eItemEnchantBonusGrade.ITEM_ENCHANT_BONUS_GRADE_MIN) ProtoWriter.WriteInt32(1, dest);
         else if(value == eItemEnchantBonusGrade.ITEM_ENCHANT_BONUS_GRADE_MIDDLE) ProtoWriter.WriteInt32(2, dest);
@@ -366,7 +366,7 @@ public sealed partial class DataSerializer : TypeModel
         // Unlike every other enum here, eItemLogAction's wire numbers start at 1, and no member is
         // mapped to 0.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        // ACQUIRE_DROP goes out as 1, not 0. Shifting these numbers down to match the other enums
+        // ITEM_LOG_ACTION_NONE goes out as 1, not 0. Shifting these numbers down to match the other enums
         // would make each peer decode every action as its neighbour.
         if(value == eItemLogAction.ITEM_LOG_ACTION_NONE) ProtoWriter.WriteInt32(1, dest);
         else if(value == eItemLogAction.ITEM_LOG_ACTION_BUY) ProtoWriter.WriteInt32(2, dest);
@@ -400,7 +400,7 @@ public sealed partial class DataSerializer : TypeModel
     private static void Write(eItemLogPriceState value, ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        // Shares 0 to 3 with eItemLogState but adds BACK at 4.
+        // Shares 0 to 3 with eItemLogState but adds ITEM_LOG_PRICE_STATE_END at 4.
         if(value == eItemLogPriceState.ITEM_LOG_PRICE_STATE_NONE) ProtoWriter.WriteInt32(0, dest);
         else if(value == eItemLogPriceState.ITEM_LOG_PRICE_STATE_GOLD) ProtoWriter.WriteInt32(1, dest);
         else if(value == eItemLogPriceState.ITEM_LOG_PRICE_STATE_CASH) ProtoWriter.WriteInt32(2, dest);
@@ -414,7 +414,7 @@ public sealed partial class DataSerializer : TypeModel
     {
         eItemLogPriceState retVal = default(eItemLogPriceState);
         int num = source.ReadInt32();
-        // Wire 4 reads as BACK here, while the eItemLogState Read below rejects it. The same
+        // Wire 4 reads as ITEM_LOG_PRICE_STATE_END here, while the eItemLogState Read below rejects it. The same
         // number is valid for one type and not the other.
         if(num == 0) retVal = eItemLogPriceState.ITEM_LOG_PRICE_STATE_NONE;
         else if(num == 1) retVal = eItemLogPriceState.ITEM_LOG_PRICE_STATE_GOLD;

@@ -128,7 +128,7 @@ public sealed partial class DataSerializer : TypeModel {
     }
   }
   /// <summary>
-  /// The slot for ePOT__Temp at 1 still holds its number. Removing it would shift nothing on the
+  /// The slot for POTION_SMALL at 1 still holds its number. Removing it would shift nothing on the
   /// wire, but its number should not be reused for another potion.
   /// </summary>
   private static void Write(dralelor.ePotion value, ProtoWriter dest) {

@@ -24,7 +24,7 @@ public sealed partial class DataSerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		// Slots go out as the literal numbers 0 to 6, but Read matches against the enum's own
 		// underlying values. A record round-trips only while EQUIP_SLOT_NONE through
-		// EQUIP_SLOT_SHOES keep the values 0 to 6 in this order.
+		// EQUIP_SLOT_END keep the values 0 to 6 in this order.
 		switch (slot)
 		{
 			case M.eEquipSlot.EQUIP_SLOT_NONE:
@@ -220,7 +220,7 @@ public sealed partial class DataSerializer : TypeModel
 	/// <summary>
 	/// Standalone enum writer. The value goes under field 1 as an int32 varint, using the literal
 	/// numbers below rather than the enum's underlying values. REWARD_TYPE_NONE is 0 and
-	/// REWARD_TYPE_JEWEL_ITEM_RANDOM is 15.
+	/// REWARD_TYPE_END is 15.
 	/// </summary>
 	private static void Write(M.eRewardType value, global::ProtoBuf.ProtoWriter writer)
 	{
@@ -332,7 +332,7 @@ public sealed partial class DataSerializer : TypeModel
 	}
 	/// <summary>
 	/// The 27 members map to 0 through 26 in declaration order, ending with
-	/// SHOPPRODUCT_TYPE_AND_ADVANCED_PACK at 26. New members must take new numbers so existing ones
+	/// SHOP_PRODUCT_TYPE_END at 26. New members must take new numbers so existing ones
 	/// keep their meaning.
 	/// </summary>
 	private static void Write(M.eShopProductType value, global::ProtoBuf.ProtoWriter writer)
@@ -495,8 +495,8 @@ public sealed partial class DataSerializer : TypeModel
 		}
 	}
 	/// <summary>
-	/// This enum has no NONE member. A wire 0 means SKILL_CONDITION_ARMOR_POINT_LESS_THAN, so zero
-	/// names a real condition, not an empty one.
+	/// A wire 0 means SKILL_CONDITION_NONE, so zero
+	/// names the empty condition, not a real one.
 	/// </summary>
 	private static void Write(M.eSkillCondition value, global::ProtoBuf.ProtoWriter writer)
 	{
@@ -552,8 +552,8 @@ public sealed partial class DataSerializer : TypeModel
 		}
 	}
 	/// <summary>
-	/// A wire 0 here is SKILL_EFFECT_DAMAGE, a real effect rather than an empty value. The 32
-	/// members run from 0 to 31, ending with SKILL_EFFECT_ALLHEAL.
+	/// A wire 0 here is SKILL_EFFECT_NONE, an empty value rather than a real effect. The 32
+	/// members run from 0 to 31, ending with SKILL_EFFECT_END.
 	/// </summary>
 	private static void Write(M.eSkillEffect value, global::ProtoBuf.ProtoWriter writer)
 	{
@@ -662,7 +662,7 @@ public sealed partial class DataSerializer : TypeModel
 		}
 	}
 	/// <summary>
-	/// The same zero rule applies on the way in: 0 reads back as SKILL_EFFECT_DAMAGE, and values
+	/// The same zero rule applies on the way in: 0 reads back as SKILL_EFFECT_NONE, and values
 	/// above 31 throw.
 	/// </summary>
 	private static M.eSkillEffect Read(M.eSkillEffect value, global::ProtoBuf.ProtoReader reader)
