@@ -1,5 +1,5 @@
 // The copy of ResAbyssDungeonIn that stood in TimeAlmightyProto.cs. It is left out of the build:
-// the serializer writes and reads 002_dralelor/src/dralelor/ResAbyssDungeonIn.cs (see the README).
+// the serializer writes and reads src/dralelor/ResAbyssDungeonIn.cs (see the README).
 using pb = global::ProtoBuf;
 
 namespace dralelor
