@@ -79,7 +79,7 @@ namespace dralelor
         }
 
         /// <summary>
-        /// Required nested skills; null here makes serialization of the whole message fail.
+        /// Required nested skills; a null one is left out when writing rather than failing.
         /// </summary>
         private Skill _skill1;
         [ProtoMember(8, IsRequired = true, Name = @"skill1", DataFormat = global::ProtoBuf.DataFormat.Default)]

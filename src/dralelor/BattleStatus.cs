@@ -26,8 +26,7 @@ namespace dralelor {
 
     public BattleStatus() {}
     /// <summary>
-    /// Marked required, so leaving attacker null makes serialization fail instead of sending an
-    /// empty message.
+    /// Marked required, yet a null attacker is left out when writing rather than failing.
     /// </summary>
     [ProtoMember(1, IsRequired = true, Name=@"attacker", DataFormat = DataFormat.Default)]
     public BattleStatusInfo attacker

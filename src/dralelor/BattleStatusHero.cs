@@ -21,7 +21,7 @@ namespace dralelor {
       set { _sn = value; }
     }
     /// <summary>
-    /// Required, so a null stat makes writing fail.
+    /// Required, yet a null stat is left out when writing rather than failing.
     /// </summary>
     [ProtoMember(2, IsRequired = true, Name=@"stat", DataFormat = DataFormat.Default)]
     public Stat stat

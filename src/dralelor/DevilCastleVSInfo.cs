@@ -57,7 +57,7 @@ namespace dralelor {
       get { return _vs_heros; }
     }
     /// <summary>
-    /// Required string, so a null nick makes serialization fail.
+    /// Required string, yet a null nick is left out when writing rather than failing.
     /// </summary>
     [ProtoMember(6, IsRequired = true, Name=@"nick", DataFormat = DataFormat.Default)]
     public string nick

@@ -2,8 +2,8 @@ using System;
 using ProtoBuf;
 namespace dralelor {
   /// <summary>
-  /// Every field is required; a null vs_nick makes writing fail, so set it to at least an empty
-  /// string.
+  /// Every field is required, yet a null vs_nick is left out when writing; set it to at least an
+  /// empty string to send it.
   /// </summary>
   [Serializable, ProtoContract(Name=@"DevilCastleVSLogSimple")]
   public class DevilCastleVSLogSimple : IExtensible

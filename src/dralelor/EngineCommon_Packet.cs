@@ -299,8 +299,7 @@ namespace dralelor
         private ResSimulation.ResultCode _result;
         /// <summary>
         /// Every scalar member of ResSimulation is marked IsRequired, so each one is written even
-        /// when it holds its default value, such as 0 or false; a reader expecting the field will
-        /// reject a message where it is absent.
+        /// when it holds its default value, such as 0 or false.
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ResSimulation.ResultCode result

@@ -417,8 +417,8 @@ namespace dralelor
         private Stat _stat;
 
         /// <summary>
-        /// A required nested message: if left null, protobuf-net cannot write a required member, so
-        /// callers must assign a Stat before serializing.
+        /// A required nested message, yet if left null it is not written at all, so callers must
+        /// assign a Stat before serializing to send one.
         /// </summary>
         [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"stat", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public Stat stat
@@ -946,8 +946,8 @@ namespace dralelor
         private string _nick;
 
         /// <summary>
-        /// A required string: protobuf-net cannot emit a required member that is null, so nick must
-        /// be set, even to an empty string, before serializing.
+        /// A required string, yet a null one is not written at all, so nick must be set, even to an
+        /// empty string, before serializing to send it.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"nick", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string nick

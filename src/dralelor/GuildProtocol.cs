@@ -8,8 +8,8 @@ namespace dralelor
     
     /// <summary>
     /// Every field marked IsRequired is always written, even when it holds its default value (0,
-    /// false). On read, protobuf-net rejects a payload that lacks the field, so the sender and
-    /// receiver must agree on each required tag.
+    /// false). On read, a payload that lacks the field still decodes, with the field left at its
+    /// default.
     /// </summary>
     [Serializable, ProtoContract(Name = @"ReqGuildInvite")]
     public class ReqGuildInvite : IExtensible

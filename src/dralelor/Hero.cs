@@ -4,8 +4,8 @@ using System;
 namespace dralelor
 {
     /// <summary>
-    /// Full hero record. All 22 tags are required, so every nested message must be non-null when
-    /// this is serialized or serialization fails.
+    /// Full hero record. All 22 tags are required, yet a nested message left null is not written,
+    /// so set each one before serializing.
     /// </summary>
     [ProtoContract(Name = @"Hero")]
     [System.SerializableAttribute()]

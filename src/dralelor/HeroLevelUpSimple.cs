@@ -17,8 +17,8 @@ namespace dralelor {
         }
 
         /// <summary>
-        /// Required message field. Left null, the protobuf-net writer cannot emit it, so set both
-        /// Stat members before sending.
+        /// Required message field. Left null, it is not written at all, so set both Stat members
+        /// before sending.
         /// </summary>
         private Stat _up_stat;
 

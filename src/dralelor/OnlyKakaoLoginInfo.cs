@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 namespace dralelor {
   /// <summary>
-  /// All four strings are required, so any one left null makes serialization fail.
+  /// All four strings are required, yet any one left null is not written at all.
   /// </summary>
   [Serializable, ProtoContract(Name=@"OnlyKakaoLoginInfo")]
   public class OnlyKakaoLoginInfo : IExtensible

@@ -20,7 +20,7 @@ namespace dralelor {
     private ResEventDungeonBattleStart.ResultCode _result;
     /// <summary>
     /// IsRequired makes protobuf-net write this field even when it holds the default 0. A stream
-    /// without field 1 fails to deserialize.
+    /// without field 1 still reads, and result is then OK.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ResEventDungeonBattleStart.ResultCode result
@@ -715,8 +715,8 @@ namespace dralelor {
       set { _result = value; }
     }
     /// <summary>
-    /// A reference field with no default instance: it starts null. Because it is required,
-    /// serializing with info still null fails, so set it even on error results.
+    /// A reference field with no default instance: it starts null. Though it is required, a null
+    /// info is not written at all, so set it even on error results.
     /// </summary>
     private EventGiantBossInfo _info;
     /// <summary>

@@ -10,9 +10,8 @@ namespace dralelor {
         private dralelor.ResHeroOut.ResultCode _result;
 
         /// <summary>
-        /// Field 1 is required: protobuf-net always writes it, and a payload without it fails to
-        /// deserialize. Because OK is 0, a response whose result was never set still reads as
-        /// success.
+        /// Field 1 is required: protobuf-net always writes it. Because OK is 0, a response whose
+        /// result was never set, or a payload without field 1, still reads as success.
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public dralelor.ResHeroOut.ResultCode result {
@@ -210,8 +209,8 @@ namespace dralelor {
 
         private dralelor.FriendUserSimple _simple;
         /// <summary>
-        /// simple is required, so it must be non-null even on an error result. Serializing a
-        /// required message field left null throws.
+        /// simple is required, yet a null one is not written at all, so set it even on an error
+        /// result.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"simple", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public dralelor.FriendUserSimple simple {
@@ -596,8 +595,8 @@ namespace dralelor {
 
         private dralelor.FriendUserSimple _friend;
         /// <summary>
-        /// friend is required, so a non-null FriendUserSimple must be set before any response is
-        /// serialized, including failures.
+        /// friend is required, yet a null one is not written at all, so set a FriendUserSimple
+        /// before any response is serialized, including failures.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"friend", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public dralelor.FriendUserSimple friend {

@@ -50,8 +50,8 @@ namespace dralelor {
         }
 
         /// <summary>
-        /// Required message members. A null here stops the protobuf-net writer, so fill in every
-        /// slot before sending.
+        /// Required message members, yet a null one is not written at all, so fill in every slot
+        /// before sending.
         /// </summary>
         private Item _ear_ring;
 

@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 namespace dralelor {
   /// <summary>
-  /// Every field is required, so a null nick cannot be written.
+  /// Every field is required, yet a null nick is not written at all.
   /// </summary>
   [Serializable, ProtoContract(Name=@"RankDataSimple")]
   public class RankDataSimple : IExtensible

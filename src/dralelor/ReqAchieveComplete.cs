@@ -25,7 +25,7 @@ namespace dralelor
         }
 
         /// <summary>
-        /// Required int sequence. A peer omitting it fails to deserialize.
+        /// Required int sequence, always written, even when 0.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"achieve_seq", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int achieve_seq

@@ -9,7 +9,7 @@ namespace dralelor
     public class ReqDungeonBossFloorIn : global::ProtoBuf.IExtensible
     {
         /// <summary>
-        /// Both fields are required, so a peer omitting either one fails to deserialize.
+        /// Both fields are required, so each is written even when it is 0.
         /// </summary>
         private int _boss_code;
         /// <summary>

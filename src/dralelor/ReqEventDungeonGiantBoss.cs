@@ -190,8 +190,7 @@ namespace dralelor
     public partial class ReqEventDungeonGiantBossBattleResult : global::ProtoBuf.IExtensible
     {
         /// <summary>
-        /// All five fields are required. A missing boss_hp field fails strict decoding rather than
-        /// defaulting silently.
+        /// All five fields are required, so each is written even when it is 0.
         /// </summary>
         private eGiantBossPhase _phase;
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name = @"phase", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

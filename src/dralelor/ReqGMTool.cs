@@ -21,8 +21,7 @@ namespace dralelor
         private int _give_code;
         private int _give_count;
         /// <summary>
-        /// Required string: set it before serializing, and a peer that omits it fails to
-        /// deserialize.
+        /// Required string, yet a null one is not written at all, so set it before serializing.
         /// </summary>
         private string _to_user_nick;
         private string _message;

@@ -3,7 +3,7 @@ using ProtoBuf;
 namespace dralelor {
   /// <summary>
   /// The whole message is the single required field 1; the server gets nothing else from it.
-  /// protobuf-net still demands it on read, so a writer must always set it.
+  /// Being required, it is written even at 0, so the encoded message is never empty.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqUserInfo")]
   public class ReqUserInfo : global::ProtoBuf.IExtensible
