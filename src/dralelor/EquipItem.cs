@@ -22,7 +22,7 @@ namespace dralelor
 
         private eEquipSlot _slot;
         /// <summary>
-        /// The slot enum goes on the wire as its number, and any numeric value is accepted on read;
+        /// The slot enum goes on the wire as its number, and DataSerializer refuses one no member has;
         /// renumbering eEquipSlot changes what stored and in-flight messages mean.
         /// </summary>
         [ProtoMember(2, IsRequired = true, Name = @"slot", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

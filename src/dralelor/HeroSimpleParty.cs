@@ -23,8 +23,8 @@ namespace dralelor
 
         private ePartyFormation _ePartyFormation;
         /// <summary>
-        /// A value read from the wire is cast to ePartyFormation even when no member has that
-        /// number; renumbering the enum members changes what existing messages mean.
+        /// DataSerializer refuses a value read from the wire that no ePartyFormation member has;
+        /// renumbering the enum members changes what existing messages mean.
         /// </summary>
         [ProtoMember(2, IsRequired = true, Name = @"ePartyFormation", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ePartyFormation ePartyFormation

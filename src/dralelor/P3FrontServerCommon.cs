@@ -395,8 +395,7 @@ namespace dralelor {
 		private int _hero_id;
 		/// <summary>
 		/// Each of the four enum fields at tags 4 to 7 is sent as its underlying integer. An
-		/// unknown number from a newer peer still fits the .NET enum type but matches no named
-		/// member.
+		/// unknown number from a newer peer matches no named member, and DataSerializer refuses it.
 		/// </summary>
 		private eElement _element_type;
 		private eSpecialEffectContentsType _contents_type;

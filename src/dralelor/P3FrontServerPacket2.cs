@@ -104,7 +104,7 @@ namespace dralelor {
     {
             
       /// <summary>
-      /// Wire values must stay fixed. protobuf-net rejects an enum number it does not know on read,
+      /// Wire values must stay fixed. DataSerializer rejects an enum number it does not know on read,
       /// so a new code needs peers that know it first.
       /// </summary>
       [global::ProtoBuf.ProtoEnum(Name=@"OK", Value=0)]
