@@ -32,8 +32,7 @@ namespace dralelor
         }
         private bool _is_kira;
         /// <summary>
-        /// bool fields go on the wire as a 0 or 1 varint; Default is the only format protobuf-net
-        /// accepts for them.
+        /// bool fields go on the wire as a 0 or 1 varint.
         /// </summary>
         [ProtoMember(3, IsRequired = true, Name = @"is_kira", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool is_kira

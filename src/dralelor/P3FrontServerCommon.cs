@@ -15,7 +15,7 @@ namespace dralelor {
 		/// <summary>
 		/// Backing fields hold the values protobuf-net reads and writes through the public
 		/// properties. A field the serializer never sets keeps its .NET default (0, null, false or
-		/// the first enum value).
+		/// 0 for an enum).
 		/// </summary>
 		private long _guild_sn;
 		private eGuildState _state;
