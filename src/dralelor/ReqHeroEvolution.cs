@@ -3,7 +3,7 @@ using ProtoBuf;
 namespace dralelor
 {
     /// <summary>
-    /// Evolves a hero with material heroes. No Write or Read of it exists; the members follow ResHeroEvolution.
+    /// Evolves a hero with material heroes.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqHeroEvolution")]
     public class ReqHeroEvolution : global::ProtoBuf.IExtensible

@@ -3,7 +3,7 @@ using ProtoBuf;
 namespace dralelor
 {
     /// <summary>
-    /// Levels up a hero with resource heroes. No Write or Read of it exists; the members follow ResHeroLevelUp.
+    /// Levels up a hero with resource heroes.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqHeroLevelUp")]
     public class ReqHeroLevelUp : global::ProtoBuf.IExtensible

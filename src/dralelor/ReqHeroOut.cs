@@ -3,7 +3,7 @@ using ProtoBuf;
 namespace dralelor
 {
     /// <summary>
-    /// Lets one hero go. No Write or Read of it exists; the members follow ResHeroOut.
+    /// Lets one hero go.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqHeroOut")]
     public class ReqHeroOut : global::ProtoBuf.IExtensible

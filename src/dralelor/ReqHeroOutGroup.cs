@@ -3,7 +3,7 @@ using ProtoBuf;
 namespace dralelor
 {
     /// <summary>
-    /// Lets several heroes go. No Write or Read of it exists; the members follow ResHeroOutGroup.
+    /// Lets several heroes go.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqHeroOutGroup")]
     public class ReqHeroOutGroup : global::ProtoBuf.IExtensible

@@ -3,7 +3,7 @@ using ProtoBuf;
 namespace dralelor
 {
     /// <summary>
-    /// Wakes up a hero with a material hero. No Write or Read of it exists; the members follow ResHeroWakeUp.
+    /// Wakes up a hero with a material hero.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqHeroWakeUp")]
     public class ReqHeroWakeUp : global::ProtoBuf.IExtensible

@@ -3,7 +3,7 @@ using ProtoBuf;
 namespace dralelor
 {
     /// <summary>
-    /// Reports an invalid user. No Write or Read of it exists; the members follow InformInvalidUser: only the temp field.
+    /// Reports an invalid user; carries only the temp field.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqInvalidUser")]
     public class ReqInvalidUser : global::ProtoBuf.IExtensible

@@ -3,7 +3,7 @@ using ProtoBuf;
 namespace dralelor
 {
     /// <summary>
-    /// Asks for the mail list. No Write or Read of it exists; the members follow the requests without parameters: only the temp field.
+    /// Asks for the mail list; carries only the temp field.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqPostList")]
     public class ReqPostList : global::ProtoBuf.IExtensible

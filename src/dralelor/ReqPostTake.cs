@@ -3,7 +3,7 @@ using ProtoBuf;
 namespace dralelor
 {
     /// <summary>
-    /// Takes one mail. No Write or Read of it exists; the members follow ResPostTake.
+    /// Takes one mail.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqPostTake")]
     public class ReqPostTake : global::ProtoBuf.IExtensible

@@ -3,7 +3,7 @@ using ProtoBuf;
 namespace dralelor
 {
     /// <summary>
-    /// Takes several mails. No Write or Read of it exists; the members follow ResPostTakeGroup.
+    /// Takes several mails.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqPostTakeGroup")]
     public class ReqPostTakeGroup : global::ProtoBuf.IExtensible

@@ -3,8 +3,8 @@ using ProtoBuf;
 namespace dralelor
 {
     /// <summary>
-    /// PvP battle check request. The serializer holds no Write or Read of it, so it declares no
-    /// fields; whatever fields a peer sends are kept as extension data and written back unchanged.
+    /// PvP battle check request. It declares no fields; whatever fields a peer sends are kept as
+    /// extension data and written back unchanged.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqPvPBattleStatus")]
     public class ReqPvPBattleStatus : global::ProtoBuf.IExtensible

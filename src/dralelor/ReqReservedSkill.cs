@@ -3,7 +3,7 @@ using ProtoBuf;
 namespace dralelor
 {
     /// <summary>
-    /// Reserves a skill at a time. No Write or Read of it exists; the members follow ReqPvPReservedSkill and ReqSuperBossReservedSkill.
+    /// Reserves a skill at a time.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqReservedSkill")]
     public class ReqReservedSkill : global::ProtoBuf.IExtensible

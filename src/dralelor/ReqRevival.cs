@@ -3,7 +3,7 @@ using ProtoBuf;
 namespace dralelor
 {
     /// <summary>
-    /// Asks for a revival. No Write or Read of it exists; the members follow the requests without parameters: only the temp field.
+    /// Asks for a revival; carries only the temp field.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqRevival")]
     public class ReqRevival : global::ProtoBuf.IExtensible

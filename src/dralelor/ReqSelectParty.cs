@@ -3,7 +3,7 @@ using ProtoBuf;
 namespace dralelor
 {
     /// <summary>
-    /// Selects a party. No Write or Read of it exists; the members follow ResSelectParty.
+    /// Selects a party.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqSelectParty")]
     public class ReqSelectParty : global::ProtoBuf.IExtensible
