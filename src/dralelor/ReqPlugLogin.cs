@@ -3,7 +3,8 @@ using ProtoBuf;
 namespace dralelor
 {
     /// <summary>
-    /// Login through the plug path. Same members as ReqLogin, other field numbers.
+    /// Login through the plug path. Like ReqLogin, but with a session key in place of the OS and
+    /// market fields, and other field numbers.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqPlugLogin")]
     public class ReqPlugLogin : global::ProtoBuf.IExtensible
