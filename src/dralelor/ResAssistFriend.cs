@@ -20,8 +20,8 @@ namespace dralelor
             set { this._result = value; }
         }
         /// <summary>
-        /// The hero is marked required, so an error reply such as INVALID_FRIEND_SN or
-        /// ALREADY_ASSIST still needs a non-null Hero to serialize.
+        /// The hero is marked required, yet an error reply such as INVALID_FRIEND_SN or
+        /// ALREADY_ASSIST may leave it null: a null Hero is simply not written.
         /// </summary>
         [ProtoMember(2, IsRequired = true, Name = @"assist_hero", DataFormat = DataFormat.Default)]
         public Hero assist_hero

@@ -48,7 +48,7 @@ namespace dralelor
         }
 
         /// <summary>
-        /// Required like new_hero in the conversion reply: a null value fails serialization,
+        /// Required like new_hero in the conversion reply, yet a null value is left off the wire,
         /// whatever the result code is.
         /// </summary>
         [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"new_hero", DataFormat = global::ProtoBuf.DataFormat.Default)]

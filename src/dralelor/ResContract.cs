@@ -61,8 +61,8 @@ namespace dralelor
 
         private Item _item;
         /// <summary>
-        /// Required reference field: the item must be set before serializing, even on an error
-        /// result, or protobuf-net will fail to write the message.
+        /// Required reference field, yet a null item, for example on an error result, is left
+        /// off the wire rather than failing the write.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"item", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public Item item
@@ -534,8 +534,8 @@ namespace dralelor
 
         private Hero _assist_hero;
         /// <summary>
-        /// Required message field: a Hero object must be present even when no assist is used, or
-        /// writing fails.
+        /// Required message field, yet when no assist is used a null Hero is simply not
+        /// written.
         /// </summary>
         [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"assist_hero", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public Hero assist_hero

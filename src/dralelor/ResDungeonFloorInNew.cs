@@ -4,8 +4,8 @@ using ProtoBuf;
 namespace dralelor
 {
   /// <summary>
-  /// Response to a dungeon floor entry request. Every field marked IsRequired must be present on
-  /// the wire, so a message built here must set each of them even when the result is an error code.
+  /// Response to a dungeon floor entry request. Every scalar marked IsRequired is written even when
+  /// the result is an error code; a null assist_hero is left out.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResDungeonFloorInNew")]
   public class ResDungeonFloorInNew : global::ProtoBuf.IExtensible
@@ -41,8 +41,8 @@ namespace dralelor
       set { _floor = value; }
     }
     /// <summary>
-    /// Declared required yet a reference type; serializing with a null hero is expected to fail in
-    /// protobuf-net rather than omit the field.
+    /// Declared required yet a reference type; serializing with a null hero omits the field
+    /// rather than failing.
     /// </summary>
     private Hero _assist_hero;
     [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"assist_hero", DataFormat = global::ProtoBuf.DataFormat.Default)]

@@ -40,8 +40,8 @@ namespace dralelor
         }
 
         /// <summary>
-        /// Required sub-message: serializing with new_hero still null throws, so even failure
-        /// replies need a Hero assigned.
+        /// Required sub-message, yet serializing with new_hero still null does not throw: the
+        /// field is left out, so a failure reply may carry no Hero.
         /// </summary>
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"new_hero", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public Hero new_hero

@@ -69,7 +69,7 @@
       }
       
       /// <summary>
-      /// Required message field; a null reference cannot be serialized, so always assign a Hero.
+      /// Required message field, yet a null Hero is left off the wire rather than failing the write.
       /// </summary>
       private Hero _reset_mara_hero;
       [ProtoMemberAttribute(8, IsRequired = true, Name=@"reset_mara_hero", DataFormat = DataFormat.Default)]

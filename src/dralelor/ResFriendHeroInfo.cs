@@ -22,7 +22,7 @@ namespace dralelor {
 			set { _friend_sn = value; }
 		}
 		/// <summary>
-		/// Required, so the sender must supply a Hero even on an error result.
+		/// Required, yet a null Hero on an error result is simply not written.
 		/// </summary>
 		private Hero _hero;
 		[ProtoMember(3, IsRequired = true, Name=@"hero", DataFormat = DataFormat.Default)]

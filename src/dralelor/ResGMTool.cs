@@ -16,8 +16,8 @@ namespace dralelor
         private int _give_code;
         private int _give_count;
         /// <summary>
-        /// Both strings are marked required. Serializing this message with either string left null
-        /// is likely to fail, so set them, even to empty.
+        /// Both strings are marked required, yet a string left null is not written, so a reader
+        /// sees it absent; set them, even to empty, to send them.
         /// </summary>
         private string _to_user_nick;
         private string _message;

@@ -19,7 +19,7 @@
       }
       
       /// <summary>
-      /// Required nested message; assign it even on error results, or serialization fails.
+      /// Required nested message, yet a null info, for example on an error result, is not written.
       /// </summary>
       private GiantBossInfo _info;
       [ProtoMemberAttribute(2, IsRequired = true, Name=@"info", DataFormat = DataFormat.Default)]

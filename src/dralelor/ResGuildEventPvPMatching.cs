@@ -62,8 +62,8 @@ namespace dralelor
     }
 
     /// <summary>
-    /// Required string. Protobuf-net cannot write a required member whose value is null, so it must
-    /// be set, even if only to an empty string, before serialization.
+    /// Required string. A null value is left off the wire rather than failing the write, so set it,
+    /// even if only to an empty string, for the reader to see it.
     /// </summary>
     private string _vs_nick;
     [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"vs_nick", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -277,7 +277,7 @@ namespace dralelor
       set { _vs_guild_tie = value; }
     }
     /// <summary>
-    /// Required like vs_nick, so a null value stops serialization.
+    /// Required like vs_nick; a null value is likewise not written.
     /// </summary>
     private string _vs_guild_name;
     [global::ProtoBuf.ProtoMember(33, IsRequired = true, Name=@"vs_guild_name", DataFormat = global::ProtoBuf.DataFormat.Default)]

@@ -97,8 +97,8 @@ namespace dralelor
       set { _vs_guild_tie = value; }
     }
     /// <summary>
-    /// The caller's guild name is only sent in this message. Both name strings are required and
-    /// cannot be null when serialized.
+    /// The caller's guild name is only sent in this message. Both name strings are required, yet
+    /// a null one is left off the wire.
     /// </summary>
     private string _my_guild_name;
     [global::ProtoBuf.ProtoMember(12, IsRequired = true, Name=@"my_guild_name", DataFormat = global::ProtoBuf.DataFormat.Default)]

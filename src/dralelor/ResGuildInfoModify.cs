@@ -29,7 +29,7 @@ namespace dralelor
 		}
 
 		/// <summary>
-		/// Required, so it must be non-null when serializing, even for error results.
+		/// Required, yet a null info, for example on an error result, is not written.
 		/// </summary>
 		[ProtoMemberAttribute(2, IsRequired = true, Name = "info", DataFormat = DataFormat.Default)]
 		public GuildInfo info

@@ -47,7 +47,7 @@ namespace dralelor
 		}
 
 		/// <summary>
-		/// Being required, it must be set before serializing; a null here fails serialization.
+		/// Required, yet a null name is left off the wire rather than failing serialization.
 		/// </summary>
 		[ProtoMemberAttribute(3, IsRequired = true, Name = "name", DataFormat = DataFormat.Default)]
 		public string name

@@ -43,7 +43,7 @@ namespace dralelor
 		}
 
 		/// <summary>
-		/// Required, so a null fails serialization. Set it to an empty string when no filter was
+		/// Required, yet a null is left off the wire. Set it to an empty string when no filter was
 		/// used.
 		/// </summary>
 		[ProtoMemberAttribute(3, IsRequired = true, Name = "find_nick", DataFormat = DataFormat.Default)]

@@ -35,8 +35,8 @@ namespace dralelor {
 		}
 		
 		/// <summary>
-		/// The replacement hero record. Being required, it must be set even on a failed result
-		/// before this reply can be serialized.
+		/// The replacement hero record. Marked required, yet on a failed result it may be null,
+		/// and a null record is not written.
 		/// </summary>
 		private Hero _new_hero;
 		[ProtoMember(4, IsRequired = true, Name=@"new_hero", DataFormat = DataFormat.Default)]

@@ -39,8 +39,8 @@ namespace dralelor
 		}
 			
 		/// <summary>
-		/// up_stat and current_stat are required references. A null here cannot be written as a
-		/// present value, so set both before serializing, even on failure.
+		/// up_stat and current_stat are required references, yet a null one is left off the wire
+		/// rather than failing the write.
 		/// </summary>
 		private Stat _up_stat;
 		[ProtoMember(4, IsRequired = true, Name=@"up_stat", DataFormat = DataFormat.Default)]

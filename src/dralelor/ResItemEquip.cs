@@ -4,8 +4,8 @@ using ProtoBuf;
 namespace dralelor
 {
 	/// <summary>
-	/// Every field is required, so equip_item must be non-null whenever this is serialized,
-	/// including on an error result.
+	/// Every field is required, yet a null equip_item, for example on an error result, is left
+	/// off the wire rather than failing the write.
 	/// </summary>
 	[Serializable, ProtoContract(Name=@"ResItemEquip")]
 	public class ResItemEquip : IExtensible

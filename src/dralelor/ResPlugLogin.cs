@@ -5,8 +5,8 @@ using ProtoBuf;
 namespace dralelor
 {
 	/// <summary>
-	/// user is a required reference, so it must be non-null when serialized, even on a failed
-	/// login.
+	/// user is a required reference, yet a null user, for example on a failed login, is not
+	/// written.
 	/// </summary>
 	[Serializable, ProtoContract(Name=@"ResPlugLogin")]
 	public class ResPlugLogin : IExtensible

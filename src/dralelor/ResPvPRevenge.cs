@@ -19,7 +19,7 @@
       }
       
       /// <summary>
-      /// Required, so it must be non-null before serializing, even on failure.
+      /// Required, yet a null nick, for example on failure, is not written.
       /// </summary>
       private string _nick;
       [ProtoMemberAttribute(2, IsRequired = true, Name=@"nick", DataFormat = DataFormat.Default)]

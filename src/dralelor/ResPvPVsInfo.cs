@@ -36,8 +36,8 @@
       }
       
       /// <summary>
-      /// Required string; protobuf-net will not write a required null reference, so set it even on
-      /// an error result.
+      /// Required string; protobuf-net leaves a null value off the wire, so set it even on an error
+      /// result for the reader to see it.
       /// </summary>
       private string _nick;
       [ProtoMemberAttribute(4, IsRequired = true, Name=@"nick", DataFormat = DataFormat.Default)]

@@ -23,8 +23,8 @@ namespace dralelor
             set { this._result = value; }
         }
         /// <summary>
-        /// Floor is marked required. Serializing with a null floor, for example on an error reply,
-        /// is likely to throw, so a failure reply still needs an instance.
+        /// Floor is marked required, yet serializing with a null floor, for example on an error
+        /// reply, does not throw: the field is left out.
         /// </summary>
         [ProtoMember(2, IsRequired = true, Name = @"floor", DataFormat = DataFormat.Default)]
         public BossFloor floor

@@ -26,8 +26,8 @@ namespace dralelor {
 			set { _hero_sn = value; }
 		}
 		/// <summary>
-		/// Stat is a nested message; as a required member it must be non-null when this reply is
-		/// serialized.
+		/// Stat is a nested message; though the member is required, a null Stat is left off the
+		/// wire when this reply is serialized.
 		/// </summary>
 		private Stat _up_stat;
 		[ProtoMember(3, IsRequired = true, Name=@"up_stat", DataFormat = DataFormat.Default)]

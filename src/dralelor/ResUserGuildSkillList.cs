@@ -61,7 +61,7 @@ namespace dralelor
 		}
 
 		/// <summary>
-		/// Required, so a null fails serialization; use an empty string when there is no guild.
+		/// Required, yet a null is left off the wire; use an empty string when there is no guild.
 		/// </summary>
 		[ProtoMemberAttribute(4, IsRequired = true, Name = "guild_name", DataFormat = DataFormat.Default)]
 		public string guild_name

@@ -3,8 +3,8 @@ using System;
 
 namespace dralelor {
 	/// <summary>
-	/// Skill state nested inside Hero and AssistHeroSimple; all five tags are required, so a null
-	/// skill fails serialization of its parent.
+	/// Skill state nested inside Hero and AssistHeroSimple; all five tags are required, so each is
+	/// written even when zero. A null skill is left out of its parent.
 	/// </summary>
 	[Serializable, ProtoContract(Name = @"Skill")]
 	public class Skill : global::ProtoBuf.IExtensible {
