@@ -50,7 +50,7 @@ namespace dralelor
 
         /// <summary>
         /// IsRequired = true makes protobuf-net write this field even when it holds the default,
-        /// and a reader expects it present; OK (0) is still sent explicitly.
+        /// so OK (0) is still sent explicitly.
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ResEnchant.ResultCode result

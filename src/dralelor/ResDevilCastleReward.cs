@@ -171,7 +171,7 @@ namespace dralelor {
     }
     /// <summary>
     /// This bool is a required field, so it is always present on the wire. An older message that
-    /// lacks it throws when it is deserialized; it does not fall back to false.
+    /// lacks it still deserializes, and the flag then reads as false.
     /// </summary>
     private bool _is_receive_reward;
     [global::ProtoBuf.ProtoMember(20, IsRequired = true, Name=@"is_receive_reward", DataFormat = global::ProtoBuf.DataFormat.Default)]

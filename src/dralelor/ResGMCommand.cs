@@ -8,7 +8,7 @@ namespace dralelor
     {
         /// <summary>
         /// The result code is field 1 and required, so protobuf-net writes it even when it is
-        /// SUCCESS (0) and fails a read that lacks it.
+        /// SUCCESS (0). A read that lacks it does not fail and leaves SUCCESS.
         /// </summary>
         private dralelor.ResGMCommand.ResultCode _result;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

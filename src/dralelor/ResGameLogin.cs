@@ -5,8 +5,8 @@
     
     
     /// <summary>
-    /// Login reply carrying only a result code. Since it is required, an empty payload fails to
-    /// parse.
+    /// Login reply carrying only a result code. It is required, so it is always written; an
+    /// empty payload still parses, as OK.
     /// </summary>
     [SerializableAttribute()]
     [ProtoContractAttribute(Name=@"ResGameLogin")]

@@ -7,7 +7,7 @@ namespace dralelor
     public partial class ResGuildAccept : global::ProtoBuf.IExtensible
     {
         /// <summary>
-        /// The result is required, so a reply is never read without one.
+        /// The result is required, so every reply written carries one.
         /// </summary>
         private dralelor.ResGuildAccept.ResultCode _result;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

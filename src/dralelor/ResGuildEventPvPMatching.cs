@@ -17,8 +17,8 @@ namespace dralelor
     /// </summary>
     private dralelor.ResGuildEventPvPMatching.ResultCode _result;
     /// <summary>
-    /// Marked required, so protobuf-net always writes this tag even when the value is OK, and a
-    /// reader expecting it fails on a message that lacks it.
+    /// Marked required, so protobuf-net always writes this tag even when the value is OK. A
+    /// message that lacks it still reads, with result left at OK.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public dralelor.ResGuildEventPvPMatching.ResultCode result

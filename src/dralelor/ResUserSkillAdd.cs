@@ -14,8 +14,8 @@
       
       private ResUserSkillAdd.ResultCode _result;
       /// <summary>
-      /// Required fields are always written, even when they hold their default, and a reader fails
-      /// if one is absent.
+      /// Required fields are always written, even when they hold their default. A reader does not
+      /// fail if one is absent; the field keeps its default.
       /// </summary>
       [ProtoMemberAttribute(1, IsRequired = true, Name=@"result", DataFormat = DataFormat.TwosComplement)]
       public ResUserSkillAdd.ResultCode result {

@@ -4,8 +4,8 @@ using System;
 namespace dralelor
 {
     /// <summary>
-    /// Wire contract for a hero's combat stats; every field is required, so a reader built on this
-    /// contract rejects a message that omits any tag from 1 to 7.
+    /// Wire contract for a hero's combat stats; every field is required, so each tag from 1 to 7
+    /// is written even at zero. A message that omits one still reads, with that stat at zero.
     /// </summary>
     [ProtoContract(Name = @"Stat")]
     [System.SerializableAttribute()]

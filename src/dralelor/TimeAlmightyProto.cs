@@ -470,8 +470,8 @@ namespace dralelor
       set { _result = value; }
     }
     /// <summary>
-    /// Required bool, so a false flag is still transmitted. A missing field on decode makes
-    /// protobuf-net report a missing required member instead of assuming false.
+    /// Required bool, so a false flag is still transmitted. A missing field on decode is not
+    /// reported; the flag then reads as false.
     /// </summary>
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"is_hack_user", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool is_hack_user
