@@ -778,8 +778,8 @@ namespace dralelor
         /// </summary>
         private eGiantBossPhase _phase;
         /// <summary>
-        /// This is a varint of the enum's numeric value. A value outside the declared members is
-        /// still carried as its raw number.
+        /// This is a varint of the enum's numeric value. DataSerializer refuses a value outside the
+        /// declared members, on write and on read.
         /// </summary>
         [ProtoMember(1, IsRequired = true, Name = @"phase", DataFormat = DataFormat.TwosComplement)]
         public eGiantBossPhase phase

@@ -13,8 +13,8 @@ namespace dralelor
 	public class ResEventDungeonMissionReward : IExtensible
 	{
 		/// <summary>
-		/// Values are sent as integers; a number this enum lacks still deserializes into the field,
-		/// so callers should not assume one of the named cases.
+		/// Values are sent as integers; DataSerializer refuses a number this enum lacks, so a
+		/// newer code needs a member here before it can be read.
 		/// </summary>
 		[ProtoContract(Name="ResultCode")]
 		public enum ResultCode

@@ -67,8 +67,8 @@ namespace dralelor
       ALREADY_SET_HERO_JOB = 5,
             
       /// <summary>
-      /// The highest code here. A value from a newer server outside 0-6 still fits in the int field
-      /// but has no name in this enum.
+      /// The highest code here. A value from a newer server outside 0-6 has no name in this enum,
+      /// and DataSerializer refuses it on read.
       /// </summary>
       [global::ProtoBuf.ProtoEnum(Name=@"NOT_ENOUGH_PARTY_MEMBER_COUNT", Value=6)]
       NOT_ENOUGH_PARTY_MEMBER_COUNT = 6

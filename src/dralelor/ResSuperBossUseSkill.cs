@@ -22,8 +22,7 @@ namespace dralelor
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     /// <summary>
-    /// Only the generic codes exist here; any other value received stays as an undefined numeric
-    /// enum value.
+    /// Only the generic codes exist here; DataSerializer refuses any other value it receives.
     /// </summary>
     [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
     public enum ResultCode

@@ -11,7 +11,7 @@ namespace dralelor
   {
     
     /// <summary>
-    /// The nested enum is its own contract. Decoding a value not listed here fails in protobuf-net,
+    /// The nested enum is its own contract. Decoding a value not listed here fails in DataSerializer,
     /// so peers must not send new codes before this enum gains them.
     /// </summary>
     [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]

@@ -598,8 +598,8 @@ namespace dralelor
         }
   
     /// <summary>
-    /// ePartyNumber has only one member. A party number other than 0 still deserializes into this
-    /// enum as an unnamed numeric value.
+    /// ePartyNumber has only one member. DataSerializer refuses a party number other than 0, on
+    /// write and on read.
     /// </summary>
     [ProtoContract(Name=@"ePartyNumber")]
     public enum ePartyNumber
