@@ -62,8 +62,8 @@ namespace FrontServerCommon
         OperationDinied = -3,	                // 동작 인가 실패
         /// <summary>
         /// Negative codes are internal or operation-level failures. The summary reserves -3 to -99
-        /// for operation code errors, so -3 and -2 sit inside both that band and the -1 to -99
-        /// internal band.
+        /// for operation code errors, so -3 sits inside both that band and the -1 to -99 internal
+        /// band.
         /// </summary>
         OperationInvalid = -2,	                // 잘못된 Operation Code
 

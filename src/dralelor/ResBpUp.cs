@@ -74,7 +74,7 @@ namespace dralelor
 			TABLE_DATA_ERROR = 2,
 			
 			/// <summary>
-			/// Codes 3 and 4 exist only in this enum. Other responses never send them.
+			/// Codes 3 and 4 are the refusals of a BP refill; ResDpUp has the same two for DP.
 			/// </summary>
 			[global::ProtoBuf.ProtoEnum(Name=@"EARLY_TIME", Value=3)]
 			EARLY_TIME = 3,

@@ -173,7 +173,7 @@ namespace dralelor
         private global::ProtoBuf.IExtension extensionObject;
         /// <summary>
         /// Explicit IExtensible implementation; protobuf-net calls it to fetch or create the
-        /// extension store, and createIfMissing is false when only reading.
+        /// extension store: createIfMissing is true when a read keeps unknown fields, false on write.
         /// </summary>
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

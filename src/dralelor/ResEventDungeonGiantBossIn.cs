@@ -116,8 +116,8 @@ namespace dralelor
       NOT_FOUND_GIANT_BOSS = 4,
             
       /// <summary>
-      /// Only this response carries NOT_ENOUGH_BP; each message declares its own ResultCode, so the
-      /// same name can hold different numbers in different messages.
+      /// Of the giant boss responses, only this one carries NOT_ENOUGH_BP; each message declares its
+      /// own ResultCode, so the same name can hold different numbers in different messages.
       /// </summary>
       [global::ProtoBuf.ProtoEnum(Name=@"NOT_ENOUGH_BP", Value=5)]
       NOT_ENOUGH_BP = 5

@@ -5,8 +5,8 @@ using ProtoBuf;
 namespace dralelor
 {
 	/// <summary>
-	/// A required field is written even when it holds its default, so the payload size stays fixed
-	/// for the scalar fields.
+	/// A required field is written even when it holds its default, so every scalar field is
+	/// present in the payload.
 	/// </summary>
 	[Serializable, ProtoContract(Name=@"ResHeroLevelUp")]
 	public class ResHeroLevelUp : IExtensible

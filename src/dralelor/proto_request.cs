@@ -51,8 +51,8 @@ namespace dralelor
         private long _hero_sn;
         private long _item_sn;
         /// <summary>
-        /// Written as its ordinal 0 to 6 by the serializer, not by the enum's underlying value, so
-        /// enum members must keep that mapping.
+        /// The serializer maps each member to a fixed wire number, 0 to 6, which equals its Value,
+        /// so enum members must keep that mapping.
         /// </summary>
         private eEquipSlot _slot;
 
