@@ -27,7 +27,7 @@ namespace dralelor
         }
 
         /// <summary>
-        /// Names as the serializer's writer gives them, in comments beside the numbers 0 to 2.
+        /// The serializer writes and reads only these three codes, 0 to 2; any other number throws.
         /// </summary>
         [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
         public enum ResultCode

@@ -36,8 +36,7 @@ namespace dralelor
         }
 
         /// <summary>
-        /// Numbered 0 to 3 in the order the serializer lists them: it writes each code as the
-        /// member's own number.
+        /// The serializer writes each code as the member's own number, 0 to 3.
         /// </summary>
         [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
         public enum ResultCode

@@ -1,7 +1,7 @@
 namespace dralelor
 {
     /// <summary>
-    /// Declared in its plainest form: the required result, with the three codes that ResShopBuy and
+    /// Carries only the required result, with the three codes that ResShopBuy and
     /// ResShopSell begin with.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResShopInappBuy")]

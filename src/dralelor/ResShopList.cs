@@ -1,7 +1,7 @@
 namespace dralelor
 {
     /// <summary>
-    /// item_code is declared unpacked, the plainest of the two forms the serializer's reader takes.
+    /// item_code is written unpacked, one tag per value; the serializer's reader also takes the packed form.
     /// Result codes 0 to 2 take the names of the three codes that ResShopBuy and ResShopSell begin
     /// with.
     /// </summary>
