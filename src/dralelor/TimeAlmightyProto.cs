@@ -1,5 +1,3 @@
-using pb = global::ProtoBuf;
-
 namespace dralelor
 {
   /// <summary>
@@ -7,7 +5,7 @@ namespace dralelor
   /// ProtoContract name is the message name other peers match against.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResGiantBossBattleInfo")]
-  public class ResGiantBossBattleInfo : pb::IExtensible
+  public class ResGiantBossBattleInfo : global::ProtoBuf.IExtensible
   {
     
     /// <summary>
@@ -65,12 +63,12 @@ namespace dralelor
     /// Keeps fields with unknown numbers that arrive from newer peers, so they survive a decode and
     /// re-encode round trip. Without it they would be dropped.
     /// </summary>
-    global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResGiantBossReward")]
-  public class ResGiantBossReward : pb::IExtensible
+  public class ResGiantBossReward : global::ProtoBuf.IExtensible
   {
     
     [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
@@ -105,12 +103,12 @@ namespace dralelor
     private ResultCode _result;
     private int _prev_boss_level;
     private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResAbyssDungeonInfo")]
-  public class ResAbyssDungeonInfo : pb::IExtensible
+  public class ResAbyssDungeonInfo : global::ProtoBuf.IExtensible
   {
     
     [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
@@ -143,12 +141,12 @@ namespace dralelor
     /// </summary>
     private AbyssDungeonInfo _info = null;
     private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResAbyssDungeonBattleInfo")]
-  public class ResAbyssDungeonBattleInfo : pb::IExtensible
+  public class ResAbyssDungeonBattleInfo : global::ProtoBuf.IExtensible
   {
     
     [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
@@ -180,12 +178,12 @@ namespace dralelor
     private ResultCode _result;
     private int _wave;
     private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResAbyssDungeonBattleStart")]
-  public class ResAbyssDungeonBattleStart : pb::IExtensible
+  public class ResAbyssDungeonBattleStart : global::ProtoBuf.IExtensible
   {
     
     [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
@@ -243,12 +241,12 @@ namespace dralelor
     private int _double_start_pos;
     private int _skill_learn_start_pos;
     private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResAbyssDungeonBattleEnd")]
-  public class ResAbyssDungeonBattleEnd : pb::IExtensible
+  public class ResAbyssDungeonBattleEnd : global::ProtoBuf.IExtensible
   {
     
     [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
@@ -278,12 +276,12 @@ namespace dralelor
     private ResultCode _result;
     private bool _is_win;
     private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResAbyssDungeonResult")]
-  public class ResAbyssDungeonResult : pb::IExtensible
+  public class ResAbyssDungeonResult : global::ProtoBuf.IExtensible
   {
     
     [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
@@ -448,12 +446,12 @@ namespace dralelor
     private int _post_summon_stone_count;
     private int _able_count;
     private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResAbyssDungeonBattleStatus")]
-  public class ResAbyssDungeonBattleStatus : pb::IExtensible
+  public class ResAbyssDungeonBattleStatus : global::ProtoBuf.IExtensible
   {
     
     [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
@@ -483,7 +481,7 @@ namespace dralelor
     private ResultCode _result;
     private bool _is_hack_user;
     private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
@@ -492,7 +490,7 @@ namespace dralelor
   /// kept here as well.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResReflashCoupon")]
-  public class ResReflashCoupon : pb::IExtensible
+  public class ResReflashCoupon : global::ProtoBuf.IExtensible
   {
     
     [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
@@ -515,7 +513,7 @@ namespace dralelor
     
     private ResultCode _result;
     private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
