@@ -204,8 +204,6 @@ public sealed partial class DataSerializer : TypeModel
 			case 173: return Read((dralelor.MemberExp)value, source);
 			case 174: return Read((dralelor.Monster)value, source);
 			case 175: return Read((dralelor.MonsterBlock)value, source);
-			// Requests take keys 190 to 457 in one unbroken block, each with its own typed reader.
-			// Adding a request type in this block moves every response key that follows.
 			case 176: return Read((dralelor.OnlyEventSummonRouletteInfo)value, source);
 			case 177: return Read((dralelor.OnlyEventSummonStepUpInfo)value, source);
 			case 178: return Read((dralelor.OnlyJapanJalmeVik)value, source);
@@ -219,7 +217,9 @@ public sealed partial class DataSerializer : TypeModel
 			case 186: return Read((dralelor.QuestRewardResInfo)value, source);
 			case 187: return Read((dralelor.QuestSimple)value, source);
 			case 188: return Read((dralelor.RankDataSimple)value, source);
-			// Keys 189 to 457 include the request types.
+			// REQ_GAME_PROTOCOL (189) goes to a numbered helper. The requests take keys 190 to 457
+			// in one unbroken block, each with its own typed reader. Adding a request type in this
+			// block moves every response key that follows.
 			case 189: return _189(value, source);
 			case 190: return Read((dralelor.ReqAbyssDungeonBattleEnd)value, source);
 			case 191: return Read((dralelor.ReqAbyssDungeonBattleInfo)value, source);
@@ -475,12 +475,7 @@ public sealed partial class DataSerializer : TypeModel
 			case 441: return Read((dralelor.ReqSuperBossOut)value, source);
 			case 442: return Read((dralelor.ReqSuperBossReservedSkill)value, source);
 			case 443: return Read((dralelor.ReqSuperBossReset)value, source);
-			// From here to 970, each response type sits on an odd key, and the even key just
-			// before it goes to a numbered helper. Removing one key from this stretch swaps which
-			// keys are odd and which are even for every entry after it.
 			case 444: return Read((dralelor.ReqSuperBossUseSkill)value, source);
-			// Each odd key from 459 to 969 holds a typed response reader, paired with the helper
-			// on the key one below it.
 			case 445: return Read((dralelor.ReqTimeStop)value, source);
 			case 446: return Read((dralelor.ReqTryHeroLevelUp)value, source);
 			case 447: return Read((dralelor.ReqTutorialBoolFlag)value, source);
@@ -494,6 +489,10 @@ public sealed partial class DataSerializer : TypeModel
 			case 455: return Read((dralelor.ReqUserSkillList)value, source);
 			case 456: return Read((dralelor.ReqUserSkillReset)value, source);
 			case 457: return Read((dralelor.ReqUseSkill)value, source);
+			// RES_GAME_PROTOCOL (458) goes to a numbered helper. From 459 to 970 each response
+			// type sits on an odd key with its typed reader, and its nested ResultCode on the even
+			// key after it goes to a numbered helper. Removing one key from this stretch swaps
+			// which keys are odd and which are even for every entry after it.
 			case 458: return _458(value, source);
 			case 459: return Read((dralelor.ResAbyssDungeonBattleEnd)value, source);
 			case 460: return _460(value, source);
@@ -993,13 +992,8 @@ public sealed partial class DataSerializer : TypeModel
 			case 954: return _954(value, source);
 			case 955: return Read((dralelor.ResSuperBossMemberStatus)value, source);
 			case 956: return _956(value, source);
-			// At this point the pairing changes. Key 971 has no helper before it, and 972 is typed
-			// as well. After that, each typed response sits on an even key, and the helper for it
-			// comes on the odd key that follows.
 			case 957: return Read((dralelor.ResSuperBossMonsterStatus)value, source);
 			case 958: return _958(value, source);
-			// From 973 to 991, each helper on an odd key comes after the typed response on the
-			// even key before it, which is the reverse of the order used above.
 			case 959: return Read((dralelor.ResSuperBossOut)value, source);
 			case 960: return _960(value, source);
 			case 961: return Read((dralelor.ResSuperBossReservedSkill)value, source);
@@ -1012,6 +1006,9 @@ public sealed partial class DataSerializer : TypeModel
 			case 968: return _968(value, source);
 			case 969: return Read((dralelor.ResTryHeroLevelUp)value, source);
 			case 970: return _970(value, source);
+			// At this point the pairing changes. ResTutorialBoolFlag (971) has no ResultCode, so
+			// from 972 to 991 each typed response sits on an even key, and the helper for its
+			// ResultCode on the odd key that follows.
 			case 971: return Read((dralelor.ResTutorialBoolFlag)value, source);
 			case 972: return Read((dralelor.ResTutorialReward)value, source);
 			case 973: return _973(value, source);
@@ -1019,7 +1016,6 @@ public sealed partial class DataSerializer : TypeModel
 			case 975: return _975(value, source);
 			case 976: return Read((dralelor.ResUserGuildSkillList)value, source);
 			case 977: return _977(value, source);
-			// Keys 992 to 1001 are plain data records, each read by its typed reader.
 			case 978: return Read((dralelor.ResUserInfo)value, source);
 			case 979: return _979(value, source);
 			case 980: return Read((dralelor.ResUserLevelUp)value, source);
@@ -1034,6 +1030,7 @@ public sealed partial class DataSerializer : TypeModel
 			case 989: return _989(value, source);
 			case 990: return Read((dralelor.ResUseSkill)value, source);
 			case 991: return _991(value, source);
+			// Keys 992 to 1001 are plain data records, each read by its typed reader.
 			case 992: return Read((dralelor.Reward)value, source);
 			case 993: return Read((dralelor.Skill)value, source);
 			case 994: return Read((dralelor.SpecialEffectInfo)value, source);
