@@ -16,12 +16,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (obj == null) { global::dralelor.EventDungeonGiantBossInfo tmp = new global::dralelor.EventDungeonGiantBossInfo(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
-                    // The list is created only when a field 1 entry actually arrives. A message
-                    // with no field 1 leaves boss_setup_index_list as it was, which may be null.
+                    // boss_setup_index_list has no setter and is created with the object, so
+                    // the entries are added to the object's own list. A message with no field 1
+                    // leaves the list as it was.
                     var lst1 = obj.boss_setup_index_list;
-                    // A fresh list built here is filled but never assigned back to obj, so the
-                    // values reach the object only when boss_setup_index_list was already non-null
-                    // beforehand.
+                    // The list is never null here; this only guards the Add calls below.
                     if(lst1 == null)
                     {
                         lst1 = new System.Collections.Generic.List<int>();
@@ -109,8 +108,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 15:
                     if (obj == null) { global::dralelor.EventDungeonGiantBossInfo tmp = new global::dralelor.EventDungeonGiantBossInfo(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
-                    // As with field 1, a list created here on null is never stored on obj, so
-                    // reward entries are kept only when rewards already existed.
+                    // As with field 1, rewards has no setter and is created with the object,
+                    // so the entries are added to the object's own list.
                     var lst2 = obj.rewards;
                     if(lst2 == null)
                     {
@@ -335,8 +334,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 12:
                     if (obj == null) { global::dralelor.EventDungeonInfo tmp = new global::dralelor.EventDungeonInfo(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
-                    // The list is filled in place only when rewards is non-null. A freshly created
-                    // list is never assigned to obj.
+                    // rewards has no setter and is created with the object, so the list is
+                    // filled in place.
                     var lst1 = obj.rewards;
                     if(lst1 == null)
                     {

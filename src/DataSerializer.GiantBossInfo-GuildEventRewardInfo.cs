@@ -451,9 +451,8 @@ public sealed partial class DataSerializer : TypeModel
 				// The existing list is reused when there is one, which is why entries add up
 				// across reads.
 				List<dralelor.GuildEventTimeInfo> list = instance.times;
-				// This fills only the local variable. The new list is never stored back on the
-				// instance, so when times starts out null the entries read here do not reach the
-				// object.
+				// times has no setter and is created with the object, so it is never null here
+				// and the entries read below go into the instance's own list.
 				if (list == null)
 				{
 					list = new List<dralelor.GuildEventTimeInfo>();
