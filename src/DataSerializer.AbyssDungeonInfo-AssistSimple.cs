@@ -5,8 +5,8 @@ using ProtoBuf.Meta;
 
 public sealed partial class DataSerializer : TypeModel {
 	/// <summary>
-	/// Maps each serializable type to an integer key; only the declaration appears here, so its
-	/// contents are not described.
+	/// Maps each serializable type to its integer key. The static constructor in
+	/// DataSerializer.KeyTable.cs fills it.
 	/// </summary>
 	private static readonly Dictionary<Type, int> knownTypes;
 

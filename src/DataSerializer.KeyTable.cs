@@ -18,7 +18,7 @@ public sealed partial class DataSerializer : TypeModel
         knownTypes = new Dictionary<Type, int>(1003);
         // Each key is the type's position in this list, counting from 0. A type added in the
         // middle shifts the key of every type after it, so any code that indexes by these numbers
-        // must be regenerated with the list. Dictionary.Add throws on a duplicate type, and the
+        // must be updated with the list. Dictionary.Add throws on a duplicate type, and the
         // whole initializer then fails.
         knownTypes.Add(typeof(dralelor.AbyssDungeonInfo), 0);
         knownTypes.Add(typeof(dralelor.AchieveRewardResInfo), 1);

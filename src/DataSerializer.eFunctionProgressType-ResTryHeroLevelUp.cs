@@ -1,6 +1,6 @@
 using ProtoBuf;
 
-// Write/Read overloads of part 4 that no other file holds, written from the contracts' attributes.
+// Write/Read overloads written from the contracts' attributes, for the types whose Write/Read no other file holds.
 public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
