@@ -14,8 +14,8 @@ public sealed partial class DataSerializer : TypeModel
     private static dralelor.EventDungeonRankRewardInfo Read(dralelor.EventDungeonRankRewardInfo result, ProtoReader source)
     {
         // This holds the decoded enum until it is stored. It starts at the zero value of the enum.
-        // An unknown wire value throws before line 54, so result.type is never given an unmapped
-        // number.
+        // An unknown wire value throws before the assignment to result.type, so result.type is
+        // never given an unmapped number.
         dralelor.eEventDungeonRankType eventDungeonRankType = default(dralelor.eEventDungeonRankType);
         int num;
         // ReadFieldHeader returns 0 at the end of the message or the enclosing sub-item, which
@@ -214,8 +214,8 @@ public sealed partial class DataSerializer : TypeModel
                     }
             }
         }
-        // A message with no fields still returns a new, registered instance, never null. Callers
-        // at lines 241 and 889 rely on getting an object back.
+        // A message with no fields still returns a new, registered instance, never null. The
+        // EventDungeonRankRewardList reader relies on getting an object back for each entry.
         if (result == null)
         {
             var typed_result = new dralelor.EventDungeonRankRewardInfo();

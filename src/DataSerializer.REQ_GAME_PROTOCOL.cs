@@ -903,8 +903,8 @@
       (value >= global::dralelor.REQ_GAME_PROTOCOL.REQ_RESERVED_SKILL && value <= global::dralelor.REQ_GAME_PROTOCOL.REQX_INFORM_GUILD_EVENT_PVP_TIMEOUT);
     if (known) {
       // The enum is written as its plain int, as a varint, matching the Variant header above.
-      // Values 1 to 127 take one byte and 128 to 16383 take two. For example, 401 is written as
-      // 0x91 0x03, so the whole field is 08 91 03.
+      // Values 1 to 127 take one byte and 128 to 16383 take two. For example, 200 is written as
+      // 0xC8 0x01, so the whole field is 08 C8 01.
       global::ProtoBuf.ProtoWriter.WriteInt32((int)value, writer);
       // Without this return, a known value would fall through to the throw after its bytes had
       // been written.

@@ -3154,12 +3154,12 @@ public sealed partial class DataSerializer : TypeModel
 			case 1002:
 				// This is the highest key, 1002, and the only type from the veltabex
 				// namespace. It comes after all dralelor types because the order uses the full
-				// name, and "." sorts before "_".
+				// name, and "veltabex" sorts after "dralelor".
 				Write((veltabex.eLanguageText)value, dest);
 				break;
 			}
-			// The outer switch has no default. A key whose block number is below 0 or above 7
-			// leaves here, and the method returns without writing.
+			// A key in 896 to 1023 that matches no case leaves here. The outer switch has no
+			// default, so a key whose block number is below 0 or above 7 writes nothing either.
 			break;
 		}
 	}

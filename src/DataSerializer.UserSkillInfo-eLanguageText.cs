@@ -86,7 +86,7 @@ public sealed partial class DataSerializer : TypeModel {
     /// Maps each eLanguageText member to a fixed wire number from 0 to 54 under field 1. These
     /// numbers are the contract with the other side. Reordering or inserting enum members must not
     /// change them, and Read must be kept in step, or peers will decode different texts. Example:
-    /// TitleEnglish goes out as 0x08 0x17, since 23 is 0x17.
+    /// LANGUAGE_TEXT_ATTENDANCE goes out as 0x08 0x17, since 23 is 0x17.
     /// </summary>
     private static void Write(global::veltabex.eLanguageText obj, global::ProtoBuf.ProtoWriter writer)
     {
@@ -450,7 +450,7 @@ public sealed partial class DataSerializer : TypeModel {
                 break;
             // Any number without a mapping throws instead of returning a default. A value added by
             // a newer peer therefore fails to decode rather than silently becoming
-            // eLanguageText_Unknown. Any new member needs a case in both switches.
+            // LANGUAGE_TEXT_NONE. Any new member needs a case in both switches.
             default:
                 reader.ThrowEnumException(typeof(global::veltabex.eLanguageText), val);
                 break;

@@ -106,8 +106,8 @@ public sealed partial class DataSerializer : TypeModel {
     }
   }
   /// <summary>
-  /// Visible is 0, so a message that omits this field and falls back to the protobuf default of 0
-  /// would read as visible.
+  /// POST_STATE_NONE is 0, so a message that omits this field and falls back to the protobuf default
+  /// of 0 would read as POST_STATE_NONE.
   /// </summary>
   private static void Write(dralelor.ePostState value, ProtoWriter dest) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -128,8 +128,8 @@ public sealed partial class DataSerializer : TypeModel {
     }
   }
   /// <summary>
-  /// The slot for POTION_SMALL at 1 still holds its number. Removing it would shift nothing on the
-  /// wire, but its number should not be reused for another potion.
+  /// POTION_NONE is 0 and POTION_SMALL to POTION_END take 1 to 6. A number must not be reused for
+  /// another potion.
   /// </summary>
   private static void Write(dralelor.ePotion value, ProtoWriter dest) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -266,8 +266,8 @@ public sealed partial class DataSerializer : TypeModel {
     }
   }
   /// <summary>
-  /// The value 0 is reserved for Undefined here, and also in the league enum, so an unset field
-  /// reads as Undefined rather than as a real choice.
+  /// The value 0 is PVP_CONTINUE_STATUS_NONE here, as it is PVP_LEAGUE_NONE in the league enum, so an
+  /// unset field reads as NONE rather than as a real choice.
   /// </summary>
   private static void Write(dralelor.ePvPContinueStatus value, ProtoWriter dest) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -290,8 +290,8 @@ public sealed partial class DataSerializer : TypeModel {
     }
   }
   /// <summary>
-  /// Leagues are numbered 1 through 7 in rank order, with 0 meaning Undefined. Any code that
-  /// compares wire numbers relies on this order being kept.
+  /// Leagues are numbered 1 through 6 in rank order, with 0 for PVP_LEAGUE_NONE and 7 for
+  /// PVP_LEAGUE_END. Any code that compares wire numbers relies on this order being kept.
   /// </summary>
   private static void Write(dralelor.ePvPLeague value, ProtoWriter dest) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -324,7 +324,7 @@ public sealed partial class DataSerializer : TypeModel {
     }
   }
   /// <summary>
-  /// NotActivated is 0, so a quest state that is absent from a message reads as not activated.
+  /// QUEST_STATE_NONE is 0, so a quest state that is absent from a message reads as QUEST_STATE_NONE.
   /// </summary>
   private static void Write(dralelor.eQuestState value, ProtoWriter dest) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

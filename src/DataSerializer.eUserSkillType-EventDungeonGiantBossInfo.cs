@@ -857,8 +857,8 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         System.Int32 value11 = (System.Int32)obj.boss_enchant;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value11, dest);
-        // expire_time is carried as a 32-bit signed int. Whatever it holds must fit that range
-        // once it has been cast.
+        // expire_time is an int in this contract (unlike the long giant_boss_expire_time of
+        // EventUser), so it is carried as a 32-bit signed varint.
         System.Int32 value12 = (System.Int32)obj.expire_time;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value12, dest);
