@@ -50,34 +50,34 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// written here are the wire contract, not (int)x, so reordering C# members leaves the wire
 	/// unchanged. Editing one switch without its counterpart makes the sides disagree.
 	/// </summary>
-	private static void Write(dralelor.eSkillEnchantBonusGrade x, ProtoBuf.ProtoWriter source)
+	private static void Write(dralelor.eSkillEnchantBonusGrade x, ProtoBuf.ProtoWriter dest)
 	{
 		// Every value goes out as field 1 with the varint wire type, so the tag byte is (1 << 3) |
 		// 0 = 0x08. All numbers in this class are below 128, so each value costs one varint byte.
 		// For example, SKILL_ENCHANT_BONUS_GRADE_END is sent as 0x08 0x04.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(x)
 		{
 			case dralelor.eSkillEnchantBonusGrade.SKILL_ENCHANT_BONUS_GRADE_NONE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 			break;
 			case dralelor.eSkillEnchantBonusGrade.SKILL_ENCHANT_BONUS_GRADE_MIN:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 			break;
 			case dralelor.eSkillEnchantBonusGrade.SKILL_ENCHANT_BONUS_GRADE_MIDDLE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 			break;
 			case dralelor.eSkillEnchantBonusGrade.SKILL_ENCHANT_BONUS_GRADE_MAX:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 			break;
 			case dralelor.eSkillEnchantBonusGrade.SKILL_ENCHANT_BONUS_GRADE_END:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 			break;
 			default:
 			// Reached for a value that is no listed member, such as an arbitrary int cast to the
 			// enum. The field header has already been emitted by this point, so the exception is
 			// raised after it with no value following.
-			ProtoWriter.ThrowEnumException(source, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)x);
 			break;
 		}
 	}
@@ -118,37 +118,37 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// is 1, and SKILL_GRADE_5 is 5 where SKILL_ENCHANT_BONUS_GRADE_MIDDLE is 2. The two enumerations cannot be converted through
 	/// their wire integers.
 	/// </summary>
-	private static void Write(dralelor.eSkillGrade x, ProtoBuf.ProtoWriter source)
+	private static void Write(dralelor.eSkillGrade x, ProtoBuf.ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(x)
 		{
 			case dralelor.eSkillGrade.SKILL_GRADE_NONE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 			break;
 			case dralelor.eSkillGrade.SKILL_GRADE_1:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 			break;
 			case dralelor.eSkillGrade.SKILL_GRADE_2:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 			break;
 			case dralelor.eSkillGrade.SKILL_GRADE_3:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 			break;
 			case dralelor.eSkillGrade.SKILL_GRADE_4:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 			break;
 			case dralelor.eSkillGrade.SKILL_GRADE_5:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 			break;
 			case dralelor.eSkillGrade.SKILL_GRADE_6:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)6, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
 			break;
 			case dralelor.eSkillGrade.SKILL_GRADE_END:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)7, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(source, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)x);
 			break;
 		}
 	}
@@ -200,22 +200,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// Three members, 0 to 2. SKILL_SCOPE_NONE on 0 means a default field is written as SKILL_SCOPE_NONE rather than
 	/// rejected.
 	/// </summary>
-	private static void Write(dralelor.eSkillScope x, ProtoBuf.ProtoWriter source)
+	private static void Write(dralelor.eSkillScope x, ProtoBuf.ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(x)
 		{
 			case dralelor.eSkillScope.SKILL_SCOPE_NONE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 			break;
 			case dralelor.eSkillScope.SKILL_SCOPE_WIDE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 			break;
 			case dralelor.eSkillScope.SKILL_SCOPE_END:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(source, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)x);
 			break;
 		}
 	}
@@ -248,25 +248,25 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Four members, 0 to 3. SKILL_SLOT_NONE holds 0, so a default slot serializes without error.
 	/// </summary>
-	private static void Write(dralelor.eSkillSlot x, ProtoBuf.ProtoWriter source)
+	private static void Write(dralelor.eSkillSlot x, ProtoBuf.ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(x)
 		{
 			case dralelor.eSkillSlot.SKILL_SLOT_NONE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 			break;
 			case dralelor.eSkillSlot.SKILL_SLOT_1:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 			break;
 			case dralelor.eSkillSlot.SKILL_SLOT_2:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 			break;
 			case dralelor.eSkillSlot.SKILL_SLOT_END:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(source, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)x);
 			break;
 		}
 	}
@@ -304,28 +304,28 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Five members, 0 to 4, with SKILL_TARGET_NONE on 0.
 	/// </summary>
-	private static void Write(dralelor.eSkillTarget x, ProtoBuf.ProtoWriter source)
+	private static void Write(dralelor.eSkillTarget x, ProtoBuf.ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(x)
 		{
 			case dralelor.eSkillTarget.SKILL_TARGET_NONE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 			break;
 			case dralelor.eSkillTarget.SKILL_TARGET_ENEMY:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 			break;
 			case dralelor.eSkillTarget.SKILL_TARGET_ALLY:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 			break;
 			case dralelor.eSkillTarget.SKILL_TARGET_MYSELF:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 			break;
 			case dralelor.eSkillTarget.SKILL_TARGET_END:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(source, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)x);
 			break;
 		}
 	}
@@ -366,22 +366,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Three members, 0 to 2, with SKILL_TERMS_NONE on 0.
 	/// </summary>
-	private static void Write(dralelor.eSkillTerms x, ProtoBuf.ProtoWriter source)
+	private static void Write(dralelor.eSkillTerms x, ProtoBuf.ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(x)
 		{
 			case dralelor.eSkillTerms.SKILL_TERMS_NONE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 			break;
 			case dralelor.eSkillTerms.SKILL_TERMS_HP:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 			break;
 			case dralelor.eSkillTerms.SKILL_TERMS_END:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(source, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)x);
 			break;
 		}
 	}
@@ -416,28 +416,28 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Five members, 0 to 4, with SKILL_TYPE_NONE on 0.
 	/// </summary>
-	private static void Write(dralelor.eSkillType x, ProtoBuf.ProtoWriter source)
+	private static void Write(dralelor.eSkillType x, ProtoBuf.ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(x)
 		{
 			case dralelor.eSkillType.SKILL_TYPE_NONE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 			break;
 			case dralelor.eSkillType.SKILL_TYPE_PASSIVE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 			break;
 			case dralelor.eSkillType.SKILL_TYPE_ACTIVE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 			break;
 			case dralelor.eSkillType.SKILL_TYPE_BASE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 			break;
 			case dralelor.eSkillType.SKILL_TYPE_END:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(source, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)x);
 			break;
 		}
 	}
@@ -479,43 +479,43 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// Ten members, 0 to 9, with SPECIAL_EFFECT_CONTENTS_TYPE_NONE on 0. Names are matched exactly as declared, spellings
 	/// included.
 	/// </summary>
-	private static void Write(dralelor.eSpecialEffectContentsType x, ProtoBuf.ProtoWriter source)
+	private static void Write(dralelor.eSpecialEffectContentsType x, ProtoBuf.ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(x)
 		{
 			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_NONE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 			break;
 			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_ALL:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 			break;
 			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_PVP:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 			break;
 			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_GUILD:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 			break;
 			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_EVENT_BOSS:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 			break;
 			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_GIANT_BOSS:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 			break;
 			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_BATTLE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)6, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
 			break;
 			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_EVENT:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)7, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
 			break;
 			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_DEVIL_CASTLE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)8, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
 			break;
 			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_END:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)9, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(source, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)x);
 			break;
 		}
 	}
@@ -573,28 +573,28 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// members throws instead of being written, including a field left at default(...). Callers
 	/// must set a real member before serializing.
 	/// </summary>
-	private static void Write(dralelor.eSpecialEffectTargetType x, ProtoBuf.ProtoWriter source)
+	private static void Write(dralelor.eSpecialEffectTargetType x, ProtoBuf.ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(x)
 		{
 			case dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_NONE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 			break;
 			case dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_SELF:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 			break;
 			case dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_ARMY_WIDE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 			break;
 			case dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_ENEMY_WIDE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 			break;
 			case dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_END:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(source, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)x);
 			break;
 		}
 	}
@@ -640,43 +640,43 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// Like the target type, numbering starts at 1. An unset field holding zero cannot be written,
 	/// and the matching Read rejects 0 from a peer.
 	/// </summary>
-	private static void Write(dralelor.eSpecialEffectType x, ProtoBuf.ProtoWriter source)
+	private static void Write(dralelor.eSpecialEffectType x, ProtoBuf.ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(x)
 		{
 			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_GMP_RATE_UP:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 			break;
 			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_ATTACK_UP:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 			break;
 			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_ATTACK_DOWN:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 			break;
 			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_DEFENCE_UP:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 			break;
 			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_DEFENCE_DOWN:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 			break;
 			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_SKILL_COOL_TIME_UP:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)6, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
 			break;
 			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_SKILL_COOL_TIME_DOWN:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)7, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
 			break;
 			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_EVENT_BOSS_RATE_UP:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)8, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
 			break;
 			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_EVENT_ITEM_UP_RATE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)9, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
 			break;
 			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_CLEAN_MAP:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)10, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(source, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)x);
 			break;
 		}
 	}
@@ -730,28 +730,28 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Five members, 0 to 4. TOKEN_NONE holds 0, so a default token is written as NONE.
 	/// </summary>
-	private static void Write(dralelor.eToken x, ProtoBuf.ProtoWriter source)
+	private static void Write(dralelor.eToken x, ProtoBuf.ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(x)
 		{
 			case dralelor.eToken.TOKEN_NONE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 			break;
 			case dralelor.eToken.TOKEN_R1:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 			break;
 			case dralelor.eToken.TOKEN_N1:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 			break;
 			case dralelor.eToken.TOKEN_W1:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 			break;
 			case dralelor.eToken.TOKEN_END:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(source, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)x);
 			break;
 		}
 	}
@@ -793,35 +793,35 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// TOWER_AREA_TYPE_END is wire 6, not 0, while TOWER_AREA_TYPE_NONE takes 0. A default-initialized field therefore
 	/// travels as TOWER_AREA_TYPE_NONE, so "no area" needs no explicit setting.
 	/// </summary>
-	private static void Write(dralelor.eTowerAreaType x, ProtoBuf.ProtoWriter source)
+	private static void Write(dralelor.eTowerAreaType x, ProtoBuf.ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(x)
 		{
 			case dralelor.eTowerAreaType.TOWER_AREA_TYPE_NONE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 			break;
 			case dralelor.eTowerAreaType.TOWER_AREA_TYPE_1:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 			break;
 			case dralelor.eTowerAreaType.TOWER_AREA_TYPE_2:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 			break;
 			case dralelor.eTowerAreaType.TOWER_AREA_TYPE_3:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 			break;
 			case dralelor.eTowerAreaType.TOWER_AREA_TYPE_4:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 			break;
 			case dralelor.eTowerAreaType.TOWER_AREA_TYPE_5:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 			break;
 			// Renumbering TOWER_AREA_TYPE_END to 0 would make the reader decode TOWER_AREA_TYPE_NONE's number as TOWER_AREA_TYPE_END.
 			case dralelor.eTowerAreaType.TOWER_AREA_TYPE_END:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)6, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(source, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)x);
 			break;
 		}
 	}
@@ -868,58 +868,58 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// Fifteen members map to 0 to 14. TOWER_TYPE_END is sent as 0x08 0x0E, and TOWER_TYPE_NONE as 0x08
 	/// 0x00.
 	/// </summary>
-	private static void Write(dralelor.eTowerType x, ProtoBuf.ProtoWriter source)
+	private static void Write(dralelor.eTowerType x, ProtoBuf.ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(x)
 		{
 			case dralelor.eTowerType.TOWER_TYPE_NONE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 			break;
 			case dralelor.eTowerType.TOWER_TYPE_PRINCESS:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 			break;
 			case dralelor.eTowerType.TOWER_TYPE_ELITE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 			break;
 			case dralelor.eTowerType.TOWER_TYPE_EVENT:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 			break;
 			case dralelor.eTowerType.TOWER_TYPE_PVP:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 			break;
 			case dralelor.eTowerType.TOWER_TYPE_BOSS:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 			break;
 			case dralelor.eTowerType.TOWER_TYPE_WEEK:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)6, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
 			break;
 			case dralelor.eTowerType.TOWER_TYPE_ELEMENT:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)7, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
 			break;
 			case dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)8, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
 			break;
 			case dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)9, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
 			break;
 			case dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)10, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
 			break;
 			case dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)11, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
 			break;
 			case dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)12, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
 			break;
 			case dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)13, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
 			break;
 			case dralelor.eTowerType.TOWER_TYPE_END:
-			global::ProtoBuf.ProtoWriter.WriteInt32((int)14, source);
+			global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(source, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)x);
 			break;
 		}
 	}
