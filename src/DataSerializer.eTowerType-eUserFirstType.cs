@@ -10,53 +10,53 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		global::dralelor.eTowerType result = default(global::dralelor.eTowerType);
 		// ReadInt32 takes only the value, so the field header must already have been consumed
 		// before this method is called.
-		int field = source.ReadInt32();
-		if(field == 0)
+		int value = source.ReadInt32();
+		if(value == 0)
 		{
 			result = global::dralelor.eTowerType.TOWER_TYPE_NONE; }
-		else if(field == 1)
+		else if(value == 1)
 		{
 			result = global::dralelor.eTowerType.TOWER_TYPE_PRINCESS; }
-		else if(field == 2)
+		else if(value == 2)
 		{
 			result = global::dralelor.eTowerType.TOWER_TYPE_ELITE; }
-		else if(field == 3)
+		else if(value == 3)
 		{
 			result = global::dralelor.eTowerType.TOWER_TYPE_EVENT; }
-		else if(field == 4)
+		else if(value == 4)
 		{
 			result = global::dralelor.eTowerType.TOWER_TYPE_PVP; }
-		else if(field == 5)
+		else if(value == 5)
 		{
 			result = global::dralelor.eTowerType.TOWER_TYPE_BOSS; }
-		else if(field == 6)
+		else if(value == 6)
 		{
 			result = global::dralelor.eTowerType.TOWER_TYPE_WEEK; }
-		else if(field == 7)
+		else if(value == 7)
 		{
 			result = global::dralelor.eTowerType.TOWER_TYPE_ELEMENT; }
-		else if(field == 8)
+		else if(value == 8)
 		{
 			result = global::dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON; }
-		else if(field == 9)
+		else if(value == 9)
 		{
 			result = global::dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS; }
-		else if(field == 10)
+		else if(value == 10)
 		{
 			result = global::dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE; }
-		else if(field == 11)
+		else if(value == 11)
 		{
 			result = global::dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON; }
-		else if(field == 12)
+		else if(value == 12)
 		{
 			result = global::dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS; }
-		else if(field == 13)
+		else if(value == 13)
 		{
 			result = global::dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP; }
-		else if(field == 14)
+		else if(value == 14)
 		{
 			result = global::dralelor.eTowerType.TOWER_TYPE_END; }
-		else { source.ThrowEnumException(typeof(global::dralelor.eTowerType), field); }
+		else { source.ThrowEnumException(typeof(global::dralelor.eTowerType), value); }
 		return result;
 	}
 	/// <summary>
@@ -65,35 +65,35 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static global::dralelor.eTowerWeek Read(global::dralelor.eTowerWeek x, ProtoBuf.ProtoReader source){
 		global::dralelor.eTowerWeek result = default(global::dralelor.eTowerWeek);
-		int field = source.ReadInt32();
-		if(field == 0)
+		int value = source.ReadInt32();
+		if(value == 0)
 		{
 			result = global::dralelor.eTowerWeek.TOWER_WEEK_NONE; }
-		else if(field == 1)
+		else if(value == 1)
 		{
 			result = global::dralelor.eTowerWeek.TOWER_WEEK_MONDAY; }
-		else if(field == 2)
+		else if(value == 2)
 		{
 			result = global::dralelor.eTowerWeek.TOWER_WEEK_TUESDAY; }
-		else if(field == 3)
+		else if(value == 3)
 		{
 			result = global::dralelor.eTowerWeek.TOWER_WEEK_WEDNESDAY; }
-		else if(field == 4)
+		else if(value == 4)
 		{
 			result = global::dralelor.eTowerWeek.TOWER_WEEK_THURSDAY; }
-		else if(field == 5)
+		else if(value == 5)
 		{
 			result = global::dralelor.eTowerWeek.TOWER_WEEK_FRIDAY; }
-		else if(field == 6)
+		else if(value == 6)
 		{
 			result = global::dralelor.eTowerWeek.TOWER_WEEK_SATURDAY; }
-		else if(field == 7)
+		else if(value == 7)
 		{
 			result = global::dralelor.eTowerWeek.TOWER_WEEK_SUNDAY; }
-		else if(field == 8)
+		else if(value == 8)
 		{
 			result = global::dralelor.eTowerWeek.TOWER_WEEK_END; }
-		else { source.ThrowEnumException(typeof(global::dralelor.eTowerWeek), field); }
+		else { source.ThrowEnumException(typeof(global::dralelor.eTowerWeek), value); }
 		return result;
 	}
 	/// <summary>
@@ -126,23 +126,23 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static global::dralelor.eTowerWeekLevel Read(global::dralelor.eTowerWeekLevel x, ProtoBuf.ProtoReader source){
 		global::dralelor.eTowerWeekLevel result = default(global::dralelor.eTowerWeekLevel);
-		int field = source.ReadInt32();
-		if(field == 0)
+		int value = source.ReadInt32();
+		if(value == 0)
 		{
 			result = global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_NONE; }
-		else if(field == 1)
+		else if(value == 1)
 		{
 			result = global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_1; }
-		else if(field == 2)
+		else if(value == 2)
 		{
 			result = global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_2; }
-		else if(field == 3)
+		else if(value == 3)
 		{
 			result = global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_3; }
-		else if(field == 4)
+		else if(value == 4)
 		{
 			result = global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_END; }
-		else { source.ThrowEnumException(typeof(global::dralelor.eTowerWeekLevel), field); }
+		else { source.ThrowEnumException(typeof(global::dralelor.eTowerWeekLevel), value); }
 		return result;
 	}
 	/// <summary>
@@ -166,23 +166,23 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static global::dralelor.eTreasureBoxType Read(global::dralelor.eTreasureBoxType x, ProtoBuf.ProtoReader source){
 		global::dralelor.eTreasureBoxType result = default(global::dralelor.eTreasureBoxType);
-		int field = source.ReadInt32();
-		if(field == 0)
+		int value = source.ReadInt32();
+		if(value == 0)
 		{
 			result = global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_NONE; }
-		else if(field == 1)
+		else if(value == 1)
 		{
 			result = global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_BRONZE; }
-		else if(field == 2)
+		else if(value == 2)
 		{
 			result = global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_SILVER; }
-		else if(field == 3)
+		else if(value == 3)
 		{
 			result = global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_GOLD; }
-		else if(field == 4)
+		else if(value == 4)
 		{
 			result = global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_END; }
-		else { source.ThrowEnumException(typeof(global::dralelor.eTreasureBoxType), field); }
+		else { source.ThrowEnumException(typeof(global::dralelor.eTreasureBoxType), value); }
 		return result;
 	}
 	/// <summary>
@@ -202,193 +202,193 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static global::dralelor.eTutorial Read(global::dralelor.eTutorial x, ProtoBuf.ProtoReader source){
 		global::dralelor.eTutorial result = default(global::dralelor.eTutorial);
-		int field = source.ReadInt32();
+		int value = source.ReadInt32();
 		// Unlike the other enums in this file, there is no case for 0, so a zero on the wire
 		// throws. Values come in blocks of a hundred, one per tutorial section, with x01 usually
 		// the start and x99 the finish. For example, 501 is TUTORIAL_Simulation and 599 is
 		// TUTORIAL_Reward3. Numbers between the listed ones, such as 600 or 1500, are
 		// rejected.
-		if(field == 1)
+		if(value == 1)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_InputUserNickName; }
-		else if(field == 100)
+		else if(value == 100)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_Scenario1_Clear; }
-		else if(field == 101)
+		else if(value == 101)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_HeroSummon; }
-		else if(field == 102)
+		else if(value == 102)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_GetPartyMemberA; }
-		else if(field == 200)
+		else if(value == 200)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_Scenario2_Clear; }
-		else if(field == 201)
+		else if(value == 201)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_Scenario2_Complete; }
-		else if(field == 202)
+		else if(value == 202)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_Chapter_Reward; }
-		else if(field == 203)
+		else if(value == 203)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_HeroSummon2; }
-		else if(field == 204)
+		else if(value == 204)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_GetPartyMemberB; }
-		else if(field == 299)
+		else if(value == 299)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_OfflineModeComplete; }
-		else if(field == 300)
+		else if(value == 300)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_Scenario3_Clear; }
-		else if(field == 301)
+		else if(value == 301)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_Scenario3_Complete; }
-		else if(field == 302)
+		else if(value == 302)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_HeroExp; }
-		else if(field == 303)
+		else if(value == 303)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_RecvQuestReward; }
-		else if(field == 304)
+		else if(value == 304)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_RecvAchievementReward; }
-		else if(field == 305)
+		else if(value == 305)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_Reward1; }
-		else if(field == 306)
+		else if(value == 306)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_RecvLetter; }
-		else if(field == 399)
+		else if(value == 399)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_Phase1Complete; }
-		else if(field == 401)
+		else if(value == 401)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_RecvChapterClear; }
-		else if(field == 402)
+		else if(value == 402)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_ChangePartyMember; }
-		else if(field == 403)
+		else if(value == 403)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_PartyFormation; }
-		else if(field == 499)
+		else if(value == 499)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_Reward2; }
-		else if(field == 501)
+		else if(value == 501)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_Simulation; }
-		else if(field == 502)
+		else if(value == 502)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_EliteTowerOpen; }
-		else if(field == 503)
+		else if(value == 503)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_EliteTower1_Clear; }
-		else if(field == 504)
+		else if(value == 504)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_EliteTower1_Complete; }
-		else if(field == 505)
+		else if(value == 505)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_ItemEquipForEnchant; }
-		else if(field == 506)
+		else if(value == 506)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_ItemEnchant1; }
-		else if(field == 507)
+		else if(value == 507)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_ItemEnchant2; }
-		else if(field == 508)
+		else if(value == 508)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_ItemReEnchant; }
-		else if(field == 509)
+		else if(value == 509)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_ItemTransfer; }
-		else if(field == 599)
+		else if(value == 599)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_Reward3; }
-		else if(field == 701)
+		else if(value == 701)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_HeroEnchant; }
-		else if(field == 799)
+		else if(value == 799)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_Reward4; }
-		else if(field == 801)
+		else if(value == 801)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_SkillEnchant; }
-		else if(field == 899)
+		else if(value == 899)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_Reward5; }
-		else if(field == 901)
+		else if(value == 901)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_UserSkill; }
-		else if(field == 999)
+		else if(value == 999)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_Reward6; }
-		else if(field == 1001)
+		else if(value == 1001)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_HeroEvolution1; }
-		else if(field == 1002)
+		else if(value == 1002)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_HeroEvolution2; }
-		else if(field == 1003)
+		else if(value == 1003)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_PVP; }
-		else if(field == 1004)
+		else if(value == 1004)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_PVPComplete; }
-		else if(field == 1099)
+		else if(value == 1099)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_Reward7; }
-		else if(field == 1101)
+		else if(value == 1101)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_SkillLearn; }
-		else if(field == 1199)
+		else if(value == 1199)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_Reward8; }
-		else if(field == 1201)
+		else if(value == 1201)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_HeroAwaken; }
-		else if(field == 1299)
+		else if(value == 1299)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_Reward9; }
-		else if(field == 1301)
+		else if(value == 1301)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_WeekTowerOpen; }
-		else if(field == 1302)
+		else if(value == 1302)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_WeekTower1_Clear; }
-		else if(field == 1303)
+		else if(value == 1303)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_WeekTower1_Complete; }
-		else if(field == 1304)
+		else if(value == 1304)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_HeroExp2; }
-		else if(field == 1399)
+		else if(value == 1399)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_Reward10; }
-		else if(field == 1401)
+		else if(value == 1401)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_ElementTower_Open; }
-		else if(field == 1499)
+		else if(value == 1499)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_Reward11; }
-		else if(field == 1501)
+		else if(value == 1501)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_AbyssDungeon_Open; }
-		else if(field == 2001)
+		else if(value == 2001)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_GiantBoss_Open; }
-		else if(field == 2401)
+		else if(value == 2401)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_WantedMon_Open; }
-		else if(field == 2402)
+		else if(value == 2402)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_WantedMon_Complete; }
-		else if(field == 2501)
+		else if(value == 2501)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_DevilCastle_Open; }
-		else if(field == 9999)
+		else if(value == 9999)
 		{
 			result = global::dralelor.eTutorial.TUTORIAL_End; }
-		else { source.ThrowEnumException(typeof(global::dralelor.eTutorial), field); }
+		else { source.ThrowEnumException(typeof(global::dralelor.eTutorial), value); }
 		return result;
 	}
 	/// <summary>
@@ -469,23 +469,23 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static global::dralelor.eTutorialBoolFlag Read(global::dralelor.eTutorialBoolFlag x, ProtoBuf.ProtoReader source){
 		global::dralelor.eTutorialBoolFlag result = default(global::dralelor.eTutorialBoolFlag);
-		int field = source.ReadInt32();
-		if(field == 0)
+		int value = source.ReadInt32();
+		if(value == 0)
 		{
 			result = global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_NONE; }
-		else if(field == 1)
+		else if(value == 1)
 		{
 			result = global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_FOOTSTEP; }
-		else if(field == 2)
+		else if(value == 2)
 		{
 			result = global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_FOOTSTEP2; }
-		else if(field == 3)
+		else if(value == 3)
 		{
 			result = global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_HP_LEAK; }
-		else if(field == 4)
+		else if(value == 4)
 		{
 			result = global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_HP_LEAK2; }
-		else { source.ThrowEnumException(typeof(global::dralelor.eTutorialBoolFlag), field); }
+		else { source.ThrowEnumException(typeof(global::dralelor.eTutorialBoolFlag), value); }
 		return result;
 	}
 	/// <summary>
@@ -507,20 +507,20 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static global::dralelor.eUserFirstType Read(global::dralelor.eUserFirstType x, ProtoBuf.ProtoReader source){
 		global::dralelor.eUserFirstType result = default(global::dralelor.eUserFirstType);
-		int field = source.ReadInt32();
-		if(field == 0)
+		int value = source.ReadInt32();
+		if(value == 0)
 		{
 			result = global::dralelor.eUserFirstType.USER_FIRST_TYPE_FENVIRIO; }
-		else if(field == 1)
+		else if(value == 1)
 		{
 			result = global::dralelor.eUserFirstType.USER_FIRST_TYPE_DEVELOPER; }
-		else if(field == 2)
+		else if(value == 2)
 		{
 			result = global::dralelor.eUserFirstType.USER_FIRST_TYPE_KAKAO; }
-		else if(field == 3)
+		else if(value == 3)
 		{
 			result = global::dralelor.eUserFirstType.USER_FIRST_TYPE_JAPAN_JALMEVIK; }
-		else { source.ThrowEnumException(typeof(global::dralelor.eUserFirstType), field); }
+		else { source.ThrowEnumException(typeof(global::dralelor.eUserFirstType), value); }
 		return result;
 	}
 	/// <summary>
