@@ -31,9 +31,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         if ((object)_ == null) { _ = new dralelor.AssistSimple(); ProtoBuf.ProtoReader.NoteObject(_, source); }
                         // A string read is assigned only when it is non-null, so a null result
                         // leaves any nick already on a merged instance unchanged.
-                        var __key = source.ReadString();
-                        if (__key != null)
-                            _.nick = __key;
+                        var nick = source.ReadString();
+                        if (nick != null)
+                            _.nick = nick;
                         break;
                     }
 
@@ -50,10 +50,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         // Field 4 is a repeated sub-message. The existing list is reused when
                         // present, so reading into a populated instance appends to it rather than
                         // replacing it.
-                        var __current__key = _.assist_hero ?? new System.Collections.Generic.List<dralelor.AssistHeroSimple>();
+                        var list = _.assist_hero ?? new System.Collections.Generic.List<dralelor.AssistHeroSimple>();
                         // The field number is captured so the loop below can keep consuming
                         // entries while the next header carries the same number.
-                        int __key = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             // Each element is length-delimited. The token bounds the nested Read
@@ -62,8 +62,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                             var token = ProtoBuf.ProtoReader.StartSubItem(source);
                             var __object = Read((dralelor.AssistHeroSimple)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            __current__key.Add(__object);
-                        } while (source.TryReadFieldHeader(__key));
+                            list.Add(__object);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
 
@@ -374,9 +374,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         if ((object)_ == null) { _ = new dralelor.BattleStatus(); ProtoBuf.ProtoReader.NoteObject(_, source); }
                         // The current attacker is passed into the nested Read, so a second field 1
                         // on the wire merges into the same hero instead of starting a new one.
-                        var __key = _.attacker;
+                        var attacker = _.attacker;
                         var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        var __object = Read(__key, source);
+                        var __object = Read(attacker, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         var __return = __object;
                         // The nested Read never returns null, so this assignment always happens.
@@ -389,18 +389,18 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     {
                         if ((object)_ == null) { _ = new dralelor.BattleStatus(); ProtoBuf.ProtoReader.NoteObject(_, source); }
-                        var __current__key = _.defender ?? new System.Collections.Generic.List<dralelor.BattleStatusInfo>();
+                        var list = _.defender ?? new System.Collections.Generic.List<dralelor.BattleStatusInfo>();
                         // The same contiguous-run rule as for assist heroes applies here.
                         // Defenders interleaved with other fields are gathered over several passes
                         // of the outer loop.
-                        int __key = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             var token = ProtoBuf.ProtoReader.StartSubItem(source);
                             var __object = Read((dralelor.BattleStatusInfo)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            __current__key.Add(__object);
-                        } while (source.TryReadFieldHeader(__key));
+                            list.Add(__object);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
 
@@ -571,9 +571,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         if ((object)_ == null) { _ = new dralelor.BattleStatusHero(); ProtoBuf.ProtoReader.NoteObject(_, source); }
                         // As with the attacker, an existing stat object is merged into rather than
                         // replaced. An absent field 2 leaves stat unchanged.
-                        var __key = _.stat;
+                        var stat = _.stat;
                         var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        var __object = Read(__key, source);
+                        var __object = Read(stat, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         var __return = __object;
                         if ((object)__return != null)
@@ -679,15 +679,15 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         if ((object)_ == null) { _ = new dralelor.BattleStatusInfo(); ProtoBuf.ProtoReader.NoteObject(_, source); }
                         // A merged instance keeps its existing buf entries, and the entries read
                         // here are added after them.
-                        var __current__key = _.buf ?? new System.Collections.Generic.List<dralelor.BattleStatusBuf>();
-                        int __key = source.FieldNumber;
+                        var list = _.buf ?? new System.Collections.Generic.List<dralelor.BattleStatusBuf>();
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             var token = ProtoBuf.ProtoReader.StartSubItem(source);
                             var __object = Read((dralelor.BattleStatusBuf)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            __current__key.Add(__object);
-                        } while (source.TryReadFieldHeader(__key));
+                            list.Add(__object);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
 
