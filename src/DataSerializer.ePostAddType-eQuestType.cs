@@ -56,10 +56,10 @@ public sealed partial class DataSerializer : TypeModel {
     }
   }
   /// <summary>
-  /// USE_VALUE is never read and only chooses this overload by type. Values 0 through 33 are
+  /// The unused parameter only chooses this overload by type. Values 0 through 33 are
   /// accepted and anything else throws.
   /// </summary>
-  private static dralelor.ePostAddType Read(dralelor.ePostAddType USE_VALUE, ProtoReader source) {
+  private static dralelor.ePostAddType Read(dralelor.ePostAddType unused, ProtoReader source) {
     // A negative or oversized int on the wire simply falls into the default branch and throws. No
     // clamping or fallback member is applied.
     int value = source.ReadInt32();
@@ -117,7 +117,7 @@ public sealed partial class DataSerializer : TypeModel {
       default: ProtoWriter.ThrowEnumException(dest, value); break;
     }
   }
-  private static dralelor.ePostState Read(dralelor.ePostState USE_VALUE, ProtoReader source) {
+  private static dralelor.ePostState Read(dralelor.ePostState unused, ProtoReader source) {
     int value = source.ReadInt32();
     switch (value) {
       case 0: return dralelor.ePostState.POST_STATE_NONE;
@@ -144,7 +144,7 @@ public sealed partial class DataSerializer : TypeModel {
       default: ProtoWriter.ThrowEnumException(dest, value); break;
     }
   }
-  private static dralelor.ePotion Read(dralelor.ePotion USE_VALUE, ProtoReader source) {
+  private static dralelor.ePotion Read(dralelor.ePotion unused, ProtoReader source) {
     int value = source.ReadInt32();
     switch (value) {
       case 0: return dralelor.ePotion.POTION_NONE;
@@ -168,7 +168,7 @@ public sealed partial class DataSerializer : TypeModel {
       default: ProtoWriter.ThrowEnumException(dest, value); break;
     }
   }
-  private static dralelor.eProtocolVersion Read(dralelor.eProtocolVersion USE_VALUE, ProtoReader source) {
+  private static dralelor.eProtocolVersion Read(dralelor.eProtocolVersion unused, ProtoReader source) {
     int value = source.ReadInt32();
     switch (value) {
       // Any version other than 1108 fails here, so a peer that sends a different protocol number
@@ -201,7 +201,7 @@ public sealed partial class DataSerializer : TypeModel {
       default: ProtoWriter.ThrowEnumException(dest, value); break;
     }
   }
-  private static dralelor.eProviderType Read(dralelor.eProviderType USE_VALUE, ProtoReader source) {
+  private static dralelor.eProviderType Read(dralelor.eProviderType unused, ProtoReader source) {
     int value = source.ReadInt32();
     // A 0, which a default or unset int field carries, is not a valid provider and throws instead
     // of mapping to a member.
@@ -244,7 +244,7 @@ public sealed partial class DataSerializer : TypeModel {
       default: ProtoWriter.ThrowEnumException(dest, value); break;
     }
   }
-  private static dralelor.eProviderTypeBitFlag Read(dralelor.eProviderTypeBitFlag USE_VALUE, ProtoReader source) {
+  private static dralelor.eProviderTypeBitFlag Read(dralelor.eProviderTypeBitFlag unused, ProtoReader source) {
     int value = source.ReadInt32();
     // Read accepts exactly the single-bit values; a peer that sends a combination of flags, such
     // as 3, lands in the default and throws.
@@ -278,7 +278,7 @@ public sealed partial class DataSerializer : TypeModel {
       default: ProtoWriter.ThrowEnumException(dest, value); break;
     }
   }
-  private static dralelor.ePvPContinueStatus Read(dralelor.ePvPContinueStatus USE_VALUE, ProtoReader source) {
+  private static dralelor.ePvPContinueStatus Read(dralelor.ePvPContinueStatus unused, ProtoReader source) {
     int value = source.ReadInt32();
     switch (value) {
       case 0: return dralelor.ePvPContinueStatus.PVP_CONTINUE_STATUS_NONE;
@@ -307,7 +307,7 @@ public sealed partial class DataSerializer : TypeModel {
       default: ProtoWriter.ThrowEnumException(dest, value); break;
     }
   }
-  private static dralelor.ePvPLeague Read(dralelor.ePvPLeague USE_VALUE, ProtoReader source) {
+  private static dralelor.ePvPLeague Read(dralelor.ePvPLeague unused, ProtoReader source) {
     int value = source.ReadInt32();
     switch (value) {
       case 0: return dralelor.ePvPLeague.PVP_LEAGUE_NONE;
@@ -337,7 +337,7 @@ public sealed partial class DataSerializer : TypeModel {
       default: ProtoWriter.ThrowEnumException(dest, value); break;
     }
   }
-  private static dralelor.eQuestState Read(dralelor.eQuestState USE_VALUE, ProtoReader source) {
+  private static dralelor.eQuestState Read(dralelor.eQuestState unused, ProtoReader source) {
     int value = source.ReadInt32();
     switch (value) {
       case 0: return dralelor.eQuestState.QUEST_STATE_NONE;
@@ -366,7 +366,7 @@ public sealed partial class DataSerializer : TypeModel {
       default: ProtoWriter.ThrowEnumException(dest, value); break;
     }
   }
-  private static dralelor.eQuestType Read(dralelor.eQuestType USE_VALUE, ProtoReader source) {
+  private static dralelor.eQuestType Read(dralelor.eQuestType unused, ProtoReader source) {
     int value = source.ReadInt32();
     switch (value) {
       case 0: return dralelor.eQuestType.QUEST_TYPE_NONE;
