@@ -179,42 +179,42 @@
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
                 switch(val)
                 {
-                    case (dralelor.eElement) 0:
+                    case dralelor.eElement.ELEMENT_NONE:
                     {
                         ProtoWriter.WriteInt32(0, b);
                         break;
                     }
-                    case (dralelor.eElement) 1:
+                    case dralelor.eElement.ELEMENT_FIRE:
                     {
                         ProtoWriter.WriteInt32(1, b);
                         break;
                     }
-                    case (dralelor.eElement) 2:
+                    case dralelor.eElement.ELEMENT_WATER:
                     {
                         ProtoWriter.WriteInt32(2, b);
                         break;
                     }
-                    case (dralelor.eElement) 3:
+                    case dralelor.eElement.ELEMENT_LAND:
                     {
                         ProtoWriter.WriteInt32(3, b);
                         break;
                     }
-                    case (dralelor.eElement) 4:
+                    case dralelor.eElement.ELEMENT_WIND:
                     {
                         ProtoWriter.WriteInt32(4, b);
                         break;
                     }
-                    case (dralelor.eElement) 5:
+                    case dralelor.eElement.ELEMENT_DARK:
                     {
                         ProtoWriter.WriteInt32(5, b);
                         break;
                     }
-                    case (dralelor.eElement) 6:
+                    case dralelor.eElement.ELEMENT_LIGHT:
                     {
                         ProtoWriter.WriteInt32(6, b);
                         break;
                     }
-                    case (dralelor.eElement) 7:
+                    case dralelor.eElement.ELEMENT_END:
                     {
                         ProtoWriter.WriteInt32(7, b);
                         break;
@@ -271,22 +271,22 @@
                 // requires a new case in both places.
                 switch(val)
                 {
-                    case (dralelor.ePartyFormation) 0:
+                    case dralelor.ePartyFormation.PARTY_FORMATION_NONE:
                     {
                         ProtoWriter.WriteInt32(0, b);
                         break;
                     }
-                    case (dralelor.ePartyFormation) 1:
+                    case dralelor.ePartyFormation.PARTY_FORMATION_FRONT:
                     {
                         ProtoWriter.WriteInt32(1, b);
                         break;
                     }
-                    case (dralelor.ePartyFormation) 2:
+                    case dralelor.ePartyFormation.PARTY_FORMATION_REAR:
                     {
                         ProtoWriter.WriteInt32(2, b);
                         break;
                     }
-                    case (dralelor.ePartyFormation) 3:
+                    case dralelor.ePartyFormation.PARTY_FORMATION_END:
                     {
                         ProtoWriter.WriteInt32(3, b);
                         break;
@@ -429,42 +429,42 @@
                             {
                                 case 0:
                                 {
-                                    eElement_ = (dralelor.eElement) 0;
+                                    eElement_ = dralelor.eElement.ELEMENT_NONE;
                                     break;
                                 }
                                 case 1:
                                 {
-                                    eElement_ = (dralelor.eElement) 1;
+                                    eElement_ = dralelor.eElement.ELEMENT_FIRE;
                                     break;
                                 }
                                 case 2:
                                 {
-                                    eElement_ = (dralelor.eElement) 2;
+                                    eElement_ = dralelor.eElement.ELEMENT_WATER;
                                     break;
                                 }
                                 case 3:
                                 {
-                                    eElement_ = (dralelor.eElement) 3;
+                                    eElement_ = dralelor.eElement.ELEMENT_LAND;
                                     break;
                                 }
                                 case 4:
                                 {
-                                    eElement_ = (dralelor.eElement) 4;
+                                    eElement_ = dralelor.eElement.ELEMENT_WIND;
                                     break;
                                 }
                                 case 5:
                                 {
-                                    eElement_ = (dralelor.eElement) 5;
+                                    eElement_ = dralelor.eElement.ELEMENT_DARK;
                                     break;
                                 }
                                 case 6:
                                 {
-                                    eElement_ = (dralelor.eElement) 6;
+                                    eElement_ = dralelor.eElement.ELEMENT_LIGHT;
                                     break;
                                 }
                                 case 7:
                                 {
-                                    eElement_ = (dralelor.eElement) 7;
+                                    eElement_ = dralelor.eElement.ELEMENT_END;
                                     break;
                                 }
                                 default:
@@ -603,22 +603,22 @@
                             {
                                 case 0:
                                 {
-                                    ePartyFormation_ = (dralelor.ePartyFormation) 0;
+                                    ePartyFormation_ = dralelor.ePartyFormation.PARTY_FORMATION_NONE;
                                     break;
                                 }
                                 case 1:
                                 {
-                                    ePartyFormation_ = (dralelor.ePartyFormation) 1;
+                                    ePartyFormation_ = dralelor.ePartyFormation.PARTY_FORMATION_FRONT;
                                     break;
                                 }
                                 case 2:
                                 {
-                                    ePartyFormation_ = (dralelor.ePartyFormation) 2;
+                                    ePartyFormation_ = dralelor.ePartyFormation.PARTY_FORMATION_REAR;
                                     break;
                                 }
                                 case 3:
                                 {
-                                    ePartyFormation_ = (dralelor.ePartyFormation) 3;
+                                    ePartyFormation_ = dralelor.ePartyFormation.PARTY_FORMATION_END;
                                     break;
                                 }
                                 default:
