@@ -210,8 +210,8 @@ public sealed partial class DataSerializer : TypeModel {
 	static void Write(eEventDungeonRankType value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		// The three per-player periods take 0 to 2 and the server-wide ones 3 to 5. Each of these
-		// pairs of Write and Read must be changed together.
+		// EVENT_DUNGEON_RANK_TYPE_NONE to EVENT_DUNGEON_RANK_TYPE_END take 0 to 5 in this chain.
+		// Each of these pairs of Write and Read must be changed together.
 		if(value == eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_NONE) { ProtoWriter.WriteInt32(0, writer); }
 		else if(value == eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_1) { ProtoWriter.WriteInt32(1, writer); }
 		else if(value == eEventDungeonRankType.EVENT_DUNGEON_RANK_TYPE_2) { ProtoWriter.WriteInt32(2, writer); }
