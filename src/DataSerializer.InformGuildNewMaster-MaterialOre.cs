@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Type = System.Type;
 using global::ProtoBuf;
 using global::ProtoBuf.Meta;
 
