@@ -16,7 +16,7 @@ public sealed partial class DataSerializer : TypeModel
 		{
 			// Creating only once a field arrives lets a caller-supplied instance be filled in
 			// place; NoteObject registers it with the reader for reference tracking.
-			if ((object)post == null)
+			if (post == null)
 			{
 				post = new dralelor.Post();
 				ProtoReader.NoteObject(post, reader);
@@ -95,12 +95,12 @@ public sealed partial class DataSerializer : TypeModel
 					post.value = reader.ReadInt32();
 					break;
 				default:
-					reader.AppendExtensionData((IExtensible)post);
+					reader.AppendExtensionData(post);
 					break;
 			}
 		}
 		// An empty message has no fields, so this still returns a default Post rather than null.
-		if ((object)post == null)
+		if (post == null)
 		{
 			post = new dralelor.Post();
 			ProtoReader.NoteObject(post, reader);
@@ -134,7 +134,7 @@ public sealed partial class DataSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(count, writer);
 		// Writes back fields kept from an earlier read, so unknown fields round-trip unchanged.
-		ProtoWriter.AppendExtensionData((IExtensible)reward, writer);
+		ProtoWriter.AppendExtensionData(reward, writer);
 	}
 
 	private static dralelor.PostRewardSimple Read(dralelor.PostRewardSimple reward, ProtoReader reader)
@@ -143,7 +143,7 @@ public sealed partial class DataSerializer : TypeModel
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if ((object)reward == null)
+			if (reward == null)
 			{
 				reward = new dralelor.PostRewardSimple();
 				ProtoReader.NoteObject(reward, reader);
@@ -170,12 +170,12 @@ public sealed partial class DataSerializer : TypeModel
 					reward.count = reader.ReadInt32();
 					break;
 				default:
-					reader.AppendExtensionData((IExtensible)reward);
+					reader.AppendExtensionData(reward);
 					break;
 			}
 		}
 		// Same empty-message rule as for Post: the result is never null.
-		if ((object)reward == null)
+		if (reward == null)
 		{
 			reward = new dralelor.PostRewardSimple();
 			ProtoReader.NoteObject(reward, reader);

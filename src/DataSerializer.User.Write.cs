@@ -8,8 +8,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::dralelor.User obj, ProtoBuf.ProtoWriter writer) {
         // An exact type match is required, so a subclass instance throws rather than being written
         // as if it were a plain User and silently losing its extra members.
-        if (((object) obj).GetType() != typeof(global::dralelor.User)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.User), ((object) obj).GetType());
+        if (obj.GetType() != typeof(global::dralelor.User)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.User), obj.GetType());
         }
         
         // Strings are omitted when null, so null and absent read back the same. An empty string is
