@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 
 public sealed partial class DataSerializer : TypeModel
 {
-    #region Read methods
+    #region Read and Write methods
     /// <summary>
     /// Decodes one EventDungeonRankRewardInfo. Fields may arrive in any order and more than once;
     /// for a repeated scalar field the last value read wins. If a non-null instance is passed in,
