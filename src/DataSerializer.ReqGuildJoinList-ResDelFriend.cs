@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 /// <summary>
-/// Write and Read of the part-2 messages that no other serializer file holds. Each follows the
+/// Write and Read of the types from ReqGuildJoinList to ResDelFriend, in key order. Each follows the
 /// contract's ProtoMember attributes: required members are always written, optional ones only
 /// when set, and unknown fields are kept as extension data.
 /// </summary>

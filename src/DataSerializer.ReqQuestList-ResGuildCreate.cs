@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 /// <summary>
-/// Serializer part 3: the Write and Read overloads that no generated piece held, written from the
+/// The Write and Read overloads of the types from ReqQuestList to ResGuildCreate, written from the
 /// contracts' ProtoMember and ProtoEnum attributes so that they write what the attribute model writes.
 /// Required members are always written; reference members only when non-null; repeated members one
 /// field header per element. Result-code enums have their standalone Write (field 1) and Read pair.

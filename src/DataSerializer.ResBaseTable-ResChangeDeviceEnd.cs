@@ -37,7 +37,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                         default:
                             // A result code outside 0–2 throws instead of falling back to a
                             // default. A response carrying a newer code fails to deserialize until
-                            // a case is added here, in the overload at 225 and in the matching
+                            // a case is added here, in the ResultCode Read below and in the matching
                             // Write.
                             source.ThrowEnumException(typeof(global::dralelor.ResBaseTable.ResultCode), resultValue); break;
                     }
@@ -501,7 +501,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
     }
 
     /// <summary>
-    /// Same layout as the ResultCode writer at 212, extended with codes 3 and 4.
+    /// Same layout as the ResBaseTable.ResultCode writer, extended with codes 3 and 4.
     /// </summary>
     private static void Write(global::dralelor.ResBpUp.ResultCode obj, global::ProtoBuf.ProtoWriter dest) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -610,7 +610,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
     }
 
     /// <summary>
-    /// Same as the writer at 212, but for ResChangeAssistHero's own enum type.
+    /// Same as the ResBaseTable.ResultCode writer, but for ResChangeAssistHero's own enum type.
     /// </summary>
     private static void Write(global::dralelor.ResChangeAssistHero.ResultCode obj, global::ProtoBuf.ProtoWriter dest) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
