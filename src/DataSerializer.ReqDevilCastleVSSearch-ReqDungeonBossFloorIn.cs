@@ -278,49 +278,49 @@ public sealed partial class DataSerializer : TypeModel {
 				// switch, or they will throw on both sides.
 				ProtoWriter.ThrowEnumException(writer, num);
 				break;
-			case (dralelor.eTowerType)0:
+			case dralelor.eTowerType.TOWER_TYPE_NONE:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case (dralelor.eTowerType)1:
+			case dralelor.eTowerType.TOWER_TYPE_PRINCESS:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case (dralelor.eTowerType)2:
+			case dralelor.eTowerType.TOWER_TYPE_ELITE:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case (dralelor.eTowerType)3:
+			case dralelor.eTowerType.TOWER_TYPE_EVENT:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case (dralelor.eTowerType)4:
+			case dralelor.eTowerType.TOWER_TYPE_PVP:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case (dralelor.eTowerType)5:
+			case dralelor.eTowerType.TOWER_TYPE_BOSS:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case (dralelor.eTowerType)6:
+			case dralelor.eTowerType.TOWER_TYPE_WEEK:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case (dralelor.eTowerType)7:
+			case dralelor.eTowerType.TOWER_TYPE_ELEMENT:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case (dralelor.eTowerType)8:
+			case dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
-			case (dralelor.eTowerType)9:
+			case dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case (dralelor.eTowerType)10:
+			case dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE:
 				ProtoWriter.WriteInt32(10, writer);
 				break;
-			case (dralelor.eTowerType)11:
+			case dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON:
 				ProtoWriter.WriteInt32(11, writer);
 				break;
-			case (dralelor.eTowerType)12:
+			case dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS:
 				ProtoWriter.WriteInt32(12, writer);
 				break;
-			case (dralelor.eTowerType)13:
+			case dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP:
 				ProtoWriter.WriteInt32(13, writer);
 				break;
-			case (dralelor.eTowerType)14:
+			case dralelor.eTowerType.TOWER_TYPE_END:
 				ProtoWriter.WriteInt32(14, writer);
 				break;
 		}
@@ -367,49 +367,49 @@ public sealed partial class DataSerializer : TypeModel {
 						// tower type fails to read instead of being stored.
 						switch (num3) {
 							case 0:
-								num = (dralelor.eTowerType)0;
+								num = dralelor.eTowerType.TOWER_TYPE_NONE;
 								break;
 							case 1:
-								num = (dralelor.eTowerType)1;
+								num = dralelor.eTowerType.TOWER_TYPE_PRINCESS;
 								break;
 							case 2:
-								num = (dralelor.eTowerType)2;
+								num = dralelor.eTowerType.TOWER_TYPE_ELITE;
 								break;
 							case 3:
-								num = (dralelor.eTowerType)3;
+								num = dralelor.eTowerType.TOWER_TYPE_EVENT;
 								break;
 							case 4:
-								num = (dralelor.eTowerType)4;
+								num = dralelor.eTowerType.TOWER_TYPE_PVP;
 								break;
 							case 5:
-								num = (dralelor.eTowerType)5;
+								num = dralelor.eTowerType.TOWER_TYPE_BOSS;
 								break;
 							case 6:
-								num = (dralelor.eTowerType)6;
+								num = dralelor.eTowerType.TOWER_TYPE_WEEK;
 								break;
 							case 7:
-								num = (dralelor.eTowerType)7;
+								num = dralelor.eTowerType.TOWER_TYPE_ELEMENT;
 								break;
 							case 8:
-								num = (dralelor.eTowerType)8;
+								num = dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON;
 								break;
 							case 9:
-								num = (dralelor.eTowerType)9;
+								num = dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS;
 								break;
 							case 10:
-								num = (dralelor.eTowerType)10;
+								num = dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE;
 								break;
 							case 11:
-								num = (dralelor.eTowerType)11;
+								num = dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON;
 								break;
 							case 12:
-								num = (dralelor.eTowerType)12;
+								num = dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS;
 								break;
 							case 13:
-								num = (dralelor.eTowerType)13;
+								num = dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP;
 								break;
 							case 14:
-								num = (dralelor.eTowerType)14;
+								num = dralelor.eTowerType.TOWER_TYPE_END;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(dralelor.eTowerType), num3);

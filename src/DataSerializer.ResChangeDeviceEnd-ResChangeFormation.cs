@@ -15,13 +15,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 					dralelor.ResChangeDeviceEnd.ResultCode val = default(dralelor.ResChangeDeviceEnd.ResultCode);
 					int raw = source.ReadInt32();
 					switch(raw) {
-						case 0: val = (dralelor.ResChangeDeviceEnd.ResultCode) 0; break;
-						case 1: val = (dralelor.ResChangeDeviceEnd.ResultCode) 1; break;
-						case 2: val = (dralelor.ResChangeDeviceEnd.ResultCode) 2; break;
-						case 3: val = (dralelor.ResChangeDeviceEnd.ResultCode) 3; break;
-						case 4: val = (dralelor.ResChangeDeviceEnd.ResultCode) 4; break;
-						case 5: val = (dralelor.ResChangeDeviceEnd.ResultCode) 5; break;
-						case 6: val = (dralelor.ResChangeDeviceEnd.ResultCode) 6; break;
+						case 0: val = dralelor.ResChangeDeviceEnd.ResultCode.SUCCESS; break;
+						case 1: val = dralelor.ResChangeDeviceEnd.ResultCode.END_DATE; break;
+						case 2: val = dralelor.ResChangeDeviceEnd.ResultCode.OTHER_ERROR; break;
+						case 3: val = dralelor.ResChangeDeviceEnd.ResultCode.NOT_HOLD_LIMIT; break;
+						case 4: val = dralelor.ResChangeDeviceEnd.ResultCode.NOT_FIRST_DRAW; break;
+						case 5: val = dralelor.ResChangeDeviceEnd.ResultCode.NOT_HAVE_ITEM; break;
+						case 6: val = dralelor.ResChangeDeviceEnd.ResultCode.NOT_GACHA_INFO; break;
 						default: source.ThrowEnumException(typeof (dralelor.ResChangeDeviceEnd.ResultCode), raw); break;
 					}
 					instance.result = val;
@@ -45,13 +45,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		var wt = ProtoBuf.WireType.Variant;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field, wt, dest);
 		switch(obj) {
-			case (dralelor.ResChangeDeviceEnd.ResultCode) 0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-			case (dralelor.ResChangeDeviceEnd.ResultCode) 1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-			case (dralelor.ResChangeDeviceEnd.ResultCode) 2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-			case (dralelor.ResChangeDeviceEnd.ResultCode) 3: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-			case (dralelor.ResChangeDeviceEnd.ResultCode) 4: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-			case (dralelor.ResChangeDeviceEnd.ResultCode) 5: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-			case (dralelor.ResChangeDeviceEnd.ResultCode) 6: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+			case dralelor.ResChangeDeviceEnd.ResultCode.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+			case dralelor.ResChangeDeviceEnd.ResultCode.END_DATE: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+			case dralelor.ResChangeDeviceEnd.ResultCode.OTHER_ERROR: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+			case dralelor.ResChangeDeviceEnd.ResultCode.NOT_HOLD_LIMIT: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+			case dralelor.ResChangeDeviceEnd.ResultCode.NOT_FIRST_DRAW: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+			case dralelor.ResChangeDeviceEnd.ResultCode.NOT_HAVE_ITEM: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+			case dralelor.ResChangeDeviceEnd.ResultCode.NOT_GACHA_INFO: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
 			default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
 		}
 	}
@@ -62,13 +62,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	static dralelor.ResChangeDeviceEnd.ResultCode Read(dralelor.ResChangeDeviceEnd.ResultCode value, ProtoBuf.ProtoReader source) {
 		int raw = source.ReadInt32();
 		switch(raw) {
-			case 0: return (dralelor.ResChangeDeviceEnd.ResultCode) 0;
-			case 1: return (dralelor.ResChangeDeviceEnd.ResultCode) 1;
-			case 2: return (dralelor.ResChangeDeviceEnd.ResultCode) 2;
-			case 3: return (dralelor.ResChangeDeviceEnd.ResultCode) 3;
-			case 4: return (dralelor.ResChangeDeviceEnd.ResultCode) 4;
-			case 5: return (dralelor.ResChangeDeviceEnd.ResultCode) 5;
-			case 6: return (dralelor.ResChangeDeviceEnd.ResultCode) 6;
+			case 0: return dralelor.ResChangeDeviceEnd.ResultCode.SUCCESS;
+			case 1: return dralelor.ResChangeDeviceEnd.ResultCode.END_DATE;
+			case 2: return dralelor.ResChangeDeviceEnd.ResultCode.OTHER_ERROR;
+			case 3: return dralelor.ResChangeDeviceEnd.ResultCode.NOT_HOLD_LIMIT;
+			case 4: return dralelor.ResChangeDeviceEnd.ResultCode.NOT_FIRST_DRAW;
+			case 5: return dralelor.ResChangeDeviceEnd.ResultCode.NOT_HAVE_ITEM;
+			case 6: return dralelor.ResChangeDeviceEnd.ResultCode.NOT_GACHA_INFO;
 			default: source.ThrowEnumException(typeof (dralelor.ResChangeDeviceEnd.ResultCode), raw); return default(dralelor.ResChangeDeviceEnd.ResultCode);
 		}
 	}
@@ -82,12 +82,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		// ResChangeDeviceStart accepts result codes 0 through 5. The header is written before the
 		// check, so a failing value leaves a partial field in dest.
 		switch(field_result) {
-			case (dralelor.ResChangeDeviceStart.ResultCode) 0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-			case (dralelor.ResChangeDeviceStart.ResultCode) 1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-			case (dralelor.ResChangeDeviceStart.ResultCode) 2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-			case (dralelor.ResChangeDeviceStart.ResultCode) 3: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-			case (dralelor.ResChangeDeviceStart.ResultCode) 4: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-			case (dralelor.ResChangeDeviceStart.ResultCode) 5: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+			case dralelor.ResChangeDeviceStart.ResultCode.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+			case dralelor.ResChangeDeviceStart.ResultCode.END_DATE: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+			case dralelor.ResChangeDeviceStart.ResultCode.OTHER_ERROR: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+			case dralelor.ResChangeDeviceStart.ResultCode.NOT_HOLD_LIMIT: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+			case dralelor.ResChangeDeviceStart.ResultCode.NOT_FIRST_DRAW: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+			case dralelor.ResChangeDeviceStart.ResultCode.NOT_HAVE_ITEM: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
 			default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, field_result); break;
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -105,12 +105,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 					dralelor.ResChangeDeviceStart.ResultCode val = default(dralelor.ResChangeDeviceStart.ResultCode);
 					int raw = source.ReadInt32();
 					switch(raw) {
-						case 0: val = (dralelor.ResChangeDeviceStart.ResultCode) 0; break;
-						case 1: val = (dralelor.ResChangeDeviceStart.ResultCode) 1; break;
-						case 2: val = (dralelor.ResChangeDeviceStart.ResultCode) 2; break;
-						case 3: val = (dralelor.ResChangeDeviceStart.ResultCode) 3; break;
-						case 4: val = (dralelor.ResChangeDeviceStart.ResultCode) 4; break;
-						case 5: val = (dralelor.ResChangeDeviceStart.ResultCode) 5; break;
+						case 0: val = dralelor.ResChangeDeviceStart.ResultCode.SUCCESS; break;
+						case 1: val = dralelor.ResChangeDeviceStart.ResultCode.END_DATE; break;
+						case 2: val = dralelor.ResChangeDeviceStart.ResultCode.OTHER_ERROR; break;
+						case 3: val = dralelor.ResChangeDeviceStart.ResultCode.NOT_HOLD_LIMIT; break;
+						case 4: val = dralelor.ResChangeDeviceStart.ResultCode.NOT_FIRST_DRAW; break;
+						case 5: val = dralelor.ResChangeDeviceStart.ResultCode.NOT_HAVE_ITEM; break;
 						default: source.ThrowEnumException(typeof (dralelor.ResChangeDeviceStart.ResultCode), raw); break;
 					}
 					instance.result = val;
@@ -130,24 +130,24 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		var wt = ProtoBuf.WireType.Variant;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field, wt, dest);
 		switch(obj) {
-			case (dralelor.ResChangeDeviceStart.ResultCode) 0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-			case (dralelor.ResChangeDeviceStart.ResultCode) 1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-			case (dralelor.ResChangeDeviceStart.ResultCode) 2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-			case (dralelor.ResChangeDeviceStart.ResultCode) 3: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-			case (dralelor.ResChangeDeviceStart.ResultCode) 4: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-			case (dralelor.ResChangeDeviceStart.ResultCode) 5: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+			case dralelor.ResChangeDeviceStart.ResultCode.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+			case dralelor.ResChangeDeviceStart.ResultCode.END_DATE: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+			case dralelor.ResChangeDeviceStart.ResultCode.OTHER_ERROR: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+			case dralelor.ResChangeDeviceStart.ResultCode.NOT_HOLD_LIMIT: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+			case dralelor.ResChangeDeviceStart.ResultCode.NOT_FIRST_DRAW: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+			case dralelor.ResChangeDeviceStart.ResultCode.NOT_HAVE_ITEM: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
 			default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
 		}
 	}
 	static dralelor.ResChangeDeviceStart.ResultCode Read(dralelor.ResChangeDeviceStart.ResultCode value, ProtoBuf.ProtoReader source) {
 		int raw = source.ReadInt32();
 		switch(raw) {
-			case 0: return (dralelor.ResChangeDeviceStart.ResultCode) 0;
-			case 1: return (dralelor.ResChangeDeviceStart.ResultCode) 1;
-			case 2: return (dralelor.ResChangeDeviceStart.ResultCode) 2;
-			case 3: return (dralelor.ResChangeDeviceStart.ResultCode) 3;
-			case 4: return (dralelor.ResChangeDeviceStart.ResultCode) 4;
-			case 5: return (dralelor.ResChangeDeviceStart.ResultCode) 5;
+			case 0: return dralelor.ResChangeDeviceStart.ResultCode.SUCCESS;
+			case 1: return dralelor.ResChangeDeviceStart.ResultCode.END_DATE;
+			case 2: return dralelor.ResChangeDeviceStart.ResultCode.OTHER_ERROR;
+			case 3: return dralelor.ResChangeDeviceStart.ResultCode.NOT_HOLD_LIMIT;
+			case 4: return dralelor.ResChangeDeviceStart.ResultCode.NOT_FIRST_DRAW;
+			case 5: return dralelor.ResChangeDeviceStart.ResultCode.NOT_HAVE_ITEM;
 			default: source.ThrowEnumException(typeof (dralelor.ResChangeDeviceStart.ResultCode), raw); return default(dralelor.ResChangeDeviceStart.ResultCode);
 		}
 	}
@@ -165,12 +165,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		var wt = ProtoBuf.WireType.Variant;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field, wt, dest);
 		switch(field_result) {
-			case (dralelor.ResChangeEtherElement.ResultCode) 0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-			case (dralelor.ResChangeEtherElement.ResultCode) 1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-			case (dralelor.ResChangeEtherElement.ResultCode) 2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-			case (dralelor.ResChangeEtherElement.ResultCode) 3: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-			case (dralelor.ResChangeEtherElement.ResultCode) 4: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-			case (dralelor.ResChangeEtherElement.ResultCode) 5: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+			case dralelor.ResChangeEtherElement.ResultCode.OK: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+			case dralelor.ResChangeEtherElement.ResultCode.UNKNOWN_ERROR: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+			case dralelor.ResChangeEtherElement.ResultCode.TABLE_DATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+			case dralelor.ResChangeEtherElement.ResultCode.INVALID_HERO_SN: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+			case dralelor.ResChangeEtherElement.ResultCode.NOT_ENOUGH_CHANGE_ETHER_TICKET: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+			case dralelor.ResChangeEtherElement.ResultCode.NOT_ENOUGH_GOLD: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
 			default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, field_result); break;
 		}
 		var field_req_hero_sn = obj.req_hero_sn; 
@@ -187,14 +187,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		// The element switch mirrors the one in Read. Both must list the same values, or a message
 		// that writes cleanly will fail on read.
 		switch(field_req_element_type) {
-			case (dralelor.eElement) 0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-			case (dralelor.eElement) 1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-			case (dralelor.eElement) 2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-			case (dralelor.eElement) 3: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-			case (dralelor.eElement) 4: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-			case (dralelor.eElement) 5: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-			case (dralelor.eElement) 6: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-			case (dralelor.eElement) 7: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+			case dralelor.eElement.ELEMENT_NONE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+			case dralelor.eElement.ELEMENT_FIRE: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+			case dralelor.eElement.ELEMENT_WATER: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+			case dralelor.eElement.ELEMENT_LAND: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+			case dralelor.eElement.ELEMENT_WIND: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+			case dralelor.eElement.ELEMENT_DARK: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+			case dralelor.eElement.ELEMENT_LIGHT: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+			case dralelor.eElement.ELEMENT_END: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
 			default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, field_req_element_type); break;
 		}
 		var field_new_hero = obj.new_hero; 
@@ -259,12 +259,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 					dralelor.ResChangeEtherElement.ResultCode val = default(dralelor.ResChangeEtherElement.ResultCode);
 					int raw = source.ReadInt32();
 					switch(raw) {
-						case 0: val = (dralelor.ResChangeEtherElement.ResultCode) 0; break;
-						case 1: val = (dralelor.ResChangeEtherElement.ResultCode) 1; break;
-						case 2: val = (dralelor.ResChangeEtherElement.ResultCode) 2; break;
-						case 3: val = (dralelor.ResChangeEtherElement.ResultCode) 3; break;
-						case 4: val = (dralelor.ResChangeEtherElement.ResultCode) 4; break;
-						case 5: val = (dralelor.ResChangeEtherElement.ResultCode) 5; break;
+						case 0: val = dralelor.ResChangeEtherElement.ResultCode.OK; break;
+						case 1: val = dralelor.ResChangeEtherElement.ResultCode.UNKNOWN_ERROR; break;
+						case 2: val = dralelor.ResChangeEtherElement.ResultCode.TABLE_DATA_ERROR; break;
+						case 3: val = dralelor.ResChangeEtherElement.ResultCode.INVALID_HERO_SN; break;
+						case 4: val = dralelor.ResChangeEtherElement.ResultCode.NOT_ENOUGH_CHANGE_ETHER_TICKET; break;
+						case 5: val = dralelor.ResChangeEtherElement.ResultCode.NOT_ENOUGH_GOLD; break;
 						default: source.ThrowEnumException(typeof (dralelor.ResChangeEtherElement.ResultCode), raw); break;
 					}
 					instance.result = val;
@@ -284,14 +284,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 					dralelor.eElement val = default(dralelor.eElement);
 					int raw = source.ReadInt32();
 					switch(raw) {
-						case 0: val = (dralelor.eElement) 0; break;
-						case 1: val = (dralelor.eElement) 1; break;
-						case 2: val = (dralelor.eElement) 2; break;
-						case 3: val = (dralelor.eElement) 3; break;
-						case 4: val = (dralelor.eElement) 4; break;
-						case 5: val = (dralelor.eElement) 5; break;
-						case 6: val = (dralelor.eElement) 6; break;
-						case 7: val = (dralelor.eElement) 7; break;
+						case 0: val = dralelor.eElement.ELEMENT_NONE; break;
+						case 1: val = dralelor.eElement.ELEMENT_FIRE; break;
+						case 2: val = dralelor.eElement.ELEMENT_WATER; break;
+						case 3: val = dralelor.eElement.ELEMENT_LAND; break;
+						case 4: val = dralelor.eElement.ELEMENT_WIND; break;
+						case 5: val = dralelor.eElement.ELEMENT_DARK; break;
+						case 6: val = dralelor.eElement.ELEMENT_LIGHT; break;
+						case 7: val = dralelor.eElement.ELEMENT_END; break;
 						default: source.ThrowEnumException(typeof (dralelor.eElement), raw); break;
 					}
 					instance.req_element_type = val;
@@ -363,12 +363,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		var wt = ProtoBuf.WireType.Variant;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field, wt, dest);
 		switch(obj) {
-			case (dralelor.ResChangeEtherElement.ResultCode) 0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-			case (dralelor.ResChangeEtherElement.ResultCode) 1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-			case (dralelor.ResChangeEtherElement.ResultCode) 2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-			case (dralelor.ResChangeEtherElement.ResultCode) 3: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-			case (dralelor.ResChangeEtherElement.ResultCode) 4: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-			case (dralelor.ResChangeEtherElement.ResultCode) 5: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+			case dralelor.ResChangeEtherElement.ResultCode.OK: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+			case dralelor.ResChangeEtherElement.ResultCode.UNKNOWN_ERROR: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+			case dralelor.ResChangeEtherElement.ResultCode.TABLE_DATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+			case dralelor.ResChangeEtherElement.ResultCode.INVALID_HERO_SN: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+			case dralelor.ResChangeEtherElement.ResultCode.NOT_ENOUGH_CHANGE_ETHER_TICKET: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+			case dralelor.ResChangeEtherElement.ResultCode.NOT_ENOUGH_GOLD: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
 			default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
 		}
 	}
@@ -379,12 +379,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	static dralelor.ResChangeEtherElement.ResultCode Read(dralelor.ResChangeEtherElement.ResultCode value, ProtoBuf.ProtoReader source) {
 		int raw = source.ReadInt32();
 		switch(raw) {
-			case 0: return (dralelor.ResChangeEtherElement.ResultCode) 0;
-			case 1: return (dralelor.ResChangeEtherElement.ResultCode) 1;
-			case 2: return (dralelor.ResChangeEtherElement.ResultCode) 2;
-			case 3: return (dralelor.ResChangeEtherElement.ResultCode) 3;
-			case 4: return (dralelor.ResChangeEtherElement.ResultCode) 4;
-			case 5: return (dralelor.ResChangeEtherElement.ResultCode) 5;
+			case 0: return dralelor.ResChangeEtherElement.ResultCode.OK;
+			case 1: return dralelor.ResChangeEtherElement.ResultCode.UNKNOWN_ERROR;
+			case 2: return dralelor.ResChangeEtherElement.ResultCode.TABLE_DATA_ERROR;
+			case 3: return dralelor.ResChangeEtherElement.ResultCode.INVALID_HERO_SN;
+			case 4: return dralelor.ResChangeEtherElement.ResultCode.NOT_ENOUGH_CHANGE_ETHER_TICKET;
+			case 5: return dralelor.ResChangeEtherElement.ResultCode.NOT_ENOUGH_GOLD;
 			default: source.ThrowEnumException(typeof (dralelor.ResChangeEtherElement.ResultCode), raw); return default(dralelor.ResChangeEtherElement.ResultCode);
 		}
 	}
@@ -400,9 +400,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field, wt, dest);
 		// Only result codes 0 through 2 are valid for this message.
 		switch(field_result) {
-			case (dralelor.ResChangeFormation.ResultCode) 0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-			case (dralelor.ResChangeFormation.ResultCode) 1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-			case (dralelor.ResChangeFormation.ResultCode) 2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+			case dralelor.ResChangeFormation.ResultCode.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+			case dralelor.ResChangeFormation.ResultCode.FAIL: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+			case dralelor.ResChangeFormation.ResultCode.ERROR: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
 			default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, field_result); break;
 		}
 		var field_hero_sn = obj.hero_sn; 
@@ -416,10 +416,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(field3, wt3, dest);
 		// ePartyFormation accepts 0 through 3.
 		switch(field_formation) {
-			case (dralelor.ePartyFormation) 0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-			case (dralelor.ePartyFormation) 1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-			case (dralelor.ePartyFormation) 2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-			case (dralelor.ePartyFormation) 3: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+			case dralelor.ePartyFormation.PARTY_FORMATION_NONE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+			case dralelor.ePartyFormation.PARTY_FORMATION_FRONT: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+			case dralelor.ePartyFormation.PARTY_FORMATION_REAR: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+			case dralelor.ePartyFormation.PARTY_FORMATION_END: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
 			default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, field_formation); break;
 		}
 		var field_type = obj.type; 
@@ -429,21 +429,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 		// eTowerType accepts 0 through 14. A new tower type has to be added here, or writing it
 		// throws.
 		switch(field_type) {
-			case (dralelor.eTowerType) 0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-			case (dralelor.eTowerType) 1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-			case (dralelor.eTowerType) 2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-			case (dralelor.eTowerType) 3: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-			case (dralelor.eTowerType) 4: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-			case (dralelor.eTowerType) 5: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-			case (dralelor.eTowerType) 6: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-			case (dralelor.eTowerType) 7: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-			case (dralelor.eTowerType) 8: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-			case (dralelor.eTowerType) 9: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-			case (dralelor.eTowerType) 10: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-			case (dralelor.eTowerType) 11: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-			case (dralelor.eTowerType) 12: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-			case (dralelor.eTowerType) 13: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-			case (dralelor.eTowerType) 14: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+			case dralelor.eTowerType.TOWER_TYPE_NONE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+			case dralelor.eTowerType.TOWER_TYPE_PRINCESS: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+			case dralelor.eTowerType.TOWER_TYPE_ELITE: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+			case dralelor.eTowerType.TOWER_TYPE_EVENT: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+			case dralelor.eTowerType.TOWER_TYPE_PVP: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+			case dralelor.eTowerType.TOWER_TYPE_BOSS: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+			case dralelor.eTowerType.TOWER_TYPE_WEEK: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+			case dralelor.eTowerType.TOWER_TYPE_ELEMENT: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+			case dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+			case dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+			case dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+			case dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+			case dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+			case dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+			case dralelor.eTowerType.TOWER_TYPE_END: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
 			default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, field_type); break;
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
