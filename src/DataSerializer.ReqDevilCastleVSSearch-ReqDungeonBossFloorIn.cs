@@ -328,11 +328,11 @@ public sealed partial class DataSerializer : TypeModel {
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
-	/// Reads a ReqDungeonBattleSpeed. num carries the decoded enum and starts at 0, the enum's
+	/// Reads a ReqDungeonBattleSpeed. type carries the decoded enum and starts at 0, the enum's
 	/// default.
 	/// </summary>
 	private static dralelor.ReqDungeonBattleSpeed Read(dralelor.ReqDungeonBattleSpeed obj, ProtoReader reader) {
-		dralelor.eTowerType num = default;
+		dralelor.eTowerType type = default;
 		int num2;
 		while ((num2 = reader.ReadFieldHeader()) > 0) {
 			switch (num2) {
@@ -367,49 +367,49 @@ public sealed partial class DataSerializer : TypeModel {
 						// tower type fails to read instead of being stored.
 						switch (num3) {
 							case 0:
-								num = dralelor.eTowerType.TOWER_TYPE_NONE;
+								type = dralelor.eTowerType.TOWER_TYPE_NONE;
 								break;
 							case 1:
-								num = dralelor.eTowerType.TOWER_TYPE_PRINCESS;
+								type = dralelor.eTowerType.TOWER_TYPE_PRINCESS;
 								break;
 							case 2:
-								num = dralelor.eTowerType.TOWER_TYPE_ELITE;
+								type = dralelor.eTowerType.TOWER_TYPE_ELITE;
 								break;
 							case 3:
-								num = dralelor.eTowerType.TOWER_TYPE_EVENT;
+								type = dralelor.eTowerType.TOWER_TYPE_EVENT;
 								break;
 							case 4:
-								num = dralelor.eTowerType.TOWER_TYPE_PVP;
+								type = dralelor.eTowerType.TOWER_TYPE_PVP;
 								break;
 							case 5:
-								num = dralelor.eTowerType.TOWER_TYPE_BOSS;
+								type = dralelor.eTowerType.TOWER_TYPE_BOSS;
 								break;
 							case 6:
-								num = dralelor.eTowerType.TOWER_TYPE_WEEK;
+								type = dralelor.eTowerType.TOWER_TYPE_WEEK;
 								break;
 							case 7:
-								num = dralelor.eTowerType.TOWER_TYPE_ELEMENT;
+								type = dralelor.eTowerType.TOWER_TYPE_ELEMENT;
 								break;
 							case 8:
-								num = dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON;
+								type = dralelor.eTowerType.TOWER_TYPE_ABYSS_DUNGEON;
 								break;
 							case 9:
-								num = dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS;
+								type = dralelor.eTowerType.TOWER_TYPE_GIANT_BOSS;
 								break;
 							case 10:
-								num = dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE;
+								type = dralelor.eTowerType.TOWER_TYPE_DEVIL_CASTLE;
 								break;
 							case 11:
-								num = dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON;
+								type = dralelor.eTowerType.TOWER_TYPE_EVENT_DUNGEON;
 								break;
 							case 12:
-								num = dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS;
+								type = dralelor.eTowerType.TOWER_TYPE_EVENT_GIANT_BOSS;
 								break;
 							case 13:
-								num = dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP;
+								type = dralelor.eTowerType.TOWER_TYPE_GUILD_EVENT_PVP;
 								break;
 							case 14:
-								num = dralelor.eTowerType.TOWER_TYPE_END;
+								type = dralelor.eTowerType.TOWER_TYPE_END;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(dralelor.eTowerType), num3);
@@ -417,7 +417,7 @@ public sealed partial class DataSerializer : TypeModel {
 						}
 						// type is assigned only once field 2 arrives. Without field 2 it keeps the
 						// instance's default.
-						obj.type = num;
+						obj.type = type;
 					}
 					break;
 			}

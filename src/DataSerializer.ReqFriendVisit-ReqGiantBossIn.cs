@@ -321,9 +321,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                 // StartSubItem and EndSubItem must pair around exactly one nested Write. The token
                 // records where the length prefix goes, so nesting out of order corrupts the
                 // lengths.
-                global::ProtoBuf.SubItemToken key = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
                 Write(current, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(key, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         System.Collections.Generic.List<BattleStatusMonster> monsters = instance.monsters;
@@ -332,9 +332,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             foreach (BattleStatusMonster current in monsters)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken key = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
                 Write(current, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(key, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         System.Collections.Generic.List<UserSkillInfo> userSkillList = instance.userSkillList;
@@ -343,9 +343,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             foreach (UserSkillInfo current in userSkillList)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken key = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
                 Write(current, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(key, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         // The two flags always follow the three lists in the output. Readers match fields by

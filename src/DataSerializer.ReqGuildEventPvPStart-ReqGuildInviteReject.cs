@@ -11,22 +11,22 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel
 	/// Serializes a ReqGuildEventPvPStart with the fields in ascending number order. Both scalars
 	/// are written even when they hold 0 or false, so a reader always sees them on the wire.
 	/// </summary>
-	private static void Write(global::dralelor.ReqGuildEventPvPStart r, ProtoBuf.ProtoWriter w)
+	private static void Write(global::dralelor.ReqGuildEventPvPStart obj, ProtoBuf.ProtoWriter w)
 	{
 		// Only the exact type is accepted. A derived instance would carry members this method
 		// never writes, so it throws rather than silently dropping them.
-		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildEventPvPStart))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventPvPStart), r.GetType());
-		long val = r.time;
+		if((object)obj.GetType()!=(object)typeof(global::dralelor.ReqGuildEventPvPStart))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventPvPStart), obj.GetType());
+		long val = obj.time;
 		// Field 1 with varint wire type makes the tag byte (1 << 3) | 0 = 0x08.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
 		ProtoBuf.ProtoWriter.WriteInt64(val, w);
-		bool is_double_power = r.is_double_power;
+		bool is_double_power = obj.is_double_power;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, w);
 		ProtoBuf.ProtoWriter.WriteBoolean(is_double_power, w);
 
 		// Unknown fields kept from an earlier Read are written back here. A message can then pass
 		// through this code without losing fields it does not know about.
-		IExtensible extensionObj = r as IExtensible;
+		IExtensible extensionObj = obj as IExtensible;
 		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
 	}
 	/// <summary>
@@ -63,12 +63,12 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel
 		return instance;
 	}
 
-	private static void Write(global::dralelor.ReqGuildEventPvPStatus r, ProtoBuf.ProtoWriter w)
+	private static void Write(global::dralelor.ReqGuildEventPvPStatus obj, ProtoBuf.ProtoWriter w)
 	{
-		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildEventPvPStatus))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventPvPStatus), r.GetType());
+		if((object)obj.GetType()!=(object)typeof(global::dralelor.ReqGuildEventPvPStatus))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventPvPStatus), obj.GetType());
 		// A null info writes nothing at all, so on reading the field stays at whatever the
 		// instance already holds.
-		global::dralelor.ReqPvPBattleStatus val = r.info;
+		global::dralelor.ReqPvPBattleStatus val = obj.info;
 		if(val != null)
 		{
 			// Sub-messages use the length-delimited wire type. Field 1 then has tag (1 << 3) | 2 =
@@ -81,7 +81,7 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.EndSubItem(token, w);
 		}
 
-		IExtensible extensionObj = r as IExtensible;
+		IExtensible extensionObj = obj as IExtensible;
 		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
 	}
 	private static global::dralelor.ReqGuildEventPvPStatus Read(global::dralelor.ReqGuildEventPvPStatus instance, ProtoBuf.ProtoReader r)
@@ -110,22 +110,22 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel
 		return instance;
 	}
 
-	private static void Write(global::dralelor.ReqGuildEventPvPTimeResult r, ProtoBuf.ProtoWriter w)
+	private static void Write(global::dralelor.ReqGuildEventPvPTimeResult obj, ProtoBuf.ProtoWriter w)
 	{
-		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildEventPvPTimeResult))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventPvPTimeResult), r.GetType());
+		if((object)obj.GetType()!=(object)typeof(global::dralelor.ReqGuildEventPvPTimeResult))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventPvPTimeResult), obj.GetType());
 		// The three int64 fields are written as varints. Small positive values stay short: 150 is
 		// encoded as 0x96 0x01. A negative value always takes 10 bytes.
-		long val = r.guild_event_sn;
+		long val = obj.guild_event_sn;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
 		ProtoBuf.ProtoWriter.WriteInt64(val, w);
-		long guild_event_time_sn = r.guild_event_time_sn;
+		long guild_event_time_sn = obj.guild_event_time_sn;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, w);
 		ProtoBuf.ProtoWriter.WriteInt64(guild_event_time_sn, w);
-		long time = r.time;
+		long time = obj.time;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, w);
 		ProtoBuf.ProtoWriter.WriteInt64(time, w);
 
-		IExtensible extensionObj = r as IExtensible;
+		IExtensible extensionObj = obj as IExtensible;
 		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
 	}
 	private static global::dralelor.ReqGuildEventPvPTimeResult Read(global::dralelor.ReqGuildEventPvPTimeResult instance, ProtoBuf.ProtoReader r)
@@ -155,25 +155,25 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel
 		return instance;
 	}
 
-	private static void Write(global::dralelor.ReqGuildEventRankList r, ProtoBuf.ProtoWriter w)
+	private static void Write(global::dralelor.ReqGuildEventRankList obj, ProtoBuf.ProtoWriter w)
 	{
-		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildEventRankList))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventRankList), r.GetType());
-		long val = r.guild_event_sn;
+		if((object)obj.GetType()!=(object)typeof(global::dralelor.ReqGuildEventRankList))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventRankList), obj.GetType());
+		long val = obj.guild_event_sn;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
 		ProtoBuf.ProtoWriter.WriteInt64(val, w);
-		bool is_guild = r.is_guild;
+		bool is_guild = obj.is_guild;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, w);
 		ProtoBuf.ProtoWriter.WriteBoolean(is_guild, w);
 		// The page and league ints are sent as int32 varints. A negative int32 is sign-extended to
 		// 64 bits, so page = -1 costs 10 bytes. A value of 300 costs two bytes, 0xAC 0x02.
-		int page = r.page;
+		int page = obj.page;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, w);
 		ProtoBuf.ProtoWriter.WriteInt32(page, w);
-		int league = r.league;
+		int league = obj.league;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, w);
 		ProtoBuf.ProtoWriter.WriteInt32(league, w);
 
-		IExtensible extensionObj = r as IExtensible;
+		IExtensible extensionObj = obj as IExtensible;
 		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
 	}
 	private static global::dralelor.ReqGuildEventRankList Read(global::dralelor.ReqGuildEventRankList instance, ProtoBuf.ProtoReader r)
@@ -207,14 +207,14 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel
 		return instance;
 	}
 
-	private static void Write(global::dralelor.ReqGuildEventRewardInfo r, ProtoBuf.ProtoWriter w)
+	private static void Write(global::dralelor.ReqGuildEventRewardInfo obj, ProtoBuf.ProtoWriter w)
 	{
-		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildEventRewardInfo))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventRewardInfo), r.GetType());
-		long val = r.guild_event_sn;
+		if((object)obj.GetType()!=(object)typeof(global::dralelor.ReqGuildEventRewardInfo))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventRewardInfo), obj.GetType());
+		long val = obj.guild_event_sn;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
 		ProtoBuf.ProtoWriter.WriteInt64(val, w);
 
-		IExtensible extensionObj = r as IExtensible;
+		IExtensible extensionObj = obj as IExtensible;
 		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
 	}
 	private static global::dralelor.ReqGuildEventRewardInfo Read(global::dralelor.ReqGuildEventRewardInfo instance, ProtoBuf.ProtoReader r)
@@ -236,15 +236,15 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel
 		return instance;
 	}
 
-	private static void Write(global::dralelor.ReqGuildEventSetParty r, ProtoBuf.ProtoWriter w)
+	private static void Write(global::dralelor.ReqGuildEventSetParty obj, ProtoBuf.ProtoWriter w)
 	{
-		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildEventSetParty))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventSetParty), r.GetType());
-		long val = r.guild_event_sn;
+		if((object)obj.GetType()!=(object)typeof(global::dralelor.ReqGuildEventSetParty))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildEventSetParty), obj.GetType());
+		long val = obj.guild_event_sn;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
 		ProtoBuf.ProtoWriter.WriteInt64(val, w);
 		// A null list and an empty list look the same on the wire: neither writes any field 2
 		// entry.
-		var list = r.info;
+		var list = obj.info;
 		if(list != null)
 		{
 			foreach (var item in list)
@@ -258,7 +258,7 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel
 			}
 		}
 
-		IExtensible extensionObj = r as IExtensible;
+		IExtensible extensionObj = obj as IExtensible;
 		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
 	}
 	private static global::dralelor.ReqGuildEventSetParty Read(global::dralelor.ReqGuildEventSetParty instance, ProtoBuf.ProtoReader r)
@@ -300,14 +300,14 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel
 		return instance;
 	}
 
-	private static void Write(global::dralelor.ReqGuildForwardMaster r, ProtoBuf.ProtoWriter w)
+	private static void Write(global::dralelor.ReqGuildForwardMaster obj, ProtoBuf.ProtoWriter w)
 	{
-		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildForwardMaster))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildForwardMaster), r.GetType());
-		long val = r.new_master_user_sn;
+		if((object)obj.GetType()!=(object)typeof(global::dralelor.ReqGuildForwardMaster))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildForwardMaster), obj.GetType());
+		long val = obj.new_master_user_sn;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
 		ProtoBuf.ProtoWriter.WriteInt64(val, w);
 
-		IExtensible extensionObj = r as IExtensible;
+		IExtensible extensionObj = obj as IExtensible;
 		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
 	}
 	private static global::dralelor.ReqGuildForwardMaster Read(global::dralelor.ReqGuildForwardMaster instance, ProtoBuf.ProtoReader r)
@@ -329,14 +329,14 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel
 		return instance;
 	}
 
-	private static void Write(global::dralelor.ReqGuildInfo r, ProtoBuf.ProtoWriter w)
+	private static void Write(global::dralelor.ReqGuildInfo obj, ProtoBuf.ProtoWriter w)
 	{
-		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildInfo))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInfo), r.GetType());
-		long val = r.guild_sn;
+		if((object)obj.GetType()!=(object)typeof(global::dralelor.ReqGuildInfo))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInfo), obj.GetType());
+		long val = obj.guild_sn;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
 		ProtoBuf.ProtoWriter.WriteInt64(val, w);
 
-		IExtensible extensionObj = r as IExtensible;
+		IExtensible extensionObj = obj as IExtensible;
 		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
 	}
 	private static global::dralelor.ReqGuildInfo Read(global::dralelor.ReqGuildInfo instance, ProtoBuf.ProtoReader r)
@@ -358,12 +358,12 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel
 		return instance;
 	}
 
-	private static void Write(global::dralelor.ReqGuildInfoModify r, ProtoBuf.ProtoWriter w)
+	private static void Write(global::dralelor.ReqGuildInfoModify obj, ProtoBuf.ProtoWriter w)
 	{
-		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildInfoModify))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInfoModify), r.GetType());
+		if((object)obj.GetType()!=(object)typeof(global::dralelor.ReqGuildInfoModify))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInfoModify), obj.GetType());
 		// Field 1 is omitted when info is null, but is_change_name below is always written, even
 		// when it is false.
-		global::dralelor.GuildInfo val = r.info;
+		global::dralelor.GuildInfo val = obj.info;
 		if(val != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, w);
@@ -371,11 +371,11 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel
 			Write(val, w);
 			ProtoBuf.ProtoWriter.EndSubItem(token, w);
 		}
-		bool is_change_name = r.is_change_name;
+		bool is_change_name = obj.is_change_name;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, w);
 		ProtoBuf.ProtoWriter.WriteBoolean(is_change_name, w);
 
-		IExtensible extensionObj = r as IExtensible;
+		IExtensible extensionObj = obj as IExtensible;
 		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
 	}
 	private static global::dralelor.ReqGuildInfoModify Read(global::dralelor.ReqGuildInfoModify instance, ProtoBuf.ProtoReader r)
@@ -406,14 +406,14 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel
 		return instance;
 	}
 
-	private static void Write(global::dralelor.ReqGuildInvite r, ProtoBuf.ProtoWriter w)
+	private static void Write(global::dralelor.ReqGuildInvite obj, ProtoBuf.ProtoWriter w)
 	{
-		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildInvite))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInvite), r.GetType());
-		long val = r.invite_user_sn;
+		if((object)obj.GetType()!=(object)typeof(global::dralelor.ReqGuildInvite))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInvite), obj.GetType());
+		long val = obj.invite_user_sn;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
 		ProtoBuf.ProtoWriter.WriteInt64(val, w);
 
-		IExtensible extensionObj = r as IExtensible;
+		IExtensible extensionObj = obj as IExtensible;
 		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
 	}
 	private static global::dralelor.ReqGuildInvite Read(global::dralelor.ReqGuildInvite instance, ProtoBuf.ProtoReader r)
@@ -435,14 +435,14 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel
 		return instance;
 	}
 
-	private static void Write(global::dralelor.ReqGuildInviteAccept r, ProtoBuf.ProtoWriter w)
+	private static void Write(global::dralelor.ReqGuildInviteAccept obj, ProtoBuf.ProtoWriter w)
 	{
-		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildInviteAccept))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInviteAccept), r.GetType());
-		long val = r.guild_sn;
+		if((object)obj.GetType()!=(object)typeof(global::dralelor.ReqGuildInviteAccept))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInviteAccept), obj.GetType());
+		long val = obj.guild_sn;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
 		ProtoBuf.ProtoWriter.WriteInt64(val, w);
 
-		IExtensible extensionObj = r as IExtensible;
+		IExtensible extensionObj = obj as IExtensible;
 		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
 	}
 	private static global::dralelor.ReqGuildInviteAccept Read(global::dralelor.ReqGuildInviteAccept instance, ProtoBuf.ProtoReader r)
@@ -464,16 +464,16 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel
 		return instance;
 	}
 
-	private static void Write(global::dralelor.ReqGuildInviteCount r, ProtoBuf.ProtoWriter w)
+	private static void Write(global::dralelor.ReqGuildInviteCount obj, ProtoBuf.ProtoWriter w)
 	{
-		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildInviteCount))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInviteCount), r.GetType());
+		if((object)obj.GetType()!=(object)typeof(global::dralelor.ReqGuildInviteCount))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInviteCount), obj.GetType());
 		// The temp field is always sent, even when it is 0. The message body is therefore never
 		// empty; with temp = 0 it is the two bytes 0x08 0x00.
-		int val = r.temp;
+		int val = obj.temp;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
 		ProtoBuf.ProtoWriter.WriteInt32(val, w);
 
-		IExtensible extensionObj = r as IExtensible;
+		IExtensible extensionObj = obj as IExtensible;
 		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
 	}
 	private static global::dralelor.ReqGuildInviteCount Read(global::dralelor.ReqGuildInviteCount instance, ProtoBuf.ProtoReader r)
@@ -495,14 +495,14 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel
 		return instance;
 	}
 
-	private static void Write(global::dralelor.ReqGuildInviteList r, ProtoBuf.ProtoWriter w)
+	private static void Write(global::dralelor.ReqGuildInviteList obj, ProtoBuf.ProtoWriter w)
 	{
-		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildInviteList))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInviteList), r.GetType());
-		int val = r.temp;
+		if((object)obj.GetType()!=(object)typeof(global::dralelor.ReqGuildInviteList))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInviteList), obj.GetType());
+		int val = obj.temp;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
 		ProtoBuf.ProtoWriter.WriteInt32(val, w);
 
-		IExtensible extensionObj = r as IExtensible;
+		IExtensible extensionObj = obj as IExtensible;
 		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
 	}
 	private static global::dralelor.ReqGuildInviteList Read(global::dralelor.ReqGuildInviteList instance, ProtoBuf.ProtoReader r)
@@ -524,14 +524,14 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel
 		return instance;
 	}
 
-	private static void Write(global::dralelor.ReqGuildInviteReject r, ProtoBuf.ProtoWriter w)
+	private static void Write(global::dralelor.ReqGuildInviteReject obj, ProtoBuf.ProtoWriter w)
 	{
-		if((object)r.GetType()!=(object)typeof(global::dralelor.ReqGuildInviteReject))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInviteReject), r.GetType());
-		long val = r.guild_sn;
+		if((object)obj.GetType()!=(object)typeof(global::dralelor.ReqGuildInviteReject))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqGuildInviteReject), obj.GetType());
+		long val = obj.guild_sn;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, w);
 		ProtoBuf.ProtoWriter.WriteInt64(val, w);
 
-		IExtensible extensionObj = r as IExtensible;
+		IExtensible extensionObj = obj as IExtensible;
 		ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, w);
 	}
 	private static global::dralelor.ReqGuildInviteReject Read(global::dralelor.ReqGuildInviteReject instance, ProtoBuf.ProtoReader r)

@@ -103,21 +103,21 @@ public sealed partial class DataSerializer : TypeModel
 
             // The current field number is kept so the loop below can take every directly following
             // entry with the same tag in one pass.
-            int token = reader.FieldNumber;
+            int listField = reader.FieldNumber;
             do
             {
-              List<dralelor.BattleStatusHero> _item = _heros;
+              List<dralelor.BattleStatusHero> _list = _heros;
               ProtoReader _reader = reader;
               SubItemToken _token = ProtoReader.StartSubItem(_reader);
               // A null instance is passed, so every entry is a fresh hero object built by the
               // nested Read.
-              dralelor.BattleStatusHero _item_ = DataSerializer.Read((dralelor.BattleStatusHero) null, _reader);
+              dralelor.BattleStatusHero _item = DataSerializer.Read((dralelor.BattleStatusHero) null, _reader);
               // EndSubItem checks that the nested Read used exactly the declared length. A
               // mismatch in the entry fails here instead of corrupting later fields.
               ProtoReader.EndSubItem(_token, _reader);
-              _item.Add(_item_);
+              _list.Add(_item);
             }
-            while (reader.TryReadFieldHeader(token));
+            while (reader.TryReadFieldHeader(listField));
             // The continue goes straight to the next header. Repeats of this field that are not
             // next to each other come back into this case later.
             continue;
@@ -135,17 +135,17 @@ public sealed partial class DataSerializer : TypeModel
             if (_monsters == null)
               _monsters = new List<dralelor.BattleStatusMonster>();
             
-            token = reader.FieldNumber;
+            listField = reader.FieldNumber;
             do
             {
-              List<dralelor.BattleStatusMonster> _item = _monsters;
+              List<dralelor.BattleStatusMonster> _list = _monsters;
               ProtoReader _reader = reader;
               SubItemToken _token = ProtoReader.StartSubItem(_reader);
-              dralelor.BattleStatusMonster _item_ = DataSerializer.Read((dralelor.BattleStatusMonster) null, _reader);
+              dralelor.BattleStatusMonster _item = DataSerializer.Read((dralelor.BattleStatusMonster) null, _reader);
               ProtoReader.EndSubItem(_token, _reader);
-              _item.Add(_item_);
+              _list.Add(_item);
             }
-            while (reader.TryReadFieldHeader(token));
+            while (reader.TryReadFieldHeader(listField));
             continue;
 
           case 3:
@@ -161,17 +161,17 @@ public sealed partial class DataSerializer : TypeModel
             if (_userSkillList == null)
               _userSkillList = new List<dralelor.UserSkillInfo>();
 
-            token = reader.FieldNumber;
+            listField = reader.FieldNumber;
             do
             {
-              List<dralelor.UserSkillInfo> _item = _userSkillList;
+              List<dralelor.UserSkillInfo> _list = _userSkillList;
               ProtoReader _reader = reader;
               SubItemToken _token = ProtoReader.StartSubItem(_reader);
-              dralelor.UserSkillInfo _item_ = DataSerializer.Read((dralelor.UserSkillInfo) null, _reader);
+              dralelor.UserSkillInfo _item = DataSerializer.Read((dralelor.UserSkillInfo) null, _reader);
               ProtoReader.EndSubItem(_token, _reader);
-              _item.Add(_item_);
+              _list.Add(_item);
             }
-            while (reader.TryReadFieldHeader(token));
+            while (reader.TryReadFieldHeader(listField));
             continue;
 
           case 4:
@@ -372,17 +372,17 @@ public sealed partial class DataSerializer : TypeModel
             if (_state == null)
               _state = new List<dralelor.BattleStateSimple>();
             
-            int token = reader.FieldNumber;
+            int listField = reader.FieldNumber;
             do
             {
-              List<dralelor.BattleStateSimple> _item = _state;
+              List<dralelor.BattleStateSimple> _list = _state;
               ProtoReader _reader = reader;
               SubItemToken _token = ProtoReader.StartSubItem(_reader);
-              dralelor.BattleStateSimple _item_ = DataSerializer.Read((dralelor.BattleStateSimple) null, _reader);
+              dralelor.BattleStateSimple _item = DataSerializer.Read((dralelor.BattleStateSimple) null, _reader);
               ProtoReader.EndSubItem(_token, _reader);
-              _item.Add(_item_);
+              _list.Add(_item);
             }
-            while (reader.TryReadFieldHeader(token));
+            while (reader.TryReadFieldHeader(listField));
             continue;
 
           case 2:
@@ -474,17 +474,17 @@ public sealed partial class DataSerializer : TypeModel
             if (_state == null)
               _state = new List<dralelor.BattleStateSimple>();
             
-            int token = reader.FieldNumber;
+            int listField = reader.FieldNumber;
             do
             {
-              List<dralelor.BattleStateSimple> _item = _state;
+              List<dralelor.BattleStateSimple> _list = _state;
               ProtoReader _reader = reader;
               SubItemToken _token = ProtoReader.StartSubItem(_reader);
-              dralelor.BattleStateSimple _item_ = DataSerializer.Read((dralelor.BattleStateSimple) null, _reader);
+              dralelor.BattleStateSimple _item = DataSerializer.Read((dralelor.BattleStateSimple) null, _reader);
               ProtoReader.EndSubItem(_token, _reader);
-              _item.Add(_item_);
+              _list.Add(_item);
             }
-            while (reader.TryReadFieldHeader(token));
+            while (reader.TryReadFieldHeader(listField));
             continue;
 
           case 2:
@@ -788,9 +788,9 @@ public sealed partial class DataSerializer : TypeModel
 
   private static dralelor.ReqSuperBossUseSkill Read(dralelor.ReqSuperBossUseSkill obj, ProtoReader reader)
   {
-      // token and subToken are shared across the list cases below. Each case sets them again
+      // listField and subToken are shared across the list cases below. Each case sets them again
       // before use, so no value carries over between fields.
-      int token;
+      int listField;
       SubItemToken subToken;
       int fieldNumber;
       while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -866,12 +866,12 @@ public sealed partial class DataSerializer : TypeModel
             // repeats are gathered by the do/while.
             if (reader.WireType != WireType.String)
             {
-              token = reader.FieldNumber;
+              listField = reader.FieldNumber;
               do
               {
                 _target_hero.Add(reader.ReadInt64());
               }
-              while (reader.TryReadFieldHeader(token));
+              while (reader.TryReadFieldHeader(listField));
               continue;
             }
             
@@ -905,14 +905,14 @@ public sealed partial class DataSerializer : TypeModel
 
             if (reader.WireType != WireType.String)
             {
-              token = reader.FieldNumber;
+              listField = reader.FieldNumber;
               do
               {
                 // Each value is read as a 32-bit integer, matching the Int32 Write. An Int64 value
                 // from another sender would not fit this list.
                 _target_monster.Add(reader.ReadInt32());
               }
-              while (reader.TryReadFieldHeader(token));
+              while (reader.TryReadFieldHeader(listField));
               continue;
             }
             
@@ -956,12 +956,12 @@ public sealed partial class DataSerializer : TypeModel
             // same list in arrival order.
             if (reader.WireType != WireType.String)
             {
-              token = reader.FieldNumber;
+              listField = reader.FieldNumber;
               do
               {
                 _learn_skill_target_hero.Add(reader.ReadInt64());
               }
-              while (reader.TryReadFieldHeader(token));
+              while (reader.TryReadFieldHeader(listField));
               continue;
             }
             
@@ -991,12 +991,12 @@ public sealed partial class DataSerializer : TypeModel
             // integer.
             if (reader.WireType != WireType.String)
             {
-              token = reader.FieldNumber;
+              listField = reader.FieldNumber;
               do
               {
                 _learn_skill_target_monster.Add(reader.ReadInt32());
               }
-              while (reader.TryReadFieldHeader(token));
+              while (reader.TryReadFieldHeader(listField));
               continue;
             }
             

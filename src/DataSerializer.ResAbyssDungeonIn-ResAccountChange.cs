@@ -30,11 +30,11 @@ using dralelor;
             // not write, so it throws instead of dropping that state silently.
             if ((obj.GetType() != typeof(ResAbyssDungeonInfo)))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ResAbyssDungeonInfo), obj.GetType());
-            var writeByte = obj.result;
+            var resultCode = obj.result;
             // The header for field 1 as a varint is the single byte 0x08, from (1 << 3) | 0. The
             // code is written even when it holds its default, so field 1 is always present.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            switch (writeByte)
+            switch (resultCode)
             {
                 case ResAbyssDungeonInfo.ResultCode.UNKNOWN_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonInfo.ResultCode.UNKNOWN_ERROR, dest);
@@ -46,7 +46,7 @@ using dralelor;
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonInfo.ResultCode.TABLE_DATA_ERROR, dest);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, writeByte); break;
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, resultCode); break;
             }
             var info = obj.info;
             if ((info != null))
@@ -178,11 +178,11 @@ using dralelor;
 			// Same exact-type rule as the info writer: a derived ResAbyssDungeonResult throws.
 			if ((obj.GetType() != typeof(ResAbyssDungeonResult)))
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ResAbyssDungeonResult), obj.GetType());
-			var writeByte = obj.result;
+			var resultCode = obj.result;
 			// Field 1 always carries one of the five listed codes; any other value throws after
 			// the header has gone out.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			switch (writeByte)
+			switch (resultCode)
 			{
 				case ResAbyssDungeonResult.ResultCode.UNKNOWN_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.UNKNOWN_ERROR, dest);
@@ -200,7 +200,7 @@ using dralelor;
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAbyssDungeonResult.ResultCode.ALREADY_RECEIVE_REWARD, dest);
 					break;
 				default:
-					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, writeByte); break;
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, resultCode); break;
 			}
 			var val3 = obj.wave;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -681,10 +681,10 @@ using dralelor;
 			var obj = message;
 			if ((obj.GetType() != typeof(ResAccountChange)))
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ResAccountChange), obj.GetType());
-			var writeByte = obj.result;
+			var resultCode = obj.result;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// Only OK, UNKNOWN_ERROR and TABLE_DATA_ERROR are valid here; any other code throws.
-			switch (writeByte)
+			switch (resultCode)
 			{
 				case ResAccountChange.ResultCode.UNKNOWN_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAccountChange.ResultCode.UNKNOWN_ERROR, dest);
@@ -696,14 +696,14 @@ using dralelor;
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)ResAccountChange.ResultCode.TABLE_DATA_ERROR, dest);
 					break;
 				default:
-					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, writeByte); break;
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, resultCode); break;
 			}
-			var writeByte27 = obj.user_type;
+			var userType = obj.user_type;
 			// The field 2 header byte 0x10, from (2 << 3) | 0, goes out before the value is
 			// checked.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			// Only these five account types can be written; any other value throws.
-			switch (writeByte27)
+			switch (userType)
 			{
 				case eUserType.USER_TYPE_DEVELOPER:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)eUserType.USER_TYPE_DEVELOPER, dest);
@@ -721,7 +721,7 @@ using dralelor;
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)eUserType.USER_TYPE_GOOGLE_PLUS, dest);
 					break;
 				default:
-					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, writeByte27); break;
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, userType); break;
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}

@@ -122,22 +122,22 @@ public sealed partial class DataSerializer : TypeModel
     /// This writes a bare result code as field 1; unlike the message writer it checks nothing but
     /// the enum value.
     /// </summary>
-    static void Write(global::dralelor.ResAssistList.ResultCode obj, ProtoWriter ignore)
+    static void Write(global::dralelor.ResAssistList.ResultCode obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, ignore);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
             case global::dralelor.ResAssistList.ResultCode.OK:
-                ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.OK, ignore);
+                ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.OK, writer);
                 break;
             case global::dralelor.ResAssistList.ResultCode.UNKNOWN_ERROR:
-                ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.UNKNOWN_ERROR, ignore);
+                ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.UNKNOWN_ERROR, writer);
                 break;
             case global::dralelor.ResAssistList.ResultCode.TABLE_DATA_ERROR:
-                ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.TABLE_DATA_ERROR, ignore);
+                ProtoWriter.WriteInt32((int)global::dralelor.ResAssistList.ResultCode.TABLE_DATA_ERROR, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(ignore, obj);
+                ProtoWriter.ThrowEnumException(writer, obj);
                 break;
         }
     }
@@ -145,9 +145,9 @@ public sealed partial class DataSerializer : TypeModel
     /// The value is read without a field header, so the caller must already have consumed the
     /// header for this field.
     /// </summary>
-    static global::dralelor.ResAssistList.ResultCode Read(global::dralelor.ResAssistList.ResultCode obj, ProtoReader ignore)
+    static global::dralelor.ResAssistList.ResultCode Read(global::dralelor.ResAssistList.ResultCode obj, ProtoReader reader)
     {
-        int value = ignore.ReadInt32();
+        int value = reader.ReadInt32();
         switch(value)
         {
             case (int)global::dralelor.ResAssistList.ResultCode.OK: 
@@ -158,7 +158,7 @@ public sealed partial class DataSerializer : TypeModel
                 return global::dralelor.ResAssistList.ResultCode.TABLE_DATA_ERROR;
             // The return after ThrowEnumException exists only to satisfy the compiler, because the
             // throw always ends the method first.
-            default: ignore.ThrowEnumException(typeof(global::dralelor.ResAssistList.ResultCode), value); return default(global::dralelor.ResAssistList.ResultCode);
+            default: reader.ThrowEnumException(typeof(global::dralelor.ResAssistList.ResultCode), value); return default(global::dralelor.ResAssistList.ResultCode);
         }
     }
     static void Write(global::dralelor.ResAttendanceList obj, ProtoWriter writer)
@@ -289,22 +289,22 @@ public sealed partial class DataSerializer : TypeModel
     /// This result-code writer carries the same three-value rule as the one inside the message
     /// writer above.
     /// </summary>
-    static void Write(global::dralelor.ResAttendanceList.ResultCode obj, ProtoWriter ignore)
+    static void Write(global::dralelor.ResAttendanceList.ResultCode obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, ignore);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
             case global::dralelor.ResAttendanceList.ResultCode.OK:
-                ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.OK, ignore);
+                ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.OK, writer);
                 break;
             case global::dralelor.ResAttendanceList.ResultCode.UNKNOWN_ERROR:
-                ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.UNKNOWN_ERROR, ignore);
+                ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.UNKNOWN_ERROR, writer);
                 break;
             case global::dralelor.ResAttendanceList.ResultCode.TABLE_DATA_ERROR:
-                ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.TABLE_DATA_ERROR, ignore);
+                ProtoWriter.WriteInt32((int)global::dralelor.ResAttendanceList.ResultCode.TABLE_DATA_ERROR, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(ignore, obj);
+                ProtoWriter.ThrowEnumException(writer, obj);
                 break;
         }
     }
@@ -312,9 +312,9 @@ public sealed partial class DataSerializer : TypeModel
     /// A bare result code is read with no field header; as for the assist codes, the caller must
     /// already have read the header.
     /// </summary>
-    static global::dralelor.ResAttendanceList.ResultCode Read(global::dralelor.ResAttendanceList.ResultCode obj, ProtoReader ignore)
+    static global::dralelor.ResAttendanceList.ResultCode Read(global::dralelor.ResAttendanceList.ResultCode obj, ProtoReader reader)
     {
-        int value = ignore.ReadInt32();
+        int value = reader.ReadInt32();
         switch(value)
         {
             case (int)global::dralelor.ResAttendanceList.ResultCode.OK: 
@@ -323,7 +323,7 @@ public sealed partial class DataSerializer : TypeModel
                 return global::dralelor.ResAttendanceList.ResultCode.UNKNOWN_ERROR;
             case (int)global::dralelor.ResAttendanceList.ResultCode.TABLE_DATA_ERROR: 
                 return global::dralelor.ResAttendanceList.ResultCode.TABLE_DATA_ERROR;
-            default: ignore.ThrowEnumException(typeof(global::dralelor.ResAttendanceList.ResultCode), value); return default(global::dralelor.ResAttendanceList.ResultCode);
+            default: reader.ThrowEnumException(typeof(global::dralelor.ResAttendanceList.ResultCode), value); return default(global::dralelor.ResAttendanceList.ResultCode);
         }
     }
     /// <summary>

@@ -13,8 +13,8 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
     private static global::dralelor.ResBaseTable Read(global::dralelor.ResBaseTable instance, global::ProtoBuf.ProtoReader source) {
         // This local only seeds the switch. instance.result is assigned only when field 1 arrives,
         // so a message without field 1 keeps whatever value the instance already had.
-        global::dralelor.ResBaseTable.ResultCode __vx_result = default(global::dralelor.ResBaseTable.ResultCode);
-        global::dralelor.eBaseTableType __vx_type = default(global::dralelor.eBaseTableType);
+        global::dralelor.ResBaseTable.ResultCode result = default(global::dralelor.ResBaseTable.ResultCode);
+        global::dralelor.eBaseTableType type = default(global::dralelor.eBaseTableType);
         int num;
         while ((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
@@ -26,13 +26,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                     int resultValue = source.ReadInt32();
                     switch (resultValue) {
                         case 0:
-                            __vx_result = global::dralelor.ResBaseTable.ResultCode.SUCCESS;
+                            result = global::dralelor.ResBaseTable.ResultCode.SUCCESS;
                             break;
                         case 1:
-                            __vx_result = global::dralelor.ResBaseTable.ResultCode.END_DATE;
+                            result = global::dralelor.ResBaseTable.ResultCode.END_DATE;
                             break;
                         case 2:
-                            __vx_result = global::dralelor.ResBaseTable.ResultCode.OTHER_ERROR;
+                            result = global::dralelor.ResBaseTable.ResultCode.OTHER_ERROR;
                             break;
                         default:
                             // A result code outside 0–2 throws instead of falling back to a
@@ -41,170 +41,170 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                             // Write.
                             source.ThrowEnumException(typeof(global::dralelor.ResBaseTable.ResultCode), resultValue); break;
                     }
-                    instance.result =  __vx_result;
+                    instance.result =  result;
                     break;
                 case 2:
                     if(instance == null) { instance = new dralelor.ResBaseTable(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     int typeValue = source.ReadInt32();
                     switch (typeValue) {
                         case 0:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_NONE;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_NONE;
                             break;
                         case 1:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_BASE_STAT;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_BASE_STAT;
                             break;
                         case 2:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_PROPENSITY;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_PROPENSITY;
                             break;
                         case 3:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_FEATURE;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_FEATURE;
                             break;
                         case 4:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_GRADE;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_GRADE;
                             break;
                         case 5:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT_STAT;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT_STAT;
                             break;
                         case 6:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_ENCHANT;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ELEMENT_ENCHANT;
                             break;
                         case 7:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_ENCHANT;
                             break;
                         case 8:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO;
                             break;
                         case 9:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL;
                             break;
                         case 10:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_LEVEL;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_LEVEL;
                             break;
                         case 11:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER;
                             break;
                         case 12:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_DUNGEON;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_DUNGEON;
                             break;
                         case 13:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM;
                             break;
                         case 14:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_DROP;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_DROP;
                             break;
                         case 15:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SHOP;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SHOP;
                             break;
                         case 16:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CRAFT;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CRAFT;
                             break;
                         case 17:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT_UP_STAT;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT_UP_STAT;
                             break;
                         case 18:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER_BURNNING;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MONSTER_BURNNING;
                             break;
                         case 19:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_LEVEL;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_LEVEL;
                             break;
                         case 20:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CONSTANT;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CONSTANT;
                             break;
                         case 21:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_QUEST;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_QUEST;
                             break;
                         case 22:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_TALK;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_TALK;
                             break;
                         case 23:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPER_BOSS_REWARD;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPER_BOSS_REWARD;
                             break;
                         case 24:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ACHIEVEMENT;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ACHIEVEMENT;
                             break;
                         case 25:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPBER_BOSS;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SUPBER_BOSS;
                             break;
                         case 26:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MAP;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_MAP;
                             break;
                         case 27:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_FLOOR_MISSION;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_FLOOR_MISSION;
                             break;
                         case 28:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ENCHANT_RATE;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ENCHANT_RATE;
                             break;
                         case 29:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HELPER;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HELPER;
                             break;
                         case 30:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_PVP_LEAGUE;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_PVP_LEAGUE;
                             break;
                         case 31:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ITEM_ENCHANT;
                             break;
                         case 32:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CONVERT_POINT;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_CONVERT_POINT;
                             break;
                         case 33:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_ENCHANT_RATE;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_ENCHANT_RATE;
                             break;
                         case 34:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_WAKE_UP;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_WAKE_UP;
                             break;
                         case 35:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN_EFFECT;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN_EFFECT;
                             break;
                         case 36:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_EVOLUTION;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_HERO_EVOLUTION;
                             break;
                         case 37:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_SKILL_LEARN;
                             break;
                         case 38:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_BALLOON_MSG;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_BALLOON_MSG;
                             break;
                         case 39:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_LANGUAGE_FILTER;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_LANGUAGE_FILTER;
                             break;
                         case 40:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ATTENDANCE;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_ATTENDANCE;
                             break;
                         case 41:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_SKILL;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_USER_SKILL;
                             break;
                         case 42:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_POWER_UP;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_POWER_UP;
                             break;
                         case 43:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_COUPON;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_COUPON;
                             break;
                         case 44:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_INAPP_GROUP;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_INAPP_GROUP;
                             break;
                         case 45:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_GIANT_BOSS_REWARD;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_GIANT_BOSS_REWARD;
                             break;
                         case 46:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_FIRST_PURCHASE_EVENT_OPEN;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_FIRST_PURCHASE_EVENT_OPEN;
                             break;
                         case 47:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_DEVIL_CASTLE_LEVEL;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_DEVIL_CASTLE_LEVEL;
                             break;
                         case 48:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_DEVIL_CASTLE_GUARD;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_DEVIL_CASTLE_GUARD;
                             break;
                         case 49:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_FRIEND_INVITE_REWARD_FOR_KAKAO;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_FRIEND_INVITE_REWARD_FOR_KAKAO;
                             break;
                         case 50:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_GUILD_LEVEL;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_GUILD_LEVEL;
                             break;
                         case 51:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_GUILD_SKILL;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_GUILD_SKILL;
                             break;
                         case 52:
-                            __vx_type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_END;
+                            type = global::dralelor.eBaseTableType.BASE_TABLE_TYPE_END;
                             break;
                         default:
                             // Only 0 to 52 are accepted. A table type missing from this list
@@ -212,7 +212,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                             // needs a case with its exact wire number.
                             source.ThrowEnumException(typeof(global::dralelor.eBaseTableType), typeValue); break;
                     }
-                    instance.type =  __vx_type;
+                    instance.type =  type;
                     break;
                 case 3:
                     if(instance == null) { instance = new dralelor.ResBaseTable(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -278,11 +278,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
         // Only the exact type is accepted. This writer knows only the fields of ResBossList, so a
         // subclass's extra members would otherwise never reach the wire.
         if(((object)obj).GetType() != typeof(dralelor.ResBossList)) ThrowUnexpectedSubtype(typeof(dralelor.ResBossList), ((object)obj).GetType());
-        global::dralelor.ResBossList.ResultCode __vx_result = obj.result;
+        global::dralelor.ResBossList.ResultCode result = obj.result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // The result code is written even when it is OK (0); this writer never skips default
         // values.
-        switch ( __vx_result) {
+        switch ( result) {
             case (global::dralelor.ResBossList.ResultCode.OK):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
             case (global::dralelor.ResBossList.ResultCode.UNKNOWN_ERROR):
@@ -290,13 +290,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
             case (global::dralelor.ResBossList.ResultCode.TABLE_DATA_ERROR):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest,  __vx_result); break;
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest,  result); break;
         }
         // A null floor list writes no field 2, and so does an empty one. A reader cannot tell the
         // two apart.
         if (obj.floor != null) {
-            System.Collections.Generic.List<global::dralelor.BossFloor> __vx_floor = obj.floor;
-            foreach (global::dralelor.BossFloor floorItem in __vx_floor)
+            System.Collections.Generic.List<global::dralelor.BossFloor> floor = obj.floor;
+            foreach (global::dralelor.BossFloor floorItem in floor)
             {
                 // Each floor goes out as its own field-2 entry with wire type String
                 // (length-delimited), tag byte (2 << 3) | 2 = 18. Entries are not packed together.
@@ -308,17 +308,17 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        int __vx_current_boss_key = obj.current_boss_key;
+        int current_boss_key = obj.current_boss_key;
         // Written unconditionally, so a key of 0 still costs two bytes: tag 24, which is (3 << 3)
         // | 0, plus a one-byte zero.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(__vx_current_boss_key, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(current_boss_key, dest);
         // Extension data goes after all known fields, so unknown fields captured on read are
         // written back out.
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
     private static global::dralelor.ResBossList Read(global::dralelor.ResBossList instance, global::ProtoBuf.ProtoReader source) {
-        global::dralelor.ResBossList.ResultCode __vx_result = default(global::dralelor.ResBossList.ResultCode);
+        global::dralelor.ResBossList.ResultCode result = default(global::dralelor.ResBossList.ResultCode);
         int num;
         while ((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
@@ -327,18 +327,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                     int resultValue = source.ReadInt32();
                     switch (resultValue) {
                         case 0:
-                            __vx_result = global::dralelor.ResBossList.ResultCode.OK;
+                            result = global::dralelor.ResBossList.ResultCode.OK;
                             break;
                         case 1:
-                            __vx_result = global::dralelor.ResBossList.ResultCode.UNKNOWN_ERROR;
+                            result = global::dralelor.ResBossList.ResultCode.UNKNOWN_ERROR;
                             break;
                         case 2:
-                            __vx_result = global::dralelor.ResBossList.ResultCode.TABLE_DATA_ERROR;
+                            result = global::dralelor.ResBossList.ResultCode.TABLE_DATA_ERROR;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::dralelor.ResBossList.ResultCode), resultValue); break;
                     }
-                    instance.result =  __vx_result;
+                    instance.result =  result;
                     break;
                 case 2:
                     if(instance == null) { instance = new dralelor.ResBossList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -353,7 +353,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                         // DataSerializer.Read build a fresh BossFloor for every entry.
                         // StartSubItem/EndSubItem bound the reader to that entry's declared
                         // length, so one floor cannot read into the next field.
-                        System.Collections.Generic.List<global::dralelor.BossFloor> __vx_floor = tmpList; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); global::dralelor.BossFloor floorItem = DataSerializer.Read((global::dralelor.BossFloor)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); __vx_floor.Add(floorItem);
+                        System.Collections.Generic.List<global::dralelor.BossFloor> floor = tmpList; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); global::dralelor.BossFloor floorItem = DataSerializer.Read((global::dralelor.BossFloor)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); floor.Add(floorItem);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 case 3:
@@ -404,9 +404,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
     }
     private static void Write(global::dralelor.ResBpUp obj, global::ProtoBuf.ProtoWriter dest) {
         if(((object)obj).GetType() != typeof(dralelor.ResBpUp)) ThrowUnexpectedSubtype(typeof(dralelor.ResBpUp), ((object)obj).GetType());
-        global::dralelor.ResBpUp.ResultCode __vx_result = obj.result;
+        global::dralelor.ResBpUp.ResultCode result = obj.result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        switch ( __vx_result) {
+        switch ( result) {
             case (global::dralelor.ResBpUp.ResultCode.OK):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
             case (global::dralelor.ResBpUp.ResultCode.UNKNOWN_ERROR):
@@ -420,29 +420,29 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
             case (global::dralelor.ResBpUp.ResultCode.ALREADY_MAX):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest,  __vx_result); break;
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest,  result); break;
         }
         // add_bp and current_bp are int32 varints. The value 300 takes two bytes, while a negative
         // value such as -1 is sign-extended to ten bytes.
-        int __vx_add_bp = obj.add_bp;
+        int add_bp = obj.add_bp;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(__vx_add_bp, dest);
-        int __vx_current_bp = obj.current_bp;
+        global::ProtoBuf.ProtoWriter.WriteInt32(add_bp, dest);
+        int current_bp = obj.current_bp;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(__vx_current_bp, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(current_bp, dest);
         // Both timestamps go out as int64 varints and the matching Read uses ReadInt64 for fields
         // 4 and 5. Any change of type must be made on both sides together.
-        long __vx_bp_up_time = obj.bp_up_time;
+        long bp_up_time = obj.bp_up_time;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(__vx_bp_up_time, dest);
-        long __vx_server_time = obj.server_time;
+        global::ProtoBuf.ProtoWriter.WriteInt64(bp_up_time, dest);
+        long server_time = obj.server_time;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(__vx_server_time, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(server_time, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
     private static global::dralelor.ResBpUp Read(global::dralelor.ResBpUp instance, global::ProtoBuf.ProtoReader source) {
         // As in the other readers, result is assigned only when field 1 is present.
-        global::dralelor.ResBpUp.ResultCode __vx_result = default(global::dralelor.ResBpUp.ResultCode);
+        global::dralelor.ResBpUp.ResultCode result = default(global::dralelor.ResBpUp.ResultCode);
         int num;
         while ((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
@@ -451,24 +451,24 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                     int resultValue = source.ReadInt32();
                     switch (resultValue) {
                         case 0:
-                            __vx_result = global::dralelor.ResBpUp.ResultCode.OK;
+                            result = global::dralelor.ResBpUp.ResultCode.OK;
                             break;
                         case 1:
-                            __vx_result = global::dralelor.ResBpUp.ResultCode.UNKNOWN_ERROR;
+                            result = global::dralelor.ResBpUp.ResultCode.UNKNOWN_ERROR;
                             break;
                         case 2:
-                            __vx_result = global::dralelor.ResBpUp.ResultCode.TABLE_DATA_ERROR;
+                            result = global::dralelor.ResBpUp.ResultCode.TABLE_DATA_ERROR;
                             break;
                         case 3:
-                            __vx_result = global::dralelor.ResBpUp.ResultCode.EARLY_TIME;
+                            result = global::dralelor.ResBpUp.ResultCode.EARLY_TIME;
                             break;
                         case 4:
-                            __vx_result = global::dralelor.ResBpUp.ResultCode.ALREADY_MAX;
+                            result = global::dralelor.ResBpUp.ResultCode.ALREADY_MAX;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::dralelor.ResBpUp.ResultCode), resultValue); break;
                     }
-                    instance.result =  __vx_result;
+                    instance.result =  result;
                     break;
                 case 2:
                     if(instance == null) { instance = new dralelor.ResBpUp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -546,9 +546,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
     }
     private static void Write(global::dralelor.ResChangeAssistHero obj, global::ProtoBuf.ProtoWriter dest) {
         if(((object)obj).GetType() != typeof(dralelor.ResChangeAssistHero)) ThrowUnexpectedSubtype(typeof(dralelor.ResChangeAssistHero), ((object)obj).GetType());
-        global::dralelor.ResChangeAssistHero.ResultCode __vx_result = obj.result;
+        global::dralelor.ResChangeAssistHero.ResultCode result = obj.result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        switch ( __vx_result) {
+        switch ( result) {
             case (global::dralelor.ResChangeAssistHero.ResultCode.SUCCESS):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
             case (global::dralelor.ResChangeAssistHero.ResultCode.END_DATE):
@@ -556,20 +556,20 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
             case (global::dralelor.ResChangeAssistHero.ResultCode.OTHER_ERROR):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest,  __vx_result); break;
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest,  result); break;
         }
         // A null hero leaves field 2 out entirely, and the reader then leaves new_hero as it was.
         if (obj.new_hero != null) {
-            global::dralelor.Hero __vx_new_hero = obj.new_hero;
+            global::dralelor.Hero new_hero = obj.new_hero;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(__vx_new_hero, dest);
-            Write(__vx_new_hero, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(new_hero, dest);
+            Write(new_hero, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
     private static global::dralelor.ResChangeAssistHero Read(global::dralelor.ResChangeAssistHero instance, global::ProtoBuf.ProtoReader source) {
-        global::dralelor.ResChangeAssistHero.ResultCode __vx_result = default(global::dralelor.ResChangeAssistHero.ResultCode);
+        global::dralelor.ResChangeAssistHero.ResultCode result = default(global::dralelor.ResChangeAssistHero.ResultCode);
         int num;
         while ((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
@@ -578,25 +578,25 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                     int resultValue = source.ReadInt32();
                     switch (resultValue) {
                         case 0:
-                            __vx_result = global::dralelor.ResChangeAssistHero.ResultCode.SUCCESS;
+                            result = global::dralelor.ResChangeAssistHero.ResultCode.SUCCESS;
                             break;
                         case 1:
-                            __vx_result = global::dralelor.ResChangeAssistHero.ResultCode.END_DATE;
+                            result = global::dralelor.ResChangeAssistHero.ResultCode.END_DATE;
                             break;
                         case 2:
-                            __vx_result = global::dralelor.ResChangeAssistHero.ResultCode.OTHER_ERROR;
+                            result = global::dralelor.ResChangeAssistHero.ResultCode.OTHER_ERROR;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::dralelor.ResChangeAssistHero.ResultCode), resultValue); break;
                     }
-                    instance.result =  __vx_result;
+                    instance.result =  result;
                     break;
                 case 2:
                     if(instance == null) { instance = new dralelor.ResChangeAssistHero(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     // The existing Hero is handed to DataSerializer.Read. instance.new_hero is
                     // overwritten only when that read returns a non-null Hero.
-                    global::dralelor.Hero __vx_new_hero = instance.new_hero;
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); global::dralelor.Hero readHero = DataSerializer.Read(__vx_new_hero, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); if (readHero != null)
+                    global::dralelor.Hero new_hero = instance.new_hero;
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); global::dralelor.Hero readHero = DataSerializer.Read(new_hero, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); if (readHero != null)
                         instance.new_hero =  readHero;
                     break;
                 default:
@@ -646,9 +646,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::dralelor.ResChangeDeviceEnd obj, global::ProtoBuf.ProtoWriter dest) {
         if(((object)obj).GetType() != typeof(dralelor.ResChangeDeviceEnd)) ThrowUnexpectedSubtype(typeof(dralelor.ResChangeDeviceEnd), ((object)obj).GetType());
         // Apart from extension data, this message carries only the result code in field 1.
-        global::dralelor.ResChangeDeviceEnd.ResultCode __vx_result = obj.result;
+        global::dralelor.ResChangeDeviceEnd.ResultCode result = obj.result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        switch ( __vx_result) {
+        switch ( result) {
             case (global::dralelor.ResChangeDeviceEnd.ResultCode.SUCCESS):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
             case (global::dralelor.ResChangeDeviceEnd.ResultCode.END_DATE):
@@ -666,7 +666,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
             case (global::dralelor.ResChangeDeviceEnd.ResultCode.NOT_GACHA_INFO):
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest,  __vx_result); break;
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest,  result); break;
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }

@@ -28,15 +28,15 @@ public sealed partial class DataSerializer : TypeModel {
 	/// </summary>
 	static dralelor.ResCraft.ResultCode Read(dralelor.ResCraft.ResultCode value, ProtoReader source){
 		dralelor.ResCraft.ResultCode result = default(dralelor.ResCraft.ResultCode);
-		int token = source.ReadInt32();
-		switch(token) {
+		int raw = source.ReadInt32();
+		switch(raw) {
 		case 0: result = dralelor.ResCraft.ResultCode.OK; break;
 		case 1: result = dralelor.ResCraft.ResultCode.UNKNOWN_ERROR; break;
 		case 2: result = dralelor.ResCraft.ResultCode.TABLE_DATA_ERROR; break;
 		case 3: result = dralelor.ResCraft.ResultCode.NOT_ENOUGH_METERIAL; break;
 		case 4: result = dralelor.ResCraft.ResultCode.NOT_ENOUGH_CASH; break;
 		case 5: result = dralelor.ResCraft.ResultCode.NOT_ENOUGH_GOLD; break;
-		default: source.ThrowEnumException(typeof(dralelor.ResCraft.ResultCode), token); break;
+		default: source.ThrowEnumException(typeof(dralelor.ResCraft.ResultCode), raw); break;
 		}
 		return result;
 	}
@@ -199,15 +199,15 @@ public sealed partial class DataSerializer : TypeModel {
 	/// </summary>
 	static dralelor.ResCreateUser.ResultCode Read(dralelor.ResCreateUser.ResultCode value, ProtoReader source){
 		dralelor.ResCreateUser.ResultCode result = default(dralelor.ResCreateUser.ResultCode);
-		int token = source.ReadInt32();
-		switch(token) {
+		int raw = source.ReadInt32();
+		switch(raw) {
 		case 0: result = dralelor.ResCreateUser.ResultCode.SUCCESS; break;
 		case 1: result = dralelor.ResCreateUser.ResultCode.FAIL; break;
 		case 2: result = dralelor.ResCreateUser.ResultCode.DB_ERR; break;
 		case 3: result = dralelor.ResCreateUser.ResultCode.ALREADY_USER_EXIST; break;
 		case 4: result = dralelor.ResCreateUser.ResultCode.INVALID_USER_ID; break;
 		case 5: result = dralelor.ResCreateUser.ResultCode.INVALID_USER_NAME; break;
-		default: source.ThrowEnumException(typeof(dralelor.ResCreateUser.ResultCode), token); break;
+		default: source.ThrowEnumException(typeof(dralelor.ResCreateUser.ResultCode), raw); break;
 		}
 		return result;
 	}
@@ -508,13 +508,13 @@ public sealed partial class DataSerializer : TypeModel {
 	/// </summary>
 	static dralelor.ResDailyReset.ResultCode Read(dralelor.ResDailyReset.ResultCode value, ProtoReader source){
 		dralelor.ResDailyReset.ResultCode result = default(dralelor.ResDailyReset.ResultCode);
-		int token = source.ReadInt32();
-		switch(token) {
+		int raw = source.ReadInt32();
+		switch(raw) {
 		case 0: result = dralelor.ResDailyReset.ResultCode.SUCCESS; break;
 		case 1: result = dralelor.ResDailyReset.ResultCode.SUCCESS_NO_CHANGES; break;
 		case 2: result = dralelor.ResDailyReset.ResultCode.FAIL; break;
 		case 3: result = dralelor.ResDailyReset.ResultCode.FAIL_INVALID_TIME; break;
-		default: source.ThrowEnumException(typeof(dralelor.ResDailyReset.ResultCode), token); break;
+		default: source.ThrowEnumException(typeof(dralelor.ResDailyReset.ResultCode), raw); break;
 		}
 		return result;
 	}

@@ -14,7 +14,7 @@ public sealed partial class DataSerializer : TypeModel {
     private static dralelor.ResDevilCastleReward Read(dralelor.ResDevilCastleReward obj, ProtoBuf.ProtoReader source) {
         // Holds the decoded result between reads. If field 1 never arrives, obj.result is never
         // assigned and keeps whatever value the instance already had.
-        dralelor.ResDevilCastleReward.ResultCode key = default(dralelor.ResDevilCastleReward.ResultCode);
+        dralelor.ResDevilCastleReward.ResultCode result = default(dralelor.ResDevilCastleReward.ResultCode);
         int num;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item. This lets the
         // same method read both a top-level message and a nested one.
@@ -25,19 +25,19 @@ public sealed partial class DataSerializer : TypeModel {
                     // with the reader through NoteObject before any member is set, and every case
                     // repeats this so the first field can be any of them.
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
                     // Wire values map to members by number, not by the enum's own underlying
                     // values. For example, a 2 on the wire becomes TABLE_DATA_ERROR.
                     int __enumValue = source.ReadInt32();
                     switch (__enumValue)
                     {
-                        case 0: key = dralelor.ResDevilCastleReward.ResultCode.OK; break;
-                        case 1: key = dralelor.ResDevilCastleReward.ResultCode.UNKNOWN_ERROR; break;
-                        case 2: key = dralelor.ResDevilCastleReward.ResultCode.TABLE_DATA_ERROR; break;
-                        case 3: key = dralelor.ResDevilCastleReward.ResultCode.ALREADY_RECEIVE_REWARD; break;
+                        case 0: result = dralelor.ResDevilCastleReward.ResultCode.OK; break;
+                        case 1: result = dralelor.ResDevilCastleReward.ResultCode.UNKNOWN_ERROR; break;
+                        case 2: result = dralelor.ResDevilCastleReward.ResultCode.TABLE_DATA_ERROR; break;
+                        case 3: result = dralelor.ResDevilCastleReward.ResultCode.ALREADY_RECEIVE_REWARD; break;
                         // A number outside 0 to 3 throws, so a newer server code aborts the whole
                         // read instead of landing in an undefined enum value.
                         default:
@@ -45,74 +45,74 @@ public sealed partial class DataSerializer : TypeModel {
                             break;
                     }
                     // If field 1 appears more than once, the last value wins.
-                    obj.result = key;
+                    obj.result = result;
                     break;
                 case 2:
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
                     obj.level = source.ReadInt32();
                     break;
                 case 3:
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
                     obj.gain_gold = source.ReadInt32();
                     break;
                 case 4:
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
                     obj.current_gold = source.ReadInt32();
                     break;
                 case 5:
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
                     obj.gain_cash = source.ReadInt32();
                     break;
                 case 6:
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
                     obj.current_cash = source.ReadInt32();
                     break;
                 case 7:
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
                     obj.post_hero_count = source.ReadInt32();
                     break;
                 case 8: {
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
                     // Decoded heroes are appended to any list obj.hero already holds, so reading
                     // into an existing object adds to it rather than replacing it.
-                    var __table = obj.hero;
-                    if (__table == null) {
-                        __table = new System.Collections.Generic.List<dralelor.Hero>();
+                    var __list = obj.hero;
+                    if (__list == null) {
+                        __list = new System.Collections.Generic.List<dralelor.Hero>();
                     }
                     // Remembers the field number so the loop below can take every consecutive
                     // entry of the same repeated field in one pass. A repeat that comes after some
                     // other field enters this case again and keeps appending.
                     int __fieldNumber = source.FieldNumber;
                     do {
-                        System.Collections.Generic.List<dralelor.Hero> __key = __table;
+                        System.Collections.Generic.List<dralelor.Hero> __target = __list;
                         // Each hero is a length-prefixed sub-message. EndSubItem must be paired
                         // with this token, or the reader's position and limit go wrong for every
                         // field that follows.
@@ -120,56 +120,56 @@ public sealed partial class DataSerializer : TypeModel {
 
                         dralelor.Hero __item = Read((dralelor.Hero)null, source);
                         ProtoReader.EndSubItem(__token, source);
-                        __key.Add(__item);
+                        __target.Add(__item);
                     } while (source.TryReadFieldHeader(__fieldNumber));
                     break;
                 }
                 case 9: {
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
-                    var __table = obj.reward_item;
-                    if (__table == null) {
-                        __table = new System.Collections.Generic.List<dralelor.Item>();
+                    var __list = obj.reward_item;
+                    if (__list == null) {
+                        __list = new System.Collections.Generic.List<dralelor.Item>();
                     }
                     int __fieldNumber = source.FieldNumber;
                     do {
-                        System.Collections.Generic.List<dralelor.Item> __key = __table;
+                        System.Collections.Generic.List<dralelor.Item> __target = __list;
                         SubItemToken __token = ProtoReader.StartSubItem(source);
 
                         dralelor.Item __item = Read((dralelor.Item)null, source);
                         ProtoReader.EndSubItem(__token, source);
-                        __key.Add(__item);
+                        __target.Add(__item);
                     } while (source.TryReadFieldHeader(__fieldNumber));
                     break;
                 }
                 case 10:
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
                     obj.post_item_count = source.ReadInt32();
                     break;
                 case 11:
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
                     obj.post_summon_stone_count = source.ReadInt32();
                     break;
                 case 12: {
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
-                    var __table = obj.currentElement;
-                    if (__table == null) {
-                        __table = new System.Collections.Generic.List<int>();
+                    var __list = obj.currentElement;
+                    if (__list == null) {
+                        __list = new System.Collections.Generic.List<int>();
                     }
                     // Repeated ints may come in either form. They can be unpacked, one header per
                     // value, or packed as a single length-delimited block, and both forms must be
@@ -180,7 +180,7 @@ public sealed partial class DataSerializer : TypeModel {
                         int __fieldNumber = source.FieldNumber;
                         do
                         {
-                            __table.Add(source.ReadInt32());
+                            __list.Add(source.ReadInt32());
                         } while (source.TryReadFieldHeader(__fieldNumber));
                     }
                     else
@@ -190,7 +190,7 @@ public sealed partial class DataSerializer : TypeModel {
                         SubItemToken __token = ProtoReader.StartSubItem(source);
                         while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            __table.Add(source.ReadInt32());
+                            __list.Add(source.ReadInt32());
                         }
                         ProtoReader.EndSubItem(__token, source);
                     }
@@ -198,20 +198,20 @@ public sealed partial class DataSerializer : TypeModel {
                 }
                 case 13: {
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
-                    var __table = obj.currentMaterial;
-                    if (__table == null) {
-                        __table = new System.Collections.Generic.List<int>();
+                    var __list = obj.currentMaterial;
+                    if (__list == null) {
+                        __list = new System.Collections.Generic.List<int>();
                     }
                     if (source.WireType != ProtoBuf.WireType.String)
                     {
                         int __fieldNumber = source.FieldNumber;
                         do
                         {
-                            __table.Add(source.ReadInt32());
+                            __list.Add(source.ReadInt32());
                         } while (source.TryReadFieldHeader(__fieldNumber));
                     }
                     else
@@ -219,7 +219,7 @@ public sealed partial class DataSerializer : TypeModel {
                         SubItemToken __token = ProtoReader.StartSubItem(source);
                         while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            __table.Add(source.ReadInt32());
+                            __list.Add(source.ReadInt32());
                         }
                         ProtoReader.EndSubItem(__token, source);
                     }
@@ -227,20 +227,20 @@ public sealed partial class DataSerializer : TypeModel {
                 }
                 case 14: {
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
-                    var __table = obj.gainElement;
-                    if (__table == null) {
-                        __table = new System.Collections.Generic.List<int>();
+                    var __list = obj.gainElement;
+                    if (__list == null) {
+                        __list = new System.Collections.Generic.List<int>();
                     }
                     if (source.WireType != ProtoBuf.WireType.String)
                     {
                         int __fieldNumber = source.FieldNumber;
                         do
                         {
-                            __table.Add(source.ReadInt32());
+                            __list.Add(source.ReadInt32());
                         } while (source.TryReadFieldHeader(__fieldNumber));
                     }
                     else
@@ -248,7 +248,7 @@ public sealed partial class DataSerializer : TypeModel {
                         SubItemToken __token = ProtoReader.StartSubItem(source);
                         while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            __table.Add(source.ReadInt32());
+                            __list.Add(source.ReadInt32());
                         }
                         ProtoReader.EndSubItem(__token, source);
                     }
@@ -256,20 +256,20 @@ public sealed partial class DataSerializer : TypeModel {
                 }
                 case 15: {
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
-                    var __table = obj.gainMaterial;
-                    if (__table == null) {
-                        __table = new System.Collections.Generic.List<int>();
+                    var __list = obj.gainMaterial;
+                    if (__list == null) {
+                        __list = new System.Collections.Generic.List<int>();
                     }
                     if (source.WireType != ProtoBuf.WireType.String)
                     {
                         int __fieldNumber = source.FieldNumber;
                         do
                         {
-                            __table.Add(source.ReadInt32());
+                            __list.Add(source.ReadInt32());
                         } while (source.TryReadFieldHeader(__fieldNumber));
                     }
                     else
@@ -277,7 +277,7 @@ public sealed partial class DataSerializer : TypeModel {
                         SubItemToken __token = ProtoReader.StartSubItem(source);
                         while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            __table.Add(source.ReadInt32());
+                            __list.Add(source.ReadInt32());
                         }
                         ProtoReader.EndSubItem(__token, source);
                     }
@@ -285,20 +285,20 @@ public sealed partial class DataSerializer : TypeModel {
                 }
                 case 16: {
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
-                    var __table = obj.current_enchant_stone;
-                    if (__table == null) {
-                        __table = new System.Collections.Generic.List<int>();
+                    var __list = obj.current_enchant_stone;
+                    if (__list == null) {
+                        __list = new System.Collections.Generic.List<int>();
                     }
                     if (source.WireType != ProtoBuf.WireType.String)
                     {
                         int __fieldNumber = source.FieldNumber;
                         do
                         {
-                            __table.Add(source.ReadInt32());
+                            __list.Add(source.ReadInt32());
                         } while (source.TryReadFieldHeader(__fieldNumber));
                     }
                     else
@@ -306,7 +306,7 @@ public sealed partial class DataSerializer : TypeModel {
                         SubItemToken __token = ProtoReader.StartSubItem(source);
                         while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            __table.Add(source.ReadInt32());
+                            __list.Add(source.ReadInt32());
                         }
                         ProtoReader.EndSubItem(__token, source);
                     }
@@ -314,20 +314,20 @@ public sealed partial class DataSerializer : TypeModel {
                 }
                 case 17: {
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
-                    var __table = obj.gain_enchant_stone;
-                    if (__table == null) {
-                        __table = new System.Collections.Generic.List<int>();
+                    var __list = obj.gain_enchant_stone;
+                    if (__list == null) {
+                        __list = new System.Collections.Generic.List<int>();
                     }
                     if (source.WireType != ProtoBuf.WireType.String)
                     {
                         int __fieldNumber = source.FieldNumber;
                         do
                         {
-                            __table.Add(source.ReadInt32());
+                            __list.Add(source.ReadInt32());
                         } while (source.TryReadFieldHeader(__fieldNumber));
                     }
                     else
@@ -335,7 +335,7 @@ public sealed partial class DataSerializer : TypeModel {
                         SubItemToken __token = ProtoReader.StartSubItem(source);
                         while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            __table.Add(source.ReadInt32());
+                            __list.Add(source.ReadInt32());
                         }
                         ProtoReader.EndSubItem(__token, source);
                     }
@@ -343,25 +343,25 @@ public sealed partial class DataSerializer : TypeModel {
                 }
                 case 18:
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
                     obj.steal_gold = source.ReadInt32();
                     break;
                 case 19:
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
                     obj.lost_gold = source.ReadInt32();
                     break;
                 case 20:
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
                     // Any nonzero varint reads as true.
                     bool val = source.ReadBoolean();
@@ -372,9 +372,9 @@ public sealed partial class DataSerializer : TypeModel {
                 // them on unchanged.
                 default:
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleReward();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleReward();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -383,9 +383,9 @@ public sealed partial class DataSerializer : TypeModel {
         // Reached when the message had no fields at all. An empty payload still yields an
         // instance, never null.
         if (obj == null) {
-            var __key = new dralelor.ResDevilCastleReward();
-            ProtoReader.NoteObject(__key, source);
-            obj = __key;
+            var __created = new dralelor.ResDevilCastleReward();
+            ProtoReader.NoteObject(__created, source);
+            obj = __created;
         }
         return obj;
     }
@@ -423,19 +423,19 @@ public sealed partial class DataSerializer : TypeModel {
     /// reader apply.
     /// </summary>
     private static dralelor.ResDevilCastleReward.ResultCode Read(dralelor.ResDevilCastleReward.ResultCode obj, ProtoBuf.ProtoReader source) {
-        var key = default(dralelor.ResDevilCastleReward.ResultCode);
+        var result = default(dralelor.ResDevilCastleReward.ResultCode);
         int __enumValue = source.ReadInt32();
         switch (__enumValue)
         {
-            case 0: key = dralelor.ResDevilCastleReward.ResultCode.OK; break;
-            case 1: key = dralelor.ResDevilCastleReward.ResultCode.UNKNOWN_ERROR; break;
-            case 2: key = dralelor.ResDevilCastleReward.ResultCode.TABLE_DATA_ERROR; break;
-            case 3: key = dralelor.ResDevilCastleReward.ResultCode.ALREADY_RECEIVE_REWARD; break;
+            case 0: result = dralelor.ResDevilCastleReward.ResultCode.OK; break;
+            case 1: result = dralelor.ResDevilCastleReward.ResultCode.UNKNOWN_ERROR; break;
+            case 2: result = dralelor.ResDevilCastleReward.ResultCode.TABLE_DATA_ERROR; break;
+            case 3: result = dralelor.ResDevilCastleReward.ResultCode.ALREADY_RECEIVE_REWARD; break;
             default:
                 source.ThrowEnumException(typeof(dralelor.ResDevilCastleReward.ResultCode), __enumValue);
                 break;
         }
-        return key;
+        return result;
     }
     /// <summary>
     /// Writes the members in ascending field order: the result, then each party, then preserved
@@ -501,61 +501,61 @@ public sealed partial class DataSerializer : TypeModel {
     /// the last result wins, and unknown result numbers throw.
     /// </summary>
     private static dralelor.ResDevilCastleSetParty Read(dralelor.ResDevilCastleSetParty obj, ProtoBuf.ProtoReader source) {
-        dralelor.ResDevilCastleSetParty.ResultCode key = default(dralelor.ResDevilCastleSetParty.ResultCode);
+        dralelor.ResDevilCastleSetParty.ResultCode result = default(dralelor.ResDevilCastleSetParty.ResultCode);
         int num;
         while ((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleSetParty();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleSetParty();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
                     int __enumValue = source.ReadInt32();
                     switch (__enumValue)
                     {
-                        case 0: key = dralelor.ResDevilCastleSetParty.ResultCode.OK; break;
-                        case 1: key = dralelor.ResDevilCastleSetParty.ResultCode.UNKNOWN_ERROR; break;
-                        case 2: key = dralelor.ResDevilCastleSetParty.ResultCode.TABLE_DATA_ERROR; break;
-                        case 3: key = dralelor.ResDevilCastleSetParty.ResultCode.INVALID_HERO_TYPE; break;
-                        case 4: key = dralelor.ResDevilCastleSetParty.ResultCode.INVALID_HERO_SN; break;
-                        case 5: key = dralelor.ResDevilCastleSetParty.ResultCode.ALREADY_SET_HERO_JOB; break;
-                        case 6: key = dralelor.ResDevilCastleSetParty.ResultCode.DO_NOT_OPEN_PARTY; break;
+                        case 0: result = dralelor.ResDevilCastleSetParty.ResultCode.OK; break;
+                        case 1: result = dralelor.ResDevilCastleSetParty.ResultCode.UNKNOWN_ERROR; break;
+                        case 2: result = dralelor.ResDevilCastleSetParty.ResultCode.TABLE_DATA_ERROR; break;
+                        case 3: result = dralelor.ResDevilCastleSetParty.ResultCode.INVALID_HERO_TYPE; break;
+                        case 4: result = dralelor.ResDevilCastleSetParty.ResultCode.INVALID_HERO_SN; break;
+                        case 5: result = dralelor.ResDevilCastleSetParty.ResultCode.ALREADY_SET_HERO_JOB; break;
+                        case 6: result = dralelor.ResDevilCastleSetParty.ResultCode.DO_NOT_OPEN_PARTY; break;
                         default:
                             source.ThrowEnumException(typeof(dralelor.ResDevilCastleSetParty.ResultCode), __enumValue);
                             break;
                     }
-                    obj.result = key;
+                    obj.result = result;
                     break;
                 case 2:
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleSetParty();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleSetParty();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
                     // Parties are appended to any list obj.list already holds.
-                    var __table = obj.list;
-                    if (__table == null) {
-                        __table = new System.Collections.Generic.List<dralelor.DevilCastleParty>();
+                    var __list = obj.list;
+                    if (__list == null) {
+                        __list = new System.Collections.Generic.List<dralelor.DevilCastleParty>();
                     }
                     // Consecutive field-2 entries are read in one pass. A later repeat re-enters
                     // this case and keeps appending.
                     int __fieldNumber = source.FieldNumber;
                     do {
-                        System.Collections.Generic.List<dralelor.DevilCastleParty> __key = __table;
+                        System.Collections.Generic.List<dralelor.DevilCastleParty> __target = __list;
                         SubItemToken __token = ProtoReader.StartSubItem(source);
 
                         dralelor.DevilCastleParty __item = Read((dralelor.DevilCastleParty)null, source);
                         ProtoReader.EndSubItem(__token, source);
-                        __key.Add(__item);
+                        __target.Add(__item);
                     } while (source.TryReadFieldHeader(__fieldNumber));
                     break;
                 // Unrecognised fields are kept on the object so they can be written back.
                 default:
                     if (obj == null) {
-                        var __key = new dralelor.ResDevilCastleSetParty();
-                        ProtoReader.NoteObject(__key, source);
-                        obj = __key;
+                        var __created = new dralelor.ResDevilCastleSetParty();
+                        ProtoReader.NoteObject(__created, source);
+                        obj = __created;
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -563,9 +563,9 @@ public sealed partial class DataSerializer : TypeModel {
         }
         // An empty message still produces an instance.
         if (obj == null) {
-            var __key = new dralelor.ResDevilCastleSetParty();
-            ProtoReader.NoteObject(__key, source);
-            obj = __key;
+            var __created = new dralelor.ResDevilCastleSetParty();
+            ProtoReader.NoteObject(__created, source);
+            obj = __created;
         }
         return obj;
     }
@@ -608,22 +608,22 @@ public sealed partial class DataSerializer : TypeModel {
     /// else throws.
     /// </summary>
     private static dralelor.ResDevilCastleSetParty.ResultCode Read(dralelor.ResDevilCastleSetParty.ResultCode obj, ProtoBuf.ProtoReader source) {
-        var key = default(dralelor.ResDevilCastleSetParty.ResultCode);
+        var result = default(dralelor.ResDevilCastleSetParty.ResultCode);
         int __enumValue = source.ReadInt32();
         switch (__enumValue)
         {
-            case 0: key = dralelor.ResDevilCastleSetParty.ResultCode.OK; break;
-            case 1: key = dralelor.ResDevilCastleSetParty.ResultCode.UNKNOWN_ERROR; break;
-            case 2: key = dralelor.ResDevilCastleSetParty.ResultCode.TABLE_DATA_ERROR; break;
-            case 3: key = dralelor.ResDevilCastleSetParty.ResultCode.INVALID_HERO_TYPE; break;
-            case 4: key = dralelor.ResDevilCastleSetParty.ResultCode.INVALID_HERO_SN; break;
-            case 5: key = dralelor.ResDevilCastleSetParty.ResultCode.ALREADY_SET_HERO_JOB; break;
-            case 6: key = dralelor.ResDevilCastleSetParty.ResultCode.DO_NOT_OPEN_PARTY; break;
+            case 0: result = dralelor.ResDevilCastleSetParty.ResultCode.OK; break;
+            case 1: result = dralelor.ResDevilCastleSetParty.ResultCode.UNKNOWN_ERROR; break;
+            case 2: result = dralelor.ResDevilCastleSetParty.ResultCode.TABLE_DATA_ERROR; break;
+            case 3: result = dralelor.ResDevilCastleSetParty.ResultCode.INVALID_HERO_TYPE; break;
+            case 4: result = dralelor.ResDevilCastleSetParty.ResultCode.INVALID_HERO_SN; break;
+            case 5: result = dralelor.ResDevilCastleSetParty.ResultCode.ALREADY_SET_HERO_JOB; break;
+            case 6: result = dralelor.ResDevilCastleSetParty.ResultCode.DO_NOT_OPEN_PARTY; break;
             default:
                 source.ThrowEnumException(typeof(dralelor.ResDevilCastleSetParty.ResultCode), __enumValue);
                 break;
         }
-        return key;
+        return result;
     }
     /// <summary>
     /// Writes fields 1 to 7 in ascending order, then the preserved unknown fields. The nested
