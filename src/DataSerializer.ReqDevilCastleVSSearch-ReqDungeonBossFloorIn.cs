@@ -269,14 +269,13 @@ public sealed partial class DataSerializer : TypeModel {
 		ProtoWriter.WriteSingle(speed, writer);
 		dralelor.eTowerType type = obj.type;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		dralelor.eTowerType num = type;
 		// Only enum values 0 through 14 can be written. Any other value, including an undefined
 		// cast, throws rather than writing a raw number.
-		switch (num) {
+		switch (type) {
 			default:
 				// If eTowerType gains members, they must be added both here and in the read
 				// switch, or they will throw on both sides.
-				ProtoWriter.ThrowEnumException(writer, num);
+				ProtoWriter.ThrowEnumException(writer, type);
 				break;
 			case dralelor.eTowerType.TOWER_TYPE_NONE:
 				ProtoWriter.WriteInt32(0, writer);

@@ -23,9 +23,8 @@ using dralelor;
         /// Writes the info reply: field 1 is the result code, field 2 is the nested info, and any
         /// kept unknown fields follow.
         /// </summary>
-        private static void Write(dralelor.ResAbyssDungeonInfo message, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(dralelor.ResAbyssDungeonInfo obj, global::ProtoBuf.ProtoWriter dest)
         {
-            var obj = message;
             // Only the exact type is accepted. A derived type could carry state this method does
             // not write, so it throws instead of dropping that state silently.
             if ((obj.GetType() != typeof(ResAbyssDungeonInfo)))
@@ -172,9 +171,8 @@ using dralelor;
 		/// Writes the dungeon result as fields 1 to 18 in number order. Scalars are always written,
 		/// and repeated fields are written once per element.
 		/// </summary>
-		private static void Write(dralelor.ResAbyssDungeonResult message, global::ProtoBuf.ProtoWriter dest)
+		private static void Write(dralelor.ResAbyssDungeonResult obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			var obj = message;
 			// Same exact-type rule as the info writer: a derived ResAbyssDungeonResult throws.
 			if ((obj.GetType() != typeof(ResAbyssDungeonResult)))
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ResAbyssDungeonResult), obj.GetType());
@@ -676,9 +674,8 @@ using dralelor;
 		/// Writes the account-change reply: field 1 is the result code and field 2 is the account
 		/// type, both always present.
 		/// </summary>
-		private static void Write(dralelor.ResAccountChange message, global::ProtoBuf.ProtoWriter dest)
+		private static void Write(dralelor.ResAccountChange obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			var obj = message;
 			if ((obj.GetType() != typeof(ResAccountChange)))
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ResAccountChange), obj.GetType());
 			var resultCode = obj.result;
