@@ -185,8 +185,7 @@ public sealed partial class DataSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(field10, dest);
         // Unknown fields captured by Read are emitted after all known tags, so a message that is
-        // read and written back keeps them. The cast requires the object to implement IExtensible;
-        // otherwise it throws InvalidCastException.
+        // read and written back keeps them.
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
     }
 
