@@ -1007,8 +1007,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteString(session_key, dest);
         }
         dralelor.eUserFirstType user_first_type = instance.user_first_type;
-        // The wire numbers here must match the reader's out-of-order mapping, in which SECOND is 0
-        // and FIRST is 1.
+        // The wire numbers here must match the reader's mapping, in which USER_FIRST_TYPE_FENVIRIO
+        // is 0 and USER_FIRST_TYPE_DEVELOPER is 1.
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         dralelor.eUserFirstType eUserFirstType = user_first_type;
         if (eUserFirstType == dralelor.eUserFirstType.USER_FIRST_TYPE_FENVIRIO)

@@ -401,8 +401,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(dralelor.ReqSimulation instance, global::ProtoBuf.ProtoWriter dest) {
         if(instance.GetType() != typeof(dralelor.ReqSimulation)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqSimulation), instance.GetType());
-        // Unlike the provider enum, this numbering starts at 0. The challenge tower is 0, and the
-        // dream gate variant is 14, giving 15 accepted values. Because 0 is a valid member, a
+        // Unlike the provider enum, this numbering starts at 0. TOWER_TYPE_NONE is 0, and
+        // TOWER_TYPE_END is 14, giving 15 accepted values. Because 0 is a valid member, a
         // default-initialised tower type serialises without error.
         dralelor.eTowerType val = instance.tower_type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
