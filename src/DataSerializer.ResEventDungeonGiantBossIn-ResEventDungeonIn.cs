@@ -1,8 +1,3 @@
-using GiantBossInfoResponse = dralelor.ResEventDungeonGiantBossInfo;
-using GiantBossSummonResponse = dralelor.ResEventDungeonGiantBossSummon;
-using GiantBossInResponse = dralelor.ResEventDungeonGiantBossIn;
-using DungeonInResponse = dralelor.ResEventDungeonIn;
-
 public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
@@ -10,51 +5,51 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// and anything else throws, so a code added to the enum is rejected until it gets its own case
     /// here.
     /// </summary>
-    private static GiantBossInResponse.ResultCode Read(GiantBossInResponse.ResultCode value, ProtoBuf.ProtoReader reader){
-        GiantBossInResponse.ResultCode result = default(GiantBossInResponse.ResultCode);
+    private static dralelor.ResEventDungeonGiantBossIn.ResultCode Read(dralelor.ResEventDungeonGiantBossIn.ResultCode value, ProtoBuf.ProtoReader reader){
+        dralelor.ResEventDungeonGiantBossIn.ResultCode result = default(dralelor.ResEventDungeonGiantBossIn.ResultCode);
         int raw = reader.ReadInt32();
         switch(raw){
             case 0:
-                result = GiantBossInResponse.ResultCode.OK;
+                result = dralelor.ResEventDungeonGiantBossIn.ResultCode.OK;
             break;
             case 1:
-                result = GiantBossInResponse.ResultCode.UNKNOWN_ERROR;
+                result = dralelor.ResEventDungeonGiantBossIn.ResultCode.UNKNOWN_ERROR;
             break;
             case 2:
-                result = GiantBossInResponse.ResultCode.TABLE_DATA_ERROR;
+                result = dralelor.ResEventDungeonGiantBossIn.ResultCode.TABLE_DATA_ERROR;
             break;
             case 3:
-                result = GiantBossInResponse.ResultCode.EXPIRE_TIME;
+                result = dralelor.ResEventDungeonGiantBossIn.ResultCode.EXPIRE_TIME;
             break;
             case 4:
-                result = GiantBossInResponse.ResultCode.NOT_FOUND_GIANT_BOSS;
+                result = dralelor.ResEventDungeonGiantBossIn.ResultCode.NOT_FOUND_GIANT_BOSS;
             break;
             case 5:
-                result = GiantBossInResponse.ResultCode.NOT_ENOUGH_BP;
+                result = dralelor.ResEventDungeonGiantBossIn.ResultCode.NOT_ENOUGH_BP;
             break;
             default:
-                reader.ThrowEnumException(typeof(GiantBossInResponse.ResultCode),raw);
+                reader.ThrowEnumException(typeof(dralelor.ResEventDungeonGiantBossIn.ResultCode),raw);
             break;
         }
         return result;
     }
-    private static void Write(GiantBossInfoResponse obj, ProtoBuf.ProtoWriter writer){
+    private static void Write(dralelor.ResEventDungeonGiantBossInfo obj, ProtoBuf.ProtoWriter writer){
         // Only the exact type is accepted. A derived instance is rejected instead of being sent
         // with just the base fields.
-        if(obj.GetType()!=typeof(GiantBossInfoResponse)){
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GiantBossInfoResponse),obj.GetType());
+        if(obj.GetType()!=typeof(dralelor.ResEventDungeonGiantBossInfo)){
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResEventDungeonGiantBossInfo),obj.GetType());
         }
         // The result is always written, even for OK. Field 1 as a varint gives tag byte
         // 0x08, so TABLE_DATA_ERROR goes out as 08 02.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
         switch(obj.result){
-            case GiantBossInfoResponse.ResultCode.OK:
+            case dralelor.ResEventDungeonGiantBossInfo.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0,writer);
             break;
-            case GiantBossInfoResponse.ResultCode.UNKNOWN_ERROR:
+            case dralelor.ResEventDungeonGiantBossInfo.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1,writer);
             break;
-            case GiantBossInfoResponse.ResultCode.TABLE_DATA_ERROR:
+            case dralelor.ResEventDungeonGiantBossInfo.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2,writer);
             break;
             default:
@@ -82,7 +77,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// the first field seen. NoteObject registers each new instance with the reader right after
     /// construction and before any field is assigned.
     /// </summary>
-    private static GiantBossInfoResponse Read(GiantBossInfoResponse obj, ProtoBuf.ProtoReader reader)
+    private static dralelor.ResEventDungeonGiantBossInfo Read(dralelor.ResEventDungeonGiantBossInfo obj, ProtoBuf.ProtoReader reader)
     {
         int field;
         // ReadFieldHeader returns 0 at the end of the message or of the current sub-item, which
@@ -92,23 +87,23 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             switch(field){
                 case 1:{
                     if(obj==null){
-                        GiantBossInfoResponse created = new GiantBossInfoResponse();
+                        dralelor.ResEventDungeonGiantBossInfo created = new dralelor.ResEventDungeonGiantBossInfo();
                         ProtoBuf.ProtoReader.NoteObject(created,reader);
                         obj = created;
                     }
                     int raw=reader.ReadInt32();
                     switch(raw){
                         case 0:
-                            obj.result = GiantBossInfoResponse.ResultCode.OK;
+                            obj.result = dralelor.ResEventDungeonGiantBossInfo.ResultCode.OK;
                         break;
                         case 1:
-                            obj.result = GiantBossInfoResponse.ResultCode.UNKNOWN_ERROR;
+                            obj.result = dralelor.ResEventDungeonGiantBossInfo.ResultCode.UNKNOWN_ERROR;
                         break;
                         case 2:
-                            obj.result = GiantBossInfoResponse.ResultCode.TABLE_DATA_ERROR;
+                            obj.result = dralelor.ResEventDungeonGiantBossInfo.ResultCode.TABLE_DATA_ERROR;
                         break;
                         default:
-                            reader.ThrowEnumException(typeof(GiantBossInfoResponse.ResultCode),raw);
+                            reader.ThrowEnumException(typeof(dralelor.ResEventDungeonGiantBossInfo.ResultCode),raw);
                         break;
                     }
 
@@ -116,7 +111,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 break;
                 case 2:{
                     if(obj==null){
-                        GiantBossInfoResponse created = new GiantBossInfoResponse();
+                        dralelor.ResEventDungeonGiantBossInfo created = new dralelor.ResEventDungeonGiantBossInfo();
                         ProtoBuf.ProtoReader.NoteObject(created,reader);
                         obj = created;
                     }
@@ -137,7 +132,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 // read-then-write round trip.
                 default:{
                     if(obj==null){
-                        GiantBossInfoResponse created = new GiantBossInfoResponse();
+                        dralelor.ResEventDungeonGiantBossInfo created = new dralelor.ResEventDungeonGiantBossInfo();
                         ProtoBuf.ProtoReader.NoteObject(created,reader);
                         obj = created;
                     }
@@ -149,7 +144,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         }
         // An empty message still yields a default instance, never null.
         if(obj==null){
-            GiantBossInfoResponse created = new GiantBossInfoResponse();
+            dralelor.ResEventDungeonGiantBossInfo created = new dralelor.ResEventDungeonGiantBossInfo();
             ProtoBuf.ProtoReader.NoteObject(created,reader);
             obj = created;
         }
@@ -159,16 +154,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// This is the standalone form of the result code, written under field 1. Its numbers must stay
     /// identical to the ones the message writer above uses.
     /// </summary>
-    private static void Write(GiantBossInfoResponse.ResultCode value, ProtoBuf.ProtoWriter writer){
+    private static void Write(dralelor.ResEventDungeonGiantBossInfo.ResultCode value, ProtoBuf.ProtoWriter writer){
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
         switch(value){
-            case GiantBossInfoResponse.ResultCode.OK:
+            case dralelor.ResEventDungeonGiantBossInfo.ResultCode.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0,writer);
             break;
-            case GiantBossInfoResponse.ResultCode.UNKNOWN_ERROR:
+            case dralelor.ResEventDungeonGiantBossInfo.ResultCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(1,writer);
             break;
-            case GiantBossInfoResponse.ResultCode.TABLE_DATA_ERROR:
+            case dralelor.ResEventDungeonGiantBossInfo.ResultCode.TABLE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(2,writer);
             break;
             default:
@@ -179,21 +174,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Same 0-to-2 mapping as the message reader, and unknown numbers throw the same way.
     /// </summary>
-    private static GiantBossInfoResponse.ResultCode Read(GiantBossInfoResponse.ResultCode value, ProtoBuf.ProtoReader reader){
-        GiantBossInfoResponse.ResultCode result = default(GiantBossInfoResponse.ResultCode);
+    private static dralelor.ResEventDungeonGiantBossInfo.ResultCode Read(dralelor.ResEventDungeonGiantBossInfo.ResultCode value, ProtoBuf.ProtoReader reader){
+        dralelor.ResEventDungeonGiantBossInfo.ResultCode result = default(dralelor.ResEventDungeonGiantBossInfo.ResultCode);
         int raw = reader.ReadInt32();
         switch(raw){
             case 0:
-                result = GiantBossInfoResponse.ResultCode.OK;
+                result = dralelor.ResEventDungeonGiantBossInfo.ResultCode.OK;
             break;
             case 1:
-                result = GiantBossInfoResponse.ResultCode.UNKNOWN_ERROR;
+                result = dralelor.ResEventDungeonGiantBossInfo.ResultCode.UNKNOWN_ERROR;
             break;
             case 2:
-                result = GiantBossInfoResponse.ResultCode.TABLE_DATA_ERROR;
+                result = dralelor.ResEventDungeonGiantBossInfo.ResultCode.TABLE_DATA_ERROR;
             break;
             default:
-                reader.ThrowEnumException(typeof(GiantBossInfoResponse.ResultCode),raw);
+                reader.ThrowEnumException(typeof(dralelor.ResEventDungeonGiantBossInfo.ResultCode),raw);
             break;
         }
         return result;
@@ -202,28 +197,28 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// Fields 1 to 10 are written in order and unconditionally. The receiving side therefore sees
     /// every field, even when its value is zero.
     /// </summary>
-    private static void Write(GiantBossSummonResponse obj, ProtoBuf.ProtoWriter writer){
-        if(obj.GetType()!=typeof(GiantBossSummonResponse)){
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GiantBossSummonResponse),obj.GetType());
+    private static void Write(dralelor.ResEventDungeonGiantBossSummon obj, ProtoBuf.ProtoWriter writer){
+        if(obj.GetType()!=typeof(dralelor.ResEventDungeonGiantBossSummon)){
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResEventDungeonGiantBossSummon),obj.GetType());
         }
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
         switch(obj.result){
-            case GiantBossSummonResponse.ResultCode.RESULT_OK:
+            case dralelor.ResEventDungeonGiantBossSummon.ResultCode.RESULT_OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0,writer);
             break;
-            case GiantBossSummonResponse.ResultCode.ERROR_NO_EVENT:
+            case dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_NO_EVENT:
                 ProtoBuf.ProtoWriter.WriteInt32(1,writer);
             break;
-            case GiantBossSummonResponse.ResultCode.ERROR_EVENT_TIMEOUT:
+            case dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_EVENT_TIMEOUT:
                 ProtoBuf.ProtoWriter.WriteInt32(2,writer);
             break;
-            case GiantBossSummonResponse.ResultCode.ERROR_INVALID_INDEX:
+            case dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_INVALID_INDEX:
                 ProtoBuf.ProtoWriter.WriteInt32(3,writer);
             break;
-            case GiantBossSummonResponse.ResultCode.ERROR_DONT_LEVEL_UP:
+            case dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_DONT_LEVEL_UP:
                 ProtoBuf.ProtoWriter.WriteInt32(4,writer);
             break;
-            case GiantBossSummonResponse.ResultCode.ERROR_INVALID_SPEND_NUM:
+            case dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_INVALID_SPEND_NUM:
                 ProtoBuf.ProtoWriter.WriteInt32(5,writer);
             break;
             default:
@@ -258,7 +253,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// Fields may arrive in any order. When a scalar field number repeats, the last value read
     /// wins.
     /// </summary>
-    private static GiantBossSummonResponse Read(GiantBossSummonResponse obj, ProtoBuf.ProtoReader reader)
+    private static dralelor.ResEventDungeonGiantBossSummon Read(dralelor.ResEventDungeonGiantBossSummon obj, ProtoBuf.ProtoReader reader)
     {
         int field;
         while((field=reader.ReadFieldHeader())>0)
@@ -266,7 +261,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             switch(field){
                 case 1:{
                     if(obj==null){
-                        GiantBossSummonResponse created = new GiantBossSummonResponse();
+                        dralelor.ResEventDungeonGiantBossSummon created = new dralelor.ResEventDungeonGiantBossSummon();
                         ProtoBuf.ProtoReader.NoteObject(created,reader);
                         obj = created;
                     }
@@ -275,25 +270,25 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     int raw=reader.ReadInt32();
                     switch(raw){
                         case 0:
-                            obj.result = GiantBossSummonResponse.ResultCode.RESULT_OK;
+                            obj.result = dralelor.ResEventDungeonGiantBossSummon.ResultCode.RESULT_OK;
                         break;
                         case 1:
-                            obj.result = GiantBossSummonResponse.ResultCode.ERROR_NO_EVENT;
+                            obj.result = dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_NO_EVENT;
                         break;
                         case 2:
-                            obj.result = GiantBossSummonResponse.ResultCode.ERROR_EVENT_TIMEOUT;
+                            obj.result = dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_EVENT_TIMEOUT;
                         break;
                         case 3:
-                            obj.result = GiantBossSummonResponse.ResultCode.ERROR_INVALID_INDEX;
+                            obj.result = dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_INVALID_INDEX;
                         break;
                         case 4:
-                            obj.result = GiantBossSummonResponse.ResultCode.ERROR_DONT_LEVEL_UP;
+                            obj.result = dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_DONT_LEVEL_UP;
                         break;
                         case 5:
-                            obj.result = GiantBossSummonResponse.ResultCode.ERROR_INVALID_SPEND_NUM;
+                            obj.result = dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_INVALID_SPEND_NUM;
                         break;
                         default:
-                            reader.ThrowEnumException(typeof(GiantBossSummonResponse.ResultCode),raw);
+                            reader.ThrowEnumException(typeof(dralelor.ResEventDungeonGiantBossSummon.ResultCode),raw);
                         break;
                     }
 
@@ -301,7 +296,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 break;
                 case 2:{
                     if(obj==null){
-                        GiantBossSummonResponse created = new GiantBossSummonResponse();
+                        dralelor.ResEventDungeonGiantBossSummon created = new dralelor.ResEventDungeonGiantBossSummon();
                         ProtoBuf.ProtoReader.NoteObject(created,reader);
                         obj = created;
                     }
@@ -311,7 +306,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 break;
                 case 3:{
                     if(obj==null){
-                        GiantBossSummonResponse created = new GiantBossSummonResponse();
+                        dralelor.ResEventDungeonGiantBossSummon created = new dralelor.ResEventDungeonGiantBossSummon();
                         ProtoBuf.ProtoReader.NoteObject(created,reader);
                         obj = created;
                     }
@@ -321,7 +316,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 break;
                 case 4:{
                     if(obj==null){
-                        GiantBossSummonResponse created = new GiantBossSummonResponse();
+                        dralelor.ResEventDungeonGiantBossSummon created = new dralelor.ResEventDungeonGiantBossSummon();
                         ProtoBuf.ProtoReader.NoteObject(created,reader);
                         obj = created;
                     }
@@ -331,7 +326,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 break;
                 case 5:{
                     if(obj==null){
-                        GiantBossSummonResponse created = new GiantBossSummonResponse();
+                        dralelor.ResEventDungeonGiantBossSummon created = new dralelor.ResEventDungeonGiantBossSummon();
                         ProtoBuf.ProtoReader.NoteObject(created,reader);
                         obj = created;
                     }
@@ -341,7 +336,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 break;
                 case 6:{
                     if(obj==null){
-                        GiantBossSummonResponse created = new GiantBossSummonResponse();
+                        dralelor.ResEventDungeonGiantBossSummon created = new dralelor.ResEventDungeonGiantBossSummon();
                         ProtoBuf.ProtoReader.NoteObject(created,reader);
                         obj = created;
                     }
@@ -351,7 +346,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 break;
                 case 7:{
                     if(obj==null){
-                        GiantBossSummonResponse created = new GiantBossSummonResponse();
+                        dralelor.ResEventDungeonGiantBossSummon created = new dralelor.ResEventDungeonGiantBossSummon();
                         ProtoBuf.ProtoReader.NoteObject(created,reader);
                         obj = created;
                     }
@@ -361,7 +356,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 break;
                 case 8:{
                     if(obj==null){
-                        GiantBossSummonResponse created = new GiantBossSummonResponse();
+                        dralelor.ResEventDungeonGiantBossSummon created = new dralelor.ResEventDungeonGiantBossSummon();
                         ProtoBuf.ProtoReader.NoteObject(created,reader);
                         obj = created;
                     }
@@ -371,7 +366,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 break;
                 case 9:{
                     if(obj==null){
-                        GiantBossSummonResponse created = new GiantBossSummonResponse();
+                        dralelor.ResEventDungeonGiantBossSummon created = new dralelor.ResEventDungeonGiantBossSummon();
                         ProtoBuf.ProtoReader.NoteObject(created,reader);
                         obj = created;
                     }
@@ -381,7 +376,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 break;
                 case 10:{
                     if(obj==null){
-                        GiantBossSummonResponse created = new GiantBossSummonResponse();
+                        dralelor.ResEventDungeonGiantBossSummon created = new dralelor.ResEventDungeonGiantBossSummon();
                         ProtoBuf.ProtoReader.NoteObject(created,reader);
                         obj = created;
                     }
@@ -391,7 +386,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 break;
                 default:{
                     if(obj==null){
-                        GiantBossSummonResponse created = new GiantBossSummonResponse();
+                        dralelor.ResEventDungeonGiantBossSummon created = new dralelor.ResEventDungeonGiantBossSummon();
                         ProtoBuf.ProtoReader.NoteObject(created,reader);
                         obj = created;
                     }
@@ -402,7 +397,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         if(obj==null){
-            GiantBossSummonResponse created = new GiantBossSummonResponse();
+            dralelor.ResEventDungeonGiantBossSummon created = new dralelor.ResEventDungeonGiantBossSummon();
             ProtoBuf.ProtoReader.NoteObject(created,reader);
             obj = created;
         }
@@ -411,25 +406,25 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Must use the same 0-to-5 numbering as the summon message writer.
     /// </summary>
-    private static void Write(GiantBossSummonResponse.ResultCode value, ProtoBuf.ProtoWriter writer){
+    private static void Write(dralelor.ResEventDungeonGiantBossSummon.ResultCode value, ProtoBuf.ProtoWriter writer){
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
         switch(value){
-            case GiantBossSummonResponse.ResultCode.RESULT_OK:
+            case dralelor.ResEventDungeonGiantBossSummon.ResultCode.RESULT_OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0,writer);
             break;
-            case GiantBossSummonResponse.ResultCode.ERROR_NO_EVENT:
+            case dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_NO_EVENT:
                 ProtoBuf.ProtoWriter.WriteInt32(1,writer);
             break;
-            case GiantBossSummonResponse.ResultCode.ERROR_EVENT_TIMEOUT:
+            case dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_EVENT_TIMEOUT:
                 ProtoBuf.ProtoWriter.WriteInt32(2,writer);
             break;
-            case GiantBossSummonResponse.ResultCode.ERROR_INVALID_INDEX:
+            case dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_INVALID_INDEX:
                 ProtoBuf.ProtoWriter.WriteInt32(3,writer);
             break;
-            case GiantBossSummonResponse.ResultCode.ERROR_DONT_LEVEL_UP:
+            case dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_DONT_LEVEL_UP:
                 ProtoBuf.ProtoWriter.WriteInt32(4,writer);
             break;
-            case GiantBossSummonResponse.ResultCode.ERROR_INVALID_SPEND_NUM:
+            case dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_INVALID_SPEND_NUM:
                 ProtoBuf.ProtoWriter.WriteInt32(5,writer);
             break;
             default:
@@ -441,30 +436,30 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// Reads a bare summon result code with the same mapping and the same rejection of unknown
     /// numbers as the message reader.
     /// </summary>
-    private static GiantBossSummonResponse.ResultCode Read(GiantBossSummonResponse.ResultCode value, ProtoBuf.ProtoReader reader){
-        GiantBossSummonResponse.ResultCode result = default(GiantBossSummonResponse.ResultCode);
+    private static dralelor.ResEventDungeonGiantBossSummon.ResultCode Read(dralelor.ResEventDungeonGiantBossSummon.ResultCode value, ProtoBuf.ProtoReader reader){
+        dralelor.ResEventDungeonGiantBossSummon.ResultCode result = default(dralelor.ResEventDungeonGiantBossSummon.ResultCode);
         int raw = reader.ReadInt32();
         switch(raw){
             case 0:
-                result = GiantBossSummonResponse.ResultCode.RESULT_OK;
+                result = dralelor.ResEventDungeonGiantBossSummon.ResultCode.RESULT_OK;
             break;
             case 1:
-                result = GiantBossSummonResponse.ResultCode.ERROR_NO_EVENT;
+                result = dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_NO_EVENT;
             break;
             case 2:
-                result = GiantBossSummonResponse.ResultCode.ERROR_EVENT_TIMEOUT;
+                result = dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_EVENT_TIMEOUT;
             break;
             case 3:
-                result = GiantBossSummonResponse.ResultCode.ERROR_INVALID_INDEX;
+                result = dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_INVALID_INDEX;
             break;
             case 4:
-                result = GiantBossSummonResponse.ResultCode.ERROR_DONT_LEVEL_UP;
+                result = dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_DONT_LEVEL_UP;
             break;
             case 5:
-                result = GiantBossSummonResponse.ResultCode.ERROR_INVALID_SPEND_NUM;
+                result = dralelor.ResEventDungeonGiantBossSummon.ResultCode.ERROR_INVALID_SPEND_NUM;
             break;
             default:
-                reader.ThrowEnumException(typeof(GiantBossSummonResponse.ResultCode),raw);
+                reader.ThrowEnumException(typeof(dralelor.ResEventDungeonGiantBossSummon.ResultCode),raw);
             break;
         }
         return result;
@@ -474,30 +469,30 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// treasure entries, then direction and the daily DP figure. Field numbers, not this order, are
     /// what the reader relies on.
     /// </summary>
-    private static void Write(DungeonInResponse obj, ProtoBuf.ProtoWriter writer){
-        if(obj.GetType()!=typeof(DungeonInResponse)){
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DungeonInResponse),obj.GetType());
+    private static void Write(dralelor.ResEventDungeonIn obj, ProtoBuf.ProtoWriter writer){
+        if(obj.GetType()!=typeof(dralelor.ResEventDungeonIn)){
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResEventDungeonIn),obj.GetType());
         }
         // The entry result uses 0 to 5 in the order listed. An unlisted value aborts the write
         // before any other field is sent.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
         switch(obj.result){
-            case DungeonInResponse.ResultCode.SUCCESS:
+            case dralelor.ResEventDungeonIn.ResultCode.SUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32(0,writer);
             break;
-            case DungeonInResponse.ResultCode.NOT_FOUND_EVENT_DUNGEON:
+            case dralelor.ResEventDungeonIn.ResultCode.NOT_FOUND_EVENT_DUNGEON:
                 ProtoBuf.ProtoWriter.WriteInt32(1,writer);
             break;
-            case DungeonInResponse.ResultCode.NOT_PUBLIC_PERIOD:
+            case dralelor.ResEventDungeonIn.ResultCode.NOT_PUBLIC_PERIOD:
                 ProtoBuf.ProtoWriter.WriteInt32(2,writer);
             break;
-            case DungeonInResponse.ResultCode.NOT_ENOUGH_PAYMENT:
+            case dralelor.ResEventDungeonIn.ResultCode.NOT_ENOUGH_PAYMENT:
                 ProtoBuf.ProtoWriter.WriteInt32(3,writer);
             break;
-            case DungeonInResponse.ResultCode.UNABLE_ENTER:
+            case dralelor.ResEventDungeonIn.ResultCode.UNABLE_ENTER:
                 ProtoBuf.ProtoWriter.WriteInt32(4,writer);
             break;
-            case DungeonInResponse.ResultCode.IOS_DEVICE:
+            case dralelor.ResEventDungeonIn.ResultCode.IOS_DEVICE:
                 ProtoBuf.ProtoWriter.WriteInt32(5,writer);
             break;
             default:
