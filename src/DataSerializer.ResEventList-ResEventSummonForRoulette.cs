@@ -4,11 +4,11 @@ public sealed partial class DataSerializer :ProtoBuf.Meta.TypeModel{
 /// Fields are emitted in ascending number: result, each event entry, the optional notice, then any
 /// unknown fields kept from an earlier read.
 /// </summary>
-static void Write(dralelor.ResEventList __fthis, ProtoBuf.ProtoWriter writer) {
+static void Write(dralelor.ResEventList obj, ProtoBuf.ProtoWriter writer) {
 // Only the exact type is accepted. A derived type's extra state would otherwise be dropped without
 // notice.
-if((System.Type)__fthis.GetType()!= typeof(dralelor.ResEventList)){ThrowUnexpectedSubtype(typeof(dralelor.ResEventList), __fthis.GetType());};
-{dralelor.ResEventList.ResultCode result, code;result = __fthis.result;
+if((System.Type)obj.GetType()!= typeof(dralelor.ResEventList)){ThrowUnexpectedSubtype(typeof(dralelor.ResEventList), obj.GetType());};
+{dralelor.ResEventList.ResultCode result, code;result = obj.result;
 // The header byte is (1 << 3) | 0 = 0x08 and the code follows as a varint, so Success is written
 // as 0x08 0x00 even though it is the default.
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -24,7 +24,7 @@ default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)code);
 break;
 }
 }
-{System.Collections.Generic.List<dralelor.EventInfo> source = __fthis.event_list;if(source != null){System.Collections.Generic.List<dralelor.EventInfo> list = source;
+{System.Collections.Generic.List<dralelor.EventInfo> source = obj.event_list;if(source != null){System.Collections.Generic.List<dralelor.EventInfo> list = source;
 // Changing the list while it is being written makes the List enumerator throw
 // InvalidOperationException.
 using(System.Collections.Generic.IEnumerator<dralelor.EventInfo> enumerator = list.GetEnumerator()){
@@ -44,7 +44,7 @@ ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 }
 }
-{dralelor.EventNoticeInfo eventNotice = __fthis.event_notice;if(eventNotice != null){{
+{dralelor.EventNoticeInfo eventNotice = obj.event_notice;if(eventNotice != null){{
 // The field is skipped entirely when the notice is null, so on the wire null and absent are the
 // same.
 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
@@ -56,13 +56,13 @@ ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 // Unknown fields go after all known ones, so a message that is read and written again keeps fields
 // this code does not recognise.
-ProtoBuf.ProtoWriter.AppendExtensionData(__fthis, writer);
+ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
 /// <summary>
 /// The target may be null. It is created at the first field, or at the end if the input has none,
 /// so the return value is never null.
 /// </summary>
-static dralelor.ResEventList Read(dralelor.ResEventList __fthis, ProtoBuf.ProtoReader reader) {
+static dralelor.ResEventList Read(dralelor.ResEventList obj, ProtoBuf.ProtoReader reader) {
 // This is assigned only on a recognised value, because an unknown value throws first.
 dralelor.ResEventList.ResultCode code = default(dralelor.ResEventList.ResultCode);
 int num;
@@ -71,11 +71,11 @@ while((num =  reader.ReadFieldHeader())> 0){
 switch(num){
 default:
 // Unrecognised field numbers are stored, not dropped, and the next Write puts them back out.
-if(__fthis == null){ProtoBuf.ProtoReader.NoteObject(__fthis = new dralelor.ResEventList(), reader);}
-reader.AppendExtensionData(__fthis);
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ResEventList(), reader);}
+reader.AppendExtensionData(obj);
 break;
 case 1:
-if(__fthis == null){ProtoBuf.ProtoReader.NoteObject(__fthis = new dralelor.ResEventList(), reader);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ResEventList(), reader);}
 int enumValue = reader.ReadInt32();
 switch(
 enumValue
@@ -88,12 +88,12 @@ case (int)2:code = dralelor.ResEventList.ResultCode.ContractError;break;
 default:reader.ThrowEnumException(typeof(dralelor.ResEventList.ResultCode), enumValue);
 break;
 }
-__fthis.result = code;
+obj.result = code;
 break;
 case 2:
-{if(__fthis == null){ProtoBuf.ProtoReader.NoteObject(__fthis = new dralelor.ResEventList(), reader);}
+{if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ResEventList(), reader);}
 // Entries are appended, so reading into an instance that already holds entries keeps the old ones.
-System.Collections.Generic.List<dralelor.EventInfo> source = __fthis.event_list;if(source == null){source = new System.Collections.Generic.List<dralelor.EventInfo>();}
+System.Collections.Generic.List<dralelor.EventInfo> source = obj.event_list;if(source == null){source = new System.Collections.Generic.List<dralelor.EventInfo>();}
 int fieldnumber = reader.FieldNumber;
 {System.Collections.Generic.List<dralelor.EventInfo> list = source;
 // This loop takes consecutive entries with the same field number in one pass. Entries separated by
@@ -108,33 +108,33 @@ list.Add(item);
 }
 }break;
 case 3:
-{if(__fthis == null){ProtoBuf.ProtoReader.NoteObject(__fthis = new dralelor.ResEventList(), reader);}
+{if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ResEventList(), reader);}
 // The existing notice is handed to the nested reader as its target, so a second field 3 does not
 // start from an empty notice.
-dralelor.EventNoticeInfo eventNotice = __fthis.event_notice;{
+dralelor.EventNoticeInfo eventNotice = obj.event_notice;{
 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 dralelor.EventNoticeInfo value = Read(eventNotice, reader);
 ProtoBuf.ProtoReader.EndSubItem(token, reader);
 eventNotice = value;
 }
 // If the nested read returns null, an existing notice is not cleared.
-if(eventNotice!=null){__fthis.event_notice = eventNotice;}
+if(eventNotice!=null){obj.event_notice = eventNotice;}
 }break;
 }
 }
 // Empty input still yields an instance, with result at Success and empty lists.
-if(__fthis == null){ProtoBuf.ProtoReader.NoteObject(__fthis = new dralelor.ResEventList(), reader);}return __fthis;
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ResEventList(), reader);}return obj;
 }
 
 	/// <summary>
 	/// This writes a bare code as field 1. Its numbers must stay equal to those in the message
 	/// writer above.
 	/// </summary>
-	static void Write(dralelor.ResEventList.ResultCode __fthis, ProtoBuf.ProtoWriter writer) {
+	static void Write(dralelor.ResEventList.ResultCode obj, ProtoBuf.ProtoWriter writer) {
 {dralelor.ResEventList.ResultCode code;
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 switch(
- (code = __fthis)
+ (code = obj)
 ){
 case dralelor.ResEventList.ResultCode.Success:ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);break;
 case dralelor.ResEventList.ResultCode.DBError:ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);break;
@@ -148,7 +148,7 @@ break;
 /// The field header must already be consumed; this reads only the varint. Unknown numbers throw as
 /// in the message reader.
 /// </summary>
-static dralelor.ResEventList.ResultCode Read(dralelor.ResEventList.ResultCode __fthis, ProtoBuf.ProtoReader reader) {
+static dralelor.ResEventList.ResultCode Read(dralelor.ResEventList.ResultCode obj, ProtoBuf.ProtoReader reader) {
 dralelor.ResEventList.ResultCode code = default(dralelor.ResEventList.ResultCode);
 int value = reader.ReadInt32();
 switch(
@@ -166,9 +166,9 @@ return code;
 /// The order is result 1, heros 2, send_post_hero 3, the five required scalars 4 to 8,
 /// send_post_item 9, then kept unknown fields.
 /// </summary>
-static void Write(dralelor.ResEventSummon __fthis, ProtoBuf.ProtoWriter writer) {
-if((System.Type)__fthis.GetType()!= typeof(dralelor.ResEventSummon)){ThrowUnexpectedSubtype(typeof(dralelor.ResEventSummon), __fthis.GetType());};
-{dralelor.ResEventSummon.ResultCode result, code;result = __fthis.result;
+static void Write(dralelor.ResEventSummon obj, ProtoBuf.ProtoWriter writer) {
+if((System.Type)obj.GetType()!= typeof(dralelor.ResEventSummon)){ThrowUnexpectedSubtype(typeof(dralelor.ResEventSummon), obj.GetType());};
+{dralelor.ResEventSummon.ResultCode result, code;result = obj.result;
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 switch(
  (code = result)
@@ -181,7 +181,7 @@ default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)code);
 break;
 }
 }
-{System.Collections.Generic.List<dralelor.Hero> source = __fthis.heros;if(source != null){System.Collections.Generic.List<dralelor.Hero> list = source;
+{System.Collections.Generic.List<dralelor.Hero> source = obj.heros;if(source != null){System.Collections.Generic.List<dralelor.Hero> list = source;
 using(System.Collections.Generic.IEnumerator<dralelor.Hero> enumerator = list.GetEnumerator()){
 while(enumerator.MoveNext()){
 dralelor.Hero item = enumerator.Current;
@@ -195,7 +195,7 @@ ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 }
 }
-{System.Collections.Generic.List<dralelor.Hero> source = __fthis.send_post_hero;if(source != null){System.Collections.Generic.List<dralelor.Hero> list = source;
+{System.Collections.Generic.List<dralelor.Hero> source = obj.send_post_hero;if(source != null){System.Collections.Generic.List<dralelor.Hero> list = source;
 using(System.Collections.Generic.IEnumerator<dralelor.Hero> enumerator = list.GetEnumerator()){
 while(enumerator.MoveNext()){
 dralelor.Hero item = enumerator.Current;
@@ -211,33 +211,33 @@ ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 {
 // This is written even when false, as 0x20 0x00, where 0x20 = (4 << 3) | 0.
-bool value = __fthis.is_send_post_item;
+bool value = obj.is_send_post_item;
 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
 }
 {
-int value = __fthis.button_seq;
+int value = obj.button_seq;
 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 // WriteInt32 sign-extends negatives, so -1 takes ten bytes, while 300 becomes 0xAC 0x02.
 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 }
 {
-int value = __fthis.button_count;
+int value = obj.button_count;
 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 }
 {
 // Both cash amounts go out exactly as set. Nothing here checks spend_cash against current_cash.
-int value = __fthis.spend_cash;
+int value = obj.spend_cash;
 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 }
 {
-int value = __fthis.current_cash;
+int value = obj.current_cash;
 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 }
-{System.Collections.Generic.List<dralelor.Reward> source = __fthis.send_post_item;if(source != null){System.Collections.Generic.List<dralelor.Reward> list = source;
+{System.Collections.Generic.List<dralelor.Reward> source = obj.send_post_item;if(source != null){System.Collections.Generic.List<dralelor.Reward> list = source;
 using(System.Collections.Generic.IEnumerator<dralelor.Reward> enumerator = list.GetEnumerator()){
 while(enumerator.MoveNext()){
 dralelor.Reward item = enumerator.Current;
@@ -251,23 +251,23 @@ ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 }
 }
-ProtoBuf.ProtoWriter.AppendExtensionData(__fthis, writer);
+ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
 /// <summary>
 /// This follows the ResEventList reader: lazy creation, unknown fields kept, repeated fields
 /// appended.
 /// </summary>
-static dralelor.ResEventSummon Read(dralelor.ResEventSummon __fthis, ProtoBuf.ProtoReader reader) {
+static dralelor.ResEventSummon Read(dralelor.ResEventSummon obj, ProtoBuf.ProtoReader reader) {
 dralelor.ResEventSummon.ResultCode code = default(dralelor.ResEventSummon.ResultCode);
 int num;
 while((num =  reader.ReadFieldHeader())> 0){
 switch(num){
 default:
-if(__fthis == null){ProtoBuf.ProtoReader.NoteObject(__fthis = new dralelor.ResEventSummon(), reader);}
-reader.AppendExtensionData(__fthis);
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ResEventSummon(), reader);}
+reader.AppendExtensionData(obj);
 break;
 case 1:
-if(__fthis == null){ProtoBuf.ProtoReader.NoteObject(__fthis = new dralelor.ResEventSummon(), reader);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ResEventSummon(), reader);}
 int enumValue = reader.ReadInt32();
 switch(
 enumValue
@@ -279,11 +279,11 @@ case (int)3:code = dralelor.ResEventSummon.ResultCode.ContractError;break;
 default:reader.ThrowEnumException(typeof(dralelor.ResEventSummon.ResultCode), enumValue);
 break;
 }
-__fthis.result = code;
+obj.result = code;
 break;
 case 2:
-{if(__fthis == null){ProtoBuf.ProtoReader.NoteObject(__fthis = new dralelor.ResEventSummon(), reader);}
-System.Collections.Generic.List<dralelor.Hero> source = __fthis.heros;if(source == null){source = new System.Collections.Generic.List<dralelor.Hero>();}
+{if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ResEventSummon(), reader);}
+System.Collections.Generic.List<dralelor.Hero> source = obj.heros;if(source == null){source = new System.Collections.Generic.List<dralelor.Hero>();}
 int fieldnumber = reader.FieldNumber;
 {System.Collections.Generic.List<dralelor.Hero> list = source;
 do{
@@ -295,8 +295,8 @@ list.Add(item);
 }
 }break;
 case 3:
-{if(__fthis == null){ProtoBuf.ProtoReader.NoteObject(__fthis = new dralelor.ResEventSummon(), reader);}
-System.Collections.Generic.List<dralelor.Hero> source = __fthis.send_post_hero;if(source == null){source = new System.Collections.Generic.List<dralelor.Hero>();}
+{if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ResEventSummon(), reader);}
+System.Collections.Generic.List<dralelor.Hero> source = obj.send_post_hero;if(source == null){source = new System.Collections.Generic.List<dralelor.Hero>();}
 int fieldnumber = reader.FieldNumber;
 {System.Collections.Generic.List<dralelor.Hero> list = source;
 do{
@@ -308,30 +308,30 @@ list.Add(item);
 }
 }break;
 case 4:
-if(__fthis == null){ProtoBuf.ProtoReader.NoteObject(__fthis = new dralelor.ResEventSummon(), reader);}
-__fthis.is_send_post_item = reader.ReadBoolean();
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ResEventSummon(), reader);}
+obj.is_send_post_item = reader.ReadBoolean();
 break;
 case 5:
-if(__fthis == null){ProtoBuf.ProtoReader.NoteObject(__fthis = new dralelor.ResEventSummon(), reader);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ResEventSummon(), reader);}
 // A scalar field that appears twice is overwritten, and the last value read wins.
-__fthis.button_seq = reader.ReadInt32();
+obj.button_seq = reader.ReadInt32();
 break;
 case 6:
-if(__fthis == null){ProtoBuf.ProtoReader.NoteObject(__fthis = new dralelor.ResEventSummon(), reader);}
-__fthis.button_count = reader.ReadInt32();
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ResEventSummon(), reader);}
+obj.button_count = reader.ReadInt32();
 break;
 case 7:
-if(__fthis == null){ProtoBuf.ProtoReader.NoteObject(__fthis = new dralelor.ResEventSummon(), reader);}
-__fthis.spend_cash = reader.ReadInt32();
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ResEventSummon(), reader);}
+obj.spend_cash = reader.ReadInt32();
 break;
 case 8:
-if(__fthis == null){ProtoBuf.ProtoReader.NoteObject(__fthis = new dralelor.ResEventSummon(), reader);}
-__fthis.current_cash = reader.ReadInt32();
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ResEventSummon(), reader);}
+obj.current_cash = reader.ReadInt32();
 break;
 case 9:
-{if(__fthis == null){ProtoBuf.ProtoReader.NoteObject(__fthis = new dralelor.ResEventSummon(), reader);}
+{if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ResEventSummon(), reader);}
 // This list fills the same way as the hero lists, and every entry is read into a new Reward.
-System.Collections.Generic.List<dralelor.Reward> source = __fthis.send_post_item;if(source == null){source = new System.Collections.Generic.List<dralelor.Reward>();}
+System.Collections.Generic.List<dralelor.Reward> source = obj.send_post_item;if(source == null){source = new System.Collections.Generic.List<dralelor.Reward>();}
 int fieldnumber = reader.FieldNumber;
 {System.Collections.Generic.List<dralelor.Reward> list = source;
 do{
@@ -344,14 +344,14 @@ list.Add(item);
 }break;
 }
 }
-if(__fthis == null){ProtoBuf.ProtoReader.NoteObject(__fthis = new dralelor.ResEventSummon(), reader);}return __fthis;
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ResEventSummon(), reader);}return obj;
 }
 
-	static void Write(dralelor.ResEventSummon.ResultCode __fthis, ProtoBuf.ProtoWriter writer) {
+	static void Write(dralelor.ResEventSummon.ResultCode obj, ProtoBuf.ProtoWriter writer) {
 {dralelor.ResEventSummon.ResultCode code;
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 switch(
- (code = __fthis)
+ (code = obj)
 ){
 case dralelor.ResEventSummon.ResultCode.Success:ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);break;
 case dralelor.ResEventSummon.ResultCode.DBError:ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);break;
@@ -362,7 +362,7 @@ break;
 }
 }
 }
-static dralelor.ResEventSummon.ResultCode Read(dralelor.ResEventSummon.ResultCode __fthis, ProtoBuf.ProtoReader reader) {
+static dralelor.ResEventSummon.ResultCode Read(dralelor.ResEventSummon.ResultCode obj, ProtoBuf.ProtoReader reader) {
 dralelor.ResEventSummon.ResultCode code = default(dralelor.ResEventSummon.ResultCode);
 int value = reader.ReadInt32();
 switch(
@@ -381,9 +381,9 @@ return code;
 /// Only field 1 and kept unknown fields are written, so a Success result still costs the two bytes
 /// 0x08 0x00.
 /// </summary>
-static void Write(dralelor.ResEventSummonFor3X3 __fthis, ProtoBuf.ProtoWriter writer) {
-if((System.Type)__fthis.GetType()!= typeof(dralelor.ResEventSummonFor3X3)){ThrowUnexpectedSubtype(typeof(dralelor.ResEventSummonFor3X3), __fthis.GetType());};
-{dralelor.ResEventSummonFor3X3.ResultCode result, code;result = __fthis.result;
+static void Write(dralelor.ResEventSummonFor3X3 obj, ProtoBuf.ProtoWriter writer) {
+if((System.Type)obj.GetType()!= typeof(dralelor.ResEventSummonFor3X3)){ThrowUnexpectedSubtype(typeof(dralelor.ResEventSummonFor3X3), obj.GetType());};
+{dralelor.ResEventSummonFor3X3.ResultCode result, code;result = obj.result;
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 switch(
  (code = result)
@@ -395,22 +395,22 @@ default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)code);
 break;
 }
 }
-ProtoBuf.ProtoWriter.AppendExtensionData(__fthis, writer);
+ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
 /// <summary>
 /// An input with no fields returns a new instance whose result is Success.
 /// </summary>
-static dralelor.ResEventSummonFor3X3 Read(dralelor.ResEventSummonFor3X3 __fthis, ProtoBuf.ProtoReader reader) {
+static dralelor.ResEventSummonFor3X3 Read(dralelor.ResEventSummonFor3X3 obj, ProtoBuf.ProtoReader reader) {
 dralelor.ResEventSummonFor3X3.ResultCode code = default(dralelor.ResEventSummonFor3X3.ResultCode);
 int num;
 while((num =  reader.ReadFieldHeader())> 0){
 switch(num){
 default:
-if(__fthis == null){ProtoBuf.ProtoReader.NoteObject(__fthis = new dralelor.ResEventSummonFor3X3(), reader);}
-reader.AppendExtensionData(__fthis);
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ResEventSummonFor3X3(), reader);}
+reader.AppendExtensionData(obj);
 break;
 case 1:
-if(__fthis == null){ProtoBuf.ProtoReader.NoteObject(__fthis = new dralelor.ResEventSummonFor3X3(), reader);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ResEventSummonFor3X3(), reader);}
 int enumValue = reader.ReadInt32();
 switch(
 enumValue
@@ -421,18 +421,18 @@ case (int)2:code = dralelor.ResEventSummonFor3X3.ResultCode.ContractError;break;
 default:reader.ThrowEnumException(typeof(dralelor.ResEventSummonFor3X3.ResultCode), enumValue);
 break;
 }
-__fthis.result = code;
+obj.result = code;
 break;
 }
 }
-if(__fthis == null){ProtoBuf.ProtoReader.NoteObject(__fthis = new dralelor.ResEventSummonFor3X3(), reader);}return __fthis;
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ResEventSummonFor3X3(), reader);}return obj;
 }
 
-	static void Write(dralelor.ResEventSummonFor3X3.ResultCode __fthis, ProtoBuf.ProtoWriter writer) {
+	static void Write(dralelor.ResEventSummonFor3X3.ResultCode obj, ProtoBuf.ProtoWriter writer) {
 {dralelor.ResEventSummonFor3X3.ResultCode code;
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 switch(
- (code = __fthis)
+ (code = obj)
 ){
 case dralelor.ResEventSummonFor3X3.ResultCode.Success:ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);break;
 case dralelor.ResEventSummonFor3X3.ResultCode.DBError:ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);break;
@@ -442,7 +442,7 @@ break;
 }
 }
 }
-static dralelor.ResEventSummonFor3X3.ResultCode Read(dralelor.ResEventSummonFor3X3.ResultCode __fthis, ProtoBuf.ProtoReader reader) {
+static dralelor.ResEventSummonFor3X3.ResultCode Read(dralelor.ResEventSummonFor3X3.ResultCode obj, ProtoBuf.ProtoReader reader) {
 dralelor.ResEventSummonFor3X3.ResultCode code = default(dralelor.ResEventSummonFor3X3.ResultCode);
 int value = reader.ReadInt32();
 switch(
@@ -460,9 +460,9 @@ return code;
 /// Field numbers differ from ResEventSummon: the scalars start at 4 and next_roulette_sn is 8, so
 /// the two writers are not interchangeable.
 /// </summary>
-static void Write(dralelor.ResEventSummonForRoulette __fthis, ProtoBuf.ProtoWriter writer) {
-if((System.Type)__fthis.GetType()!= typeof(dralelor.ResEventSummonForRoulette)){ThrowUnexpectedSubtype(typeof(dralelor.ResEventSummonForRoulette), __fthis.GetType());};
-{dralelor.ResEventSummonForRoulette.ResultCode result, code;result = __fthis.result;
+static void Write(dralelor.ResEventSummonForRoulette obj, ProtoBuf.ProtoWriter writer) {
+if((System.Type)obj.GetType()!= typeof(dralelor.ResEventSummonForRoulette)){ThrowUnexpectedSubtype(typeof(dralelor.ResEventSummonForRoulette), obj.GetType());};
+{dralelor.ResEventSummonForRoulette.ResultCode result, code;result = obj.result;
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 switch(
  (code = result)
@@ -475,7 +475,7 @@ default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)code);
 break;
 }
 }
-{System.Collections.Generic.List<dralelor.Hero> source = __fthis.heros;if(source != null){System.Collections.Generic.List<dralelor.Hero> list = source;
+{System.Collections.Generic.List<dralelor.Hero> source = obj.heros;if(source != null){System.Collections.Generic.List<dralelor.Hero> list = source;
 using(System.Collections.Generic.IEnumerator<dralelor.Hero> enumerator = list.GetEnumerator()){
 while(enumerator.MoveNext()){
 dralelor.Hero item = enumerator.Current;
@@ -489,7 +489,7 @@ ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 }
 }
-{System.Collections.Generic.List<dralelor.Hero> source = __fthis.send_post_hero;if(source != null){System.Collections.Generic.List<dralelor.Hero> list = source;
+{System.Collections.Generic.List<dralelor.Hero> source = obj.send_post_hero;if(source != null){System.Collections.Generic.List<dralelor.Hero> list = source;
 using(System.Collections.Generic.IEnumerator<dralelor.Hero> enumerator = list.GetEnumerator()){
 while(enumerator.MoveNext()){
 dralelor.Hero item = enumerator.Current;
@@ -505,21 +505,21 @@ ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 {
 // Here button_seq is field 4, header 0x20, where ResEventSummon uses field 5.
-int value = __fthis.button_seq;
+int value = obj.button_seq;
 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 }
 {
-int value = __fthis.spend_cash;
+int value = obj.spend_cash;
 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 }
 {
-int value = __fthis.current_cash;
+int value = obj.current_cash;
 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 }
-{System.Collections.Generic.List<dralelor.Reward> source = __fthis.send_post_item;if(source != null){System.Collections.Generic.List<dralelor.Reward> list = source;
+{System.Collections.Generic.List<dralelor.Reward> source = obj.send_post_item;if(source != null){System.Collections.Generic.List<dralelor.Reward> list = source;
 using(System.Collections.Generic.IEnumerator<dralelor.Reward> enumerator = list.GetEnumerator()){
 while(enumerator.MoveNext()){
 dralelor.Reward item = enumerator.Current;
@@ -534,13 +534,13 @@ ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 }
 {
-long value = __fthis.next_roulette_sn;
+long value = obj.next_roulette_sn;
 // The header is 0x40 = (8 << 3) | 0. The long follows as a varint of up to ten bytes and is
 // written even when zero.
 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 }
-ProtoBuf.ProtoWriter.AppendExtensionData(__fthis, writer);
+ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 }
 }
 #pragma warning restore 1591
