@@ -55,7 +55,6 @@ public sealed partial class DataSerializer : TypeModel
 					valueFrac34 = global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.TABLE_DATA_ERROR;
 					break;
 				}
-				valueFrac34 = valueFrac34;
 				value.result = valueFrac34;
 				break;
 			case 2:
@@ -111,7 +110,6 @@ public sealed partial class DataSerializer : TypeModel
 					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_END;
 					break;
 				}
-				phase = phase;
 				value.phase = phase;
 				break;
 			case 3:
@@ -302,7 +300,6 @@ public sealed partial class DataSerializer : TypeModel
 					valueFrac37 = global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.TABLE_DATA_ERROR;
 					break;
 				}
-				valueFrac37 = valueFrac37;
 				value.result = valueFrac37;
 				break;
 			case 2:
@@ -571,7 +568,6 @@ public sealed partial class DataSerializer : TypeModel
 					valueFrac47 = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.NOT_ENOUGH_BP;
 					break;
 				}
-				valueFrac47 = valueFrac47;
 				value.result = valueFrac47;
 				break;
 			case 2:
@@ -715,7 +711,6 @@ public sealed partial class DataSerializer : TypeModel
 					phase = global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_END;
 					break;
 				}
-				phase = phase;
 				value.phase = phase;
 				break;
 			case 7:
@@ -744,7 +739,6 @@ public sealed partial class DataSerializer : TypeModel
 					bp_seq = global::dralelor.eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_END;
 					break;
 				}
-				bp_seq = bp_seq;
 				value.bp_seq = bp_seq;
 				break;
 			case 8:
