@@ -15,7 +15,7 @@ public sealed partial class DataSerializer : TypeModel
 	{
 		// This starts at the enum default. Any unmapped wire number throws before the store below,
 		// so the default is never stored through an unknown value.
-		global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode valueFrac34 = default(global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode);
+		global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode resultCode = default(global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode);
 		global::dralelor.eGiantBossPhase phase = default(global::dralelor.eGiantBossPhase);
 		int num;
 		// ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, and
@@ -46,16 +46,16 @@ public sealed partial class DataSerializer : TypeModel
 					reader.ThrowEnumException(typeof(global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode), num2);
 					break;
 				case 0:
-					valueFrac34 = global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.OK;
+					resultCode = global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.OK;
 					break;
 				case 1:
-					valueFrac34 = global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.UNKNOWN_ERROR;
+					resultCode = global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					valueFrac34 = global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.TABLE_DATA_ERROR;
+					resultCode = global::dralelor.ResEventDungeonGiantBossBattleStart.ResultCode.TABLE_DATA_ERROR;
 					break;
 				}
-				value.result = valueFrac34;
+				value.result = resultCode;
 				break;
 			case 2:
 				if (value == null)
@@ -238,14 +238,14 @@ public sealed partial class DataSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResEventDungeonGiantBossBattleStatus), value.GetType());
 		}
-		global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode valueFrac35 = value.result;
+		global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode result = value.result;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// Status wire numbers are 0 = OK, 1 = UNKNOWN_ERROR and 2 =
 		// TABLE_DATA_ERROR. They must match the status Read methods.
-		switch (valueFrac35)
+		switch (result)
 		{
 		default:
-			ProtoBuf.ProtoWriter.ThrowEnumException(writer, valueFrac35);
+			ProtoBuf.ProtoWriter.ThrowEnumException(writer, result);
 			break;
 		case global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.OK:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -257,10 +257,10 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
-		bool valueFrac36 = value.is_hack_user;
+		bool is_hack_user = value.is_hack_user;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		// A bool goes out as a one-byte varint, 0 or 1.
-		ProtoBuf.ProtoWriter.WriteBoolean(valueFrac36, writer);
+		ProtoBuf.ProtoWriter.WriteBoolean(is_hack_user, writer);
 		// Extension data captured by Read is appended after the known fields.
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
@@ -271,7 +271,7 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static global::dralelor.ResEventDungeonGiantBossBattleStatus Read(global::dralelor.ResEventDungeonGiantBossBattleStatus value, ProtoBuf.ProtoReader reader)
 	{
-		global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode valueFrac37 = default(global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode);
+		global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode resultCode = default(global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode);
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
@@ -291,16 +291,16 @@ public sealed partial class DataSerializer : TypeModel
 					reader.ThrowEnumException(typeof(global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode), num2);
 					break;
 				case 0:
-					valueFrac37 = global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.OK;
+					resultCode = global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.OK;
 					break;
 				case 1:
-					valueFrac37 = global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.UNKNOWN_ERROR;
+					resultCode = global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					valueFrac37 = global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.TABLE_DATA_ERROR;
+					resultCode = global::dralelor.ResEventDungeonGiantBossBattleStatus.ResultCode.TABLE_DATA_ERROR;
 					break;
 				}
-				value.result = valueFrac37;
+				value.result = resultCode;
 				break;
 			case 2:
 				if (value == null)
@@ -385,14 +385,14 @@ public sealed partial class DataSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResEventDungeonGiantBossIn), value.GetType());
 		}
-		global::dralelor.ResEventDungeonGiantBossIn.ResultCode valueFrac38 = value.result;
+		global::dralelor.ResEventDungeonGiantBossIn.ResultCode result = value.result;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// Entry result numbers 0 to 5 run from OK to NOT_ENOUGH_BP. Here the generic
 		// UNKNOWN_ERROR is second, as in the status message.
-		switch (valueFrac38)
+		switch (result)
 		{
 		default:
-			ProtoBuf.ProtoWriter.ThrowEnumException(writer, valueFrac38);
+			ProtoBuf.ProtoWriter.ThrowEnumException(writer, result);
 			break;
 		case global::dralelor.ResEventDungeonGiantBossIn.ResultCode.OK:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -413,14 +413,14 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			break;
 		}
-		long valueFrac39 = value.event_sn;
+		long event_sn = value.event_sn;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		// event_sn is a 64-bit varint, so its Read must use ReadInt64 to avoid truncation.
-		ProtoBuf.ProtoWriter.WriteInt64(valueFrac39, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(event_sn, writer);
 		if (value.monster != null)
 		{
-			List<global::dralelor.Monster> valueFrac40 = value.monster;
-			foreach (global::dralelor.Monster item in valueFrac40)
+			List<global::dralelor.Monster> monster = value.monster;
+			foreach (global::dralelor.Monster item in monster)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 				// Each monster becomes its own length-prefixed field-3 record. StartSubItem and
@@ -434,23 +434,23 @@ public sealed partial class DataSerializer : TypeModel
 		// empty list writes nothing, so a reader cannot tell the two apart.
 		if (value.critical_table != null)
 		{
-			List<int> valueFrac41 = value.critical_table;
-			foreach (int item2 in valueFrac41)
+			List<int> critical_table = value.critical_table;
+			foreach (int item2 in critical_table)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(item2, writer);
 			}
 		}
-		int valueFrac42 = value.boss_level;
+		int boss_level = value.boss_level;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(valueFrac42, writer);
-		global::dralelor.eGiantBossPhase valueFrac43 = value.phase;
+		ProtoBuf.ProtoWriter.WriteInt32(boss_level, writer);
+		global::dralelor.eGiantBossPhase phase = value.phase;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 		// The phase numbers here must stay identical to both phase reads.
-		switch (valueFrac43)
+		switch (phase)
 		{
 		default:
-			ProtoBuf.ProtoWriter.ThrowEnumException(writer, valueFrac43);
+			ProtoBuf.ProtoWriter.ThrowEnumException(writer, phase);
 			break;
 		case global::dralelor.eGiantBossPhase.GIANT_BOSS_PHASE_NONE:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -489,14 +489,14 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 			break;
 		}
-		global::dralelor.eEventDungeonGiantBossInBPSeq valueFrac44 = value.bp_seq;
+		global::dralelor.eEventDungeonGiantBossInBPSeq bp_seq = value.bp_seq;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 		// bp_seq numbers are 0 = EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_NONE, 1 = EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_NORNAL, 2 = EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_DAMAGE_3X and 3 =
 		// EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_END. EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_END is an ordinary value on the wire, and any other value throws.
-		switch (valueFrac44)
+		switch (bp_seq)
 		{
 		default:
-			ProtoBuf.ProtoWriter.ThrowEnumException(writer, valueFrac44);
+			ProtoBuf.ProtoWriter.ThrowEnumException(writer, bp_seq);
 			break;
 		case global::dralelor.eEventDungeonGiantBossInBPSeq.EVENT_DUNGEON_GIANT_BOSS_IN_BP_SEQ_NONE:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -511,12 +511,12 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
 		}
-		int valueFrac45 = value.spend_bp;
+		int spend_bp = value.spend_bp;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(valueFrac45, writer);
-		int valueFrac46 = value.current_bp;
+		ProtoBuf.ProtoWriter.WriteInt32(spend_bp, writer);
+		int current_bp = value.current_bp;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(valueFrac46, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(current_bp, writer);
 		// Unknown fields kept from an earlier read are emitted last.
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
@@ -527,7 +527,7 @@ public sealed partial class DataSerializer : TypeModel
 	/// </summary>
 	private static global::dralelor.ResEventDungeonGiantBossIn Read(global::dralelor.ResEventDungeonGiantBossIn value, ProtoBuf.ProtoReader reader)
 	{
-		global::dralelor.ResEventDungeonGiantBossIn.ResultCode valueFrac47 = default(global::dralelor.ResEventDungeonGiantBossIn.ResultCode);
+		global::dralelor.ResEventDungeonGiantBossIn.ResultCode resultCode = default(global::dralelor.ResEventDungeonGiantBossIn.ResultCode);
 		global::dralelor.eGiantBossPhase phase = default(global::dralelor.eGiantBossPhase);
 		global::dralelor.eEventDungeonGiantBossInBPSeq bp_seq = default(global::dralelor.eEventDungeonGiantBossInBPSeq);
 		int num;
@@ -550,25 +550,25 @@ public sealed partial class DataSerializer : TypeModel
 					reader.ThrowEnumException(typeof(global::dralelor.ResEventDungeonGiantBossIn.ResultCode), num2);
 					break;
 				case 0:
-					valueFrac47 = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.OK;
+					resultCode = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.OK;
 					break;
 				case 1:
-					valueFrac47 = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.UNKNOWN_ERROR;
+					resultCode = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					valueFrac47 = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.TABLE_DATA_ERROR;
+					resultCode = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.TABLE_DATA_ERROR;
 					break;
 				case 3:
-					valueFrac47 = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.EXPIRE_TIME;
+					resultCode = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.EXPIRE_TIME;
 					break;
 				case 4:
-					valueFrac47 = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.NOT_FOUND_GIANT_BOSS;
+					resultCode = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.NOT_FOUND_GIANT_BOSS;
 					break;
 				case 5:
-					valueFrac47 = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.NOT_ENOUGH_BP;
+					resultCode = global::dralelor.ResEventDungeonGiantBossIn.ResultCode.NOT_ENOUGH_BP;
 					break;
 				}
-				value.result = valueFrac47;
+				value.result = resultCode;
 				break;
 			case 2:
 				if (value == null)
