@@ -66,7 +66,7 @@ public sealed partial class DataSerializer : TypeModel
                 }
             // An empty message still yields a fresh instance, never null.
             if (obj == null) ProtoReader.NoteObject(obj = new dralelor.ResEventDungeonBattleStatus(), source);
-            return (dralelor.ResEventDungeonBattleStatus)obj;
+            return obj;
         }
         /// <summary>
         /// Writes a bare ResultCode as field 1. Only the five listed members are accepted. Any
@@ -139,11 +139,10 @@ public sealed partial class DataSerializer : TypeModel
         /// </summary>
         private static void Write(dralelor.ResEventDungeonGiantBossBattleInfo obj, ProtoBuf.ProtoWriter dest)
         {
-            dralelor.ResEventDungeonGiantBossBattleInfo wrapped_ = (dralelor.ResEventDungeonGiantBossBattleInfo)obj;
             // Only the exact type is accepted. A subclass instance throws here rather than being
             // written without its extra members.
-            if (wrapped_.GetType() != typeof(dralelor.ResEventDungeonGiantBossBattleInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResEventDungeonGiantBossBattleInfo), wrapped_.GetType());
-            dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode val = wrapped_.result;
+            if (obj.GetType() != typeof(dralelor.ResEventDungeonGiantBossBattleInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResEventDungeonGiantBossBattleInfo), obj.GetType());
+            dralelor.ResEventDungeonGiantBossBattleInfo.ResultCode val = obj.result;
             // Field 1 is always written, even when the result is OK (0). The reader
             // therefore always sees an explicit value.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -162,7 +161,7 @@ public sealed partial class DataSerializer : TypeModel
                     ProtoWriter.ThrowEnumException(dest, val);
                     break;
             }
-            dralelor.eGiantBossPhase val2 = wrapped_.phase;
+            dralelor.eGiantBossPhase val2 = obj.phase;
             // The phase numbering runs from 0 to 11 in declaration order, for example
             // GIANT_BOSS_PHASE_3_1 is 5 and GIANT_BOSS_PHASE_END is 11. The same table appears in the result
             // message as field 16 and in the reader, and all three must change together.
@@ -209,7 +208,7 @@ public sealed partial class DataSerializer : TypeModel
                     ProtoWriter.ThrowEnumException(dest, val2);
                     break;
             }
-            List<dralelor.Monster> val3 = wrapped_.monster;
+            List<dralelor.Monster> val3 = obj.monster;
             // A null list and an empty list both produce no field-3 entries, so the reader cannot
             // tell them apart.
             if (val3 != null)
@@ -229,7 +228,7 @@ public sealed partial class DataSerializer : TypeModel
                 }
             }
             // Extension data is written last, after all known fields.
-            ProtoWriter.AppendExtensionData((IExtensible)wrapped_, dest);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
         }
         /// <summary>
         /// Decodes ResEventDungeonGiantBossBattleInfo. The same lazy creation and extension rules
@@ -336,7 +335,7 @@ public sealed partial class DataSerializer : TypeModel
                         break;
                 }
             if (obj == null) ProtoReader.NoteObject(obj = new dralelor.ResEventDungeonGiantBossBattleInfo(), source);
-            return (dralelor.ResEventDungeonGiantBossBattleInfo)obj;
+            return obj;
         }
         /// <summary>
         /// In this message TABLE_DATA_ERROR is 2, as in ResEventDungeonBattleStatus, where NOT_FOUND_EVENT_USER
@@ -392,9 +391,8 @@ public sealed partial class DataSerializer : TypeModel
         /// </summary>
         private static void Write(dralelor.ResEventDungeonGiantBossBattleResult obj, ProtoBuf.ProtoWriter dest)
         {
-            dralelor.ResEventDungeonGiantBossBattleResult wrapped_ = (dralelor.ResEventDungeonGiantBossBattleResult)obj;
-            if (wrapped_.GetType() != typeof(dralelor.ResEventDungeonGiantBossBattleResult)) TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResEventDungeonGiantBossBattleResult), wrapped_.GetType());
-            dralelor.ResEventDungeonGiantBossBattleResult.ResultCode val = wrapped_.result;
+            if (obj.GetType() != typeof(dralelor.ResEventDungeonGiantBossBattleResult)) TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResEventDungeonGiantBossBattleResult), obj.GetType());
+            dralelor.ResEventDungeonGiantBossBattleResult.ResultCode val = obj.result;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (val)
             {
@@ -416,15 +414,15 @@ public sealed partial class DataSerializer : TypeModel
                     ProtoWriter.ThrowEnumException(dest, val);
                     break;
             }
-            int val2 = wrapped_.gainGold;
+            int val2 = obj.gainGold;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             // WriteInt32 uses plain varint, not zigzag. A negative amount such as -1 therefore
             // takes 10 bytes.
             ProtoWriter.WriteInt32(val2, dest);
-            int val3 = wrapped_.gainCash;
+            int val3 = obj.gainCash;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val3, dest);
-            List<dralelor.TreasureBoxReward> val4 = wrapped_.treasureBoxReward;
+            List<dralelor.TreasureBoxReward> val4 = obj.treasureBoxReward;
             if (val4 != null)
             {
                 List<dralelor.TreasureBoxReward>.Enumerator en = val4.GetEnumerator();
@@ -437,18 +435,18 @@ public sealed partial class DataSerializer : TypeModel
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            int val5 = wrapped_.gainUserExp;
+            int val5 = obj.gainUserExp;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val5, dest);
-            int val6 = wrapped_.currentGold;
+            int val6 = obj.currentGold;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val6, dest);
-            int val7 = wrapped_.currentCash;
+            int val7 = obj.currentCash;
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val7, dest);
             // Repeated ints are written unpacked, with one header per element. For example, [3, 5]
             // becomes two field-8 records, with values 3 and 5.
-            List<int> val8 = wrapped_.currentElement;
+            List<int> val8 = obj.currentElement;
             if (val8 != null)
             {
                 List<int>.Enumerator en = val8.GetEnumerator();
@@ -459,7 +457,7 @@ public sealed partial class DataSerializer : TypeModel
                     ProtoWriter.WriteInt32(tmp, dest);
                 }
             }
-            List<dralelor.Hero> val9 = wrapped_.reward_hero;
+            List<dralelor.Hero> val9 = obj.reward_hero;
             if (val9 != null)
             {
                 List<dralelor.Hero>.Enumerator en = val9.GetEnumerator();
@@ -472,13 +470,13 @@ public sealed partial class DataSerializer : TypeModel
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            int val10 = wrapped_.post_hero_count;
+            int val10 = obj.post_hero_count;
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val10, dest);
-            int val11 = wrapped_.clear_time;
+            int val11 = obj.clear_time;
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val11, dest);
-            List<dralelor.Item> val12 = wrapped_.reward_item;
+            List<dralelor.Item> val12 = obj.reward_item;
             if (val12 != null)
             {
                 List<dralelor.Item>.Enumerator en = val12.GetEnumerator();
@@ -493,7 +491,7 @@ public sealed partial class DataSerializer : TypeModel
             }
             // Fields 13 and 14 follow the same unpacked per-element layout as field 8. A null list
             // writes nothing.
-            List<int> val13 = wrapped_.current_enchant_stone;
+            List<int> val13 = obj.current_enchant_stone;
             if (val13 != null)
             {
                 List<int>.Enumerator en = val13.GetEnumerator();
@@ -504,7 +502,7 @@ public sealed partial class DataSerializer : TypeModel
                     ProtoWriter.WriteInt32(tmp, dest);
                 }
             }
-            List<int> val14 = wrapped_.gain_enchant_stone;
+            List<int> val14 = obj.gain_enchant_stone;
             if (val14 != null)
             {
                 List<int>.Enumerator en = val14.GetEnumerator();
@@ -515,10 +513,10 @@ public sealed partial class DataSerializer : TypeModel
                     ProtoWriter.WriteInt32(tmp, dest);
                 }
             }
-            int val15 = wrapped_.send_post_item_count;
+            int val15 = obj.send_post_item_count;
             ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val15, dest);
-            dralelor.eGiantBossPhase val16 = wrapped_.phase;
+            dralelor.eGiantBossPhase val16 = obj.phase;
             // The phase is written again here as field 16, using the same 0 to 11 table as the
             // battle-info message.
             ProtoBuf.ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
@@ -564,45 +562,45 @@ public sealed partial class DataSerializer : TypeModel
                     ProtoWriter.ThrowEnumException(dest, val16);
                     break;
             }
-            bool val17 = wrapped_.is_win;
+            bool val17 = obj.is_win;
             ProtoBuf.ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
             // The bool goes out as a varint, 1 for true and 0 for false.
             ProtoWriter.WriteBoolean(val17, dest);
-            long val18 = wrapped_.event_sn;
+            long val18 = obj.event_sn;
             ProtoBuf.ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
             // This field is written as a 64-bit varint, so the reader must use ReadInt64 for field
             // 18. The same applies to field 25.
             ProtoWriter.WriteInt64(val18, dest);
-            int val19 = wrapped_.giant_boss_clear_count;
+            int val19 = obj.giant_boss_clear_count;
             ProtoBuf.ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val19, dest);
-            int val20 = wrapped_.giant_boss_index;
+            int val20 = obj.giant_boss_index;
             ProtoBuf.ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val20, dest);
-            int val21 = wrapped_.giant_boss_level;
+            int val21 = obj.giant_boss_level;
             ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val21, dest);
             // The three hp fields are 32-bit. Values above int range cannot be carried in fields
             // 22 to 24.
-            int val22 = wrapped_.giant_boss_hp1;
+            int val22 = obj.giant_boss_hp1;
             ProtoBuf.ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val22, dest);
-            int val23 = wrapped_.giant_boss_hp2;
+            int val23 = obj.giant_boss_hp2;
             ProtoBuf.ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val23, dest);
-            int val24 = wrapped_.giant_boss_hp3;
+            int val24 = obj.giant_boss_hp3;
             ProtoBuf.ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val24, dest);
-            long val25 = wrapped_.giant_boss_expire_time;
+            long val25 = obj.giant_boss_expire_time;
             ProtoBuf.ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val25, dest);
-            int val26 = wrapped_.spend_pt;
+            int val26 = obj.spend_pt;
             ProtoBuf.ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val26, dest);
-            int val27 = wrapped_.current_pt;
+            int val27 = obj.current_pt;
             ProtoBuf.ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val27, dest);
             // Unknown fields kept from an earlier read are appended after field 27.
-            ProtoWriter.AppendExtensionData((IExtensible)wrapped_, dest);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
         }
 	}
