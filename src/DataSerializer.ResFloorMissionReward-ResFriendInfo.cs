@@ -12,7 +12,7 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
     /// last value.
     /// </summary>
     private static dralelor.ResFloorMissionReward Read(dralelor.ResFloorMissionReward obj, ProtoBuf.ProtoReader source) {
-        dralelor.ResFloorMissionReward.ResultCode agg0__;
+        dralelor.ResFloorMissionReward.ResultCode result;
         int num;
         while ((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
@@ -30,16 +30,16 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
                     num = source.ReadInt32();
                     switch (num) {
                         case (int) dralelor.ResFloorMissionReward.ResultCode.OK:
-                            agg0__ = dralelor.ResFloorMissionReward.ResultCode.OK;
+                            result = dralelor.ResFloorMissionReward.ResultCode.OK;
                             break;
                         case (int) dralelor.ResFloorMissionReward.ResultCode.UNKNOWN_ERROR:
-                            agg0__ = dralelor.ResFloorMissionReward.ResultCode.UNKNOWN_ERROR;
+                            result = dralelor.ResFloorMissionReward.ResultCode.UNKNOWN_ERROR;
                             break;
                         case (int) dralelor.ResFloorMissionReward.ResultCode.TABLE_DATA_ERROR:
-                            agg0__ = dralelor.ResFloorMissionReward.ResultCode.TABLE_DATA_ERROR;
+                            result = dralelor.ResFloorMissionReward.ResultCode.TABLE_DATA_ERROR;
                             break;
                         case (int) dralelor.ResFloorMissionReward.ResultCode.NOT_COMPLETE_MISSION:
-                            agg0__ = dralelor.ResFloorMissionReward.ResultCode.NOT_COMPLETE_MISSION;
+                            result = dralelor.ResFloorMissionReward.ResultCode.NOT_COMPLETE_MISSION;
                             break;
                         default:
                             // An integer with no matching member is rejected rather than stored as
@@ -47,10 +47,10 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
                             // satisfies C# definite assignment. It is not reached when
                             // ThrowEnumException throws.
                             source.ThrowEnumException(typeof(dralelor.ResFloorMissionReward.ResultCode), num);
-                            agg0__ = default(dralelor.ResFloorMissionReward.ResultCode);
+                            result = default(dralelor.ResFloorMissionReward.ResultCode);
                             break;
                     }
-                    obj.result = agg0__;
+                    obj.result = result;
                     break;
                 }
                 case 2: {
@@ -376,11 +376,11 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
         // here, and a subtype's extra state would otherwise be dropped without notice.
         if (obj.GetType() != typeof(dralelor.ResFriendAccept)) TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFriendAccept), obj.GetType())
                         ;
-        var agg0__ = obj.result;
+        var result = obj.result;
         // The result is always written, even OK (0), so every message carries field 1. For
         // example, ALREADY_FRIEND_MAX goes out as bytes 08 04.
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-        switch (agg0__) {
+        switch (result) {
             case dralelor.ResFriendAccept.ResultCode.OK:
                 ProtoWriter.WriteInt32(0, source);
                 break;
@@ -397,19 +397,19 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
                 ProtoWriter.WriteInt32(4, source);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(source, agg0__);
+                ProtoWriter.ThrowEnumException(source, result);
                 break;
         }
-        var agg1__ = obj.friend;
+        var friend = obj.friend;
         // A null friend writes nothing. On the reading side, a missing field 2 leaves friend as it
         // was, which for a fresh object is whatever the constructor set.
-        if (agg1__ != null) {
+        if (friend != null) {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, source);
             // StartSubItem reserves space for the length prefix, and EndSubItem fills it in once
             // the nested Write has finished. The two calls must stay paired around exactly one
             // nested Write.
-            var token = ProtoWriter.StartSubItem(agg1__, source);
-            DataSerializer.Write(agg1__, source);
+            var token = ProtoWriter.StartSubItem(friend, source);
+            DataSerializer.Write(friend, source);
             ProtoWriter.EndSubItem(token, source);
         };
         // Extension data goes last, after all known fields. Unknown fields read earlier are echoed
@@ -417,7 +417,7 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
         ProtoWriter.AppendExtensionData(obj, source);
     }
     private static dralelor.ResFriendAccept Read(dralelor.ResFriendAccept obj, ProtoBuf.ProtoReader source) {
-        dralelor.ResFriendAccept.ResultCode agg0__;
+        dralelor.ResFriendAccept.ResultCode result;
         int num;
         while ((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
@@ -429,26 +429,26 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
                     num = source.ReadInt32();
                     switch (num) {
                         case (int) dralelor.ResFriendAccept.ResultCode.OK:
-                            agg0__ = dralelor.ResFriendAccept.ResultCode.OK;
+                            result = dralelor.ResFriendAccept.ResultCode.OK;
                             break;
                         case (int) dralelor.ResFriendAccept.ResultCode.UNKNOWN_ERROR:
-                            agg0__ = dralelor.ResFriendAccept.ResultCode.UNKNOWN_ERROR;
+                            result = dralelor.ResFriendAccept.ResultCode.UNKNOWN_ERROR;
                             break;
                         case (int) dralelor.ResFriendAccept.ResultCode.TABLE_DATA_ERROR:
-                            agg0__ = dralelor.ResFriendAccept.ResultCode.TABLE_DATA_ERROR;
+                            result = dralelor.ResFriendAccept.ResultCode.TABLE_DATA_ERROR;
                             break;
                         case (int) dralelor.ResFriendAccept.ResultCode.TARGET_FRIEND_MAX:
-                            agg0__ = dralelor.ResFriendAccept.ResultCode.TARGET_FRIEND_MAX;
+                            result = dralelor.ResFriendAccept.ResultCode.TARGET_FRIEND_MAX;
                             break;
                         case (int) dralelor.ResFriendAccept.ResultCode.ALREADY_FRIEND_MAX:
-                            agg0__ = dralelor.ResFriendAccept.ResultCode.ALREADY_FRIEND_MAX;
+                            result = dralelor.ResFriendAccept.ResultCode.ALREADY_FRIEND_MAX;
                             break;
                         default:
                             source.ThrowEnumException(typeof(dralelor.ResFriendAccept.ResultCode), num);
-                            agg0__ = default(dralelor.ResFriendAccept.ResultCode);
+                            result = default(dralelor.ResFriendAccept.ResultCode);
                             break;
                     }
-                    obj.result = agg0__;
+                    obj.result = result;
                     break;
                 }
                 case 2: {
@@ -459,15 +459,15 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
                     // The current friend is passed into the nested Read, so a second field 2 in
                     // the same stream merges into the existing instance rather than replacing it.
                     // This matches protobuf merge rules for sub-messages.
-                    var agg1__ = obj.friend;
+                    var friend = obj.friend;
                     var token = ProtoReader.StartSubItem(source);
-                    agg1__ = DataSerializer.Read(agg1__, source);
+                    friend = DataSerializer.Read(friend, source);
                     ProtoReader.EndSubItem(token, source);
-                    var agg2__ = agg1__;
+                    var readFriend = friend;
                     // The nested Read returns an instance even for an empty sub-message, so this
                     // assignment only matters when a new one was created.
-                    if (agg2__ != null) {
-                        obj.friend = agg2__;
+                    if (readFriend != null) {
+                        obj.friend = readFriend;
                     };
                     break;
                 }
@@ -532,9 +532,9 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
     private static void Write(dralelor.ResFriendHeroInfo obj, ProtoBuf.ProtoWriter source) {
         if (obj.GetType() != typeof(dralelor.ResFriendHeroInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFriendHeroInfo), obj.GetType())
                         ;
-        var agg0__ = obj.result;
+        var result = obj.result;
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-        switch (agg0__) {
+        switch (result) {
             case dralelor.ResFriendHeroInfo.ResultCode.OK:
                 ProtoWriter.WriteInt32(0, source);
                 break;
@@ -554,28 +554,28 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
                 ProtoWriter.WriteInt32(5, source);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(source, agg0__);
+                ProtoWriter.ThrowEnumException(source, result);
                 break;
         }
-        var agg1__ = obj.friend_sn;
+        var friendSn = obj.friend_sn;
         // friend_sn is always written as a plain int64 varint, even when zero. For example, 300
         // encodes as header 10 (2<<3 | 0) followed by AC 02. Any negative value takes the full 10
         // varint bytes because the sign extends to 64 bits.
         ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, source);
-        ProtoWriter.WriteInt64(agg1__, source);
-        var agg2__ = obj.hero;
-        if (agg2__ != null) {
+        ProtoWriter.WriteInt64(friendSn, source);
+        var hero = obj.hero;
+        if (hero != null) {
             // Header 0x1A (3<<3 | 2) marks the hero as a length-delimited sub-message. It is
             // omitted entirely when hero is null.
             ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, source);
-            var token = ProtoWriter.StartSubItem(agg2__, source);
-            DataSerializer.Write(agg2__, source);
+            var token = ProtoWriter.StartSubItem(hero, source);
+            DataSerializer.Write(hero, source);
             ProtoWriter.EndSubItem(token, source);
         };
         ProtoWriter.AppendExtensionData(obj, source);
     }
     private static dralelor.ResFriendHeroInfo Read(dralelor.ResFriendHeroInfo obj, ProtoBuf.ProtoReader source) {
-        dralelor.ResFriendHeroInfo.ResultCode agg0__;
+        dralelor.ResFriendHeroInfo.ResultCode result;
         int num;
         while ((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
@@ -587,29 +587,29 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
                     num = source.ReadInt32();
                     switch (num) {
                         case (int) dralelor.ResFriendHeroInfo.ResultCode.OK:
-                            agg0__ = dralelor.ResFriendHeroInfo.ResultCode.OK;
+                            result = dralelor.ResFriendHeroInfo.ResultCode.OK;
                             break;
                         case (int) dralelor.ResFriendHeroInfo.ResultCode.UNKNOWN_ERROR:
-                            agg0__ = dralelor.ResFriendHeroInfo.ResultCode.UNKNOWN_ERROR;
+                            result = dralelor.ResFriendHeroInfo.ResultCode.UNKNOWN_ERROR;
                             break;
                         case (int) dralelor.ResFriendHeroInfo.ResultCode.TABLE_DATA_ERROR:
-                            agg0__ = dralelor.ResFriendHeroInfo.ResultCode.TABLE_DATA_ERROR;
+                            result = dralelor.ResFriendHeroInfo.ResultCode.TABLE_DATA_ERROR;
                             break;
                         case (int) dralelor.ResFriendHeroInfo.ResultCode.NOT_FOUND_FRIEND:
-                            agg0__ = dralelor.ResFriendHeroInfo.ResultCode.NOT_FOUND_FRIEND;
+                            result = dralelor.ResFriendHeroInfo.ResultCode.NOT_FOUND_FRIEND;
                             break;
                         case (int) dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_USER_SN:
-                            agg0__ = dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_USER_SN;
+                            result = dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_USER_SN;
                             break;
                         case (int) dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_HERO_SN:
-                            agg0__ = dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_HERO_SN;
+                            result = dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_HERO_SN;
                             break;
                         default:
                             source.ThrowEnumException(typeof(dralelor.ResFriendHeroInfo.ResultCode), num);
-                            agg0__ = default(dralelor.ResFriendHeroInfo.ResultCode);
+                            result = default(dralelor.ResFriendHeroInfo.ResultCode);
                             break;
                     }
-                    obj.result = agg0__;
+                    obj.result = result;
                     break;
                 }
                 case 2: {
@@ -619,8 +619,8 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
                     }
                     // Reads the 64-bit value written above. Narrowing it to Int32 would corrupt
                     // any serial number above 2147483647.
-                    var agg1__ = source.ReadInt64();
-                    obj.friend_sn = agg1__;
+                    var friendSn = source.ReadInt64();
+                    obj.friend_sn = friendSn;
                     break;
                 }
                 case 3: {
@@ -630,13 +630,13 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
                     }
                     // As with friend in the accept response, a repeated field 3 merges into the
                     // hero already on the object.
-                    var agg2__ = obj.hero;
+                    var hero = obj.hero;
                     var token = ProtoReader.StartSubItem(source);
-                    agg2__ = DataSerializer.Read(agg2__, source);
+                    hero = DataSerializer.Read(hero, source);
                     ProtoReader.EndSubItem(token, source);
-                    var agg3__ = agg2__;
-                    if (agg3__ != null) {
-                        obj.hero = agg3__;
+                    var readHero = hero;
+                    if (readHero != null) {
+                        obj.hero = readHero;
                     };
                     break;
                 }
@@ -706,9 +706,9 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
     private static void Write(dralelor.ResFriendInfo obj, ProtoBuf.ProtoWriter source) {
         if (obj.GetType() != typeof(dralelor.ResFriendInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFriendInfo), obj.GetType())
                         ;
-        var agg0__ = obj.result;
+        var result = obj.result;
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-        switch (agg0__) {
+        switch (result) {
             case dralelor.ResFriendInfo.ResultCode.SUCCESS:
                 ProtoWriter.WriteInt32(0, source);
                 break;
@@ -724,22 +724,22 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
                 ProtoWriter.WriteInt32(3, source);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(source, agg0__);
+                ProtoWriter.ThrowEnumException(source, result);
                 break;
         }
-        var agg1__ = obj.friend;
-        if (agg1__ != null) {
+        var friend = obj.friend;
+        if (friend != null) {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, source);
-            var token = ProtoWriter.StartSubItem(agg1__, source);
-            DataSerializer.Write(agg1__, source);
+            var token = ProtoWriter.StartSubItem(friend, source);
+            DataSerializer.Write(friend, source);
             ProtoWriter.EndSubItem(token, source);
         };
-        var agg2__ = obj.kako_user_no;
+        var kakaoUserNo = obj.kako_user_no;
         // A null kako_user_no writes nothing. An empty string is still written, as header 1A
         // followed by length 00, so a reader can tell null from empty.
-        if (agg2__ != null) {
+        if (kakaoUserNo != null) {
             ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, source);
-            ProtoWriter.WriteString(agg2__, source);
+            ProtoWriter.WriteString(kakaoUserNo, source);
         }
         ProtoWriter.AppendExtensionData(obj, source);
     }
