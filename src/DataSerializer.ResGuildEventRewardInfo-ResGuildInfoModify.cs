@@ -129,9 +129,9 @@ int num; while((num = reader.ReadFieldHeader()) > 0){if (num == 1)
 // filled. This way the reader's reference tracking points at this instance.
 if (obj == null)
 {
-dralelor.ResGuildEventSetParty _ticket_ = new dralelor.ResGuildEventSetParty();
-ProtoReader.NoteObject(_ticket_, reader);
-obj = _ticket_;
+dralelor.ResGuildEventSetParty created = new dralelor.ResGuildEventSetParty();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 // Codes 0 to 6 are accepted; any other number throws, so an unknown code never reaches obj.result.
 int raw= reader.ReadInt32();
@@ -174,9 +174,9 @@ if (num == 2)
 {
 if (obj == null)
 {
-dralelor.ResGuildEventSetParty _ticket_ = new dralelor.ResGuildEventSetParty();
-ProtoReader.NoteObject(_ticket_, reader);
-obj = _ticket_;
+dralelor.ResGuildEventSetParty created = new dralelor.ResGuildEventSetParty();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 long guildEventSn= reader.ReadInt64(); obj.guild_event_sn = guildEventSn;
 continue;}
@@ -184,9 +184,9 @@ if (num == 3)
 {
 if (obj == null)
 {
-dralelor.ResGuildEventSetParty _ticket_ = new dralelor.ResGuildEventSetParty();
-ProtoReader.NoteObject(_ticket_, reader);
-obj = _ticket_;
+dralelor.ResGuildEventSetParty created = new dralelor.ResGuildEventSetParty();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 List<dralelor.HeroSimpleParty> list= obj.info;
 if (list == null)
@@ -209,18 +209,18 @@ continue;}
 // Write.
 if (obj == null)
 {
-dralelor.ResGuildEventSetParty _ticket_ = new dralelor.ResGuildEventSetParty();
-ProtoReader.NoteObject(_ticket_, reader);
-obj = _ticket_;
+dralelor.ResGuildEventSetParty created = new dralelor.ResGuildEventSetParty();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 reader.AppendExtensionData((IExtensible) obj);
 }
 // A message with no fields still yields a new instance, so Read never returns null.
 if (obj == null)
 {
-dralelor.ResGuildEventSetParty _ticket_ = new dralelor.ResGuildEventSetParty();
-ProtoReader.NoteObject(_ticket_, reader);
-obj = _ticket_;
+dralelor.ResGuildEventSetParty created = new dralelor.ResGuildEventSetParty();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 return obj;
 }
@@ -370,9 +370,9 @@ int num; while((num = reader.ReadFieldHeader()) > 0){if (num == 1)
 {
 if (obj == null)
 {
-dralelor.ResGuildForwardMaster _ticket_ = new dralelor.ResGuildForwardMaster();
-ProtoReader.NoteObject(_ticket_, reader);
-obj = _ticket_;
+dralelor.ResGuildForwardMaster created = new dralelor.ResGuildForwardMaster();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 int raw= reader.ReadInt32();
 dralelor.ResGuildForwardMaster.ResultCode result = default(dralelor.ResGuildForwardMaster.ResultCode);
@@ -414,9 +414,9 @@ if (num == 2)
 {
 if (obj == null)
 {
-dralelor.ResGuildForwardMaster _ticket_ = new dralelor.ResGuildForwardMaster();
-ProtoReader.NoteObject(_ticket_, reader);
-obj = _ticket_;
+dralelor.ResGuildForwardMaster created = new dralelor.ResGuildForwardMaster();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 // A null string from the reader leaves the previous name in place rather than clearing it.
 string _value_= reader.ReadString(); if (_value_ != null)
@@ -428,9 +428,9 @@ if (num == 3)
 {
 if (obj == null)
 {
-dralelor.ResGuildForwardMaster _ticket_ = new dralelor.ResGuildForwardMaster();
-ProtoReader.NoteObject(_ticket_, reader);
-obj = _ticket_;
+dralelor.ResGuildForwardMaster created = new dralelor.ResGuildForwardMaster();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 string _value_= reader.ReadString(); if (_value_ != null)
 {
@@ -441,9 +441,9 @@ if (num == 4)
 {
 if (obj == null)
 {
-dralelor.ResGuildForwardMaster _ticket_ = new dralelor.ResGuildForwardMaster();
-ProtoReader.NoteObject(_ticket_, reader);
-obj = _ticket_;
+dralelor.ResGuildForwardMaster created = new dralelor.ResGuildForwardMaster();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 // spend_gold and current_gold take the last value seen if the field repeats.
 int spendGold= reader.ReadInt32(); obj.spend_gold = spendGold;
@@ -452,25 +452,25 @@ if (num == 5)
 {
 if (obj == null)
 {
-dralelor.ResGuildForwardMaster _ticket_ = new dralelor.ResGuildForwardMaster();
-ProtoReader.NoteObject(_ticket_, reader);
-obj = _ticket_;
+dralelor.ResGuildForwardMaster created = new dralelor.ResGuildForwardMaster();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 int currentGold= reader.ReadInt32(); obj.current_gold = currentGold;
 continue;}
 if (obj == null)
 {
-dralelor.ResGuildForwardMaster _ticket_ = new dralelor.ResGuildForwardMaster();
-ProtoReader.NoteObject(_ticket_, reader);
-obj = _ticket_;
+dralelor.ResGuildForwardMaster created = new dralelor.ResGuildForwardMaster();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 reader.AppendExtensionData((IExtensible) obj);
 }
 if (obj == null)
 {
-dralelor.ResGuildForwardMaster _ticket_ = new dralelor.ResGuildForwardMaster();
-ProtoReader.NoteObject(_ticket_, reader);
-obj = _ticket_;
+dralelor.ResGuildForwardMaster created = new dralelor.ResGuildForwardMaster();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 return obj;
 }
@@ -617,9 +617,9 @@ int num; while((num = reader.ReadFieldHeader()) > 0){if (num == 1)
 {
 if (obj == null)
 {
-dralelor.ResGuildInfo _ticket_ = new dralelor.ResGuildInfo();
-ProtoReader.NoteObject(_ticket_, reader);
-obj = _ticket_;
+dralelor.ResGuildInfo created = new dralelor.ResGuildInfo();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 int raw= reader.ReadInt32();
 dralelor.ResGuildInfo.ResultCode result = default(dralelor.ResGuildInfo.ResultCode);
@@ -649,9 +649,9 @@ if (num == 2)
 {
 if (obj == null)
 {
-dralelor.ResGuildInfo _ticket_ = new dralelor.ResGuildInfo();
-ProtoReader.NoteObject(_ticket_, reader);
-obj = _ticket_;
+dralelor.ResGuildInfo created = new dralelor.ResGuildInfo();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 // Passing the existing GuildInfo means a repeated field 2 merges into it instead of replacing it.
 // This follows the protobuf rule for embedded messages.
@@ -670,9 +670,9 @@ if (num == 3)
 {
 if (obj == null)
 {
-dralelor.ResGuildInfo _ticket_ = new dralelor.ResGuildInfo();
-ProtoReader.NoteObject(_ticket_, reader);
-obj = _ticket_;
+dralelor.ResGuildInfo created = new dralelor.ResGuildInfo();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 // Each member record is read fresh from null rather than merged into an earlier one.
 List<dralelor.GuildMemberInfo> list= obj.member_list;
@@ -692,17 +692,17 @@ while (reader.TryReadFieldHeader(fieldNumber));
 continue;}
 if (obj == null)
 {
-dralelor.ResGuildInfo _ticket_ = new dralelor.ResGuildInfo();
-ProtoReader.NoteObject(_ticket_, reader);
-obj = _ticket_;
+dralelor.ResGuildInfo created = new dralelor.ResGuildInfo();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 reader.AppendExtensionData((IExtensible) obj);
 }
 if (obj == null)
 {
-dralelor.ResGuildInfo _ticket_ = new dralelor.ResGuildInfo();
-ProtoReader.NoteObject(_ticket_, reader);
-obj = _ticket_;
+dralelor.ResGuildInfo created = new dralelor.ResGuildInfo();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 return obj;
 }
