@@ -65,8 +65,8 @@ public sealed partial class DataSerializer : TypeModel
               obj = new global::dralelor.ResEventDungeonIn();
               ProtoReader.NoteObject(obj, reader);
             }
-            long nonceUInt64 = reader.ReadInt64();
-            obj.event_sn = nonceUInt64;
+            long eventSn = reader.ReadInt64();
+            obj.event_sn = eventSn;
             continue;
           }
         case 3:
@@ -76,8 +76,8 @@ public sealed partial class DataSerializer : TypeModel
               obj = new global::dralelor.ResEventDungeonIn();
               ProtoReader.NoteObject(obj, reader);
             }
-            int nonceInt32 = reader.ReadInt32();
-            obj.floor = nonceInt32;
+            int floor = reader.ReadInt32();
+            obj.floor = floor;
             continue;
           }
         case 4:
@@ -87,8 +87,8 @@ public sealed partial class DataSerializer : TypeModel
               obj = new global::dralelor.ResEventDungeonIn();
               ProtoReader.NoteObject(obj, reader);
             }
-            int nonceInt32 = reader.ReadInt32();
-            obj.spend_dp = nonceInt32;
+            int spendDp = reader.ReadInt32();
+            obj.spend_dp = spendDp;
             continue;
           }
         case 5:
@@ -98,8 +98,8 @@ public sealed partial class DataSerializer : TypeModel
               obj = new global::dralelor.ResEventDungeonIn();
               ProtoReader.NoteObject(obj, reader);
             }
-            int nonceInt32 = reader.ReadInt32();
-            obj.current_dp = nonceInt32;
+            int currentDp = reader.ReadInt32();
+            obj.current_dp = currentDp;
             continue;
           }
         case 6:
@@ -109,8 +109,8 @@ public sealed partial class DataSerializer : TypeModel
               obj = new global::dralelor.ResEventDungeonIn();
               ProtoReader.NoteObject(obj, reader);
             }
-            int nonceInt32 = reader.ReadInt32();
-            obj.map_id = nonceInt32;
+            int mapId = reader.ReadInt32();
+            obj.map_id = mapId;
             continue;
           }
         case 7:
@@ -228,8 +228,8 @@ public sealed partial class DataSerializer : TypeModel
               obj = new global::dralelor.ResEventDungeonIn();
               ProtoReader.NoteObject(obj, reader);
             }
-            int nonceInt32 = reader.ReadInt32();
-            obj.daily_spend_dp = nonceInt32;
+            int dailySpendDp = reader.ReadInt32();
+            obj.daily_spend_dp = dailySpendDp;
             continue;
           }
         // Unknown field numbers are stored as extension data on the object instead of being
@@ -474,8 +474,8 @@ public sealed partial class DataSerializer : TypeModel
               obj = new global::dralelor.ResEventDungeonList();
               ProtoReader.NoteObject(obj, reader);
             }
-            long nonceUInt64 = reader.ReadInt64();
-            obj.event_sn = nonceUInt64;
+            long eventSn = reader.ReadInt64();
+            obj.event_sn = eventSn;
             continue;
           }
         case 4:
@@ -485,8 +485,8 @@ public sealed partial class DataSerializer : TypeModel
               obj = new global::dralelor.ResEventDungeonList();
               ProtoReader.NoteObject(obj, reader);
             }
-            bool nonceBoolean = reader.ReadBoolean();
-            obj.prologue = nonceBoolean;
+            bool prologue = reader.ReadBoolean();
+            obj.prologue = prologue;
             continue;
           }
         case 5:
