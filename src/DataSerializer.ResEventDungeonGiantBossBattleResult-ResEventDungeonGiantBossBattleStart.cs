@@ -440,7 +440,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
         ProtoBuf.ProtoWriter.WriteSingle(val3, dest);
         // Appending the extension data last writes back any unknown fields captured on read, which
-        // keeps the round trip described at field 297 of the result reader.
+        // keeps them through a read and write round trip.
         ProtoBuf.ProtoWriter.AppendExtensionData(data, dest);
     }
     /// <summary>

@@ -32,7 +32,7 @@ public sealed partial class DataSerializer : TypeModel
                {
                   int raw = reader.ReadInt32();
                   // The wire integers 0 to 3 map to ResultCode by position. This mapping must stay
-                  // in step with the Write overloads at 415 and 548, or a value written by one
+                  // in step with both ResEventSummonInfo writers, or a value written by one
                   // side will decode as a different code on the other.
                   switch (raw) {
                      case 0:
@@ -66,7 +66,7 @@ public sealed partial class DataSerializer : TypeModel
                {
                   int raw = reader.ReadInt32();
                   // Wire values 0 to 4 map to eEventSummonType in this order. For example, 2
-                  // decodes as EVENT_SUMMON_TYPE_STEP_UP. A value of 5 or more throws at 69.
+                  // decodes as EVENT_SUMMON_TYPE_STEP_UP. A value of 5 or more throws.
                   switch (raw) {
                      case 0:
                         default_type = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_NONE;
@@ -622,8 +622,8 @@ public sealed partial class DataSerializer : TypeModel
       return instance;
    }
    /// <summary>
-   /// This duplicates the wire mapping at 460 to 476. Both must change together with the reader at
-   /// 501 if a code is added.
+   /// This duplicates the wire mapping in Write(ResEventUserInfo). Both must change together with
+   /// the readers if a code is added.
    /// </summary>
    static void Write(dralelor.ResEventUserInfo.ResultCode value, global::ProtoBuf.ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -670,7 +670,7 @@ public sealed partial class DataSerializer : TypeModel
       return ret;
    }
    static void Write(dralelor.ResFinalData value, global::ProtoBuf.ProtoWriter writer) {
-      // Subtypes are rejected for the same reason as at 458.
+      // Subtypes are rejected for the same reason as in Write(ResEventUserInfo).
       if (((object)value).GetType() != typeof(dralelor.ResFinalData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFinalData), ((object)value).GetType());
       dralelor.ResFinalData.ResultCode val = value.result;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -743,8 +743,8 @@ public sealed partial class DataSerializer : TypeModel
          while (en.MoveNext()) {
             int i = en.Current;
             // Each hero id gets its own field 4 header, which is the unpacked form. For example,
-            // [7, 9] produces the bytes 32, 7, 32, 9, since (4 << 3) | 0 = 32. The reader pattern
-            // at 226 accepts this as well as the packed form.
+            // [7, 9] produces the bytes 32, 7, 32, 9, since (4 << 3) | 0 = 32. The reader
+            // accepts this as well as the packed form.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(i, writer);
          }
