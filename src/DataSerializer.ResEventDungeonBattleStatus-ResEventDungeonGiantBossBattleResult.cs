@@ -32,8 +32,8 @@ public sealed partial class DataSerializer : TypeModel
                                 // The wire numbers here are the contract with the other side and
                                 // must match the writer below exactly. In this message 2 means
                                 // TABLE_DATA_ERROR and 4 means NOT_FOUND_EVENT_USER.
-                                // The giant-boss messages use their own numbering, where 2 is
-                                // TABLE_DATA_ERROR.
+                                // The giant-boss messages have their own ResultCode enums and
+                                // tables.
                                 obj.result = dralelor.ResEventDungeonBattleStatus.ResultCode.OK;
                                 break;
                             case 1:

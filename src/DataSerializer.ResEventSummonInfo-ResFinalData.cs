@@ -569,7 +569,7 @@ public sealed partial class DataSerializer : TypeModel
                   ProtoBuf.ProtoReader.NoteObject(instance, reader);
                }
                // raw and ret are declared directly in the case without a block. This is legal
-               // because their scope is the whole switch section and no other case reuses these
+               // because their scope is the whole switch block and no other case reuses these
                // names.
                int raw = reader.ReadInt32();
                switch (raw) {

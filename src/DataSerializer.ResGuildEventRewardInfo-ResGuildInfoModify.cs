@@ -63,7 +63,7 @@ if ((object)((object)obj).GetType() != typeof(dralelor.ResGuildEventSetParty))
 {
 TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResGuildEventSetParty), ((object)obj).GetType());
 }
-// Field 1 is always emitted, even for ERROR (0), so the reader always sees a result code.
+// Field 1 is always emitted, even for OK (0), so the reader always sees a result code.
 dralelor.ResGuildEventSetParty.ResultCode resultCode=obj.result; ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 if (resultCode == dralelor.ResGuildEventSetParty.ResultCode.OK)
 {
