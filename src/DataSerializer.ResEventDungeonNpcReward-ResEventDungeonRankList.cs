@@ -361,28 +361,27 @@ using dralelor;
     }
 
     /// <summary>
-    /// Writes a bare ResEventDungeonOut result code under field 1. The parameter named source is
-    /// the writer.
+    /// Writes a bare ResEventDungeonOut result code under field 1.
     /// </summary>
-    private static void Write(global::dralelor.ResEventDungeonOut.ResultCode instance, global::ProtoBuf.ProtoWriter source) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
+    private static void Write(global::dralelor.ResEventDungeonOut.ResultCode instance, global::ProtoBuf.ProtoWriter dest) {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(instance)
       { default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(source, instance); break;
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance); break;
         case global::dralelor.ResEventDungeonOut.ResultCode.OK:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, source);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
           break;
         case global::dralelor.ResEventDungeonOut.ResultCode.UNKNOWN_ERROR:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, source);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
         case global::dralelor.ResEventDungeonOut.ResultCode.TABLE_DATA_ERROR:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, source);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
         case global::dralelor.ResEventDungeonOut.ResultCode.NOT_FOUND_EVENT_INFO:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)3, source);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           break;
         case global::dralelor.ResEventDungeonOut.ResultCode.NOT_FOUND_EVENT_USER:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)4, source);
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
           break;
       }
 ;

@@ -326,27 +326,27 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
     /// only fits where the result sits in field 1. The message writers inline the same switch
     /// instead of calling this.
     /// </summary>
-    private static void Write(dralelor.ResFloorMissionReward.ResultCode obj, ProtoBuf.ProtoWriter source) {
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
+    private static void Write(dralelor.ResFloorMissionReward.ResultCode obj, ProtoBuf.ProtoWriter dest) {
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj) {
             case dralelor.ResFloorMissionReward.ResultCode.OK:
                 // Write emits the literals 0-3, but Read matches against the enum members' own
                 // integer values. The two sides round-trip only while OK through
                 // NOT_COMPLETE_MISSION keep the values 0, 1, 2 and 3. Renumbering the enum
                 // breaks that silently.
-                ProtoWriter.WriteInt32(0, source);
+                ProtoWriter.WriteInt32(0, dest);
                 break;
             case dralelor.ResFloorMissionReward.ResultCode.UNKNOWN_ERROR:
-                ProtoWriter.WriteInt32(1, source);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             case dralelor.ResFloorMissionReward.ResultCode.TABLE_DATA_ERROR:
-                ProtoWriter.WriteInt32(2, source);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             case dralelor.ResFloorMissionReward.ResultCode.NOT_COMPLETE_MISSION:
-                ProtoWriter.WriteInt32(3, source);
+                ProtoWriter.WriteInt32(3, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(source, obj);
+                ProtoWriter.ThrowEnumException(dest, obj);
                 break;
         }
     }
@@ -371,7 +371,7 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
         }
     }
 
-    private static void Write(dralelor.ResFriendAccept obj, ProtoBuf.ProtoWriter source) {
+    private static void Write(dralelor.ResFriendAccept obj, ProtoBuf.ProtoWriter dest) {
         // The exact-type check rejects subclasses. This writer only knows the fields declared
         // here, and a subtype's extra state would otherwise be dropped without notice.
         if (obj.GetType() != typeof(dralelor.ResFriendAccept)) TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFriendAccept), obj.GetType())
@@ -379,42 +379,42 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
         var result = obj.result;
         // The result is always written, even OK (0), so every message carries field 1. For
         // example, ALREADY_FRIEND_MAX goes out as bytes 08 04.
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (result) {
             case dralelor.ResFriendAccept.ResultCode.OK:
-                ProtoWriter.WriteInt32(0, source);
+                ProtoWriter.WriteInt32(0, dest);
                 break;
             case dralelor.ResFriendAccept.ResultCode.UNKNOWN_ERROR:
-                ProtoWriter.WriteInt32(1, source);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             case dralelor.ResFriendAccept.ResultCode.TABLE_DATA_ERROR:
-                ProtoWriter.WriteInt32(2, source);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             case dralelor.ResFriendAccept.ResultCode.TARGET_FRIEND_MAX:
-                ProtoWriter.WriteInt32(3, source);
+                ProtoWriter.WriteInt32(3, dest);
                 break;
             case dralelor.ResFriendAccept.ResultCode.ALREADY_FRIEND_MAX:
-                ProtoWriter.WriteInt32(4, source);
+                ProtoWriter.WriteInt32(4, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(source, result);
+                ProtoWriter.ThrowEnumException(dest, result);
                 break;
         }
         var friend = obj.friend;
         // A null friend writes nothing. On the reading side, a missing field 2 leaves friend as it
         // was, which for a fresh object is whatever the constructor set.
         if (friend != null) {
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, source);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             // StartSubItem reserves space for the length prefix, and EndSubItem fills it in once
             // the nested Write has finished. The two calls must stay paired around exactly one
             // nested Write.
-            var token = ProtoWriter.StartSubItem(friend, source);
-            DataSerializer.Write(friend, source);
-            ProtoWriter.EndSubItem(token, source);
+            var token = ProtoWriter.StartSubItem(friend, dest);
+            DataSerializer.Write(friend, dest);
+            ProtoWriter.EndSubItem(token, dest);
         };
         // Extension data goes last, after all known fields. Unknown fields read earlier are echoed
         // back unchanged.
-        ProtoWriter.AppendExtensionData(obj, source);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static dralelor.ResFriendAccept Read(dralelor.ResFriendAccept obj, ProtoBuf.ProtoReader source) {
         dralelor.ResFriendAccept.ResultCode result;
@@ -487,26 +487,26 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
         }
         return obj;
     }
-    private static void Write(dralelor.ResFriendAccept.ResultCode obj, ProtoBuf.ProtoWriter source) {
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
+    private static void Write(dralelor.ResFriendAccept.ResultCode obj, ProtoBuf.ProtoWriter dest) {
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj) {
             case dralelor.ResFriendAccept.ResultCode.OK:
-                ProtoWriter.WriteInt32(0, source);
+                ProtoWriter.WriteInt32(0, dest);
                 break;
             case dralelor.ResFriendAccept.ResultCode.UNKNOWN_ERROR:
-                ProtoWriter.WriteInt32(1, source);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             case dralelor.ResFriendAccept.ResultCode.TABLE_DATA_ERROR:
-                ProtoWriter.WriteInt32(2, source);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             case dralelor.ResFriendAccept.ResultCode.TARGET_FRIEND_MAX:
-                ProtoWriter.WriteInt32(3, source);
+                ProtoWriter.WriteInt32(3, dest);
                 break;
             case dralelor.ResFriendAccept.ResultCode.ALREADY_FRIEND_MAX:
-                ProtoWriter.WriteInt32(4, source);
+                ProtoWriter.WriteInt32(4, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(source, obj);
+                ProtoWriter.ThrowEnumException(dest, obj);
                 break;
         }
     }
@@ -529,50 +529,50 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
         }
     }
 
-    private static void Write(dralelor.ResFriendHeroInfo obj, ProtoBuf.ProtoWriter source) {
+    private static void Write(dralelor.ResFriendHeroInfo obj, ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(dralelor.ResFriendHeroInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFriendHeroInfo), obj.GetType())
                         ;
         var result = obj.result;
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (result) {
             case dralelor.ResFriendHeroInfo.ResultCode.OK:
-                ProtoWriter.WriteInt32(0, source);
+                ProtoWriter.WriteInt32(0, dest);
                 break;
             case dralelor.ResFriendHeroInfo.ResultCode.UNKNOWN_ERROR:
-                ProtoWriter.WriteInt32(1, source);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             case dralelor.ResFriendHeroInfo.ResultCode.TABLE_DATA_ERROR:
-                ProtoWriter.WriteInt32(2, source);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             case dralelor.ResFriendHeroInfo.ResultCode.NOT_FOUND_FRIEND:
-                ProtoWriter.WriteInt32(3, source);
+                ProtoWriter.WriteInt32(3, dest);
                 break;
             case dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_USER_SN:
-                ProtoWriter.WriteInt32(4, source);
+                ProtoWriter.WriteInt32(4, dest);
                 break;
             case dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_HERO_SN:
-                ProtoWriter.WriteInt32(5, source);
+                ProtoWriter.WriteInt32(5, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(source, result);
+                ProtoWriter.ThrowEnumException(dest, result);
                 break;
         }
         var friendSn = obj.friend_sn;
         // friend_sn is always written as a plain int64 varint, even when zero. For example, 300
         // encodes as header 10 (2<<3 | 0) followed by AC 02. Any negative value takes the full 10
         // varint bytes because the sign extends to 64 bits.
-        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, source);
-        ProtoWriter.WriteInt64(friendSn, source);
+        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoWriter.WriteInt64(friendSn, dest);
         var hero = obj.hero;
         if (hero != null) {
             // Header 0x1A (3<<3 | 2) marks the hero as a length-delimited sub-message. It is
             // omitted entirely when hero is null.
-            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, source);
-            var token = ProtoWriter.StartSubItem(hero, source);
-            DataSerializer.Write(hero, source);
-            ProtoWriter.EndSubItem(token, source);
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            var token = ProtoWriter.StartSubItem(hero, dest);
+            DataSerializer.Write(hero, dest);
+            ProtoWriter.EndSubItem(token, dest);
         };
-        ProtoWriter.AppendExtensionData(obj, source);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static dralelor.ResFriendHeroInfo Read(dralelor.ResFriendHeroInfo obj, ProtoBuf.ProtoReader source) {
         dralelor.ResFriendHeroInfo.ResultCode result;
@@ -656,29 +656,29 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
         }
         return obj;
     }
-    private static void Write(dralelor.ResFriendHeroInfo.ResultCode obj, ProtoBuf.ProtoWriter source) {
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
+    private static void Write(dralelor.ResFriendHeroInfo.ResultCode obj, ProtoBuf.ProtoWriter dest) {
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj) {
             case dralelor.ResFriendHeroInfo.ResultCode.OK:
-                ProtoWriter.WriteInt32(0, source);
+                ProtoWriter.WriteInt32(0, dest);
                 break;
             case dralelor.ResFriendHeroInfo.ResultCode.UNKNOWN_ERROR:
-                ProtoWriter.WriteInt32(1, source);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             case dralelor.ResFriendHeroInfo.ResultCode.TABLE_DATA_ERROR:
-                ProtoWriter.WriteInt32(2, source);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             case dralelor.ResFriendHeroInfo.ResultCode.NOT_FOUND_FRIEND:
-                ProtoWriter.WriteInt32(3, source);
+                ProtoWriter.WriteInt32(3, dest);
                 break;
             case dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_USER_SN:
-                ProtoWriter.WriteInt32(4, source);
+                ProtoWriter.WriteInt32(4, dest);
                 break;
             case dralelor.ResFriendHeroInfo.ResultCode.INVALID_FRIEND_HERO_SN:
-                ProtoWriter.WriteInt32(5, source);
+                ProtoWriter.WriteInt32(5, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(source, obj);
+                ProtoWriter.ThrowEnumException(dest, obj);
                 break;
         }
     }
@@ -703,44 +703,44 @@ public sealed partial class DataSerializer: ProtoBuf.Meta.TypeModel {
         }
     }
 
-    private static void Write(dralelor.ResFriendInfo obj, ProtoBuf.ProtoWriter source) {
+    private static void Write(dralelor.ResFriendInfo obj, ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(dralelor.ResFriendInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFriendInfo), obj.GetType())
                         ;
         var result = obj.result;
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (result) {
             case dralelor.ResFriendInfo.ResultCode.SUCCESS:
-                ProtoWriter.WriteInt32(0, source);
+                ProtoWriter.WriteInt32(0, dest);
                 break;
             case dralelor.ResFriendInfo.ResultCode.FAIL:
-                ProtoWriter.WriteInt32(1, source);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             case dralelor.ResFriendInfo.ResultCode.ERROR:
-                ProtoWriter.WriteInt32(2, source);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             // NODATA goes out as 3. Any reader must map 3 back to
             // this member for the code to survive the round trip.
             case dralelor.ResFriendInfo.ResultCode.NODATA:
-                ProtoWriter.WriteInt32(3, source);
+                ProtoWriter.WriteInt32(3, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(source, result);
+                ProtoWriter.ThrowEnumException(dest, result);
                 break;
         }
         var friend = obj.friend;
         if (friend != null) {
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, source);
-            var token = ProtoWriter.StartSubItem(friend, source);
-            DataSerializer.Write(friend, source);
-            ProtoWriter.EndSubItem(token, source);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            var token = ProtoWriter.StartSubItem(friend, dest);
+            DataSerializer.Write(friend, dest);
+            ProtoWriter.EndSubItem(token, dest);
         };
         var kakaoUserNo = obj.kako_user_no;
         // A null kako_user_no writes nothing. An empty string is still written, as header 1A
         // followed by length 00, so a reader can tell null from empty.
         if (kakaoUserNo != null) {
-            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, source);
-            ProtoWriter.WriteString(kakaoUserNo, source);
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoWriter.WriteString(kakaoUserNo, dest);
         }
-        ProtoWriter.AppendExtensionData(obj, source);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

@@ -105,26 +105,26 @@ using dralelor;
         /// Writes the field 1 header itself, so this helper fits only a result stored in field 1.
         /// The numbers mirror the reader: SUCCESS 0 through NODATA 3.
         /// </summary>
-        private static void Write(ResFriendInfo.ResultCode value, ProtoWriter source)
+        private static void Write(ResFriendInfo.ResultCode value, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
                 case ResFriendInfo.ResultCode.SUCCESS:
-                    ProtoWriter.WriteInt32(0, source);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 case ResFriendInfo.ResultCode.FAIL:
-                    ProtoWriter.WriteInt32(1, source);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 case ResFriendInfo.ResultCode.ERROR:
-                    ProtoWriter.WriteInt32(2, source);
+                    ProtoWriter.WriteInt32(2, dest);
                     break;
                 case ResFriendInfo.ResultCode.NODATA:
-                    ProtoWriter.WriteInt32(3, source);
+                    ProtoWriter.WriteInt32(3, dest);
                     break;
                 // A value outside the four named codes, for example one cast from an int, throws
                 // instead of being written.
-                default: ProtoWriter.ThrowEnumException(source, value); break;
+                default: ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
         /// <summary>
@@ -311,27 +311,27 @@ using dralelor;
         /// Writes its own field 1 header, with the same 0 to 4 mapping as the inline switch in the
         /// message writer.
         /// </summary>
-        private static void Write(ResFriendInviteForKakao.ResultCode value, ProtoWriter source)
+        private static void Write(ResFriendInviteForKakao.ResultCode value, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
                 case ResFriendInviteForKakao.ResultCode.SUCCESS:
-                    ProtoWriter.WriteInt32(0, source);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 case ResFriendInviteForKakao.ResultCode.FAIL:
-                    ProtoWriter.WriteInt32(1, source);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 case ResFriendInviteForKakao.ResultCode.ERROR:
-                    ProtoWriter.WriteInt32(2, source);
+                    ProtoWriter.WriteInt32(2, dest);
                     break;
                 case ResFriendInviteForKakao.ResultCode.ERROR_NO_DATA:
-                    ProtoWriter.WriteInt32(3, source);
+                    ProtoWriter.WriteInt32(3, dest);
                     break;
                 case ResFriendInviteForKakao.ResultCode.ERROR_EXCEED_INVITE_COUNT:
-                    ProtoWriter.WriteInt32(4, source);
+                    ProtoWriter.WriteInt32(4, dest);
                     break;
-                default: ProtoWriter.ThrowEnumException(source, value); break;
+                default: ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
         /// <summary>
@@ -504,24 +504,24 @@ using dralelor;
         /// <summary>
         /// Writes its own field 1 header. The codes 0 to 3 match the message writer and reader.
         /// </summary>
-        private static void Write(ResFriendInviteListForKakao.ResultCode value, ProtoWriter source)
+        private static void Write(ResFriendInviteListForKakao.ResultCode value, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
                 case ResFriendInviteListForKakao.ResultCode.SUCCESS:
-                    ProtoWriter.WriteInt32(0, source);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 case ResFriendInviteListForKakao.ResultCode.FAIL:
-                    ProtoWriter.WriteInt32(1, source);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 case ResFriendInviteListForKakao.ResultCode.ERROR:
-                    ProtoWriter.WriteInt32(2, source);
+                    ProtoWriter.WriteInt32(2, dest);
                     break;
                 case ResFriendInviteListForKakao.ResultCode.NODATA:
-                    ProtoWriter.WriteInt32(3, source);
+                    ProtoWriter.WriteInt32(3, dest);
                     break;
-                default: ProtoWriter.ThrowEnumException(source, value); break;
+                default: ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
         /// <summary>
@@ -748,21 +748,21 @@ using dralelor;
         /// Writes its own field 1 header, with the codes limited to 0 to 2 as in the message
         /// writer.
         /// </summary>
-        private static void Write(ResFriendList.ResultCode value, ProtoWriter source)
+        private static void Write(ResFriendList.ResultCode value, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
                 case ResFriendList.ResultCode.SUCCESS:
-                    ProtoWriter.WriteInt32(0, source);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 case ResFriendList.ResultCode.FAIL:
-                    ProtoWriter.WriteInt32(1, source);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 case ResFriendList.ResultCode.ERROR:
-                    ProtoWriter.WriteInt32(2, source);
+                    ProtoWriter.WriteInt32(2, dest);
                     break;
-                default: ProtoWriter.ThrowEnumException(source, value); break;
+                default: ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
         /// <summary>
