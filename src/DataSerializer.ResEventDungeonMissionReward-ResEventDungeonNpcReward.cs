@@ -6,14 +6,14 @@
         // Starts at the enum default. It is only assigned to the instance once field 1 actually
         // arrives.
         dralelor.ResEventDungeonMissionReward.ResultCode resultCode = default(dralelor.ResEventDungeonMissionReward.ResultCode);
-        int prefix;
+        int field;
         int enumValue;
         // A header of zero or less means the end of this message, or of the enclosing sub-item
         // when nested. Fields may arrive in any order and may repeat. A repeated scalar field
         // overwrites the earlier value.
-        while ((prefix = source.ReadFieldHeader()) > 0)
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (prefix)
+            switch (field)
             {
                 case 1:
                     // The instance is created lazily on the first field seen, so a caller-supplied

@@ -13,8 +13,8 @@ public sealed partial class DataSerializer : TypeModel
    static dralelor.ResEventSummonInfo Read(dralelor.ResEventSummonInfo instance, global::ProtoBuf.ProtoReader reader) {
       // These hold the enum value decoded for fields 1 and 2. If a field occurs more than once in
       // the stream, each occurrence overwrites the property, so the last one wins.
-      global::dralelor.ResEventSummonInfo.ResultCode default_result = global::dralelor.ResEventSummonInfo.ResultCode.SUCCESS;
-      global::dralelor.eEventSummonType default_type = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_NONE;
+      global::dralelor.ResEventSummonInfo.ResultCode resultCode = global::dralelor.ResEventSummonInfo.ResultCode.SUCCESS;
+      global::dralelor.eEventSummonType summonType = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_NONE;
       int num;
       // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
       // Every known case ends in continue so the next header is read; unknown fields fall to the
@@ -36,16 +36,16 @@ public sealed partial class DataSerializer : TypeModel
                   // side will decode as a different code on the other.
                   switch (raw) {
                      case 0:
-                        default_result = global::dralelor.ResEventSummonInfo.ResultCode.SUCCESS;
+                        resultCode = global::dralelor.ResEventSummonInfo.ResultCode.SUCCESS;
                         break;
                      case 1:
-                        default_result = global::dralelor.ResEventSummonInfo.ResultCode.NO_EVENT;
+                        resultCode = global::dralelor.ResEventSummonInfo.ResultCode.NO_EVENT;
                         break;
                      case 2:
-                        default_result = global::dralelor.ResEventSummonInfo.ResultCode.EVENT_OVER;
+                        resultCode = global::dralelor.ResEventSummonInfo.ResultCode.EVENT_OVER;
                         break;
                      case 3:
-                        default_result = global::dralelor.ResEventSummonInfo.ResultCode.WAIT_INITIALIZE;
+                        resultCode = global::dralelor.ResEventSummonInfo.ResultCode.WAIT_INITIALIZE;
                         break;
                      default:
                         // A number outside 0 to 3 fails the whole read with an exception; it is
@@ -54,7 +54,7 @@ public sealed partial class DataSerializer : TypeModel
                         reader.ThrowEnumException(typeof(global::dralelor.ResEventSummonInfo.ResultCode), raw);
                         break;
                   }
-                  global::dralelor.ResEventSummonInfo.ResultCode ret = default_result;
+                  global::dralelor.ResEventSummonInfo.ResultCode ret = resultCode;
                   instance.result = ret;
                }
                continue;
@@ -69,25 +69,25 @@ public sealed partial class DataSerializer : TypeModel
                   // decodes as EVENT_SUMMON_TYPE_STEP_UP. A value of 5 or more throws.
                   switch (raw) {
                      case 0:
-                        default_type = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_NONE;
+                        summonType = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_NONE;
                         break;
                      case 1:
-                        default_type = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_NORMAL;
+                        summonType = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_NORMAL;
                         break;
                      case 2:
-                        default_type = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_STEP_UP;
+                        summonType = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_STEP_UP;
                         break;
                      case 3:
-                        default_type = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_ROULETTE;
+                        summonType = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_ROULETTE;
                         break;
                      case 4:
-                        default_type = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_3X3;
+                        summonType = global::dralelor.eEventSummonType.EVENT_SUMMON_TYPE_3X3;
                         break;
                      default:
                         reader.ThrowEnumException(typeof(global::dralelor.eEventSummonType), raw);
                         break;
                   }
-                  global::dralelor.eEventSummonType ret = default_type;
+                  global::dralelor.eEventSummonType ret = summonType;
                   instance.type = ret;
                }
                continue;
@@ -559,7 +559,7 @@ public sealed partial class DataSerializer : TypeModel
       ProtoWriter.AppendExtensionData((IExtensible)value, writer);
    }
    static dralelor.ResEventUserInfo Read(dralelor.ResEventUserInfo instance, global::ProtoBuf.ProtoReader reader) {
-      global::dralelor.ResEventUserInfo.ResultCode default_result = global::dralelor.ResEventUserInfo.ResultCode.SUCCESS;
+      global::dralelor.ResEventUserInfo.ResultCode resultCode = global::dralelor.ResEventUserInfo.ResultCode.SUCCESS;
       int num;
       while ((num = reader.ReadFieldHeader()) > 0)
          switch(num) {
@@ -574,22 +574,22 @@ public sealed partial class DataSerializer : TypeModel
                int raw = reader.ReadInt32();
                switch (raw) {
                   case 0:
-                     default_result = dralelor.ResEventUserInfo.ResultCode.SUCCESS;
+                     resultCode = dralelor.ResEventUserInfo.ResultCode.SUCCESS;
                      break;
                   case 1:
-                     default_result = dralelor.ResEventUserInfo.ResultCode.NO_EVENT;
+                     resultCode = dralelor.ResEventUserInfo.ResultCode.NO_EVENT;
                      break;
                   case 2:
-                     default_result = dralelor.ResEventUserInfo.ResultCode.EVENT_OVER;
+                     resultCode = dralelor.ResEventUserInfo.ResultCode.EVENT_OVER;
                      break;
                   case 3:
-                     default_result = dralelor.ResEventUserInfo.ResultCode.WAIT_INITIALIZE;
+                     resultCode = dralelor.ResEventUserInfo.ResultCode.WAIT_INITIALIZE;
                      break;
                   default:
                      reader.ThrowEnumException(typeof(global::dralelor.ResEventUserInfo.ResultCode), raw);
                      break;
                }
-               global::dralelor.ResEventUserInfo.ResultCode ret = default_result;
+               global::dralelor.ResEventUserInfo.ResultCode ret = resultCode;
                instance.result = ret;
                continue;
             case 2:

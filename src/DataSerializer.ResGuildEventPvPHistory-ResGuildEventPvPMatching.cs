@@ -4,8 +4,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// The caller must already have consumed the field header, since this reads the raw value
 		// directly. The value argument is not used.
-		int fieldNumber = source.ReadInt32();
-		switch (fieldNumber)
+		int raw = source.ReadInt32();
+		switch (raw)
 		{
 			case 0: return dralelor.ResGuildEventPvPHistory.ResultCode.OK;
 			case 1: return dralelor.ResGuildEventPvPHistory.ResultCode.UNKNOWN_ERROR;
@@ -13,7 +13,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			case 3: return dralelor.ResGuildEventPvPHistory.ResultCode.INVALID_GUILD_EVENT_SN;
 		}
 		// Values outside 0 to 3 raise an error here. The return below only satisfies the compiler.
-		source.ThrowEnumException(typeof(dralelor.ResGuildEventPvPHistory.ResultCode), fieldNumber);
+		source.ThrowEnumException(typeof(dralelor.ResGuildEventPvPHistory.ResultCode), raw);
 		return default(dralelor.ResGuildEventPvPHistory.ResultCode);
 	}
 	private static void Write(dralelor.ResGuildEventPvPMatching obj, ProtoBuf.ProtoWriter dest)
