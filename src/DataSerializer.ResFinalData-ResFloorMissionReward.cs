@@ -33,9 +33,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 number = reader.ReadInt32();
                 switch (number)
                 {
-                    case 0: result = (dralelor.ResFinalData.ResultCode)0; break;
-                    case 1: result = (dralelor.ResFinalData.ResultCode)1; break;
-                    case 2: result = (dralelor.ResFinalData.ResultCode)2; break;
+                    case 0: result = dralelor.ResFinalData.ResultCode.OK; break;
+                    case 1: result = dralelor.ResFinalData.ResultCode.UNKNOWN_ERROR; break;
+                    case 2: result = dralelor.ResFinalData.ResultCode.TABLE_DATA_ERROR; break;
                     // Only codes 0, 1 and 2 are accepted. Any other number throws here, so
                     // value.result is never set to an undefined code.
                     default: reader.ThrowEnumException(typeof(dralelor.ResFinalData.ResultCode), number); break;
@@ -52,15 +52,15 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 // throws before today_week is touched.
                 switch (number)
                 {
-                    case 0: todayWeek = (dralelor.eTowerWeek)0; break;
-                    case 1: todayWeek = (dralelor.eTowerWeek)1; break;
-                    case 2: todayWeek = (dralelor.eTowerWeek)2; break;
-                    case 3: todayWeek = (dralelor.eTowerWeek)3; break;
-                    case 4: todayWeek = (dralelor.eTowerWeek)4; break;
-                    case 5: todayWeek = (dralelor.eTowerWeek)5; break;
-                    case 6: todayWeek = (dralelor.eTowerWeek)6; break;
-                    case 7: todayWeek = (dralelor.eTowerWeek)7; break;
-                    case 8: todayWeek = (dralelor.eTowerWeek)8; break;
+                    case 0: todayWeek = dralelor.eTowerWeek.TOWER_WEEK_NONE; break;
+                    case 1: todayWeek = dralelor.eTowerWeek.TOWER_WEEK_MONDAY; break;
+                    case 2: todayWeek = dralelor.eTowerWeek.TOWER_WEEK_TUESDAY; break;
+                    case 3: todayWeek = dralelor.eTowerWeek.TOWER_WEEK_WEDNESDAY; break;
+                    case 4: todayWeek = dralelor.eTowerWeek.TOWER_WEEK_THURSDAY; break;
+                    case 5: todayWeek = dralelor.eTowerWeek.TOWER_WEEK_FRIDAY; break;
+                    case 6: todayWeek = dralelor.eTowerWeek.TOWER_WEEK_SATURDAY; break;
+                    case 7: todayWeek = dralelor.eTowerWeek.TOWER_WEEK_SUNDAY; break;
+                    case 8: todayWeek = dralelor.eTowerWeek.TOWER_WEEK_END; break;
                     default: reader.ThrowEnumException(typeof(dralelor.eTowerWeek), number); break;
                 }
                 value.today_week = todayWeek;
@@ -184,9 +184,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case (dralelor.ResFinalData.ResultCode)0: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case (dralelor.ResFinalData.ResultCode)1: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case (dralelor.ResFinalData.ResultCode)2: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case dralelor.ResFinalData.ResultCode.OK: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case dralelor.ResFinalData.ResultCode.UNKNOWN_ERROR: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case dralelor.ResFinalData.ResultCode.TABLE_DATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
         }
     }
@@ -196,9 +196,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         int number = reader.ReadInt32();
         switch (number)
         {
-            case 0: result = (dralelor.ResFinalData.ResultCode)0; break;
-            case 1: result = (dralelor.ResFinalData.ResultCode)1; break;
-            case 2: result = (dralelor.ResFinalData.ResultCode)2; break;
+            case 0: result = dralelor.ResFinalData.ResultCode.OK; break;
+            case 1: result = dralelor.ResFinalData.ResultCode.UNKNOWN_ERROR; break;
+            case 2: result = dralelor.ResFinalData.ResultCode.TABLE_DATA_ERROR; break;
             default: reader.ThrowEnumException(typeof(dralelor.ResFinalData.ResultCode), number); break;
         }
         return result;
@@ -213,10 +213,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (result)
         {
-            case (dralelor.ResFindFriend.ResultCode)0: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case (dralelor.ResFindFriend.ResultCode)1: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case (dralelor.ResFindFriend.ResultCode)2: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-            case (dralelor.ResFindFriend.ResultCode)3: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case dralelor.ResFindFriend.ResultCode.OK: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case dralelor.ResFindFriend.ResultCode.UNKNOWN_ERROR: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case dralelor.ResFindFriend.ResultCode.TABLE_DATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case dralelor.ResFindFriend.ResultCode.NOT_FOUND_NICK: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, result); break;
         }
         // A null list and an empty list both emit nothing for field 2.
@@ -254,10 +254,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 number = reader.ReadInt32();
                 switch (number)
                 {
-                    case 0: result = (dralelor.ResFindFriend.ResultCode)0; break;
-                    case 1: result = (dralelor.ResFindFriend.ResultCode)1; break;
-                    case 2: result = (dralelor.ResFindFriend.ResultCode)2; break;
-                    case 3: result = (dralelor.ResFindFriend.ResultCode)3; break;
+                    case 0: result = dralelor.ResFindFriend.ResultCode.OK; break;
+                    case 1: result = dralelor.ResFindFriend.ResultCode.UNKNOWN_ERROR; break;
+                    case 2: result = dralelor.ResFindFriend.ResultCode.TABLE_DATA_ERROR; break;
+                    case 3: result = dralelor.ResFindFriend.ResultCode.NOT_FOUND_NICK; break;
                     default: reader.ThrowEnumException(typeof(dralelor.ResFindFriend.ResultCode), number); break;
                 }
                 value.result = result;
@@ -302,10 +302,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case (dralelor.ResFindFriend.ResultCode)0: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case (dralelor.ResFindFriend.ResultCode)1: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case (dralelor.ResFindFriend.ResultCode)2: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-            case (dralelor.ResFindFriend.ResultCode)3: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case dralelor.ResFindFriend.ResultCode.OK: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case dralelor.ResFindFriend.ResultCode.UNKNOWN_ERROR: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case dralelor.ResFindFriend.ResultCode.TABLE_DATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case dralelor.ResFindFriend.ResultCode.NOT_FOUND_NICK: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
         }
     }
@@ -315,10 +315,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         int number = reader.ReadInt32();
         switch (number)
         {
-            case 0: result = (dralelor.ResFindFriend.ResultCode)0; break;
-            case 1: result = (dralelor.ResFindFriend.ResultCode)1; break;
-            case 2: result = (dralelor.ResFindFriend.ResultCode)2; break;
-            case 3: result = (dralelor.ResFindFriend.ResultCode)3; break;
+            case 0: result = dralelor.ResFindFriend.ResultCode.OK; break;
+            case 1: result = dralelor.ResFindFriend.ResultCode.UNKNOWN_ERROR; break;
+            case 2: result = dralelor.ResFindFriend.ResultCode.TABLE_DATA_ERROR; break;
+            case 3: result = dralelor.ResFindFriend.ResultCode.NOT_FOUND_NICK; break;
             default: reader.ThrowEnumException(typeof(dralelor.ResFindFriend.ResultCode), number); break;
         }
         return result;
@@ -332,9 +332,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (result)
         {
-            case (dralelor.ResFloorMissionList.ResultCode)0: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case (dralelor.ResFloorMissionList.ResultCode)1: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case (dralelor.ResFloorMissionList.ResultCode)2: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case dralelor.ResFloorMissionList.ResultCode.OK: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case dralelor.ResFloorMissionList.ResultCode.UNKNOWN_ERROR: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case dralelor.ResFloorMissionList.ResultCode.TABLE_DATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, result); break;
         }
         // Each mission is written as its own field 2 sub-item, and a null list writes none.
@@ -368,9 +368,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 number = reader.ReadInt32();
                 switch (number)
                 {
-                    case 0: result = (dralelor.ResFloorMissionList.ResultCode)0; break;
-                    case 1: result = (dralelor.ResFloorMissionList.ResultCode)1; break;
-                    case 2: result = (dralelor.ResFloorMissionList.ResultCode)2; break;
+                    case 0: result = dralelor.ResFloorMissionList.ResultCode.OK; break;
+                    case 1: result = dralelor.ResFloorMissionList.ResultCode.UNKNOWN_ERROR; break;
+                    case 2: result = dralelor.ResFloorMissionList.ResultCode.TABLE_DATA_ERROR; break;
                     default: reader.ThrowEnumException(typeof(dralelor.ResFloorMissionList.ResultCode), number); break;
                 }
                 value.result = result;
@@ -403,9 +403,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case (dralelor.ResFloorMissionList.ResultCode)0: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case (dralelor.ResFloorMissionList.ResultCode)1: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case (dralelor.ResFloorMissionList.ResultCode)2: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case dralelor.ResFloorMissionList.ResultCode.OK: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case dralelor.ResFloorMissionList.ResultCode.UNKNOWN_ERROR: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case dralelor.ResFloorMissionList.ResultCode.TABLE_DATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
         }
     }
@@ -418,9 +418,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         int number = reader.ReadInt32();
         switch (number)
         {
-            case 0: result = (dralelor.ResFloorMissionList.ResultCode)0; break;
-            case 1: result = (dralelor.ResFloorMissionList.ResultCode)1; break;
-            case 2: result = (dralelor.ResFloorMissionList.ResultCode)2; break;
+            case 0: result = dralelor.ResFloorMissionList.ResultCode.OK; break;
+            case 1: result = dralelor.ResFloorMissionList.ResultCode.UNKNOWN_ERROR; break;
+            case 2: result = dralelor.ResFloorMissionList.ResultCode.TABLE_DATA_ERROR; break;
             default: reader.ThrowEnumException(typeof(dralelor.ResFloorMissionList.ResultCode), number); break;
         }
         return result;
@@ -438,10 +438,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (result)
         {
-            case (dralelor.ResFloorMissionReward.ResultCode)0: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case (dralelor.ResFloorMissionReward.ResultCode)1: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case (dralelor.ResFloorMissionReward.ResultCode)2: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-            case (dralelor.ResFloorMissionReward.ResultCode)3: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case dralelor.ResFloorMissionReward.ResultCode.OK: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case dralelor.ResFloorMissionReward.ResultCode.UNKNOWN_ERROR: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case dralelor.ResFloorMissionReward.ResultCode.TABLE_DATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case dralelor.ResFloorMissionReward.ResultCode.NOT_COMPLETE_MISSION: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, result); break;
         }
         // Scalar fields are written even when zero, so a reader always sees them.
