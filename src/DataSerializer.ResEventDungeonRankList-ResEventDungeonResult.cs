@@ -36,7 +36,7 @@ public sealed partial class DataSerializer : TypeModel {
     private static void Write(global::dralelor.ResEventDungeonResult message, ProtoWriter writer) {
         // Only the exact type is accepted; a derived instance throws here instead of being written
         // with this layout, which has no room for subtype fields.
-        if (((object)((object)(message))).GetType() != typeof(global::dralelor.ResEventDungeonResult)) TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResEventDungeonResult), ((object)((object)(message))).GetType());
+        if (message.GetType() != typeof(global::dralelor.ResEventDungeonResult)) TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResEventDungeonResult), message.GetType());
         // The result code comes first as field 1. Its wire numbers 0 to 5 must match Read's table
         // exactly, or the two sides decode different codes.
         global::dralelor.ResEventDungeonResult.ResultCode resultCode = (global::dralelor.ResEventDungeonResult.ResultCode)message.result;
@@ -601,7 +601,7 @@ public sealed partial class DataSerializer : TypeModel {
             ProtoReader.NoteObject(((object)(created)), reader);
             message = created;
         }
-        return (global::dralelor.ResEventDungeonResult)message;
+        return message;
     }
     /// <summary>
     /// Standalone writer for the event-dungeon result code as field 1. It uses the same 0 to 5
