@@ -2,8 +2,6 @@
 using global::System;
 using global::System.Collections.Generic;
 
-using Serializer = global::ProtoBuf.Serializer;
-
 public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 {
 
