@@ -777,8 +777,8 @@ public sealed partial class DataSerializer : TypeModel
         }
         dralelor.eEquipSlot slot = value.slot;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        // The slot is mapped to its own wire number, weapon 0 through the third bead 6; a reader
-        // must use the same order or an item lands in the wrong slot.
+        // The slot is mapped to its own wire number, EQUIP_SLOT_NONE 0 through EQUIP_SLOT_END 6; a
+        // reader must use the same order or an item lands in the wrong slot.
         switch (slot)
         {
             case dralelor.eEquipSlot.EQUIP_SLOT_NONE:

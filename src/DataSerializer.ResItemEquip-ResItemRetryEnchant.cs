@@ -122,8 +122,8 @@ public sealed partial class DataSerializer : TypeModel
                                 }
                             default:
                                 {
-                                    // Slots are encoded as 0 for weapon through 6 for boots. Any
-                                    // other number is rejected rather than stored.
+                                    // Slots are encoded as 0 for EQUIP_SLOT_NONE through 6 for
+                                    // EQUIP_SLOT_END. Any other number is rejected rather than stored.
                                     reader.ThrowEnumException(typeof(eEquipSlot), enumValue);
                                     break;
                                 }
@@ -350,8 +350,8 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteInt64(sourceHeroSn, writer);
         eEquipSlot slot = value.slot;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        // The same slot numbering, 0 weapon to 6 boots, is used for both the source slot (field 3)
-        // and the target slot (field 6).
+        // The same slot numbering, 0 EQUIP_SLOT_NONE to 6 EQUIP_SLOT_END, is used for both the
+        // source slot (field 3) and the target slot (field 6).
         switch (slot)
         {
             case eEquipSlot.EQUIP_SLOT_NONE:

@@ -36,8 +36,8 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 				break;
 		}
 		global::dralelor.eEquipSlot field_slot = obj.slot;
-		// Example: Ring2 goes out as header byte 0x10 (field 2 shifted left by 3, wire type 0),
-		// then value byte 0x04.
+		// Example: EQUIP_SLOT_RING2 goes out as header byte 0x10 (field 2 shifted left by 3, wire
+		// type 0), then value byte 0x05.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		switch(field_slot)
 		{

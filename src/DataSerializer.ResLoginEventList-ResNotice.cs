@@ -90,7 +90,7 @@ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResMissio
 }
 
 global::dralelor.ResMissionComplete.ResultCode resultCode = message.result;
-// The result code is always written, even RESULT_SUCCESS (0), so field 1 appears in every encoded
+// The result code is always written, even OK (0), so field 1 appears in every encoded
 // message. Its header byte is (1 << 3) | 0 = 0x08.
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 // These wire numbers are fixed here and do not follow the enum's underlying values. Changing a

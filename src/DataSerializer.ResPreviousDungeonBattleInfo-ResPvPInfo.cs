@@ -175,7 +175,7 @@ public sealed partial class DataSerializer : TypeModel {
     }
     /// <summary>
     /// Same lazy creation as the other readers; a stream with no fields returns a new instance
-    /// whose result is RESULT_OK and is_hack_user is false.
+    /// whose result is OK and is_hack_user is false.
     /// </summary>
     static global::dralelor.ResPvPBattleStatus Read(global::dralelor.ResPvPBattleStatus instance, ProtoBuf.ProtoReader source) {
         global::dralelor.ResPvPBattleStatus.ResultCode fieldValue = default(global::dralelor.ResPvPBattleStatus.ResultCode);

@@ -489,9 +489,8 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         }
         global::dralelor.eSpecialEffectTargetType _target_type = value.target_type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-        // Numbering starts at 1 and no member is sent as 0, so these wire values need not match
-        // the C# underlying values. A member with no case here throws and the message is not
-        // written.
+        // Numbering starts at 1, as the enum's own values do, so no member is sent as 0. A member
+        // with no case here throws and the message is not written.
         switch (_target_type)
         {
             case global::dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_NONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
