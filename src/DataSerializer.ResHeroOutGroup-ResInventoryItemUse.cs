@@ -239,24 +239,22 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
           case 16:
             if (instance == null)
               global::ProtoBuf.ProtoReader.NoteObject(instance = new global::dralelor.ResHeroOutGroup(), reader);
-            // Field 16 fills current_enchant_stone. The local name differs from the member name,
-            // but the wire field number is what must stay stable.
-            global::System.Collections.Generic.List<int> enchant_stone1 = instance.current_enchant_stone;
-            if (enchant_stone1 == null)
-              enchant_stone1 = new global::System.Collections.Generic.List<int>();
+            global::System.Collections.Generic.List<int> current_enchant_stone = instance.current_enchant_stone;
+            if (current_enchant_stone == null)
+              current_enchant_stone = new global::System.Collections.Generic.List<int>();
             if (reader.WireType != global::ProtoBuf.WireType.String)
             {
               int fieldNumber3 = reader.FieldNumber;
               do
               {
-                enchant_stone1.Add(reader.ReadInt32());
+                current_enchant_stone.Add(reader.ReadInt32());
               }
               while (reader.TryReadFieldHeader(fieldNumber3));
               continue;
             }
             global::ProtoBuf.SubItemToken subItemToken5 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
-              enchant_stone1.Add(reader.ReadInt32());
+              current_enchant_stone.Add(reader.ReadInt32());
             global::ProtoBuf.ProtoReader.EndSubItem(subItemToken5, reader);
             continue;
           case 17:

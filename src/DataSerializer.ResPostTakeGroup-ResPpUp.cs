@@ -181,7 +181,7 @@ public sealed partial class DataSerializer : TypeModel
                 }
                 else
                 {
-                    List<int> gainElement;
+                    List<int> intList;
                     if (num == 7)
                     {
                         if (instance == null)
@@ -190,10 +190,10 @@ public sealed partial class DataSerializer : TypeModel
                             ProtoReader.NoteObject(resPostTakeGroup, source);
                             instance = resPostTakeGroup;
                         }
-                        gainElement = instance.gainElement;
-                        if (gainElement == null)
+                        intList = instance.gainElement;
+                        if (intList == null)
                         {
-                            gainElement = new List<int>();
+                            intList = new List<int>();
                         }
                         // Same packed or unpacked handling as post_sn, with 32-bit elements.
                         // Fields 8 to 12 repeat this pattern for the other int lists.
@@ -204,7 +204,7 @@ public sealed partial class DataSerializer : TypeModel
                             {
                                 // An empty packed block, with length 0, adds nothing and leaves
                                 // the list empty.
-                                gainElement.Add(source.ReadInt32());
+                                intList.Add(source.ReadInt32());
                             }
                             ProtoReader.EndSubItem(token, source);
                         }
@@ -213,7 +213,7 @@ public sealed partial class DataSerializer : TypeModel
                             num2 = source.FieldNumber;
                             do
                             {
-                                gainElement.Add(source.ReadInt32());
+                                intList.Add(source.ReadInt32());
                             }
                             while (source.TryReadFieldHeader(num2));
                         }
@@ -226,17 +226,17 @@ public sealed partial class DataSerializer : TypeModel
                             ProtoReader.NoteObject(resPostTakeGroup, source);
                             instance = resPostTakeGroup;
                         }
-                        gainElement = instance.currentElement;
-                        if (gainElement == null)
+                        intList = instance.currentElement;
+                        if (intList == null)
                         {
-                            gainElement = new List<int>();
+                            intList = new List<int>();
                         }
                         if (source.WireType == WireType.String)
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
-                                gainElement.Add(source.ReadInt32());
+                                intList.Add(source.ReadInt32());
                             }
                             ProtoReader.EndSubItem(token, source);
                         }
@@ -245,7 +245,7 @@ public sealed partial class DataSerializer : TypeModel
                             num2 = source.FieldNumber;
                             do
                             {
-                                gainElement.Add(source.ReadInt32());
+                                intList.Add(source.ReadInt32());
                             }
                             while (source.TryReadFieldHeader(num2));
                         }
@@ -258,17 +258,17 @@ public sealed partial class DataSerializer : TypeModel
                             ProtoReader.NoteObject(resPostTakeGroup, source);
                             instance = resPostTakeGroup;
                         }
-                        gainElement = instance.gainMaterial;
-                        if (gainElement == null)
+                        intList = instance.gainMaterial;
+                        if (intList == null)
                         {
-                            gainElement = new List<int>();
+                            intList = new List<int>();
                         }
                         if (source.WireType == WireType.String)
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
-                                gainElement.Add(source.ReadInt32());
+                                intList.Add(source.ReadInt32());
                             }
                             ProtoReader.EndSubItem(token, source);
                         }
@@ -277,7 +277,7 @@ public sealed partial class DataSerializer : TypeModel
                             num2 = source.FieldNumber;
                             do
                             {
-                                gainElement.Add(source.ReadInt32());
+                                intList.Add(source.ReadInt32());
                             }
                             while (source.TryReadFieldHeader(num2));
                         }
@@ -290,17 +290,17 @@ public sealed partial class DataSerializer : TypeModel
                             ProtoReader.NoteObject(resPostTakeGroup, source);
                             instance = resPostTakeGroup;
                         }
-                        gainElement = instance.currentMaterial;
-                        if (gainElement == null)
+                        intList = instance.currentMaterial;
+                        if (intList == null)
                         {
-                            gainElement = new List<int>();
+                            intList = new List<int>();
                         }
                         if (source.WireType == WireType.String)
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
-                                gainElement.Add(source.ReadInt32());
+                                intList.Add(source.ReadInt32());
                             }
                             ProtoReader.EndSubItem(token, source);
                         }
@@ -309,7 +309,7 @@ public sealed partial class DataSerializer : TypeModel
                             num2 = source.FieldNumber;
                             do
                             {
-                                gainElement.Add(source.ReadInt32());
+                                intList.Add(source.ReadInt32());
                             }
                             while (source.TryReadFieldHeader(num2));
                         }
@@ -322,17 +322,17 @@ public sealed partial class DataSerializer : TypeModel
                             ProtoReader.NoteObject(resPostTakeGroup, source);
                             instance = resPostTakeGroup;
                         }
-                        gainElement = instance.gain_enchant_stone;
-                        if (gainElement == null)
+                        intList = instance.gain_enchant_stone;
+                        if (intList == null)
                         {
-                            gainElement = new List<int>();
+                            intList = new List<int>();
                         }
                         if (source.WireType == WireType.String)
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
-                                gainElement.Add(source.ReadInt32());
+                                intList.Add(source.ReadInt32());
                             }
                             ProtoReader.EndSubItem(token, source);
                         }
@@ -341,7 +341,7 @@ public sealed partial class DataSerializer : TypeModel
                             num2 = source.FieldNumber;
                             do
                             {
-                                gainElement.Add(source.ReadInt32());
+                                intList.Add(source.ReadInt32());
                             }
                             while (source.TryReadFieldHeader(num2));
                         }
@@ -354,17 +354,17 @@ public sealed partial class DataSerializer : TypeModel
                             ProtoReader.NoteObject(resPostTakeGroup, source);
                             instance = resPostTakeGroup;
                         }
-                        gainElement = instance.current_enchant_stone;
-                        if (gainElement == null)
+                        intList = instance.current_enchant_stone;
+                        if (intList == null)
                         {
-                            gainElement = new List<int>();
+                            intList = new List<int>();
                         }
                         if (source.WireType == WireType.String)
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
-                                gainElement.Add(source.ReadInt32());
+                                intList.Add(source.ReadInt32());
                             }
                             ProtoReader.EndSubItem(token, source);
                         }
@@ -373,7 +373,7 @@ public sealed partial class DataSerializer : TypeModel
                             num2 = source.FieldNumber;
                             do
                             {
-                                gainElement.Add(source.ReadInt32());
+                                intList.Add(source.ReadInt32());
                             }
                             while (source.TryReadFieldHeader(num2));
                         }
@@ -1012,7 +1012,7 @@ public sealed partial class DataSerializer : TypeModel
                 }
                 // This one local holds both 64-bit fields. Field 4 and field 5 are stored into
                 // different members, so sharing the variable mixes nothing.
-                long pp_up_time;
+                long time;
                 if (num == 4)
                 {
                     if (instance == null)
@@ -1021,8 +1021,8 @@ public sealed partial class DataSerializer : TypeModel
                         ProtoReader.NoteObject(resPpUp, source);
                         instance = resPpUp;
                     }
-                    pp_up_time = source.ReadInt64();
-                    instance.pp_up_time = pp_up_time;
+                    time = source.ReadInt64();
+                    instance.pp_up_time = time;
                     continue;
                 }
                 if (num == 5)
@@ -1033,8 +1033,8 @@ public sealed partial class DataSerializer : TypeModel
                         ProtoReader.NoteObject(resPpUp, source);
                         instance = resPpUp;
                     }
-                    pp_up_time = source.ReadInt64();
-                    instance.server_time = pp_up_time;
+                    time = source.ReadInt64();
+                    instance.server_time = time;
                     continue;
                 }
                 // An unknown field number still forces creation of the instance so its data has

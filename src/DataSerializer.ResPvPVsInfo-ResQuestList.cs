@@ -109,9 +109,9 @@ public sealed partial class DataSerializer : TypeModel
 			{
 				PvPVSLogSimple instance = log[i];
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				SubItemToken value = ProtoWriter.StartSubItem(instance, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
 				DataSerializer.Write(instance, writer);
-				ProtoWriter.EndSubItem(value, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		// Fields this model does not know were kept on read and are written back last, so a decode
@@ -280,9 +280,9 @@ public sealed partial class DataSerializer : TypeModel
 		if (quest != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			SubItemToken value = ProtoWriter.StartSubItem(quest, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(quest, writer);
 			DataSerializer.Write(quest, writer);
-			ProtoWriter.EndSubItem(value, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -473,9 +473,9 @@ public sealed partial class DataSerializer : TypeModel
 		if (new_quest != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-			SubItemToken value = ProtoWriter.StartSubItem(new_quest, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(new_quest, writer);
 			DataSerializer.Write(new_quest, writer);
-			ProtoWriter.EndSubItem(value, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		int quest_index = obj.quest_index;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
@@ -495,8 +495,8 @@ public sealed partial class DataSerializer : TypeModel
 	private static ResQuestComplete Read(ResQuestComplete obj, ProtoReader reader)
 	{
 		ResQuestComplete.ResultCode result = default(ResQuestComplete.ResultCode);
-		// questState is a scratch int that is reused for the state code and for fields 5 and 8.
-		int questState;
+		// number is a scratch int that is reused for the state code and for fields 5 and 8.
+		int number;
 		for (int i = reader.ReadFieldHeader(); i > 0; i = reader.ReadFieldHeader())
 		{
 			if (i == 1)
@@ -546,29 +546,29 @@ public sealed partial class DataSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(obj = new ResQuestComplete(), reader);
 				}
-				questState = reader.ReadInt32();
+				number = reader.ReadInt32();
 				eQuestState state = default(eQuestState);
-				if (questState == 0)
+				if (number == 0)
 				{
 					state = eQuestState.QUEST_STATE_NONE;
 				}
-				else if (questState == 1)
+				else if (number == 1)
 				{
 					state = eQuestState.QUEST_STATE_OPEN;
 				}
-				else if (questState == 2)
+				else if (number == 2)
 				{
 					state = eQuestState.QUEST_STATE_COMPLETE;
 				}
-				else if (questState == 3)
+				else if (number == 3)
 				{
 					state = eQuestState.QUEST_STATE_REWARD_COMPLETE;
 				}
 				else
 				{
-					if (questState != 4)
+					if (number != 4)
 					{
-						reader.ThrowEnumException(typeof(eQuestState), questState);
+						reader.ThrowEnumException(typeof(eQuestState), number);
 					}
 					else
 					{
@@ -600,8 +600,8 @@ public sealed partial class DataSerializer : TypeModel
 					ProtoReader.NoteObject(obj = new ResQuestComplete(), reader);
 				}
 				// Field 5 is a plain int32 with no range check.
-				questState = reader.ReadInt32();
-				obj.quest_index = questState;
+				number = reader.ReadInt32();
+				obj.quest_index = number;
 			}
 			else if (i == 6)
 			{
@@ -635,8 +635,8 @@ public sealed partial class DataSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(obj = new ResQuestComplete(), reader);
 				}
-				questState = reader.ReadInt32();
-				obj.quest_seq = questState;
+				number = reader.ReadInt32();
+				obj.quest_seq = number;
 			}
 		}
 		if (obj == null)
@@ -731,9 +731,9 @@ public sealed partial class DataSerializer : TypeModel
 			{
 				QuestSimple instance = quest[i];
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				SubItemToken value = ProtoWriter.StartSubItem(instance, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
 				DataSerializer.Write(instance, writer);
-				ProtoWriter.EndSubItem(value, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		List<int> reward_complete = obj.reward_complete;

@@ -31,10 +31,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 break;
         }
         // A null user is left out, so on read user keeps whatever the instance already held.
-        var tmpList = value.user;
-        if (tmpList != null)
+        var user = value.user;
+        if (user != null)
         {
-            var tmp3 = tmpList;
+            var tmp3 = user;
             // user is one length-prefixed sub-message with header (2<<3)|2 = 18. The tokens from
             // StartSubItem and EndSubItem must pair up.
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
