@@ -74,9 +74,6 @@ public sealed partial class DataSerializer : TypeModel {
                             source.ThrowEnumException(typeof(global::dralelor.ResPreviousDungeonBattleInfo.ResultCode), resultNumber);
                             break;
                     }
-                    // This cast is to the same type and changes nothing; the assignment below is
-                    // what stores the decoded code.
-                    fieldValue = (global::dralelor.ResPreviousDungeonBattleInfo.ResultCode)fieldValue;
                     instance.result = fieldValue;
                     break;
                 case 2:
@@ -203,7 +200,6 @@ public sealed partial class DataSerializer : TypeModel {
                             source.ThrowEnumException(typeof(global::dralelor.ResPvPBattleStatus.ResultCode), resultNumber);
                             break;
                     }
-                    fieldValue = (global::dralelor.ResPvPBattleStatus.ResultCode)fieldValue;
                     instance.result = fieldValue;
                     break;
                 case 2:
@@ -285,7 +281,7 @@ public sealed partial class DataSerializer : TypeModel {
             // League numbers 0 to 7 are fixed per member, from PVP_LEAGUE_NONE as 0 up to
             // PVP_LEAGUE_END as 7. Adding a league needs a new case here and in the
             // reader, otherwise writing it throws.
-            switch((global::dralelor.ePvPLeague)fieldValue0)
+            switch(fieldValue0)
             {
                 case global::dralelor.ePvPLeague.PVP_LEAGUE_NONE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
@@ -364,7 +360,7 @@ public sealed partial class DataSerializer : TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
             // Continue status uses wire numbers 0 to 2 from PVP_CONTINUE_STATUS_NONE to PVP_CONTINUE_STATUS_LOSE;
             // any other value throws.
-            switch((global::dralelor.ePvPContinueStatus)fieldValue10)
+            switch(fieldValue10)
             {
                 case global::dralelor.ePvPContinueStatus.PVP_CONTINUE_STATUS_NONE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
@@ -419,7 +415,6 @@ public sealed partial class DataSerializer : TypeModel {
                             source.ThrowEnumException(typeof(global::dralelor.ResPvPInfo.ResultCode), resultNumber);
                             break;
                     }
-                    fieldValue = (global::dralelor.ResPvPInfo.ResultCode)fieldValue;
                     instance.result = fieldValue;
                     break;
                 case 2:
@@ -457,7 +452,6 @@ public sealed partial class DataSerializer : TypeModel {
                             source.ThrowEnumException(typeof(global::dralelor.ePvPLeague), leagueNumber);
                             break;
                     }
-                    fieldValue0 = (global::dralelor.ePvPLeague)fieldValue0;
                     instance.league = fieldValue0;
                     break;
                 case 3:
@@ -550,7 +544,6 @@ public sealed partial class DataSerializer : TypeModel {
                             source.ThrowEnumException(typeof(global::dralelor.ePvPContinueStatus), statusNumber);
                             break;
                     }
-                    fieldValue10 = (global::dralelor.ePvPContinueStatus)fieldValue10;
                     instance.continue_status = fieldValue10;
                     break;
                 case 13:
