@@ -35,34 +35,34 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 					source.ThrowEnumException(typeof(global::dralelor.ResPostTake.ResultCode), rawValue);
 					break;
 				case 0:
-					resultCode = (global::dralelor.ResPostTake.ResultCode)0;
+					resultCode = global::dralelor.ResPostTake.ResultCode.OK;
 					break;
 				case 1:
-					resultCode = (global::dralelor.ResPostTake.ResultCode)1;
+					resultCode = global::dralelor.ResPostTake.ResultCode.UNKNOWN_ERROR;
 					break;
 				case 2:
-					resultCode = (global::dralelor.ResPostTake.ResultCode)2;
+					resultCode = global::dralelor.ResPostTake.ResultCode.TABLE_DATA_ERROR;
 					break;
 				case 3:
-					resultCode = (global::dralelor.ResPostTake.ResultCode)3;
+					resultCode = global::dralelor.ResPostTake.ResultCode.INVALID_POST_SN;
 					break;
 				case 4:
-					resultCode = (global::dralelor.ResPostTake.ResultCode)4;
+					resultCode = global::dralelor.ResPostTake.ResultCode.MAX_HERO_SLOT;
 					break;
 				case 5:
-					resultCode = (global::dralelor.ResPostTake.ResultCode)5;
+					resultCode = global::dralelor.ResPostTake.ResultCode.NOT_ENOUGH_INVENTORY;
 					break;
 				case 6:
-					resultCode = (global::dralelor.ResPostTake.ResultCode)6;
+					resultCode = global::dralelor.ResPostTake.ResultCode.ALREADY_FIXED_CHARGE_START;
 					break;
 				case 7:
-					resultCode = (global::dralelor.ResPostTake.ResultCode)7;
+					resultCode = global::dralelor.ResPostTake.ResultCode.ADD_HERO_SLOT_MAX;
 					break;
 				case 8:
-					resultCode = (global::dralelor.ResPostTake.ResultCode)8;
+					resultCode = global::dralelor.ResPostTake.ResultCode.ADD_INVEN_SLOT_MAX;
 					break;
 				case 9:
-					resultCode = (global::dralelor.ResPostTake.ResultCode)9;
+					resultCode = global::dralelor.ResPostTake.ResultCode.ADD_CP_MAX_OVER;
 					break;
 				}
 				// If field 1 appears more than once, the last value wins, as with every scalar
@@ -90,106 +90,106 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 					source.ThrowEnumException(typeof(global::dralelor.ePostAddType), rawValue);
 					break;
 				case 0:
-					postAddType = (global::dralelor.ePostAddType)0;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_NONE;
 					break;
 				case 1:
-					postAddType = (global::dralelor.ePostAddType)1;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_DP;
 					break;
 				case 2:
-					postAddType = (global::dralelor.ePostAddType)2;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_BP;
 					break;
 				case 3:
-					postAddType = (global::dralelor.ePostAddType)3;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_GOLD;
 					break;
 				case 4:
-					postAddType = (global::dralelor.ePostAddType)4;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_CASH;
 					break;
 				case 5:
-					postAddType = (global::dralelor.ePostAddType)5;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_MATERIAL;
 					break;
 				case 6:
-					postAddType = (global::dralelor.ePostAddType)6;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_ITEM;
 					break;
 				case 7:
-					postAddType = (global::dralelor.ePostAddType)7;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_HERO;
 					break;
 				case 8:
-					postAddType = (global::dralelor.ePostAddType)8;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_ELEMENT;
 					break;
 				case 9:
-					postAddType = (global::dralelor.ePostAddType)9;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_USER_EXP;
 					break;
 				case 10:
-					postAddType = (global::dralelor.ePostAddType)10;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_SUMMON_STONE;
 					break;
 				case 11:
-					postAddType = (global::dralelor.ePostAddType)11;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_ENCHANT_STONE;
 					break;
 				case 12:
-					postAddType = (global::dralelor.ePostAddType)12;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_SOUL_STONE;
 					break;
 				case 13:
-					postAddType = (global::dralelor.ePostAddType)13;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_ETHER_STONE;
 					break;
 				case 14:
-					postAddType = (global::dralelor.ePostAddType)14;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_ITEM_STONE;
 					break;
 				case 15:
-					postAddType = (global::dralelor.ePostAddType)15;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_SIMULATION_TICKET;
 					break;
 				case 16:
-					postAddType = (global::dralelor.ePostAddType)16;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_GOLD_BOOST;
 					break;
 				case 17:
-					postAddType = (global::dralelor.ePostAddType)17;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_EXP_BOOST;
 					break;
 				case 18:
-					postAddType = (global::dralelor.ePostAddType)18;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_FIXED_CHARGE;
 					break;
 				case 19:
-					postAddType = (global::dralelor.ePostAddType)19;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_ONLY_MSG;
 					break;
 				case 20:
-					postAddType = (global::dralelor.ePostAddType)20;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_CHANGE_NICK;
 					break;
 				case 21:
-					postAddType = (global::dralelor.ePostAddType)21;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_PREMIUM_SIMULATION_TICKET;
 					break;
 				case 22:
-					postAddType = (global::dralelor.ePostAddType)22;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_SP;
 					break;
 				case 23:
-					postAddType = (global::dralelor.ePostAddType)23;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_USP;
 					break;
 				case 24:
-					postAddType = (global::dralelor.ePostAddType)24;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_PVP_POINT;
 					break;
 				case 25:
-					postAddType = (global::dralelor.ePostAddType)25;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_HERO_SLOT;
 					break;
 				case 26:
-					postAddType = (global::dralelor.ePostAddType)26;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_PARTS_SLOT;
 					break;
 				case 27:
-					postAddType = (global::dralelor.ePostAddType)27;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_BOSS_KEY;
 					break;
 				case 28:
-					postAddType = (global::dralelor.ePostAddType)28;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_ABYSS_DUNGEON_TICKET;
 					break;
 				case 29:
-					postAddType = (global::dralelor.ePostAddType)29;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_CP;
 					break;
 				case 30:
-					postAddType = (global::dralelor.ePostAddType)30;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_CHANGE_ETHER_TICKET;
 					break;
 				case 31:
-					postAddType = (global::dralelor.ePostAddType)31;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_HERO_CHOICE;
 					break;
 				case 32:
-					postAddType = (global::dralelor.ePostAddType)32;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_PP;
 					break;
 				case 33:
-					postAddType = (global::dralelor.ePostAddType)33;
+					postAddType = global::dralelor.ePostAddType.POST_ADD_END;
 					break;
 				}
 				instance.type = postAddType;
@@ -355,34 +355,34 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (obj)
 		{
-		case (global::dralelor.ResPostTake.ResultCode)0:
+		case global::dralelor.ResPostTake.ResultCode.OK:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case (global::dralelor.ResPostTake.ResultCode)1:
+		case global::dralelor.ResPostTake.ResultCode.UNKNOWN_ERROR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case (global::dralelor.ResPostTake.ResultCode)2:
+		case global::dralelor.ResPostTake.ResultCode.TABLE_DATA_ERROR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case (global::dralelor.ResPostTake.ResultCode)3:
+		case global::dralelor.ResPostTake.ResultCode.INVALID_POST_SN:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case (global::dralelor.ResPostTake.ResultCode)4:
+		case global::dralelor.ResPostTake.ResultCode.MAX_HERO_SLOT:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case (global::dralelor.ResPostTake.ResultCode)5:
+		case global::dralelor.ResPostTake.ResultCode.NOT_ENOUGH_INVENTORY:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
-		case (global::dralelor.ResPostTake.ResultCode)6:
+		case global::dralelor.ResPostTake.ResultCode.ALREADY_FIXED_CHARGE_START:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
-		case (global::dralelor.ResPostTake.ResultCode)7:
+		case global::dralelor.ResPostTake.ResultCode.ADD_HERO_SLOT_MAX:
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			break;
-		case (global::dralelor.ResPostTake.ResultCode)8:
+		case global::dralelor.ResPostTake.ResultCode.ADD_INVEN_SLOT_MAX:
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			break;
-		case (global::dralelor.ResPostTake.ResultCode)9:
+		case global::dralelor.ResPostTake.ResultCode.ADD_CP_MAX_OVER:
 			global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			break;
 		// The field header has already been written to dest when an out-of-range value reaches
@@ -403,34 +403,34 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		switch (rawValue)
 		{
 		case 0:
-			result = (global::dralelor.ResPostTake.ResultCode)0;
+			result = global::dralelor.ResPostTake.ResultCode.OK;
 			break;
 		case 1:
-			result = (global::dralelor.ResPostTake.ResultCode)1;
+			result = global::dralelor.ResPostTake.ResultCode.UNKNOWN_ERROR;
 			break;
 		case 2:
-			result = (global::dralelor.ResPostTake.ResultCode)2;
+			result = global::dralelor.ResPostTake.ResultCode.TABLE_DATA_ERROR;
 			break;
 		case 3:
-			result = (global::dralelor.ResPostTake.ResultCode)3;
+			result = global::dralelor.ResPostTake.ResultCode.INVALID_POST_SN;
 			break;
 		case 4:
-			result = (global::dralelor.ResPostTake.ResultCode)4;
+			result = global::dralelor.ResPostTake.ResultCode.MAX_HERO_SLOT;
 			break;
 		case 5:
-			result = (global::dralelor.ResPostTake.ResultCode)5;
+			result = global::dralelor.ResPostTake.ResultCode.NOT_ENOUGH_INVENTORY;
 			break;
 		case 6:
-			result = (global::dralelor.ResPostTake.ResultCode)6;
+			result = global::dralelor.ResPostTake.ResultCode.ALREADY_FIXED_CHARGE_START;
 			break;
 		case 7:
-			result = (global::dralelor.ResPostTake.ResultCode)7;
+			result = global::dralelor.ResPostTake.ResultCode.ADD_HERO_SLOT_MAX;
 			break;
 		case 8:
-			result = (global::dralelor.ResPostTake.ResultCode)8;
+			result = global::dralelor.ResPostTake.ResultCode.ADD_INVEN_SLOT_MAX;
 			break;
 		case 9:
-			result = (global::dralelor.ResPostTake.ResultCode)9;
+			result = global::dralelor.ResPostTake.ResultCode.ADD_CP_MAX_OVER;
 			break;
 		default:
 			source.ThrowEnumException(typeof(global::dralelor.ResPostTake.ResultCode), rawValue);
@@ -456,22 +456,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		// 0 to 9.
 		switch (result)
 		{
-		case (global::dralelor.ResPostTakeGroup.ResultCode)0:
+		case global::dralelor.ResPostTakeGroup.ResultCode.OK:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case (global::dralelor.ResPostTakeGroup.ResultCode)1:
+		case global::dralelor.ResPostTakeGroup.ResultCode.UNKNOWN_ERROR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case (global::dralelor.ResPostTakeGroup.ResultCode)2:
+		case global::dralelor.ResPostTakeGroup.ResultCode.TABLE_DATA_ERROR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case (global::dralelor.ResPostTakeGroup.ResultCode)3:
+		case global::dralelor.ResPostTakeGroup.ResultCode.INVALID_POST_SN:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case (global::dralelor.ResPostTakeGroup.ResultCode)4:
+		case global::dralelor.ResPostTakeGroup.ResultCode.MAX_HERO_SLOT:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case (global::dralelor.ResPostTakeGroup.ResultCode)5:
+		case global::dralelor.ResPostTakeGroup.ResultCode.NOT_ENOUGH_INVENTORY:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
 		default:

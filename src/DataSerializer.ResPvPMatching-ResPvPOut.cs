@@ -9,16 +9,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // Only result codes 0 to 3 are written. A new enum member needs a case here and in both
         // Read methods, or it throws on the way out and on the way in.
         switch (result) {
-        case (dralelor.ResPvPMatching.ResultCode)0:
+        case dralelor.ResPvPMatching.ResultCode.OK:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-        case (dralelor.ResPvPMatching.ResultCode)1:
+        case dralelor.ResPvPMatching.ResultCode.UNKNOWN_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case (dralelor.ResPvPMatching.ResultCode)2:
+        case dralelor.ResPvPMatching.ResultCode.TABLE_DATA_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-        case (dralelor.ResPvPMatching.ResultCode)3:
+        case dralelor.ResPvPMatching.ResultCode.NOT_ENOUGH_BP:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
         default:
@@ -30,28 +30,28 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // Leagues 0 to 7 are the only accepted values. Any other cast value throws rather than
         // going out as a number the reader would reject.
         switch (league) {
-        case (dralelor.ePvPLeague)0:
+        case dralelor.ePvPLeague.PVP_LEAGUE_NONE:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-        case (dralelor.ePvPLeague)1:
+        case dralelor.ePvPLeague.PVP_LEAGUE_CHALLENGER:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case (dralelor.ePvPLeague)2:
+        case dralelor.ePvPLeague.PVP_LEAGUE_DIAMOND:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-        case (dralelor.ePvPLeague)3:
+        case dralelor.ePvPLeague.PVP_LEAGUE_PLATINUM:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-        case (dralelor.ePvPLeague)4:
+        case dralelor.ePvPLeague.PVP_LEAGUE_GOLD:
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-        case (dralelor.ePvPLeague)5:
+        case dralelor.ePvPLeague.PVP_LEAGUE_SILVER:
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-        case (dralelor.ePvPLeague)6:
+        case dralelor.ePvPLeague.PVP_LEAGUE_BRONZE:
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-        case (dralelor.ePvPLeague)7:
+        case dralelor.ePvPLeague.PVP_LEAGUE_END:
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
         default:
@@ -123,28 +123,28 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         dralelor.ePvPLeague vsLeague = value.vs_league;
         ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
         switch (vsLeague) {
-        case (dralelor.ePvPLeague)0:
+        case dralelor.ePvPLeague.PVP_LEAGUE_NONE:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-        case (dralelor.ePvPLeague)1:
+        case dralelor.ePvPLeague.PVP_LEAGUE_CHALLENGER:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case (dralelor.ePvPLeague)2:
+        case dralelor.ePvPLeague.PVP_LEAGUE_DIAMOND:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-        case (dralelor.ePvPLeague)3:
+        case dralelor.ePvPLeague.PVP_LEAGUE_PLATINUM:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-        case (dralelor.ePvPLeague)4:
+        case dralelor.ePvPLeague.PVP_LEAGUE_GOLD:
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-        case (dralelor.ePvPLeague)5:
+        case dralelor.ePvPLeague.PVP_LEAGUE_SILVER:
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-        case (dralelor.ePvPLeague)6:
+        case dralelor.ePvPLeague.PVP_LEAGUE_BRONZE:
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-        case (dralelor.ePvPLeague)7:
+        case dralelor.ePvPLeague.PVP_LEAGUE_END:
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
         default:
@@ -202,16 +202,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 // with the writer's range.
                 switch (raw) {
                 case 0:
-                    result = (dralelor.ResPvPMatching.ResultCode)0;
+                    result = dralelor.ResPvPMatching.ResultCode.OK;
                     break;
                 case 1:
-                    result = (dralelor.ResPvPMatching.ResultCode)1;
+                    result = dralelor.ResPvPMatching.ResultCode.UNKNOWN_ERROR;
                     break;
                 case 2:
-                    result = (dralelor.ResPvPMatching.ResultCode)2;
+                    result = dralelor.ResPvPMatching.ResultCode.TABLE_DATA_ERROR;
                     break;
                 case 3:
-                    result = (dralelor.ResPvPMatching.ResultCode)3;
+                    result = dralelor.ResPvPMatching.ResultCode.NOT_ENOUGH_BP;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(dralelor.ResPvPMatching.ResultCode), raw);
@@ -227,28 +227,28 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 raw = reader.ReadInt32();
                 switch (raw) {
                 case 0:
-                    league = (dralelor.ePvPLeague)0;
+                    league = dralelor.ePvPLeague.PVP_LEAGUE_NONE;
                     break;
                 case 1:
-                    league = (dralelor.ePvPLeague)1;
+                    league = dralelor.ePvPLeague.PVP_LEAGUE_CHALLENGER;
                     break;
                 case 2:
-                    league = (dralelor.ePvPLeague)2;
+                    league = dralelor.ePvPLeague.PVP_LEAGUE_DIAMOND;
                     break;
                 case 3:
-                    league = (dralelor.ePvPLeague)3;
+                    league = dralelor.ePvPLeague.PVP_LEAGUE_PLATINUM;
                     break;
                 case 4:
-                    league = (dralelor.ePvPLeague)4;
+                    league = dralelor.ePvPLeague.PVP_LEAGUE_GOLD;
                     break;
                 case 5:
-                    league = (dralelor.ePvPLeague)5;
+                    league = dralelor.ePvPLeague.PVP_LEAGUE_SILVER;
                     break;
                 case 6:
-                    league = (dralelor.ePvPLeague)6;
+                    league = dralelor.ePvPLeague.PVP_LEAGUE_BRONZE;
                     break;
                 case 7:
-                    league = (dralelor.ePvPLeague)7;
+                    league = dralelor.ePvPLeague.PVP_LEAGUE_END;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(dralelor.ePvPLeague), raw);
@@ -386,28 +386,28 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 // use.
                 switch (raw) {
                 case 0:
-                    league = (dralelor.ePvPLeague)0;
+                    league = dralelor.ePvPLeague.PVP_LEAGUE_NONE;
                     break;
                 case 1:
-                    league = (dralelor.ePvPLeague)1;
+                    league = dralelor.ePvPLeague.PVP_LEAGUE_CHALLENGER;
                     break;
                 case 2:
-                    league = (dralelor.ePvPLeague)2;
+                    league = dralelor.ePvPLeague.PVP_LEAGUE_DIAMOND;
                     break;
                 case 3:
-                    league = (dralelor.ePvPLeague)3;
+                    league = dralelor.ePvPLeague.PVP_LEAGUE_PLATINUM;
                     break;
                 case 4:
-                    league = (dralelor.ePvPLeague)4;
+                    league = dralelor.ePvPLeague.PVP_LEAGUE_GOLD;
                     break;
                 case 5:
-                    league = (dralelor.ePvPLeague)5;
+                    league = dralelor.ePvPLeague.PVP_LEAGUE_SILVER;
                     break;
                 case 6:
-                    league = (dralelor.ePvPLeague)6;
+                    league = dralelor.ePvPLeague.PVP_LEAGUE_BRONZE;
                     break;
                 case 7:
-                    league = (dralelor.ePvPLeague)7;
+                    league = dralelor.ePvPLeague.PVP_LEAGUE_END;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(dralelor.ePvPLeague), raw);
@@ -474,16 +474,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(dralelor.ResPvPMatching.ResultCode value, ProtoBuf.ProtoWriter writer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value) {
-        case (dralelor.ResPvPMatching.ResultCode)0:
+        case dralelor.ResPvPMatching.ResultCode.OK:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-        case (dralelor.ResPvPMatching.ResultCode)1:
+        case dralelor.ResPvPMatching.ResultCode.UNKNOWN_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case (dralelor.ResPvPMatching.ResultCode)2:
+        case dralelor.ResPvPMatching.ResultCode.TABLE_DATA_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-        case (dralelor.ResPvPMatching.ResultCode)3:
+        case dralelor.ResPvPMatching.ResultCode.NOT_ENOUGH_BP:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
         default:
@@ -501,16 +501,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         int raw = reader.ReadInt32();
         switch (raw) {
         case 0:
-            code = (dralelor.ResPvPMatching.ResultCode)0;
+            code = dralelor.ResPvPMatching.ResultCode.OK;
             break;
         case 1:
-            code = (dralelor.ResPvPMatching.ResultCode)1;
+            code = dralelor.ResPvPMatching.ResultCode.UNKNOWN_ERROR;
             break;
         case 2:
-            code = (dralelor.ResPvPMatching.ResultCode)2;
+            code = dralelor.ResPvPMatching.ResultCode.TABLE_DATA_ERROR;
             break;
         case 3:
-            code = (dralelor.ResPvPMatching.ResultCode)3;
+            code = dralelor.ResPvPMatching.ResultCode.NOT_ENOUGH_BP;
             break;
         default:
             reader.ThrowEnumException(typeof(dralelor.ResPvPMatching.ResultCode), raw);
@@ -528,13 +528,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // Code 3 is not valid for this type, unlike the matching reply.
         switch (result) {
-        case (dralelor.ResPvPMyHeroStatus.ResultCode)0:
+        case dralelor.ResPvPMyHeroStatus.ResultCode.OK:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-        case (dralelor.ResPvPMyHeroStatus.ResultCode)1:
+        case dralelor.ResPvPMyHeroStatus.ResultCode.UNKNOWN_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case (dralelor.ResPvPMyHeroStatus.ResultCode)2:
+        case dralelor.ResPvPMyHeroStatus.ResultCode.TABLE_DATA_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
         default:
@@ -558,13 +558,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 int raw = reader.ReadInt32();
                 switch (raw) {
                 case 0:
-                    result = (dralelor.ResPvPMyHeroStatus.ResultCode)0;
+                    result = dralelor.ResPvPMyHeroStatus.ResultCode.OK;
                     break;
                 case 1:
-                    result = (dralelor.ResPvPMyHeroStatus.ResultCode)1;
+                    result = dralelor.ResPvPMyHeroStatus.ResultCode.UNKNOWN_ERROR;
                     break;
                 case 2:
-                    result = (dralelor.ResPvPMyHeroStatus.ResultCode)2;
+                    result = dralelor.ResPvPMyHeroStatus.ResultCode.TABLE_DATA_ERROR;
                     break;
                 default:
                     // A stray value 3 throws here, even though it is valid for the matching
@@ -596,13 +596,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(dralelor.ResPvPMyHeroStatus.ResultCode value, ProtoBuf.ProtoWriter writer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value) {
-        case (dralelor.ResPvPMyHeroStatus.ResultCode)0:
+        case dralelor.ResPvPMyHeroStatus.ResultCode.OK:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-        case (dralelor.ResPvPMyHeroStatus.ResultCode)1:
+        case dralelor.ResPvPMyHeroStatus.ResultCode.UNKNOWN_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case (dralelor.ResPvPMyHeroStatus.ResultCode)2:
+        case dralelor.ResPvPMyHeroStatus.ResultCode.TABLE_DATA_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
         default:
@@ -619,13 +619,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         int raw = reader.ReadInt32();
         switch (raw) {
         case 0:
-            code = (dralelor.ResPvPMyHeroStatus.ResultCode)0;
+            code = dralelor.ResPvPMyHeroStatus.ResultCode.OK;
             break;
         case 1:
-            code = (dralelor.ResPvPMyHeroStatus.ResultCode)1;
+            code = dralelor.ResPvPMyHeroStatus.ResultCode.UNKNOWN_ERROR;
             break;
         case 2:
-            code = (dralelor.ResPvPMyHeroStatus.ResultCode)2;
+            code = dralelor.ResPvPMyHeroStatus.ResultCode.TABLE_DATA_ERROR;
             break;
         default:
             reader.ThrowEnumException(typeof(dralelor.ResPvPMyHeroStatus.ResultCode), raw);
@@ -643,13 +643,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // Values outside 0 to 2 throw before anything past the field header is written.
         switch (result) {
-        case (dralelor.ResPvPOut.ResultCode)0:
+        case dralelor.ResPvPOut.ResultCode.OK:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-        case (dralelor.ResPvPOut.ResultCode)1:
+        case dralelor.ResPvPOut.ResultCode.UNKNOWN_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case (dralelor.ResPvPOut.ResultCode)2:
+        case dralelor.ResPvPOut.ResultCode.TABLE_DATA_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
         default:
@@ -674,13 +674,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 int raw = reader.ReadInt32();
                 switch (raw) {
                 case 0:
-                    result = (dralelor.ResPvPOut.ResultCode)0;
+                    result = dralelor.ResPvPOut.ResultCode.OK;
                     break;
                 case 1:
-                    result = (dralelor.ResPvPOut.ResultCode)1;
+                    result = dralelor.ResPvPOut.ResultCode.UNKNOWN_ERROR;
                     break;
                 case 2:
-                    result = (dralelor.ResPvPOut.ResultCode)2;
+                    result = dralelor.ResPvPOut.ResultCode.TABLE_DATA_ERROR;
                     break;
                 default:
                     // Out-of-range codes throw instead of being stored in the extension data.
@@ -711,13 +711,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(dralelor.ResPvPOut.ResultCode value, ProtoBuf.ProtoWriter writer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value) {
-        case (dralelor.ResPvPOut.ResultCode)0:
+        case dralelor.ResPvPOut.ResultCode.OK:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-        case (dralelor.ResPvPOut.ResultCode)1:
+        case dralelor.ResPvPOut.ResultCode.UNKNOWN_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case (dralelor.ResPvPOut.ResultCode)2:
+        case dralelor.ResPvPOut.ResultCode.TABLE_DATA_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
         default:
@@ -734,13 +734,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         int raw = reader.ReadInt32();
         switch (raw) {
         case 0:
-            code = (dralelor.ResPvPOut.ResultCode)0;
+            code = dralelor.ResPvPOut.ResultCode.OK;
             break;
         case 1:
-            code = (dralelor.ResPvPOut.ResultCode)1;
+            code = dralelor.ResPvPOut.ResultCode.UNKNOWN_ERROR;
             break;
         case 2:
-            code = (dralelor.ResPvPOut.ResultCode)2;
+            code = dralelor.ResPvPOut.ResultCode.TABLE_DATA_ERROR;
             break;
         default:
             reader.ThrowEnumException(typeof(dralelor.ResPvPOut.ResultCode), raw);
