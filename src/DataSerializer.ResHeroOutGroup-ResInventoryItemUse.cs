@@ -640,11 +640,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         global::System.Collections.Generic.List<global::dralelor.Item> itemList = useItem;
         // Each Item gets its own field-3 header, which is the unpacked repeated form. An empty
         // list writes nothing and reads back as no items.
-        foreach (global::dralelor.Item instance1 in itemList)
+        foreach (global::dralelor.Item item in itemList)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-          global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance1, writer);
-          Write(instance1, writer);
+          global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
+          Write(item, writer);
           global::ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
         }
       }
