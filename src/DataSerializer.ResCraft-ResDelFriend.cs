@@ -110,7 +110,6 @@ public sealed partial class DataSerializer : TypeModel {
 				case 5: value_result = dralelor.ResCreateUser.ResultCode.INVALID_USER_NAME; break;
 				default: source.ThrowEnumException(typeof(dralelor.ResCreateUser.ResultCode), num); break;
 				}
-				value_result = value_result;
 				value.result = value_result;
 				break;
 			case 2:
@@ -323,7 +322,6 @@ public sealed partial class DataSerializer : TypeModel {
 				case 3: value_result = dralelor.ResDailyReset.ResultCode.FAIL_INVALID_TIME; break;
 				default: source.ThrowEnumException(typeof(dralelor.ResDailyReset.ResultCode), num); break;
 				}
-				value_result = value_result;
 				value.result = value_result;
 				break;
 			case 2:
@@ -468,7 +466,6 @@ public sealed partial class DataSerializer : TypeModel {
 				case 8: value_today_week = dralelor.eTowerWeek.TOWER_WEEK_END; break;
 				default: source.ThrowEnumException(typeof(dralelor.eTowerWeek), num); break;
 				}
-				value_today_week = value_today_week;
 				value.today_week = value_today_week;
 				break;
 			default:
@@ -564,7 +561,6 @@ public sealed partial class DataSerializer : TypeModel {
 				case 4: value_result = dralelor.ResDelFriend.ResultCode.MAX_DELETE_COUNT; break;
 				default: source.ThrowEnumException(typeof(dralelor.ResDelFriend.ResultCode), num); break;
 				}
-				value_result = value_result;
 				value.result = value_result;
 				break;
 			case 2:
