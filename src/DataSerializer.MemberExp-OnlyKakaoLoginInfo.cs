@@ -5,48 +5,48 @@
 
     public sealed partial class DataSerializer : TypeModel
     {
-        private static void Write(dralelor.MemberExp a, ProtoWriter b)
+        private static void Write(dralelor.MemberExp obj, ProtoWriter writer)
         {
             // Only the exact type is accepted. A subclass would carry members that this fixed
             // field layout cannot write, so it throws instead of silently dropping them.
-            if(((object) a).GetType() != typeof(dralelor.MemberExp))
-                ThrowUnexpectedSubtype(typeof(dralelor.MemberExp), ((object) a).GetType());
+            if(((object) obj).GetType() != typeof(dralelor.MemberExp))
+                ThrowUnexpectedSubtype(typeof(dralelor.MemberExp), ((object) obj).GetType());
 
             
             {
                 // Every scalar is written even when it is zero, so the output always contains
                 // fields 1 to 3, including for a freshly constructed object.
-                long val = a.member_sn;
+                long val = obj.member_sn;
                 // Field numbers form the wire contract with the reader below and with the client.
                 // Changing one breaks decoding of both stored and in-flight data.
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt64(val, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+                ProtoWriter.WriteInt64(val, writer);
             }
             {
-                int val = a.gain_exp;
-                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                ProtoWriter.WriteInt32(val, b);
+                int val = obj.gain_exp;
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(val, writer);
             }
             {
-                int val = a.current_exp;
-                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-                ProtoWriter.WriteInt32(val, b);
+                int val = obj.current_exp;
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(val, writer);
             }
             // Fields this build did not recognise on read are written back here, so a message
             // passes through without losing data.
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
-        /// Merges into `a` when it is supplied and creates a new object only when needed. Fields
+        /// Merges into `obj` when it is supplied and creates a new object only when needed. Fields
         /// absent from the input keep their current values.
         /// </summary>
-        private static dralelor.MemberExp Read(dralelor.MemberExp a, ProtoReader b)
+        private static dralelor.MemberExp Read(dralelor.MemberExp obj, ProtoReader reader)
         {
             int num;
             // A header of 0 means the end of the stream or of the enclosing length-delimited
             // sub-item, so the loop stops exactly at the message boundary.
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = reader.ReadFieldHeader()) > 0)
                 switch(num != 1 ? (num != 2 ? (num != 3 ? 0 : 3) : 2) : 1)
                 {
                     case 1:
@@ -55,19 +55,19 @@
                         {
                             // The target is created on the first field rather than up front, so a
                             // caller-supplied instance is filled in place.
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.MemberExp value = new dralelor.MemberExp();
                                 // The new object is registered with the reader before any field is
                                 // read, which keeps reference tracking consistent if the model
                                 // uses it.
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
                             // If the same field occurs more than once, the last occurrence wins
                             // because each read overwrites the property.
-                            long val = b.ReadInt64();
-                            a.member_sn = val;
+                            long val = reader.ReadInt64();
+                            obj.member_sn = val;
                         }
                         continue;
                     }
@@ -75,14 +75,14 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.MemberExp value = new dralelor.MemberExp();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            int val = b.ReadInt32();
-                            a.gain_exp = val;
+                            int val = reader.ReadInt32();
+                            obj.gain_exp = val;
                         }
                         continue;
                     }
@@ -90,14 +90,14 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.MemberExp value = new dralelor.MemberExp();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            int val = b.ReadInt32();
-                            a.current_exp = val;
+                            int val = reader.ReadInt32();
+                            obj.current_exp = val;
                         }
                         continue;
                     }
@@ -105,236 +105,236 @@
                     // the matching Write can emit them again.
                     default:
                     {
-                        if(a == null)
+                        if(obj == null)
                         {
                             dralelor.MemberExp value = new dralelor.MemberExp();
-                            ProtoReader.NoteObject(value, b);
-                            a = value;
+                            ProtoReader.NoteObject(value, reader);
+                            obj = value;
                         }
                         // The raw bytes of the unknown field are stored, which relies on the type
                         // supporting extension data.
-                        b.AppendExtensionData(a);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
                 }
             // An input with no fields at all still yields a non-null object with default values.
-            if(a == null)
+            if(obj == null)
             {
                 dralelor.MemberExp value = new dralelor.MemberExp();
-                ProtoReader.NoteObject(value, b);
-                a = value;
+                ProtoReader.NoteObject(value, reader);
+                obj = value;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
         /// Field order here follows the numbering from 1 to 15. Readers accept any order, but
         /// keeping this order keeps the output stable.
         /// </summary>
-        private static void Write(dralelor.Monster a, ProtoWriter b)
+        private static void Write(dralelor.Monster obj, ProtoWriter writer)
         {
-            if(((object) a).GetType() != typeof(dralelor.Monster))
-                ThrowUnexpectedSubtype(typeof(dralelor.Monster), ((object) a).GetType());
+            if(((object) obj).GetType() != typeof(dralelor.Monster))
+                ThrowUnexpectedSubtype(typeof(dralelor.Monster), ((object) obj).GetType());
 
             
             {
-                int val = a.sn;
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt32(val, b);
+                int val = obj.sn;
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(val, writer);
             }
             {
-                int val = a.code;
-                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                ProtoWriter.WriteInt32(val, b);
+                int val = obj.code;
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(val, writer);
             }
             {
-                int val = a.level;
-                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-                ProtoWriter.WriteInt32(val, b);
+                int val = obj.level;
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(val, writer);
             }
             {
-                int val = a.grade;
-                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-                ProtoWriter.WriteInt32(val, b);
+                int val = obj.grade;
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(val, writer);
             }
 
             {
-                dralelor.Stat val = a.stat;
+                dralelor.Stat val = obj.stat;
                 // A null stat writes nothing for field 5. On read, the absence of field 5 leaves
                 // the existing stat untouched.
                 if(val != null)
                 {
                     // The nested stat is length-prefixed. StartSubItem and EndSubItem must stay
                     // paired or the prefix and the following fields are corrupted.
-                    ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-                    var token = ProtoWriter.StartSubItem(val, b);
-                    Write(val, b);
-                    ProtoWriter.EndSubItem(token, b);
+                    ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+                    var token = ProtoWriter.StartSubItem(val, writer);
+                    Write(val, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
             {
                 // The enum value is written as its number. Only 0 to 7 are accepted, so a value
                 // cast from an unlisted integer throws instead of reaching the wire.
-                dralelor.eElement val = a.element;
-                ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
+                dralelor.eElement val = obj.element;
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 switch(val)
                 {
                     case dralelor.eElement.ELEMENT_NONE:
                     {
-                        ProtoWriter.WriteInt32(0, b);
+                        ProtoWriter.WriteInt32(0, writer);
                         break;
                     }
                     case dralelor.eElement.ELEMENT_FIRE:
                     {
-                        ProtoWriter.WriteInt32(1, b);
+                        ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
                     case dralelor.eElement.ELEMENT_WATER:
                     {
-                        ProtoWriter.WriteInt32(2, b);
+                        ProtoWriter.WriteInt32(2, writer);
                         break;
                     }
                     case dralelor.eElement.ELEMENT_LAND:
                     {
-                        ProtoWriter.WriteInt32(3, b);
+                        ProtoWriter.WriteInt32(3, writer);
                         break;
                     }
                     case dralelor.eElement.ELEMENT_WIND:
                     {
-                        ProtoWriter.WriteInt32(4, b);
+                        ProtoWriter.WriteInt32(4, writer);
                         break;
                     }
                     case dralelor.eElement.ELEMENT_DARK:
                     {
-                        ProtoWriter.WriteInt32(5, b);
+                        ProtoWriter.WriteInt32(5, writer);
                         break;
                     }
                     case dralelor.eElement.ELEMENT_LIGHT:
                     {
-                        ProtoWriter.WriteInt32(6, b);
+                        ProtoWriter.WriteInt32(6, writer);
                         break;
                     }
                     case dralelor.eElement.ELEMENT_END:
                     {
-                        ProtoWriter.WriteInt32(7, b);
+                        ProtoWriter.WriteInt32(7, writer);
                         break;
                     }
                     default:
                     {
                         // An undefined element value stops serialization rather than emitting a
                         // number the reader would reject.
-                        ProtoWriter.ThrowEnumException(b, val);
+                        ProtoWriter.ThrowEnumException(writer, val);
                         break;
                     }
                 }
 
             }
             {
-                int val = a.element_level;
-                ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-                ProtoWriter.WriteInt32(val, b);
+                int val = obj.element_level;
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(val, writer);
             }
             {
-                int val = a.skill1;
-                ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-                ProtoWriter.WriteInt32(val, b);
+                int val = obj.skill1;
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(val, writer);
             }
             {
-                int val = a.skill2;
-                ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-                ProtoWriter.WriteInt32(val, b);
+                int val = obj.skill2;
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(val, writer);
             }
             {
-                int val = a.table_seq;
-                ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-                ProtoWriter.WriteInt32(val, b);
+                int val = obj.table_seq;
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(val, writer);
             }
             {
-                bool val = a.is_leader;
-                ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-                ProtoWriter.WriteBoolean(val, b);
+                bool val = obj.is_leader;
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+                ProtoWriter.WriteBoolean(val, writer);
             }
             {
-                int val = a.stat_index;
-                ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-                ProtoWriter.WriteInt32(val, b);
+                int val = obj.stat_index;
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(val, writer);
             }
             {
-                int val = a.propensity_index;
-                ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-                ProtoWriter.WriteInt32(val, b);
+                int val = obj.propensity_index;
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(val, writer);
             }
             {
-                dralelor.ePartyFormation val = a.formation;
-                ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
+                dralelor.ePartyFormation val = obj.formation;
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 // Formation accepts only 0 to 3, mirroring the read side. Adding an enum member
                 // requires a new case in both places.
                 switch(val)
                 {
                     case dralelor.ePartyFormation.PARTY_FORMATION_NONE:
                     {
-                        ProtoWriter.WriteInt32(0, b);
+                        ProtoWriter.WriteInt32(0, writer);
                         break;
                     }
                     case dralelor.ePartyFormation.PARTY_FORMATION_FRONT:
                     {
-                        ProtoWriter.WriteInt32(1, b);
+                        ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
                     case dralelor.ePartyFormation.PARTY_FORMATION_REAR:
                     {
-                        ProtoWriter.WriteInt32(2, b);
+                        ProtoWriter.WriteInt32(2, writer);
                         break;
                     }
                     case dralelor.ePartyFormation.PARTY_FORMATION_END:
                     {
-                        ProtoWriter.WriteInt32(3, b);
+                        ProtoWriter.WriteInt32(3, writer);
                         break;
                     }
                     default:
                     {
-                        ProtoWriter.ThrowEnumException(b, val);
+                        ProtoWriter.ThrowEnumException(writer, val);
                         break;
                     }
                 }
 
             }
             {
-                int val = a.enchant_level;
-                ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
-                ProtoWriter.WriteInt32(val, b);
+                int val = obj.enchant_level;
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(val, writer);
             }
             // Unknown fields are appended after the known ones, so they always follow field 15 in
             // the output.
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
         /// The locals for the enum values are declared outside the loop. Each switch assigns them
         /// on every path before use.
         /// </summary>
-        private static dralelor.Monster Read(dralelor.Monster a, ProtoReader b)
+        private static dralelor.Monster Read(dralelor.Monster obj, ProtoReader reader)
         {
             dralelor.eElement eElement_;
             dralelor.ePartyFormation ePartyFormation_;
             int num;
             // Fields may arrive in any order and may repeat, and each case simply overwrites its
             // property.
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = reader.ReadFieldHeader()) > 0)
                 switch(num != 1 ? (num != 2 ? (num != 3 ? (num != 4 ? (num != 5 ? (num != 6 ? (num != 7 ? (num != 8 ? (num != 9 ? (num != 10 ? (num != 11 ? (num != 12 ? (num != 13 ? (num != 14 ? (num != 15 ? 0 : 15) : 14) : 13) : 12) : 11) : 10) : 9) : 8) : 7) : 6) : 5) : 4) : 3) : 2) : 1)
                 {
                     case 1:
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.Monster value = new dralelor.Monster();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            int val = b.ReadInt32();
-                            a.sn = val;
+                            int val = reader.ReadInt32();
+                            obj.sn = val;
                         }
                         continue;
                     }
@@ -342,14 +342,14 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.Monster value = new dralelor.Monster();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            int val = b.ReadInt32();
-                            a.code = val;
+                            int val = reader.ReadInt32();
+                            obj.code = val;
                         }
                         continue;
                     }
@@ -357,14 +357,14 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.Monster value = new dralelor.Monster();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            int val = b.ReadInt32();
-                            a.level = val;
+                            int val = reader.ReadInt32();
+                            obj.level = val;
                         }
                         continue;
                     }
@@ -372,14 +372,14 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.Monster value = new dralelor.Monster();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            int val = b.ReadInt32();
-                            a.grade = val;
+                            int val = reader.ReadInt32();
+                            obj.grade = val;
                         }
                         continue;
                     }
@@ -387,27 +387,27 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.Monster value = new dralelor.Monster();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
                             // The existing stat is passed in so that a second occurrence of field
                             // 5 merges into it instead of replacing it, as protobuf requires for
                             // embedded messages.
-                            dralelor.Stat val = a.stat;
+                            dralelor.Stat val = obj.stat;
                             // The sub-item token bounds the nested read. Read for Stat stops at
                             // the length limit, and EndSubItem checks that it was consumed
                             // exactly.
-                            var token1 = ProtoReader.StartSubItem(b);
-                            dralelor.Stat val3 = Read(val, b);
-                            ProtoReader.EndSubItem(token1, b);
+                            var token1 = ProtoReader.StartSubItem(reader);
+                            dralelor.Stat val3 = Read(val, reader);
+                            ProtoReader.EndSubItem(token1, reader);
                             dralelor.Stat val4 = val3;
                             // The nested Read always returns an object, so this guard only keeps a
                             // null result from clearing a stat already present.
                             if(val4 != null)
-                                a.stat = val4;
+                                obj.stat = val4;
                         }
                         continue;
                     }
@@ -415,13 +415,13 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.Monster value = new dralelor.Monster();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            int val = b.ReadInt32();
+                            int val = reader.ReadInt32();
                             // The number read off the wire is checked against the known element
                             // values. Anything outside 0 to 7 is rejected rather than cast
                             // blindly.
@@ -472,13 +472,13 @@
                                     // This throws for an unknown element. The assignment after it
                                     // exists only to satisfy definite assignment and is never
                                     // reached with a meaningful value.
-                                    b.ThrowEnumException(typeof(dralelor.eElement), val);
+                                    reader.ThrowEnumException(typeof(dralelor.eElement), val);
                                     eElement_ = default(dralelor.eElement);
                                     break;
                                 }
                             }
 
-                            a.element = eElement_;
+                            obj.element = eElement_;
                         }
                         continue;
                     }
@@ -486,14 +486,14 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.Monster value = new dralelor.Monster();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            int val = b.ReadInt32();
-                            a.element_level = val;
+                            int val = reader.ReadInt32();
+                            obj.element_level = val;
                         }
                         continue;
                     }
@@ -501,14 +501,14 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.Monster value = new dralelor.Monster();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            int val = b.ReadInt32();
-                            a.skill1 = val;
+                            int val = reader.ReadInt32();
+                            obj.skill1 = val;
                         }
                         continue;
                     }
@@ -516,14 +516,14 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.Monster value = new dralelor.Monster();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            int val = b.ReadInt32();
-                            a.skill2 = val;
+                            int val = reader.ReadInt32();
+                            obj.skill2 = val;
                         }
                         continue;
                     }
@@ -531,14 +531,14 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.Monster value = new dralelor.Monster();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            int val = b.ReadInt32();
-                            a.table_seq = val;
+                            int val = reader.ReadInt32();
+                            obj.table_seq = val;
                         }
                         continue;
                     }
@@ -546,15 +546,15 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.Monster value = new dralelor.Monster();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
                             // Booleans are read as varints, so any non-zero value becomes true.
-                            bool val = b.ReadBoolean();
-                            a.is_leader = val;
+                            bool val = reader.ReadBoolean();
+                            obj.is_leader = val;
                         }
                         continue;
                     }
@@ -562,14 +562,14 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.Monster value = new dralelor.Monster();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            int val = b.ReadInt32();
-                            a.stat_index = val;
+                            int val = reader.ReadInt32();
+                            obj.stat_index = val;
                         }
                         continue;
                     }
@@ -577,14 +577,14 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.Monster value = new dralelor.Monster();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            int val = b.ReadInt32();
-                            a.propensity_index = val;
+                            int val = reader.ReadInt32();
+                            obj.propensity_index = val;
                         }
                         continue;
                     }
@@ -592,13 +592,13 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.Monster value = new dralelor.Monster();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            int val = b.ReadInt32();
+                            int val = reader.ReadInt32();
                             switch(val)
                             {
                                 case 0:
@@ -626,13 +626,13 @@
                                     // This is the same rule as for element: an unknown formation
                                     // number aborts the read instead of storing an undefined enum
                                     // value.
-                                    b.ThrowEnumException(typeof(dralelor.ePartyFormation), val);
+                                    reader.ThrowEnumException(typeof(dralelor.ePartyFormation), val);
                                     ePartyFormation_ = default(dralelor.ePartyFormation);
                                     break;
                                 }
                             }
 
-                            a.formation = ePartyFormation_;
+                            obj.formation = ePartyFormation_;
                         }
                         continue;
                     }
@@ -640,68 +640,68 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.Monster value = new dralelor.Monster();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            int val = b.ReadInt32();
-                            a.enchant_level = val;
+                            int val = reader.ReadInt32();
+                            obj.enchant_level = val;
                         }
                         continue;
                     }
                     default:
                     {
-                        if(a == null)
+                        if(obj == null)
                         {
                             dralelor.Monster value = new dralelor.Monster();
-                            ProtoReader.NoteObject(value, b);
-                            a = value;
+                            ProtoReader.NoteObject(value, reader);
+                            obj = value;
                         }
-                        b.AppendExtensionData(a);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
                 }
-            if(a == null)
+            if(obj == null)
             {
                 dralelor.Monster value = new dralelor.Monster();
-                ProtoReader.NoteObject(value, b);
-                a = value;
+                ProtoReader.NoteObject(value, reader);
+                obj = value;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
         /// The repeated integer fields 4 and 5 are written unpacked, with one header per element.
         /// The reader below accepts both the packed and the unpacked form.
         /// </summary>
-        private static void Write(dralelor.MonsterBlock a, ProtoWriter b)
+        private static void Write(dralelor.MonsterBlock obj, ProtoWriter writer)
         {
-            if(((object) a).GetType() != typeof(dralelor.MonsterBlock))
-                ThrowUnexpectedSubtype(typeof(dralelor.MonsterBlock), ((object) a).GetType());
+            if(((object) obj).GetType() != typeof(dralelor.MonsterBlock))
+                ThrowUnexpectedSubtype(typeof(dralelor.MonsterBlock), ((object) obj).GetType());
 
             
             {
-                int val = a.block_no;
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt32(val, b);
+                int val = obj.block_no;
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(val, writer);
             }
 
             {
-                int val = a.leader_monster;
-                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                ProtoWriter.WriteInt32(val, b);
+                int val = obj.leader_monster;
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(val, writer);
             }
 
             {
-                int val = a.leader_monster_table_seq;
-                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-                ProtoWriter.WriteInt32(val, b);
+                int val = obj.leader_monster_table_seq;
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(val, writer);
             }
 
             {
-                System.Collections.Generic.List<int> list = a.sub_monsters;
+                System.Collections.Generic.List<int> list = obj.sub_monsters;
                 // A null list writes nothing, and so does an empty one. The reader cannot tell
                 // null from empty.
                 if(list != null)
@@ -712,8 +712,8 @@
                         int elem = e1.Current;
                         // One header is emitted per element. For example, three sub monsters
                         // produce three separate field-4 entries, in list order.
-                        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-                        ProtoWriter.WriteInt32(elem, b);
+                        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+                        ProtoWriter.WriteInt32(elem, writer);
                     }
                 }
             }
@@ -721,39 +721,39 @@
             {
                 // Field 5 is written independently of field 4. Nothing here checks that the two
                 // lists have the same length.
-                System.Collections.Generic.List<int> list = a.sub_monsters_table_seq;
+                System.Collections.Generic.List<int> list = obj.sub_monsters_table_seq;
                 if(list != null)
                 {
                     var e1 = list.GetEnumerator();
                     while(e1.MoveNext())
                     {
                         int elem = e1.Current;
-                        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-                        ProtoWriter.WriteInt32(elem, b);
+                        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+                        ProtoWriter.WriteInt32(elem, writer);
                     }
                 }
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
-        private static dralelor.MonsterBlock Read(dralelor.MonsterBlock a, ProtoReader b)
+        private static dralelor.MonsterBlock Read(dralelor.MonsterBlock obj, ProtoReader reader)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = reader.ReadFieldHeader()) > 0)
                 switch(num != 1 ? (num != 2 ? (num != 3 ? (num != 4 ? (num != 5 ? 0 : 5) : 4) : 3) : 2) : 1)
                 {
                     case 1:
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.MonsterBlock value = new dralelor.MonsterBlock();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            int val = b.ReadInt32();
-                            a.block_no = val;
+                            int val = reader.ReadInt32();
+                            obj.block_no = val;
                         }
                         continue;
                     }
@@ -761,14 +761,14 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.MonsterBlock value = new dralelor.MonsterBlock();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            int val = b.ReadInt32();
-                            a.leader_monster = val;
+                            int val = reader.ReadInt32();
+                            obj.leader_monster = val;
                         }
                         continue;
                     }
@@ -776,14 +776,14 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.MonsterBlock value = new dralelor.MonsterBlock();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            int val = b.ReadInt32();
-                            a.leader_monster_table_seq = val;
+                            int val = reader.ReadInt32();
+                            obj.leader_monster_table_seq = val;
                         }
                         continue;
                     }
@@ -791,39 +791,39 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.MonsterBlock value = new dralelor.MonsterBlock();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            System.Collections.Generic.List<int> list = a.sub_monsters;
+                            System.Collections.Generic.List<int> list = obj.sub_monsters;
                             if(list == null)
                                 list = new System.Collections.Generic.List<int>();
                             // A length-delimited field 4 means the packed encoding: a single
                             // length prefix followed by consecutive varints, all read until the
                             // sub-item ends.
-                            if (b.WireType == WireType.String)
+                            if (reader.WireType == WireType.String)
                             {
-                                var token = ProtoReader.StartSubItem(b);
+                                var token = ProtoReader.StartSubItem(reader);
                                 // HasSubValue returns false at the end of the packed block, so an
                                 // empty packed block adds nothing.
-                                while (ProtoReader.HasSubValue(WireType.Variant, b))
-                                    list.Add(b.ReadInt32());
-                                ProtoReader.EndSubItem(token, b);
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                                    list.Add(reader.ReadInt32());
+                                ProtoReader.EndSubItem(token, reader);
                             }
                             else
                             {
                                 // In unpacked form, the remaining consecutive headers with the
                                 // same field number are consumed here. This avoids a round trip
                                 // through the outer switch for every element.
-                                var field = b.FieldNumber;
+                                var field = reader.FieldNumber;
                                 do
                                 {
-                                    list.Add(b.ReadInt32());
+                                    list.Add(reader.ReadInt32());
                                     continue;
                                 }
-                                while (b.TryReadFieldHeader(field));
+                                while (reader.TryReadFieldHeader(field));
                             }
                         }
                         continue;
@@ -832,71 +832,71 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.MonsterBlock value = new dralelor.MonsterBlock();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            System.Collections.Generic.List<int> list = a.sub_monsters_table_seq;
+                            System.Collections.Generic.List<int> list = obj.sub_monsters_table_seq;
                             if(list == null)
                                 list = new System.Collections.Generic.List<int>();
                             // The packed and unpacked handling is the same as for field 4. Both
                             // forms may be mixed within one message, and elements are appended in
                             // arrival order.
-                            if (b.WireType == WireType.String)
+                            if (reader.WireType == WireType.String)
                             {
-                                var token = ProtoReader.StartSubItem(b);
-                                while (ProtoReader.HasSubValue(WireType.Variant, b))
-                                    list.Add(b.ReadInt32());
-                                ProtoReader.EndSubItem(token, b);
+                                var token = ProtoReader.StartSubItem(reader);
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                                    list.Add(reader.ReadInt32());
+                                ProtoReader.EndSubItem(token, reader);
                             }
                             else
                             {
-                                var field = b.FieldNumber;
+                                var field = reader.FieldNumber;
                                 do
                                 {
-                                    list.Add(b.ReadInt32());
+                                    list.Add(reader.ReadInt32());
                                     continue;
                                 }
-                                while (b.TryReadFieldHeader(field));
+                                while (reader.TryReadFieldHeader(field));
                             }
                         }
                         continue;
                     }
                     default:
                     {
-                        if(a == null)
+                        if(obj == null)
                         {
                             dralelor.MonsterBlock value = new dralelor.MonsterBlock();
-                            ProtoReader.NoteObject(value, b);
-                            a = value;
+                            ProtoReader.NoteObject(value, reader);
+                            obj = value;
                         }
-                        b.AppendExtensionData(a);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
                 }
-            if(a == null)
+            if(obj == null)
             {
                 dralelor.MonsterBlock value = new dralelor.MonsterBlock();
-                ProtoReader.NoteObject(value, b);
-                a = value;
+                ProtoReader.NoteObject(value, reader);
+                obj = value;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
         /// Each list element becomes its own length-delimited field-1 entry, followed by the
         /// current roulette serial number as field 2.
         /// </summary>
-        private static void Write(dralelor.OnlyEventSummonRouletteInfo a, ProtoWriter b)
+        private static void Write(dralelor.OnlyEventSummonRouletteInfo obj, ProtoWriter writer)
         {
-            if(((object) a).GetType() != typeof(dralelor.OnlyEventSummonRouletteInfo))
-                ThrowUnexpectedSubtype(typeof(dralelor.OnlyEventSummonRouletteInfo), ((object) a).GetType());
+            if(((object) obj).GetType() != typeof(dralelor.OnlyEventSummonRouletteInfo))
+                ThrowUnexpectedSubtype(typeof(dralelor.OnlyEventSummonRouletteInfo), ((object) obj).GetType());
 
             
             {
-                System.Collections.Generic.List<dralelor.EventSummonRouletteInfo> list = a.roulette_list;
+                System.Collections.Generic.List<dralelor.EventSummonRouletteInfo> list = obj.roulette_list;
                 if(list != null)
                 {
                     var e1 = list.GetEnumerator();
@@ -906,58 +906,58 @@
                         // Elements use the String wire type because embedded messages are
                         // length-delimited. A null element would reach the nested Write and its
                         // subtype check.
-                        ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                        var token = ProtoWriter.StartSubItem(elem, b);
-                        Write(elem, b);
-                        ProtoWriter.EndSubItem(token, b);
+                        ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                        var token = ProtoWriter.StartSubItem(elem, writer);
+                        Write(elem, writer);
+                        ProtoWriter.EndSubItem(token, writer);
                     }
                 }
             }
             {
-                long val = a.current_roulette_sn;
-                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                ProtoWriter.WriteInt64(val, b);
+                long val = obj.current_roulette_sn;
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+                ProtoWriter.WriteInt64(val, writer);
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
-        private static dralelor.OnlyEventSummonRouletteInfo Read(dralelor.OnlyEventSummonRouletteInfo a, ProtoReader b)
+        private static dralelor.OnlyEventSummonRouletteInfo Read(dralelor.OnlyEventSummonRouletteInfo obj, ProtoReader reader)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = reader.ReadFieldHeader()) > 0)
                 switch(num != 1 ? (num != 2 ? 0 : 2) : 1)
                 {
                     case 1:
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.OnlyEventSummonRouletteInfo value = new dralelor.OnlyEventSummonRouletteInfo();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            System.Collections.Generic.List<dralelor.EventSummonRouletteInfo> list = a.roulette_list;
+                            System.Collections.Generic.List<dralelor.EventSummonRouletteInfo> list = obj.roulette_list;
                             if(list == null)
                                 list = new System.Collections.Generic.List<dralelor.EventSummonRouletteInfo>();
                             // Consecutive field-1 entries are read in one loop. Entries
                             // interleaved with other fields come back through the outer switch and
                             // are appended as well.
-                            var field = b.FieldNumber;
+                            var field = reader.FieldNumber;
                             do
                             {
                                 System.Collections.Generic.List<dralelor.EventSummonRouletteInfo> list6 = list;
-                                var token2 = ProtoReader.StartSubItem(b);
+                                var token2 = ProtoReader.StartSubItem(reader);
                                 // Each entry is read into a fresh object by passing null, so
                                 // entries never merge with one another.
-                                dralelor.EventSummonRouletteInfo val5 = Read((dralelor.EventSummonRouletteInfo) null, b);
-                                ProtoReader.EndSubItem(token2, b);
+                                dralelor.EventSummonRouletteInfo val5 = Read((dralelor.EventSummonRouletteInfo) null, reader);
+                                ProtoReader.EndSubItem(token2, reader);
                                 // Elements are appended rather than replacing the list, so
                                 // repeated entries accumulate in wire order.
                                 list6.Add(val5);
                                 continue;
                             }
-                            while (b.TryReadFieldHeader(field));
+                            while (reader.TryReadFieldHeader(field));
                         }
                         continue;
                     }
@@ -965,103 +965,103 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.OnlyEventSummonRouletteInfo value = new dralelor.OnlyEventSummonRouletteInfo();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            long val = b.ReadInt64();
-                            a.current_roulette_sn = val;
+                            long val = reader.ReadInt64();
+                            obj.current_roulette_sn = val;
                         }
                         continue;
                     }
                     default:
                     {
-                        if(a == null)
+                        if(obj == null)
                         {
                             dralelor.OnlyEventSummonRouletteInfo value = new dralelor.OnlyEventSummonRouletteInfo();
-                            ProtoReader.NoteObject(value, b);
-                            a = value;
+                            ProtoReader.NoteObject(value, reader);
+                            obj = value;
                         }
-                        b.AppendExtensionData(a);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
                 }
-            if(a == null)
+            if(obj == null)
             {
                 dralelor.OnlyEventSummonRouletteInfo value = new dralelor.OnlyEventSummonRouletteInfo();
-                ProtoReader.NoteObject(value, b);
-                a = value;
+                ProtoReader.NoteObject(value, reader);
+                obj = value;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
         /// The layout matches the roulette message: repeated step-up entries as field 1 and the
         /// current step as field 2.
         /// </summary>
-        private static void Write(dralelor.OnlyEventSummonStepUpInfo a, ProtoWriter b)
+        private static void Write(dralelor.OnlyEventSummonStepUpInfo obj, ProtoWriter writer)
         {
-            if(((object) a).GetType() != typeof(dralelor.OnlyEventSummonStepUpInfo))
-                ThrowUnexpectedSubtype(typeof(dralelor.OnlyEventSummonStepUpInfo), ((object) a).GetType());
+            if(((object) obj).GetType() != typeof(dralelor.OnlyEventSummonStepUpInfo))
+                ThrowUnexpectedSubtype(typeof(dralelor.OnlyEventSummonStepUpInfo), ((object) obj).GetType());
 
             
             {
-                System.Collections.Generic.List<dralelor.EventSummonStepUpInfo> list = a.info_list;
+                System.Collections.Generic.List<dralelor.EventSummonStepUpInfo> list = obj.info_list;
                 if(list != null)
                 {
                     var e1 = list.GetEnumerator();
                     while(e1.MoveNext())
                     {
                         dralelor.EventSummonStepUpInfo elem = e1.Current;
-                        ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                        var token = ProtoWriter.StartSubItem(elem, b);
-                        Write(elem, b);
-                        ProtoWriter.EndSubItem(token, b);
+                        ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                        var token = ProtoWriter.StartSubItem(elem, writer);
+                        Write(elem, writer);
+                        ProtoWriter.EndSubItem(token, writer);
                     }
                 }
             }
             {
-                int val = a.current_step;
-                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                ProtoWriter.WriteInt32(val, b);
+                int val = obj.current_step;
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(val, writer);
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
-        private static dralelor.OnlyEventSummonStepUpInfo Read(dralelor.OnlyEventSummonStepUpInfo a, ProtoReader b)
+        private static dralelor.OnlyEventSummonStepUpInfo Read(dralelor.OnlyEventSummonStepUpInfo obj, ProtoReader reader)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = reader.ReadFieldHeader()) > 0)
                 switch(num != 1 ? (num != 2 ? 0 : 2) : 1)
                 {
                     case 1:
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.OnlyEventSummonStepUpInfo value = new dralelor.OnlyEventSummonStepUpInfo();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            System.Collections.Generic.List<dralelor.EventSummonStepUpInfo> list = a.info_list;
+                            System.Collections.Generic.List<dralelor.EventSummonStepUpInfo> list = obj.info_list;
                             if(list == null)
                                 list = new System.Collections.Generic.List<dralelor.EventSummonStepUpInfo>();
                             // As with the roulette list, consecutive field-1 entries are consumed
                             // together. Each entry is an independent object created from null.
-                            var field = b.FieldNumber;
+                            var field = reader.FieldNumber;
                             do
                             {
                                 System.Collections.Generic.List<dralelor.EventSummonStepUpInfo> list6 = list;
-                                var token2 = ProtoReader.StartSubItem(b);
-                                dralelor.EventSummonStepUpInfo val5 = Read((dralelor.EventSummonStepUpInfo) null, b);
-                                ProtoReader.EndSubItem(token2, b);
+                                var token2 = ProtoReader.StartSubItem(reader);
+                                dralelor.EventSummonStepUpInfo val5 = Read((dralelor.EventSummonStepUpInfo) null, reader);
+                                ProtoReader.EndSubItem(token2, reader);
                                 list6.Add(val5);
                                 continue;
                             }
-                            while (b.TryReadFieldHeader(field));
+                            while (reader.TryReadFieldHeader(field));
                         }
                         continue;
                     }
@@ -1069,90 +1069,90 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.OnlyEventSummonStepUpInfo value = new dralelor.OnlyEventSummonStepUpInfo();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            int val = b.ReadInt32();
-                            a.current_step = val;
+                            int val = reader.ReadInt32();
+                            obj.current_step = val;
                         }
                         continue;
                     }
                     default:
                     {
-                        if(a == null)
+                        if(obj == null)
                         {
                             dralelor.OnlyEventSummonStepUpInfo value = new dralelor.OnlyEventSummonStepUpInfo();
-                            ProtoReader.NoteObject(value, b);
-                            a = value;
+                            ProtoReader.NoteObject(value, reader);
+                            obj = value;
                         }
-                        b.AppendExtensionData(a);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
                 }
-            if(a == null)
+            if(obj == null)
             {
                 dralelor.OnlyEventSummonStepUpInfo value = new dralelor.OnlyEventSummonStepUpInfo();
-                ProtoReader.NoteObject(value, b);
-                a = value;
+                ProtoReader.NoteObject(value, reader);
+                obj = value;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
         /// Both strings are optional. A null string is omitted entirely, while an empty string is
         /// still written with a zero length.
         /// </summary>
-        private static void Write(dralelor.OnlyJapanJalmeVik a, ProtoWriter b)
+        private static void Write(dralelor.OnlyJapanJalmeVik obj, ProtoWriter writer)
         {
-            if(((object) a).GetType() != typeof(dralelor.OnlyJapanJalmeVik))
-                ThrowUnexpectedSubtype(typeof(dralelor.OnlyJapanJalmeVik), ((object) a).GetType());
+            if(((object) obj).GetType() != typeof(dralelor.OnlyJapanJalmeVik))
+                ThrowUnexpectedSubtype(typeof(dralelor.OnlyJapanJalmeVik), ((object) obj).GetType());
 
             
             {
-                string val = a.device_uuid;
+                string val = obj.device_uuid;
                 // Skipping null avoids writing a field the reader would have to treat as an empty
                 // string. Null therefore survives a round trip as absent.
                 if(val != null)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                    ProtoWriter.WriteString(val, b);
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                    ProtoWriter.WriteString(val, writer);
                 }
             }
             {
-                string val = a.user_no;
+                string val = obj.user_no;
                 if(val != null)
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                    ProtoWriter.WriteString(val, b);
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                    ProtoWriter.WriteString(val, writer);
                 }
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
-        private static dralelor.OnlyJapanJalmeVik Read(dralelor.OnlyJapanJalmeVik a, ProtoReader b)
+        private static dralelor.OnlyJapanJalmeVik Read(dralelor.OnlyJapanJalmeVik obj, ProtoReader reader)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = reader.ReadFieldHeader()) > 0)
                 switch(num != 1 ? (num != 2 ? 0 : 2) : 1)
                 {
                     case 1:
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.OnlyJapanJalmeVik value = new dralelor.OnlyJapanJalmeVik();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
                             // A string field that is present replaces the current value. A field
                             // that is absent leaves the existing value untouched.
-                            string val = b.ReadString();
+                            string val = reader.ReadString();
                             if(val != null)
-                                a.device_uuid = val;
+                                obj.device_uuid = val;
                         }
                         continue;
                     }
@@ -1160,82 +1160,82 @@
                     {
                         
                         {
-                            if(a == null)
+                            if(obj == null)
                             {
                                 dralelor.OnlyJapanJalmeVik value = new dralelor.OnlyJapanJalmeVik();
-                                ProtoReader.NoteObject(value, b);
-                                a = value;
+                                ProtoReader.NoteObject(value, reader);
+                                obj = value;
                             }
-                            string val = b.ReadString();
+                            string val = reader.ReadString();
                             if(val != null)
-                                a.user_no = val;
+                                obj.user_no = val;
                         }
                         continue;
                     }
                     default:
                     {
-                        if(a == null)
+                        if(obj == null)
                         {
                             dralelor.OnlyJapanJalmeVik value = new dralelor.OnlyJapanJalmeVik();
-                            ProtoReader.NoteObject(value, b);
-                            a = value;
+                            ProtoReader.NoteObject(value, reader);
+                            obj = value;
                         }
-                        b.AppendExtensionData(a);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
                 }
-            if(a == null)
+            if(obj == null)
             {
                 dralelor.OnlyJapanJalmeVik value = new dralelor.OnlyJapanJalmeVik();
-                ProtoReader.NoteObject(value, b);
-                a = value;
+                ProtoReader.NoteObject(value, reader);
+                obj = value;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
         /// All four strings follow the same rule: null means the field is omitted, and field
         /// numbers 1 to 4 are fixed.
         /// </summary>
-        private static void Write(dralelor.OnlyKakaoLoginInfo a, ProtoWriter b)
+        private static void Write(dralelor.OnlyKakaoLoginInfo obj, ProtoWriter writer)
         {
-            if(((object) a).GetType() != typeof(dralelor.OnlyKakaoLoginInfo))
-                ThrowUnexpectedSubtype(typeof(dralelor.OnlyKakaoLoginInfo), ((object) a).GetType());
+            if(((object) obj).GetType() != typeof(dralelor.OnlyKakaoLoginInfo))
+                ThrowUnexpectedSubtype(typeof(dralelor.OnlyKakaoLoginInfo), ((object) obj).GetType());
 
             
             {
-                string val = a.access_token;
+                string val = obj.access_token;
                 if(val != null)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                    ProtoWriter.WriteString(val, b);
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                    ProtoWriter.WriteString(val, writer);
                 }
             }
             {
-                string val = a.user_id;
+                string val = obj.user_id;
                 if(val != null)
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                    ProtoWriter.WriteString(val, b);
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                    ProtoWriter.WriteString(val, writer);
                 }
             }
             {
-                string val = a.client_id;
+                string val = obj.client_id;
                 if(val != null)
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-                    ProtoWriter.WriteString(val, b);
+                    ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                    ProtoWriter.WriteString(val, writer);
                 }
             }
             {
-                string val = a.sdkver;
+                string val = obj.sdkver;
                 if(val != null)
                 {
-                    ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-                    ProtoWriter.WriteString(val, b);
+                    ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+                    ProtoWriter.WriteString(val, writer);
                 }
             }
             // As in the other writers, preserved unknown fields follow the known ones.
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
