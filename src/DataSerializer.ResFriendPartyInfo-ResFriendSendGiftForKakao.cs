@@ -10,16 +10,16 @@ public sealed partial class DataSerializer : TypeModel
     /// repeated), followed by any unknown fields kept from an earlier read. Fields 1 and 2 are
     /// always written, even when they hold zero, so a reader always sees both.
     /// </summary>
-    private static void Write(dralelor.ResFriendPartyInfo a, ProtoWriter b)
+    private static void Write(dralelor.ResFriendPartyInfo obj, ProtoWriter writer)
     {
         // Only the exact type is accepted. Any subclass throws here, because this layout has no
         // way to mark a subtype on the wire.
-        if (((object)a).GetType() != typeof(dralelor.ResFriendPartyInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFriendPartyInfo), ((object)a).GetType());
-        dralelor.ResFriendPartyInfo.ResultCode g = a.result;
+        if (((object)obj).GetType() != typeof(dralelor.ResFriendPartyInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFriendPartyInfo), ((object)obj).GetType());
+        dralelor.ResFriendPartyInfo.ResultCode g = obj.result;
         // The field 1 header is a varint tag: (1 << 3) | 0 = 0x08. The value is chosen by the
         // chain below.
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         dralelor.ResFriendPartyInfo.ResultCode resultCode = g;
         // Each result code maps to a fixed wire number from 0 to 5. Renaming or reordering the
         // enum members therefore leaves the bytes unchanged. Changing a number here breaks the
@@ -36,64 +36,64 @@ public sealed partial class DataSerializer : TypeModel
                         if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.INVALID_FRIEND_USER_SN)
                         {
                             if (resultCode != dralelor.ResFriendPartyInfo.ResultCode.INVALID_FRIEND_PARTY_NO)
-                                ProtoWriter.ThrowEnumException(b, (object)resultCode);
+                                ProtoWriter.ThrowEnumException(writer, (object)resultCode);
                             else
-                                ProtoWriter.WriteInt32(5, b);
+                                ProtoWriter.WriteInt32(5, writer);
                         }
                         else
-                            ProtoWriter.WriteInt32(4, b);
+                            ProtoWriter.WriteInt32(4, writer);
                     }
                     else
-                        ProtoWriter.WriteInt32(3, b);
+                        ProtoWriter.WriteInt32(3, writer);
                 }
                 else
-                    ProtoWriter.WriteInt32(2, b);
+                    ProtoWriter.WriteInt32(2, writer);
             }
             else
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, writer);
         }
         else
-            ProtoWriter.WriteInt32(0, b);
+            ProtoWriter.WriteInt32(0, writer);
         // party_no is a signed int32 varint. Values from 0 to 127 take one byte, and a negative
         // number takes 10 bytes because it is sign-extended.
-        int h = a.party_no;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt32(h, b);
+        int h = obj.party_no;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(h, writer);
         // A null list and an empty list both write no field 3 at all, so a reader cannot tell them
         // apart.
-        List<dralelor.HeroSimpleParty> i = a.member;
+        List<dralelor.HeroSimpleParty> i = obj.member;
         if (i != null)
         {
             foreach (dralelor.HeroSimpleParty j in i)
             {
                 // Each member is written as its own length-prefixed record under tag (3 << 3) | 2
                 // = 0x1A. Entries are not packed together.
-                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
                 // StartSubItem and EndSubItem must stay paired around the nested write, so that
                 // the length prefix covers exactly this member's bytes.
-                SubItemToken f = ProtoWriter.StartSubItem((object)j, b);
-                Write(j, b);
-                ProtoWriter.EndSubItem(f, b);
+                SubItemToken f = ProtoWriter.StartSubItem((object)j, writer);
+                Write(j, writer);
+                ProtoWriter.EndSubItem(f, writer);
             }
         }
         // Unknown fields kept on the instance are written last, after the known fields. A read
         // followed by a write therefore keeps data this model does not define.
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
 
     /// <summary>
     /// Reads fields until ReadFieldHeader returns 0, which marks the end of the message or
-    /// sub-item. When a is null, the instance is created on the first field and registered with the
+    /// sub-item. When obj is null, the instance is created on the first field and registered with the
     /// reader through NoteObject. Fields may arrive in any order. A scalar field that appears twice
     /// keeps its last value.
     /// </summary>
-    private static dralelor.ResFriendPartyInfo Read(dralelor.ResFriendPartyInfo a, ProtoReader b)
+    private static dralelor.ResFriendPartyInfo Read(dralelor.ResFriendPartyInfo obj, ProtoReader reader)
     {
         // Declared outside the loop. Each field 1 occurrence assigns it before it is stored in
         // result.
         dralelor.ResFriendPartyInfo.ResultCode resultCode_1 = default(dralelor.ResFriendPartyInfo.ResultCode);
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             int num1;
             if (num != 1)
@@ -104,63 +104,63 @@ public sealed partial class DataSerializer : TypeModel
                     {
                         // Any field number other than 1, 2 or 3 is kept as extension data rather
                         // than dropped, so it is written again by Write.
-                        if (a == null)
+                        if (obj == null)
                         {
                             dralelor.ResFriendPartyInfo resFriendPartyInfo = new dralelor.ResFriendPartyInfo();
-                            ProtoReader.NoteObject((object)resFriendPartyInfo, b);
-                            a = resFriendPartyInfo;
+                            ProtoReader.NoteObject((object)resFriendPartyInfo, reader);
+                            obj = resFriendPartyInfo;
                         }
-                        b.AppendExtensionData((IExtensible)a);
+                        reader.AppendExtensionData((IExtensible)obj);
                     }
                     else
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             dralelor.ResFriendPartyInfo resFriendPartyInfo = new dralelor.ResFriendPartyInfo();
-                            ProtoReader.NoteObject((object)resFriendPartyInfo, b);
-                            a = resFriendPartyInfo;
+                            ProtoReader.NoteObject((object)resFriendPartyInfo, reader);
+                            obj = resFriendPartyInfo;
                         }
-                        List<dralelor.HeroSimpleParty> heroSimplePartyList = a.member;
+                        List<dralelor.HeroSimpleParty> heroSimplePartyList = obj.member;
                         if (heroSimplePartyList == null)
                             heroSimplePartyList = new List<dralelor.HeroSimpleParty>();
                         // Remembers the field number so that TryReadFieldHeader below consumes the
                         // next header only when it is also field 3. Any other header is left for
                         // the outer loop.
-                        num1 = b.FieldNumber;
+                        num1 = reader.FieldNumber;
                         do
                         {
                             List<dralelor.HeroSimpleParty> heroSimplePartyList_1 = heroSimplePartyList;
-                            SubItemToken subItemToken = ProtoReader.StartSubItem(b);
+                            SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                             // Each member is read into a new object; passing null means nothing
                             // from an earlier entry is reused.
-                            dralelor.HeroSimpleParty heroSimpleParty_1 = DataSerializer.Read((dralelor.HeroSimpleParty)null, b);
-                            ProtoReader.EndSubItem(subItemToken, b);
+                            dralelor.HeroSimpleParty heroSimpleParty_1 = DataSerializer.Read((dralelor.HeroSimpleParty)null, reader);
+                            ProtoReader.EndSubItem(subItemToken, reader);
                             heroSimplePartyList_1.Add(heroSimpleParty_1);
                         }
-                        while (b.TryReadFieldHeader(num1));
+                        while (reader.TryReadFieldHeader(num1));
                     }
                 }
                 else
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         dralelor.ResFriendPartyInfo resFriendPartyInfo = new dralelor.ResFriendPartyInfo();
-                        ProtoReader.NoteObject((object)resFriendPartyInfo, b);
-                        a = resFriendPartyInfo;
+                        ProtoReader.NoteObject((object)resFriendPartyInfo, reader);
+                        obj = resFriendPartyInfo;
                     }
-                    num1 = b.ReadInt32();
-                    a.party_no = num1;
+                    num1 = reader.ReadInt32();
+                    obj.party_no = num1;
                 }
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
                     dralelor.ResFriendPartyInfo resFriendPartyInfo = new dralelor.ResFriendPartyInfo();
-                    ProtoReader.NoteObject((object)resFriendPartyInfo, b);
-                    a = resFriendPartyInfo;
+                    ProtoReader.NoteObject((object)resFriendPartyInfo, reader);
+                    obj = resFriendPartyInfo;
                 }
-                num1 = b.ReadInt32();
+                num1 = reader.ReadInt32();
                 // Wire numbers 0 to 5 map back to the same members that the Write chain uses. Any
                 // other number throws, so a result code this model does not list rejects the whole
                 // message.
@@ -185,52 +185,52 @@ public sealed partial class DataSerializer : TypeModel
                         resultCode_1 = dralelor.ResFriendPartyInfo.ResultCode.INVALID_FRIEND_PARTY_NO;
                         break;
                     default:
-                        b.ThrowEnumException(typeof(dralelor.ResFriendPartyInfo.ResultCode), num1);
+                        reader.ThrowEnumException(typeof(dralelor.ResFriendPartyInfo.ResultCode), num1);
                         break;
                 }
-                a.result = resultCode_1;
+                obj.result = resultCode_1;
             }
         }
         // A message with no fields at all still returns a new instance with default values. This
         // method never returns null.
-        if (a == null)
+        if (obj == null)
         {
             dralelor.ResFriendPartyInfo resFriendPartyInfo = new dralelor.ResFriendPartyInfo();
-            ProtoReader.NoteObject((object)resFriendPartyInfo, b);
-            a = resFriendPartyInfo;
+            ProtoReader.NoteObject((object)resFriendPartyInfo, reader);
+            obj = resFriendPartyInfo;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Writes a bare ResFriendPartyInfo result code under field 1. It uses the same 0 to 5
     /// numbering as the chain in the message writer, and the two must stay in step.
     /// </summary>
-    private static void Write(dralelor.ResFriendPartyInfo.ResultCode a, ProtoWriter b)
+    private static void Write(dralelor.ResFriendPartyInfo.ResultCode obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        switch (obj)
         {
             case dralelor.ResFriendPartyInfo.ResultCode.OK:
-                ProtoWriter.WriteInt32(0, b);
+                ProtoWriter.WriteInt32(0, writer);
                 break;
             case dralelor.ResFriendPartyInfo.ResultCode.UNKNOWN_ERROR:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case dralelor.ResFriendPartyInfo.ResultCode.TABLE_DATA_ERROR:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             case dralelor.ResFriendPartyInfo.ResultCode.NOT_FOUND_FRIEND:
-                ProtoWriter.WriteInt32(3, b);
+                ProtoWriter.WriteInt32(3, writer);
                 break;
             case dralelor.ResFriendPartyInfo.ResultCode.INVALID_FRIEND_USER_SN:
-                ProtoWriter.WriteInt32(4, b);
+                ProtoWriter.WriteInt32(4, writer);
                 break;
             case dralelor.ResFriendPartyInfo.ResultCode.INVALID_FRIEND_PARTY_NO:
-                ProtoWriter.WriteInt32(5, b);
+                ProtoWriter.WriteInt32(5, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(b, (object)a);
+                ProtoWriter.ThrowEnumException(writer, (object)obj);
                 break;
         }
     }
@@ -239,10 +239,10 @@ public sealed partial class DataSerializer : TypeModel
     /// Reads only the varint value. The caller must already have consumed the field header. Numbers
     /// outside 0 to 5 throw.
     /// </summary>
-    private static dralelor.ResFriendPartyInfo.ResultCode Read(dralelor.ResFriendPartyInfo.ResultCode a, ProtoReader b)
+    private static dralelor.ResFriendPartyInfo.ResultCode Read(dralelor.ResFriendPartyInfo.ResultCode obj, ProtoReader reader)
     {
         dralelor.ResFriendPartyInfo.ResultCode resultCode = default(dralelor.ResFriendPartyInfo.ResultCode);
-        int num = b.ReadInt32();
+        int num = reader.ReadInt32();
         switch (num)
         {
             case 0:
@@ -264,7 +264,7 @@ public sealed partial class DataSerializer : TypeModel
                 resultCode = dralelor.ResFriendPartyInfo.ResultCode.INVALID_FRIEND_PARTY_NO;
                 break;
             default:
-                b.ThrowEnumException(typeof(dralelor.ResFriendPartyInfo.ResultCode), num);
+                reader.ThrowEnumException(typeof(dralelor.ResFriendPartyInfo.ResultCode), num);
                 break;
         }
         return resultCode;
@@ -275,12 +275,12 @@ public sealed partial class DataSerializer : TypeModel
     /// unknown fields. Both known fields are always written. The exact-type rule matches the other
     /// writers.
     /// </summary>
-    private static void Write(dralelor.ResFriendReject a, ProtoWriter b)
+    private static void Write(dralelor.ResFriendReject obj, ProtoWriter writer)
     {
-        if (((object)a).GetType() != typeof(dralelor.ResFriendReject))
-            TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFriendReject), ((object)a).GetType());
-        dralelor.ResFriendReject.ResultCode c = a.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        if (((object)obj).GetType() != typeof(dralelor.ResFriendReject))
+            TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFriendReject), ((object)obj).GetType());
+        dralelor.ResFriendReject.ResultCode c = obj.result;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         dralelor.ResFriendReject.ResultCode resultCode = c;
         // The three result codes map to 0, 1 and 2. Any other value throws before anything more is
         // written for this message.
@@ -289,45 +289,45 @@ public sealed partial class DataSerializer : TypeModel
             if (resultCode != dralelor.ResFriendReject.ResultCode.UNKNOWN_ERROR)
             {
                 if (resultCode != dralelor.ResFriendReject.ResultCode.TABLE_DATA_ERROR)
-                    ProtoWriter.ThrowEnumException(b, (object)resultCode);
+                    ProtoWriter.ThrowEnumException(writer, (object)resultCode);
                 else
-                    ProtoWriter.WriteInt32(2, b);
+                    ProtoWriter.WriteInt32(2, writer);
             }
             else
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, writer);
         }
         else
-            ProtoWriter.WriteInt32(0, b);
+            ProtoWriter.WriteInt32(0, writer);
         // friend_user_sn is an int64 varint under tag (2 << 3) | 0 = 0x10. For example, 300 is
         // encoded as the two bytes 0xAC 0x02.
-        long d = a.friend_user_sn;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt64(d, b);
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        long d = obj.friend_user_sn;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt64(d, writer);
+        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
 
     /// <summary>
     /// Follows the same read pattern as the other readers: the instance is created on the first
     /// field, unknown field numbers are kept as extension data, and the result is never null.
     /// </summary>
-    private static dralelor.ResFriendReject Read(dralelor.ResFriendReject a, ProtoReader b)
+    private static dralelor.ResFriendReject Read(dralelor.ResFriendReject obj, ProtoReader reader)
     {
         dralelor.ResFriendReject.ResultCode resultCode_1 = default(dralelor.ResFriendReject.ResultCode);
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             // These case numbers must match the field numbers used in Write: 1 for result and 2
             // for friend_user_sn.
             switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
                         dralelor.ResFriendReject resFriendReject = new dralelor.ResFriendReject();
-                        ProtoReader.NoteObject((object)resFriendReject, b);
-                        a = resFriendReject;
+                        ProtoReader.NoteObject((object)resFriendReject, reader);
+                        obj = resFriendReject;
                     }
-                    int num1 = b.ReadInt32();
+                    int num1 = reader.ReadInt32();
                     switch (num1)
                     {
                         case 0:
@@ -342,61 +342,61 @@ public sealed partial class DataSerializer : TypeModel
                         default:
                             // A value outside 0 to 2 throws, even when every other field in the
                             // message is valid.
-                            b.ThrowEnumException(typeof(dralelor.ResFriendReject.ResultCode), num1);
+                            reader.ThrowEnumException(typeof(dralelor.ResFriendReject.ResultCode), num1);
                             break;
                     }
-                    a.result = resultCode_1;
+                    obj.result = resultCode_1;
                     continue;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
                         dralelor.ResFriendReject resFriendReject = new dralelor.ResFriendReject();
-                        ProtoReader.NoteObject((object)resFriendReject, b);
-                        a = resFriendReject;
+                        ProtoReader.NoteObject((object)resFriendReject, reader);
+                        obj = resFriendReject;
                     }
-                    long num2 = b.ReadInt64();
-                    a.friend_user_sn = num2;
+                    long num2 = reader.ReadInt64();
+                    obj.friend_user_sn = num2;
                     continue;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
                         dralelor.ResFriendReject resFriendReject = new dralelor.ResFriendReject();
-                        ProtoReader.NoteObject((object)resFriendReject, b);
-                        a = resFriendReject;
+                        ProtoReader.NoteObject((object)resFriendReject, reader);
+                        obj = resFriendReject;
                     }
-                    b.AppendExtensionData((IExtensible)a);
+                    reader.AppendExtensionData((IExtensible)obj);
                     continue;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
             dralelor.ResFriendReject resFriendReject = new dralelor.ResFriendReject();
-            ProtoReader.NoteObject((object)resFriendReject, b);
-            a = resFriendReject;
+            ProtoReader.NoteObject((object)resFriendReject, reader);
+            obj = resFriendReject;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Writes a bare ResFriendReject result code under field 1. The numbering must stay identical
     /// to the message writer and to both readers.
     /// </summary>
-    private static void Write(dralelor.ResFriendReject.ResultCode a, ProtoWriter b)
+    private static void Write(dralelor.ResFriendReject.ResultCode obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        switch (obj)
         {
             case dralelor.ResFriendReject.ResultCode.OK:
-                ProtoWriter.WriteInt32(0, b);
+                ProtoWriter.WriteInt32(0, writer);
                 break;
             case dralelor.ResFriendReject.ResultCode.UNKNOWN_ERROR:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case dralelor.ResFriendReject.ResultCode.TABLE_DATA_ERROR:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(b, (object)a);
+                ProtoWriter.ThrowEnumException(writer, (object)obj);
                 break;
         }
     }
@@ -405,10 +405,10 @@ public sealed partial class DataSerializer : TypeModel
     /// Reads only the value, because the header has already been consumed. Numbers outside 0 to 2
     /// throw.
     /// </summary>
-    private static dralelor.ResFriendReject.ResultCode Read(dralelor.ResFriendReject.ResultCode a, ProtoReader b)
+    private static dralelor.ResFriendReject.ResultCode Read(dralelor.ResFriendReject.ResultCode obj, ProtoReader reader)
     {
         dralelor.ResFriendReject.ResultCode resultCode = default(dralelor.ResFriendReject.ResultCode);
-        int num = b.ReadInt32();
+        int num = reader.ReadInt32();
         switch (num)
         {
             case 0:
@@ -421,7 +421,7 @@ public sealed partial class DataSerializer : TypeModel
                 resultCode = dralelor.ResFriendReject.ResultCode.TABLE_DATA_ERROR;
                 break;
             default:
-                b.ThrowEnumException(typeof(dralelor.ResFriendReject.ResultCode), num);
+                reader.ThrowEnumException(typeof(dralelor.ResFriendReject.ResultCode), num);
                 break;
         }
         return resultCode;
@@ -432,12 +432,12 @@ public sealed partial class DataSerializer : TypeModel
     /// send_dp_count), then any kept unknown fields. All four fields are written even when they are
     /// zero.
     /// </summary>
-    private static void Write(dralelor.ResFriendSendDP a, ProtoWriter b)
+    private static void Write(dralelor.ResFriendSendDP obj, ProtoWriter writer)
     {
-        if (((object)a).GetType() != typeof(dralelor.ResFriendSendDP))
-            TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFriendSendDP), ((object)a).GetType());
-        dralelor.ResFriendSendDP.ResultCode h = a.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        if (((object)obj).GetType() != typeof(dralelor.ResFriendSendDP))
+            TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFriendSendDP), ((object)obj).GetType());
+        dralelor.ResFriendSendDP.ResultCode h = obj.result;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         dralelor.ResFriendSendDP.ResultCode resultCode = h;
         // The seven result codes map to 0 through 6 in the order tested here. A value that is not
         // listed throws.
@@ -454,66 +454,66 @@ public sealed partial class DataSerializer : TypeModel
                             if (resultCode != dralelor.ResFriendSendDP.ResultCode.INVALID_FRIEND_USER_SN)
                             {
                                 if (resultCode != dralelor.ResFriendSendDP.ResultCode.MAX_SEND_DP_COUNT)
-                                    ProtoWriter.ThrowEnumException(b, (object)resultCode);
+                                    ProtoWriter.ThrowEnumException(writer, (object)resultCode);
                                 else
-                                    ProtoWriter.WriteInt32(6, b);
+                                    ProtoWriter.WriteInt32(6, writer);
                             }
                             else
-                                ProtoWriter.WriteInt32(5, b);
+                                ProtoWriter.WriteInt32(5, writer);
                         }
                         else
-                            ProtoWriter.WriteInt32(4, b);
+                            ProtoWriter.WriteInt32(4, writer);
                     }
                     else
-                        ProtoWriter.WriteInt32(3, b);
+                        ProtoWriter.WriteInt32(3, writer);
                 }
                 else
-                    ProtoWriter.WriteInt32(2, b);
+                    ProtoWriter.WriteInt32(2, writer);
             }
             else
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, writer);
         }
         else
-            ProtoWriter.WriteInt32(0, b);
-        long i = a.friend_sn;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt64(i, b);
+            ProtoWriter.WriteInt32(0, writer);
+        long i = obj.friend_sn;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt64(i, writer);
         // lastest_dp_send_time is written as a raw int64 with no conversion. Its meaning is
         // whatever the caller stored in it.
-        long j = a.lastest_dp_send_time;
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-        ProtoWriter.WriteInt64(j, b);
+        long j = obj.lastest_dp_send_time;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        ProtoWriter.WriteInt64(j, writer);
         // send_dp_count is an int32 varint. A negative count would take 10 bytes on the wire.
-        int k = a.send_dp_count;
-        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-        ProtoWriter.WriteInt32(k, b);
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        int k = obj.send_dp_count;
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(k, writer);
+        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
 
     /// <summary>
     /// Follows the same read pattern: the instance is created on the first field, field numbers 1
     /// to 4 match Write, and other numbers are kept as extension data.
     /// </summary>
-    private static dralelor.ResFriendSendDP Read(dralelor.ResFriendSendDP a, ProtoReader b)
+    private static dralelor.ResFriendSendDP Read(dralelor.ResFriendSendDP obj, ProtoReader reader)
     {
         dralelor.ResFriendSendDP.ResultCode resultCode_1 = default(dralelor.ResFriendSendDP.ResultCode);
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             int num1;
             long num2;
             switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
                         dralelor.ResFriendSendDP resFriendSendDp = new dralelor.ResFriendSendDP();
-                        ProtoReader.NoteObject((object)resFriendSendDp, b);
-                        a = resFriendSendDp;
+                        ProtoReader.NoteObject((object)resFriendSendDp, reader);
+                        obj = resFriendSendDp;
                     }
                     // Numbers 0 to 6 map to the same members as the Write chain, and any other
                     // number throws.
-                    num1 = b.ReadInt32();
+                    num1 = reader.ReadInt32();
                     switch (num1)
                     {
                         case 0:
@@ -538,95 +538,95 @@ public sealed partial class DataSerializer : TypeModel
                             resultCode_1 = dralelor.ResFriendSendDP.ResultCode.MAX_SEND_DP_COUNT;
                             break;
                         default:
-                            b.ThrowEnumException(typeof(dralelor.ResFriendSendDP.ResultCode), num1);
+                            reader.ThrowEnumException(typeof(dralelor.ResFriendSendDP.ResultCode), num1);
                             break;
                     }
-                    a.result = resultCode_1;
+                    obj.result = resultCode_1;
                     continue;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
                         dralelor.ResFriendSendDP resFriendSendDp = new dralelor.ResFriendSendDP();
-                        ProtoReader.NoteObject((object)resFriendSendDp, b);
-                        a = resFriendSendDp;
+                        ProtoReader.NoteObject((object)resFriendSendDp, reader);
+                        obj = resFriendSendDp;
                     }
                     // Field 2 and field 3 both read as int64, so swapping their case numbers would
                     // silently exchange friend_sn and lastest_dp_send_time.
-                    num2 = b.ReadInt64();
-                    a.friend_sn = num2;
+                    num2 = reader.ReadInt64();
+                    obj.friend_sn = num2;
                     continue;
                 case 3:
-                    if (a == null)
+                    if (obj == null)
                     {
                         dralelor.ResFriendSendDP resFriendSendDp = new dralelor.ResFriendSendDP();
-                        ProtoReader.NoteObject((object)resFriendSendDp, b);
-                        a = resFriendSendDp;
+                        ProtoReader.NoteObject((object)resFriendSendDp, reader);
+                        obj = resFriendSendDp;
                     }
-                    num2 = b.ReadInt64();
-                    a.lastest_dp_send_time = num2;
+                    num2 = reader.ReadInt64();
+                    obj.lastest_dp_send_time = num2;
                     continue;
                 case 4:
-                    if (a == null)
+                    if (obj == null)
                     {
                         dralelor.ResFriendSendDP resFriendSendDp = new dralelor.ResFriendSendDP();
-                        ProtoReader.NoteObject((object)resFriendSendDp, b);
-                        a = resFriendSendDp;
+                        ProtoReader.NoteObject((object)resFriendSendDp, reader);
+                        obj = resFriendSendDp;
                     }
-                    num1 = b.ReadInt32();
-                    a.send_dp_count = num1;
+                    num1 = reader.ReadInt32();
+                    obj.send_dp_count = num1;
                     continue;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
                         dralelor.ResFriendSendDP resFriendSendDp = new dralelor.ResFriendSendDP();
-                        ProtoReader.NoteObject((object)resFriendSendDp, b);
-                        a = resFriendSendDp;
+                        ProtoReader.NoteObject((object)resFriendSendDp, reader);
+                        obj = resFriendSendDp;
                     }
-                    b.AppendExtensionData((IExtensible)a);
+                    reader.AppendExtensionData((IExtensible)obj);
                     continue;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
             dralelor.ResFriendSendDP resFriendSendDp = new dralelor.ResFriendSendDP();
-            ProtoReader.NoteObject((object)resFriendSendDp, b);
-            a = resFriendSendDp;
+            ProtoReader.NoteObject((object)resFriendSendDp, reader);
+            obj = resFriendSendDp;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Writes a bare ResFriendSendDP result code under field 1, using the same 0 to 6 numbering as
     /// the message writer.
     /// </summary>
-    private static void Write(dralelor.ResFriendSendDP.ResultCode a, ProtoWriter b)
+    private static void Write(dralelor.ResFriendSendDP.ResultCode obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        switch (obj)
         {
             case dralelor.ResFriendSendDP.ResultCode.OK:
-                ProtoWriter.WriteInt32(0, b);
+                ProtoWriter.WriteInt32(0, writer);
                 break;
             case dralelor.ResFriendSendDP.ResultCode.UNKNOWN_ERROR:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case dralelor.ResFriendSendDP.ResultCode.TABLE_DATA_ERROR:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             case dralelor.ResFriendSendDP.ResultCode.NOT_FOUND_FRIEND:
-                ProtoWriter.WriteInt32(3, b);
+                ProtoWriter.WriteInt32(3, writer);
                 break;
             case dralelor.ResFriendSendDP.ResultCode.EARLY_TIME:
-                ProtoWriter.WriteInt32(4, b);
+                ProtoWriter.WriteInt32(4, writer);
                 break;
             case dralelor.ResFriendSendDP.ResultCode.INVALID_FRIEND_USER_SN:
-                ProtoWriter.WriteInt32(5, b);
+                ProtoWriter.WriteInt32(5, writer);
                 break;
             case dralelor.ResFriendSendDP.ResultCode.MAX_SEND_DP_COUNT:
-                ProtoWriter.WriteInt32(6, b);
+                ProtoWriter.WriteInt32(6, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(b, (object)a);
+                ProtoWriter.ThrowEnumException(writer, (object)obj);
                 break;
         }
     }
@@ -634,10 +634,10 @@ public sealed partial class DataSerializer : TypeModel
     /// <summary>
     /// Reads only the value after the caller has consumed the header. Numbers outside 0 to 6 throw.
     /// </summary>
-    private static dralelor.ResFriendSendDP.ResultCode Read(dralelor.ResFriendSendDP.ResultCode a, ProtoReader b)
+    private static dralelor.ResFriendSendDP.ResultCode Read(dralelor.ResFriendSendDP.ResultCode obj, ProtoReader reader)
     {
         dralelor.ResFriendSendDP.ResultCode resultCode = default(dralelor.ResFriendSendDP.ResultCode);
-        int num = b.ReadInt32();
+        int num = reader.ReadInt32();
         switch (num)
         {
             case 0:
@@ -662,7 +662,7 @@ public sealed partial class DataSerializer : TypeModel
                 resultCode = dralelor.ResFriendSendDP.ResultCode.MAX_SEND_DP_COUNT;
                 break;
             default:
-                b.ThrowEnumException(typeof(dralelor.ResFriendSendDP.ResultCode), num);
+                reader.ThrowEnumException(typeof(dralelor.ResFriendSendDP.ResultCode), num);
                 break;
         }
         return resultCode;
@@ -672,12 +672,12 @@ public sealed partial class DataSerializer : TypeModel
     /// Writes a ResFriendSendGiftForKakao. Field 1 (result) is always written. Field 2 (info) is
     /// written only when it is not null. Kept unknown fields are written last.
     /// </summary>
-    private static void Write(dralelor.ResFriendSendGiftForKakao a, ProtoWriter b)
+    private static void Write(dralelor.ResFriendSendGiftForKakao obj, ProtoWriter writer)
     {
-        if (((object)a).GetType() != typeof(dralelor.ResFriendSendGiftForKakao))
-            TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFriendSendGiftForKakao), ((object)a).GetType());
-        dralelor.ResFriendSendGiftForKakao.ResultCode e = a.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        if (((object)obj).GetType() != typeof(dralelor.ResFriendSendGiftForKakao))
+            TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResFriendSendGiftForKakao), ((object)obj).GetType());
+        dralelor.ResFriendSendGiftForKakao.ResultCode e = obj.result;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         dralelor.ResFriendSendGiftForKakao.ResultCode resultCode = e;
         // The six result codes map to 0 through 5, and any other value throws.
         if (resultCode != dralelor.ResFriendSendGiftForKakao.ResultCode.RC_SEND_GIFT_SUCCESS)
@@ -691,57 +691,57 @@ public sealed partial class DataSerializer : TypeModel
                         if (resultCode != dralelor.ResFriendSendGiftForKakao.ResultCode.RC_NOT_EXIST_FRIEND)
                         {
                             if (resultCode != dralelor.ResFriendSendGiftForKakao.ResultCode.RC_NOT_EXIST_USER)
-                                ProtoWriter.ThrowEnumException(b, (object)resultCode);
+                                ProtoWriter.ThrowEnumException(writer, (object)resultCode);
                             else
-                                ProtoWriter.WriteInt32(5, b);
+                                ProtoWriter.WriteInt32(5, writer);
                         }
                         else
-                            ProtoWriter.WriteInt32(4, b);
+                            ProtoWriter.WriteInt32(4, writer);
                     }
                     else
-                        ProtoWriter.WriteInt32(3, b);
+                        ProtoWriter.WriteInt32(3, writer);
                 }
                 else
-                    ProtoWriter.WriteInt32(2, b);
+                    ProtoWriter.WriteInt32(2, writer);
             }
             else
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, writer);
         }
         else
-            ProtoWriter.WriteInt32(0, b);
-        dralelor.FriendInfoForKakao f = a.info;
+            ProtoWriter.WriteInt32(0, writer);
+        dralelor.FriendInfoForKakao f = obj.info;
         // A null info writes no field 2, so a reader keeps its own default for info. When present,
         // the record uses tag (2 << 3) | 2 = 0x12 and a length prefix.
         if (f != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            SubItemToken c = ProtoWriter.StartSubItem((object)f, b);
-            Write(f, b);
-            ProtoWriter.EndSubItem(c, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken c = ProtoWriter.StartSubItem((object)f, writer);
+            Write(f, writer);
+            ProtoWriter.EndSubItem(c, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
 
     /// <summary>
     /// Follows the same read pattern: the instance is created on the first field, unknown field
     /// numbers are kept as extension data, and the result is never null.
     /// </summary>
-    private static dralelor.ResFriendSendGiftForKakao Read(dralelor.ResFriendSendGiftForKakao a, ProtoReader b)
+    private static dralelor.ResFriendSendGiftForKakao Read(dralelor.ResFriendSendGiftForKakao obj, ProtoReader reader)
     {
         dralelor.ResFriendSendGiftForKakao.ResultCode resultCode_1 = default(dralelor.ResFriendSendGiftForKakao.ResultCode);
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
                         dralelor.ResFriendSendGiftForKakao resFriendSendGiftForKakao = new dralelor.ResFriendSendGiftForKakao();
-                        ProtoReader.NoteObject((object)resFriendSendGiftForKakao, b);
-                        a = resFriendSendGiftForKakao;
+                        ProtoReader.NoteObject((object)resFriendSendGiftForKakao, reader);
+                        obj = resFriendSendGiftForKakao;
                     }
-                    int num1 = b.ReadInt32();
+                    int num1 = reader.ReadInt32();
                     // Numbers 0 to 5 map to the same members as the Write chain, and any other
                     // number throws.
                     switch (num1)
@@ -765,82 +765,82 @@ public sealed partial class DataSerializer : TypeModel
                             resultCode_1 = dralelor.ResFriendSendGiftForKakao.ResultCode.RC_NOT_EXIST_USER;
                             break;
                         default:
-                            b.ThrowEnumException(typeof(dralelor.ResFriendSendGiftForKakao.ResultCode), num1);
+                            reader.ThrowEnumException(typeof(dralelor.ResFriendSendGiftForKakao.ResultCode), num1);
                             break;
                     }
-                    a.result = resultCode_1;
+                    obj.result = resultCode_1;
                     continue;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
                         dralelor.ResFriendSendGiftForKakao resFriendSendGiftForKakao = new dralelor.ResFriendSendGiftForKakao();
-                        ProtoReader.NoteObject((object)resFriendSendGiftForKakao, b);
-                        a = resFriendSendGiftForKakao;
+                        ProtoReader.NoteObject((object)resFriendSendGiftForKakao, reader);
+                        obj = resFriendSendGiftForKakao;
                     }
                     // The current info is passed to Read as the target, rather than null, so a
                     // second field 2 occurrence is read against the object from the first.
-                    dralelor.FriendInfoForKakao friendInfoForKakao_1 = a.info;
-                    SubItemToken subItemToken = ProtoReader.StartSubItem(b);
-                    dralelor.FriendInfoForKakao friendInfoForKakao_2 = DataSerializer.Read(friendInfoForKakao_1, b);
-                    ProtoReader.EndSubItem(subItemToken, b);
+                    dralelor.FriendInfoForKakao friendInfoForKakao_1 = obj.info;
+                    SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
+                    dralelor.FriendInfoForKakao friendInfoForKakao_2 = DataSerializer.Read(friendInfoForKakao_1, reader);
+                    ProtoReader.EndSubItem(subItemToken, reader);
                     dralelor.FriendInfoForKakao friendInfoForKakao_3 = friendInfoForKakao_2;
                     // info is replaced only when Read returns an object. A null result leaves the
                     // current value in place.
                     if (friendInfoForKakao_3 != null)
                     {
-                        a.info = friendInfoForKakao_3;
+                        obj.info = friendInfoForKakao_3;
                         continue;
                     }
                     continue;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
                         dralelor.ResFriendSendGiftForKakao resFriendSendGiftForKakao = new dralelor.ResFriendSendGiftForKakao();
-                        ProtoReader.NoteObject((object)resFriendSendGiftForKakao, b);
-                        a = resFriendSendGiftForKakao;
+                        ProtoReader.NoteObject((object)resFriendSendGiftForKakao, reader);
+                        obj = resFriendSendGiftForKakao;
                     }
-                    b.AppendExtensionData((IExtensible)a);
+                    reader.AppendExtensionData((IExtensible)obj);
                     continue;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
             dralelor.ResFriendSendGiftForKakao resFriendSendGiftForKakao = new dralelor.ResFriendSendGiftForKakao();
-            ProtoReader.NoteObject((object)resFriendSendGiftForKakao, b);
-            a = resFriendSendGiftForKakao;
+            ProtoReader.NoteObject((object)resFriendSendGiftForKakao, reader);
+            obj = resFriendSendGiftForKakao;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Writes a bare ResFriendSendGiftForKakao result code under field 1, using the same 0 to 5
     /// numbering as the message writer.
     /// </summary>
-    private static void Write(dralelor.ResFriendSendGiftForKakao.ResultCode a, ProtoWriter b)
+    private static void Write(dralelor.ResFriendSendGiftForKakao.ResultCode obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        switch (obj)
         {
             case dralelor.ResFriendSendGiftForKakao.ResultCode.RC_SEND_GIFT_SUCCESS:
-                ProtoWriter.WriteInt32(0, b);
+                ProtoWriter.WriteInt32(0, writer);
                 break;
             case dralelor.ResFriendSendGiftForKakao.ResultCode.RC_ERROR:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case dralelor.ResFriendSendGiftForKakao.ResultCode.RC_PRIVATE_FRIEND_ERROR:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             case dralelor.ResFriendSendGiftForKakao.ResultCode.RC_WAIT_FOR_FRIEND_CONFIRM:
-                ProtoWriter.WriteInt32(3, b);
+                ProtoWriter.WriteInt32(3, writer);
                 break;
             case dralelor.ResFriendSendGiftForKakao.ResultCode.RC_NOT_EXIST_FRIEND:
-                ProtoWriter.WriteInt32(4, b);
+                ProtoWriter.WriteInt32(4, writer);
                 break;
             case dralelor.ResFriendSendGiftForKakao.ResultCode.RC_NOT_EXIST_USER:
-                ProtoWriter.WriteInt32(5, b);
+                ProtoWriter.WriteInt32(5, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(b, (object)a);
+                ProtoWriter.ThrowEnumException(writer, (object)obj);
                 break;
         }
     }
@@ -848,10 +848,10 @@ public sealed partial class DataSerializer : TypeModel
     /// <summary>
     /// Reads only the value after the caller has consumed the header. Numbers outside 0 to 5 throw.
     /// </summary>
-    private static dralelor.ResFriendSendGiftForKakao.ResultCode Read(dralelor.ResFriendSendGiftForKakao.ResultCode a, ProtoReader b)
+    private static dralelor.ResFriendSendGiftForKakao.ResultCode Read(dralelor.ResFriendSendGiftForKakao.ResultCode obj, ProtoReader reader)
     {
         dralelor.ResFriendSendGiftForKakao.ResultCode resultCode = default(dralelor.ResFriendSendGiftForKakao.ResultCode);
-        int num = b.ReadInt32();
+        int num = reader.ReadInt32();
         switch (num)
         {
             case 0:
@@ -873,7 +873,7 @@ public sealed partial class DataSerializer : TypeModel
                 resultCode = dralelor.ResFriendSendGiftForKakao.ResultCode.RC_NOT_EXIST_USER;
                 break;
             default:
-                b.ThrowEnumException(typeof(dralelor.ResFriendSendGiftForKakao.ResultCode), num);
+                reader.ThrowEnumException(typeof(dralelor.ResFriendSendGiftForKakao.ResultCode), num);
                 break;
         }
         return resultCode;

@@ -11,7 +11,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// emits its own. Accepts 0 to 4. Any other int, negatives included, throws with
 	/// eSkillEnchantBonus named.
 	/// </summary>
-	private static dralelor.eSkillEnchantBonus Read(dralelor.eSkillEnchantBonus x, ProtoBuf.ProtoReader source)
+	private static dralelor.eSkillEnchantBonus Read(dralelor.eSkillEnchantBonus obj, ProtoBuf.ProtoReader source)
 	{
 		// Only satisfies definite assignment: each accepted value overwrites it, and the default
 		// branch throws.
@@ -50,13 +50,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// written here are the wire contract, not (int)x, so reordering C# members leaves the wire
 	/// unchanged. Editing one switch without its counterpart makes the sides disagree.
 	/// </summary>
-	private static void Write(dralelor.eSkillEnchantBonusGrade x, ProtoBuf.ProtoWriter dest)
+	private static void Write(dralelor.eSkillEnchantBonusGrade obj, ProtoBuf.ProtoWriter dest)
 	{
 		// Every value goes out as field 1 with the varint wire type, so the tag byte is (1 << 3) |
 		// 0 = 0x08. All numbers in this class are below 128, so each value costs one varint byte.
 		// For example, SKILL_ENCHANT_BONUS_GRADE_END is sent as 0x08 0x04.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		switch(x)
+		switch(obj)
 		{
 			case dralelor.eSkillEnchantBonusGrade.SKILL_ENCHANT_BONUS_GRADE_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
@@ -77,7 +77,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			// Reached for a value that is no listed member, such as an arbitrary int cast to the
 			// enum. The field header has already been emitted by this point, so the exception is
 			// raised after it with no value following.
-			ProtoWriter.ThrowEnumException(dest, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)obj);
 			break;
 		}
 	}
@@ -85,7 +85,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Accepts 0 to 4, mirroring Write. 0 decodes to SKILL_ENCHANT_BONUS_GRADE_NONE, which is also the starting value.
 	/// </summary>
-	private static dralelor.eSkillEnchantBonusGrade Read(dralelor.eSkillEnchantBonusGrade x, ProtoBuf.ProtoReader source)
+	private static dralelor.eSkillEnchantBonusGrade Read(dralelor.eSkillEnchantBonusGrade obj, ProtoBuf.ProtoReader source)
 	{
 		dralelor.eSkillEnchantBonusGrade result = global::dralelor.eSkillEnchantBonusGrade.SKILL_ENCHANT_BONUS_GRADE_NONE;
 		int value = source.ReadInt32();
@@ -118,10 +118,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// is 1, and SKILL_GRADE_5 is 5 where SKILL_ENCHANT_BONUS_GRADE_MIDDLE is 2. The two enumerations cannot be converted through
 	/// their wire integers.
 	/// </summary>
-	private static void Write(dralelor.eSkillGrade x, ProtoBuf.ProtoWriter dest)
+	private static void Write(dralelor.eSkillGrade obj, ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		switch(x)
+		switch(obj)
 		{
 			case dralelor.eSkillGrade.SKILL_GRADE_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
@@ -148,7 +148,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(dest, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)obj);
 			break;
 		}
 	}
@@ -157,7 +157,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// Accepts 0 to 7. Wire 0 is SKILL_GRADE_NONE, so a
 	/// peer sending 0 gets SKILL_GRADE_NONE, not an error.
 	/// </summary>
-	private static dralelor.eSkillGrade Read(dralelor.eSkillGrade x, ProtoBuf.ProtoReader source)
+	private static dralelor.eSkillGrade Read(dralelor.eSkillGrade obj, ProtoBuf.ProtoReader source)
 	{
 		dralelor.eSkillGrade result = global::dralelor.eSkillGrade.SKILL_GRADE_NONE;
 		int value = source.ReadInt32();
@@ -200,10 +200,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// Three members, 0 to 2. SKILL_SCOPE_NONE on 0 means a default field is written as SKILL_SCOPE_NONE rather than
 	/// rejected.
 	/// </summary>
-	private static void Write(dralelor.eSkillScope x, ProtoBuf.ProtoWriter dest)
+	private static void Write(dralelor.eSkillScope obj, ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		switch(x)
+		switch(obj)
 		{
 			case dralelor.eSkillScope.SKILL_SCOPE_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
@@ -215,7 +215,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(dest, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)obj);
 			break;
 		}
 	}
@@ -223,7 +223,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Accepts 0 to 2; 3 and above throw, naming eSkillScope.
 	/// </summary>
-	private static dralelor.eSkillScope Read(dralelor.eSkillScope x, ProtoBuf.ProtoReader source)
+	private static dralelor.eSkillScope Read(dralelor.eSkillScope obj, ProtoBuf.ProtoReader source)
 	{
 		dralelor.eSkillScope result = global::dralelor.eSkillScope.SKILL_SCOPE_NONE;
 		int value = source.ReadInt32();
@@ -248,10 +248,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Four members, 0 to 3. SKILL_SLOT_NONE holds 0, so a default slot serializes without error.
 	/// </summary>
-	private static void Write(dralelor.eSkillSlot x, ProtoBuf.ProtoWriter dest)
+	private static void Write(dralelor.eSkillSlot obj, ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		switch(x)
+		switch(obj)
 		{
 			case dralelor.eSkillSlot.SKILL_SLOT_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
@@ -266,7 +266,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(dest, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)obj);
 			break;
 		}
 	}
@@ -274,7 +274,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Accepts 0 to 3, mirroring Write.
 	/// </summary>
-	private static dralelor.eSkillSlot Read(dralelor.eSkillSlot x, ProtoBuf.ProtoReader source)
+	private static dralelor.eSkillSlot Read(dralelor.eSkillSlot obj, ProtoBuf.ProtoReader source)
 	{
 		dralelor.eSkillSlot result = global::dralelor.eSkillSlot.SKILL_SLOT_NONE;
 		int value = source.ReadInt32();
@@ -304,10 +304,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Five members, 0 to 4, with SKILL_TARGET_NONE on 0.
 	/// </summary>
-	private static void Write(dralelor.eSkillTarget x, ProtoBuf.ProtoWriter dest)
+	private static void Write(dralelor.eSkillTarget obj, ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		switch(x)
+		switch(obj)
 		{
 			case dralelor.eSkillTarget.SKILL_TARGET_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
@@ -325,7 +325,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(dest, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)obj);
 			break;
 		}
 	}
@@ -333,7 +333,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Accepts 0 to 4. Adding a target needs a new case here and in Write with the same number.
 	/// </summary>
-	private static dralelor.eSkillTarget Read(dralelor.eSkillTarget x, ProtoBuf.ProtoReader source)
+	private static dralelor.eSkillTarget Read(dralelor.eSkillTarget obj, ProtoBuf.ProtoReader source)
 	{
 		dralelor.eSkillTarget result = global::dralelor.eSkillTarget.SKILL_TARGET_NONE;
 		int value = source.ReadInt32();
@@ -366,10 +366,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Three members, 0 to 2, with SKILL_TERMS_NONE on 0.
 	/// </summary>
-	private static void Write(dralelor.eSkillTerms x, ProtoBuf.ProtoWriter dest)
+	private static void Write(dralelor.eSkillTerms obj, ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		switch(x)
+		switch(obj)
 		{
 			case dralelor.eSkillTerms.SKILL_TERMS_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
@@ -381,7 +381,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(dest, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)obj);
 			break;
 		}
 	}
@@ -389,7 +389,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Accepts 0 to 2, mirroring Write.
 	/// </summary>
-	private static dralelor.eSkillTerms Read(dralelor.eSkillTerms x, ProtoBuf.ProtoReader source)
+	private static dralelor.eSkillTerms Read(dralelor.eSkillTerms obj, ProtoBuf.ProtoReader source)
 	{
 		dralelor.eSkillTerms result = global::dralelor.eSkillTerms.SKILL_TERMS_NONE;
 		int value = source.ReadInt32();
@@ -416,10 +416,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Five members, 0 to 4, with SKILL_TYPE_NONE on 0.
 	/// </summary>
-	private static void Write(dralelor.eSkillType x, ProtoBuf.ProtoWriter dest)
+	private static void Write(dralelor.eSkillType obj, ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		switch(x)
+		switch(obj)
 		{
 			case dralelor.eSkillType.SKILL_TYPE_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
@@ -437,7 +437,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(dest, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)obj);
 			break;
 		}
 	}
@@ -445,7 +445,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Accepts 0 to 4, mirroring Write.
 	/// </summary>
-	private static dralelor.eSkillType Read(dralelor.eSkillType x, ProtoBuf.ProtoReader source)
+	private static dralelor.eSkillType Read(dralelor.eSkillType obj, ProtoBuf.ProtoReader source)
 	{
 		dralelor.eSkillType result = global::dralelor.eSkillType.SKILL_TYPE_NONE;
 		int value = source.ReadInt32();
@@ -479,10 +479,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// Ten members, 0 to 9, with SPECIAL_EFFECT_CONTENTS_TYPE_NONE on 0. Names are matched exactly as declared, spellings
 	/// included.
 	/// </summary>
-	private static void Write(dralelor.eSpecialEffectContentsType x, ProtoBuf.ProtoWriter dest)
+	private static void Write(dralelor.eSpecialEffectContentsType obj, ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		switch(x)
+		switch(obj)
 		{
 			case dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
@@ -515,7 +515,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(dest, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)obj);
 			break;
 		}
 	}
@@ -523,7 +523,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Accepts 0 to 9; 10 and above throw, naming eSpecialEffectContentsType.
 	/// </summary>
-	private static dralelor.eSpecialEffectContentsType Read(dralelor.eSpecialEffectContentsType x, ProtoBuf.ProtoReader source)
+	private static dralelor.eSpecialEffectContentsType Read(dralelor.eSpecialEffectContentsType obj, ProtoBuf.ProtoReader source)
 	{
 		dralelor.eSpecialEffectContentsType result = global::dralelor.eSpecialEffectContentsType.SPECIAL_EFFECT_CONTENTS_TYPE_NONE;
 		int value = source.ReadInt32();
@@ -573,10 +573,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// members throws instead of being written, including a field left at default(...). Callers
 	/// must set a real member before serializing.
 	/// </summary>
-	private static void Write(dralelor.eSpecialEffectTargetType x, ProtoBuf.ProtoWriter dest)
+	private static void Write(dralelor.eSpecialEffectTargetType obj, ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		switch(x)
+		switch(obj)
 		{
 			case dralelor.eSpecialEffectTargetType.SPECIAL_EFFECT_TARGET_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
@@ -594,7 +594,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(dest, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)obj);
 			break;
 		}
 	}
@@ -603,7 +603,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// Accepts only 1 to 5. A peer sending 0, a negative or anything above 5 gets an exception
 	/// naming eSpecialEffectTargetType.
 	/// </summary>
-	private static dralelor.eSpecialEffectTargetType Read(dralelor.eSpecialEffectTargetType x, ProtoBuf.ProtoReader source)
+	private static dralelor.eSpecialEffectTargetType Read(dralelor.eSpecialEffectTargetType obj, ProtoBuf.ProtoReader source)
 	{
 		// default(...) is the enum's zero, and no case below accepts wire 0. So this starting
 		// value is never returned: every accepted number overwrites it and anything else throws.
@@ -640,10 +640,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// Like the target type, numbering starts at 1. An unset field holding zero cannot be written,
 	/// and the matching Read rejects 0 from a peer.
 	/// </summary>
-	private static void Write(dralelor.eSpecialEffectType x, ProtoBuf.ProtoWriter dest)
+	private static void Write(dralelor.eSpecialEffectType obj, ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		switch(x)
+		switch(obj)
 		{
 			case dralelor.eSpecialEffectType.SPECIAL_EFFECT_TYPE_GMP_RATE_UP:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
@@ -676,12 +676,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(dest, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)obj);
 			break;
 		}
 	}
 	
-	private static dralelor.eSpecialEffectType Read(dralelor.eSpecialEffectType x, ProtoBuf.ProtoReader source)
+	private static dralelor.eSpecialEffectType Read(dralelor.eSpecialEffectType obj, ProtoBuf.ProtoReader source)
 	{
 		// Never returned as is: only 1 to 10 are accepted, and every other number throws below.
 		dralelor.eSpecialEffectType result = default(dralelor.eSpecialEffectType);
@@ -730,10 +730,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Five members, 0 to 4. TOKEN_NONE holds 0, so a default token is written as NONE.
 	/// </summary>
-	private static void Write(dralelor.eToken x, ProtoBuf.ProtoWriter dest)
+	private static void Write(dralelor.eToken obj, ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		switch(x)
+		switch(obj)
 		{
 			case dralelor.eToken.TOKEN_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
@@ -751,7 +751,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(dest, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)obj);
 			break;
 		}
 	}
@@ -759,7 +759,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Accepts 0 to 4. 0 decodes to TOKEN_NONE, which is also the starting value.
 	/// </summary>
-	private static dralelor.eToken Read(dralelor.eToken x, ProtoBuf.ProtoReader source)
+	private static dralelor.eToken Read(dralelor.eToken obj, ProtoBuf.ProtoReader source)
 	{
 		dralelor.eToken result = global::dralelor.eToken.TOKEN_NONE;
 		int value = source.ReadInt32();
@@ -793,10 +793,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// TOWER_AREA_TYPE_END is wire 6, not 0, while TOWER_AREA_TYPE_NONE takes 0. A default-initialized field therefore
 	/// travels as TOWER_AREA_TYPE_NONE, so "no area" needs no explicit setting.
 	/// </summary>
-	private static void Write(dralelor.eTowerAreaType x, ProtoBuf.ProtoWriter dest)
+	private static void Write(dralelor.eTowerAreaType obj, ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		switch(x)
+		switch(obj)
 		{
 			case dralelor.eTowerAreaType.TOWER_AREA_TYPE_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
@@ -821,7 +821,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(dest, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)obj);
 			break;
 		}
 	}
@@ -829,7 +829,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Accepts 0 to 6. Wire 0 decodes to TOWER_AREA_TYPE_NONE and wire 6 to TOWER_AREA_TYPE_END, mirroring Write.
 	/// </summary>
-	private static dralelor.eTowerAreaType Read(dralelor.eTowerAreaType x, ProtoBuf.ProtoReader source)
+	private static dralelor.eTowerAreaType Read(dralelor.eTowerAreaType obj, ProtoBuf.ProtoReader source)
 	{
 		// The wire-0 member, used only for definite assignment, since the default branch throws.
 		dralelor.eTowerAreaType result = global::dralelor.eTowerAreaType.TOWER_AREA_TYPE_NONE;
@@ -868,10 +868,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	/// Fifteen members map to 0 to 14. TOWER_TYPE_END is sent as 0x08 0x0E, and TOWER_TYPE_NONE as 0x08
 	/// 0x00.
 	/// </summary>
-	private static void Write(dralelor.eTowerType x, ProtoBuf.ProtoWriter dest)
+	private static void Write(dralelor.eTowerType obj, ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		switch(x)
+		switch(obj)
 		{
 			case dralelor.eTowerType.TOWER_TYPE_NONE:
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
@@ -919,7 +919,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
 			break;
 			default:
-			ProtoWriter.ThrowEnumException(dest, (object)x);
+			ProtoWriter.ThrowEnumException(dest, (object)obj);
 			break;
 		}
 	}

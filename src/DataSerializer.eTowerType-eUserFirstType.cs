@@ -6,7 +6,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// by type; its value is never read. Numbers are matched one by one rather than cast, so the
 	/// wire values stay fixed whatever the enum's own underlying values are.
 	/// </summary>
-	private static global::dralelor.eTowerType Read(global::dralelor.eTowerType x, ProtoBuf.ProtoReader source){
+	private static global::dralelor.eTowerType Read(global::dralelor.eTowerType obj, ProtoBuf.ProtoReader source){
 		global::dralelor.eTowerType result = default(global::dralelor.eTowerType);
 		// ReadInt32 takes only the value, so the field header must already have been consumed
 		// before this method is called.
@@ -63,7 +63,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// For eTowerWeek, 0 is TOWER_WEEK_NONE, 1 to 7 run TOWER_WEEK_MONDAY to TOWER_WEEK_SUNDAY, and 8 is TOWER_WEEK_END, outside the weekday run.
 	/// Write below uses the same table, so both must change together.
 	/// </summary>
-	private static global::dralelor.eTowerWeek Read(global::dralelor.eTowerWeek x, ProtoBuf.ProtoReader source){
+	private static global::dralelor.eTowerWeek Read(global::dralelor.eTowerWeek obj, ProtoBuf.ProtoReader source){
 		global::dralelor.eTowerWeek result = default(global::dralelor.eTowerWeek);
 		int value = source.ReadInt32();
 		if(value == 0)
@@ -100,12 +100,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// Each case must send the number Read maps back to the same member; for example, TOWER_WEEK_SATURDAY is 6 on
 	/// both sides.
 	/// </summary>
-	private static void Write(global::dralelor.eTowerWeek x , ProtoBuf.ProtoWriter dest){
+	private static void Write(global::dralelor.eTowerWeek obj , ProtoBuf.ProtoWriter dest){
 		// Write emits its own header, field 1 as a varint, while the matching Read takes only the
 		// value. Anything that parses this output expects field 1 with a varint, so the number and
 		// wire type here must not change on their own.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch(x){
+		switch(obj){
 			case global::dralelor.eTowerWeek.TOWER_WEEK_NONE: ProtoWriter.WriteInt32(0, dest); break;
 			case global::dralelor.eTowerWeek.TOWER_WEEK_MONDAY: ProtoWriter.WriteInt32(1, dest); break;
 			case global::dralelor.eTowerWeek.TOWER_WEEK_TUESDAY: ProtoWriter.WriteInt32(2, dest); break;
@@ -117,14 +117,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			case global::dralelor.eTowerWeek.TOWER_WEEK_END: ProtoWriter.WriteInt32(8, dest); break;
 			// The field header is already in dest when this throws, so an undefined value leaves a
 			// header with no value after it.
-			default: ProtoWriter.ThrowEnumException(dest, x); break;
+			default: ProtoWriter.ThrowEnumException(dest, obj); break;
 		}
 	}
 	/// <summary>
 	/// For eTowerWeekLevel, 0 is TOWER_WEEK_LEVEL_NONE and 1 to 3 match the level in each name, so TOWER_WEEK_LEVEL_3
 	/// travels as 3.
 	/// </summary>
-	private static global::dralelor.eTowerWeekLevel Read(global::dralelor.eTowerWeekLevel x, ProtoBuf.ProtoReader source){
+	private static global::dralelor.eTowerWeekLevel Read(global::dralelor.eTowerWeekLevel obj, ProtoBuf.ProtoReader source){
 		global::dralelor.eTowerWeekLevel result = default(global::dralelor.eTowerWeekLevel);
 		int value = source.ReadInt32();
 		if(value == 0)
@@ -149,22 +149,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// Mirror of the Read above, so a level added here needs the same number there or it fails on
 	/// read.
 	/// </summary>
-	private static void Write(global::dralelor.eTowerWeekLevel x , ProtoBuf.ProtoWriter dest){
+	private static void Write(global::dralelor.eTowerWeekLevel obj , ProtoBuf.ProtoWriter dest){
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch(x){
+		switch(obj){
 			case global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_NONE: ProtoWriter.WriteInt32(0, dest); break;
 			case global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_1: ProtoWriter.WriteInt32(1, dest); break;
 			case global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_2: ProtoWriter.WriteInt32(2, dest); break;
 			case global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_3: ProtoWriter.WriteInt32(3, dest); break;
 			case global::dralelor.eTowerWeekLevel.TOWER_WEEK_LEVEL_END: ProtoWriter.WriteInt32(4, dest); break;
-			default: ProtoWriter.ThrowEnumException(dest, x); break;
+			default: ProtoWriter.ThrowEnumException(dest, obj); break;
 		}
 	}
 	/// <summary>
 	/// For eTreasureBoxType, 0 is TREASURE_BOX_TYPE_NONE, so a zero read here yields an empty grade, not
 	/// a real one.
 	/// </summary>
-	private static global::dralelor.eTreasureBoxType Read(global::dralelor.eTreasureBoxType x, ProtoBuf.ProtoReader source){
+	private static global::dralelor.eTreasureBoxType Read(global::dralelor.eTreasureBoxType obj, ProtoBuf.ProtoReader source){
 		global::dralelor.eTreasureBoxType result = default(global::dralelor.eTreasureBoxType);
 		int value = source.ReadInt32();
 		if(value == 0)
@@ -189,18 +189,18 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// The grades are sent in order from 0 (TREASURE_BOX_TYPE_NONE) to 4 (TREASURE_BOX_TYPE_END). Reordering these numbers changes
 	/// the meaning of any grade already stored or sent.
 	/// </summary>
-	private static void Write(global::dralelor.eTreasureBoxType x , ProtoBuf.ProtoWriter dest){
+	private static void Write(global::dralelor.eTreasureBoxType obj , ProtoBuf.ProtoWriter dest){
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch(x){
+		switch(obj){
 			case global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_NONE: ProtoWriter.WriteInt32(0, dest); break;
 			case global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_BRONZE: ProtoWriter.WriteInt32(1, dest); break;
 			case global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_SILVER: ProtoWriter.WriteInt32(2, dest); break;
 			case global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_GOLD: ProtoWriter.WriteInt32(3, dest); break;
 			case global::dralelor.eTreasureBoxType.TREASURE_BOX_TYPE_END: ProtoWriter.WriteInt32(4, dest); break;
-			default: ProtoWriter.ThrowEnumException(dest, x); break;
+			default: ProtoWriter.ThrowEnumException(dest, obj); break;
 		}
 	}
-	private static global::dralelor.eTutorial Read(global::dralelor.eTutorial x, ProtoBuf.ProtoReader source){
+	private static global::dralelor.eTutorial Read(global::dralelor.eTutorial obj, ProtoBuf.ProtoReader source){
 		global::dralelor.eTutorial result = default(global::dralelor.eTutorial);
 		int value = source.ReadInt32();
 		// Unlike the other enums in this file, there is no case for 0, so a zero on the wire
@@ -395,11 +395,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// Every number here must match the eTutorial Read above one for one. A value added to only one
 	/// side is thrown on by the other.
 	/// </summary>
-	private static void Write(global::dralelor.eTutorial x , ProtoBuf.ProtoWriter dest){
+	private static void Write(global::dralelor.eTutorial obj , ProtoBuf.ProtoWriter dest){
 		// The largest value, 9999, still fits in a two-byte varint (78 * 128 + 15, sent as 0x8F
 		// 0x4E), and values up to 127 take one byte.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch(x){
+		switch(obj){
 			case global::dralelor.eTutorial.TUTORIAL_InputUserNickName: ProtoWriter.WriteInt32(1, dest); break;
 			case global::dralelor.eTutorial.TUTORIAL_Scenario1_Clear: ProtoWriter.WriteInt32(100, dest); break;
 			case global::dralelor.eTutorial.TUTORIAL_HeroSummon: ProtoWriter.WriteInt32(101, dest); break;
@@ -460,14 +460,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			case global::dralelor.eTutorial.TUTORIAL_WantedMon_Complete: ProtoWriter.WriteInt32(2402, dest); break;
 			case global::dralelor.eTutorial.TUTORIAL_DevilCastle_Open: ProtoWriter.WriteInt32(2501, dest); break;
 			case global::dralelor.eTutorial.TUTORIAL_End: ProtoWriter.WriteInt32(9999, dest); break;
-			default: ProtoWriter.ThrowEnumException(dest, x); break;
+			default: ProtoWriter.ThrowEnumException(dest, obj); break;
 		}
 	}
 	/// <summary>
 	/// For eTutorialBoolFlag, 0 is TUTORIAL_BOOL_FLAG_NONE, an empty marker rather than a real flag, and
 	/// 0 to 4 are all accepted.
 	/// </summary>
-	private static global::dralelor.eTutorialBoolFlag Read(global::dralelor.eTutorialBoolFlag x, ProtoBuf.ProtoReader source){
+	private static global::dralelor.eTutorialBoolFlag Read(global::dralelor.eTutorialBoolFlag obj, ProtoBuf.ProtoReader source){
 		global::dralelor.eTutorialBoolFlag result = default(global::dralelor.eTutorialBoolFlag);
 		int value = source.ReadInt32();
 		if(value == 0)
@@ -491,21 +491,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Mirror of the Read above, with the same numbers 0 to 4 for the same members.
 	/// </summary>
-	private static void Write(global::dralelor.eTutorialBoolFlag x , ProtoBuf.ProtoWriter dest){
+	private static void Write(global::dralelor.eTutorialBoolFlag obj , ProtoBuf.ProtoWriter dest){
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch(x){
+		switch(obj){
 			case global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_NONE: ProtoWriter.WriteInt32(0, dest); break;
 			case global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_FOOTSTEP: ProtoWriter.WriteInt32(1, dest); break;
 			case global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_FOOTSTEP2: ProtoWriter.WriteInt32(2, dest); break;
 			case global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_HP_LEAK: ProtoWriter.WriteInt32(3, dest); break;
 			case global::dralelor.eTutorialBoolFlag.TUTORIAL_BOOL_FLAG_HP_LEAK2: ProtoWriter.WriteInt32(4, dest); break;
-			default: ProtoWriter.ThrowEnumException(dest, x); break;
+			default: ProtoWriter.ThrowEnumException(dest, obj); break;
 		}
 	}
 	/// <summary>
 	/// For eUserFirstType, 0 is USER_FIRST_TYPE_FENVIRIO, and 0 to 3 are all real entries with no none value.
 	/// </summary>
-	private static global::dralelor.eUserFirstType Read(global::dralelor.eUserFirstType x, ProtoBuf.ProtoReader source){
+	private static global::dralelor.eUserFirstType Read(global::dralelor.eUserFirstType obj, ProtoBuf.ProtoReader source){
 		global::dralelor.eUserFirstType result = default(global::dralelor.eUserFirstType);
 		int value = source.ReadInt32();
 		if(value == 0)
@@ -526,14 +526,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Mirror of the Read above, so USER_FIRST_TYPE_JAPAN_JALMEVIK is 3 on both sides.
 	/// </summary>
-	private static void Write(global::dralelor.eUserFirstType x , ProtoBuf.ProtoWriter dest){
+	private static void Write(global::dralelor.eUserFirstType obj , ProtoBuf.ProtoWriter dest){
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch(x){
+		switch(obj){
 			case global::dralelor.eUserFirstType.USER_FIRST_TYPE_FENVIRIO: ProtoWriter.WriteInt32(0, dest); break;
 			case global::dralelor.eUserFirstType.USER_FIRST_TYPE_DEVELOPER: ProtoWriter.WriteInt32(1, dest); break;
 			case global::dralelor.eUserFirstType.USER_FIRST_TYPE_KAKAO: ProtoWriter.WriteInt32(2, dest); break;
 			case global::dralelor.eUserFirstType.USER_FIRST_TYPE_JAPAN_JALMEVIK: ProtoWriter.WriteInt32(3, dest); break;
-			default: ProtoWriter.ThrowEnumException(dest, x); break;
+			default: ProtoWriter.ThrowEnumException(dest, obj); break;
 		}
 	}
 }
