@@ -101,8 +101,8 @@ public sealed partial class DataSerializer : TypeModel
 							obj = resDungeonBlockOpen2;
 						}
 						List<global::dralelor.HeroSimple> list = obj.hero;
-						// When the list is null a new one is created and filled, but it is never
-						// assigned back to obj.hero on this path.
+						// hero has no setter and is created with obj, so it is never null here and
+						// the entries go into obj's own list.
 						if (list == null)
 						{
 							list = new List<global::dralelor.HeroSimple>();

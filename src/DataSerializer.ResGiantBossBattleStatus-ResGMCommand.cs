@@ -202,8 +202,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
          case 2:
             if (message == null) ProtoReader.NoteObject(message = new dralelor.ResGiantBossIn(), reader);
             List<dralelor.Monster> monsters = message.monster;
-            // A new list is built when the message has none, yet it is never assigned back to the
-            // message, so items are stored only when the message already holds a list.
+            // monster has no setter and is created with the message, so it is never null here
+            // and the items go into the message's own list.
             if (monsters == null) monsters = new List<dralelor.Monster>();
             // A repeated field arrives as consecutive headers with the same number, so the loop
             // keeps reading items while the next header matches; a header for any other field ends
