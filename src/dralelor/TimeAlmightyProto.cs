@@ -1,3 +1,5 @@
+using pb = global::ProtoBuf;
+
 namespace dralelor
 {
   /// <summary>
@@ -5,7 +7,7 @@ namespace dralelor
   /// ProtoContract name is the message name other peers match against.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResGiantBossBattleInfo")]
-  public class ResGiantBossBattleInfo : global::ProtoBuf.IExtensible
+  public class ResGiantBossBattleInfo : pb::IExtensible
   {
     
     /// <summary>
@@ -63,12 +65,12 @@ namespace dralelor
     /// Keeps fields with unknown numbers that arrive from newer peers, so they survive a decode and
     /// re-encode round trip. Without it they would be dropped.
     /// </summary>
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResGiantBossReward")]
-  public class ResGiantBossReward : global::ProtoBuf.IExtensible
+  public class ResGiantBossReward : pb::IExtensible
   {
     
     [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
@@ -103,12 +105,12 @@ namespace dralelor
     private ResultCode _result;
     private int _prev_boss_level;
     private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResAbyssDungeonInfo")]
-  public class ResAbyssDungeonInfo : global::ProtoBuf.IExtensible
+  public class ResAbyssDungeonInfo : pb::IExtensible
   {
     
     [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
@@ -141,12 +143,12 @@ namespace dralelor
     /// </summary>
     private AbyssDungeonInfo _info = null;
     private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResAbyssDungeonBattleInfo")]
-  public class ResAbyssDungeonBattleInfo : global::ProtoBuf.IExtensible
+  public class ResAbyssDungeonBattleInfo : pb::IExtensible
   {
     
     [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
@@ -178,12 +180,12 @@ namespace dralelor
     private ResultCode _result;
     private int _wave;
     private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResAbyssDungeonBattleStart")]
-  public class ResAbyssDungeonBattleStart : global::ProtoBuf.IExtensible
+  public class ResAbyssDungeonBattleStart : pb::IExtensible
   {
     
     [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
@@ -241,12 +243,12 @@ namespace dralelor
     private int _double_start_pos;
     private int _skill_learn_start_pos;
     private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResAbyssDungeonBattleEnd")]
-  public class ResAbyssDungeonBattleEnd : global::ProtoBuf.IExtensible
+  public class ResAbyssDungeonBattleEnd : pb::IExtensible
   {
     
     [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
@@ -276,12 +278,12 @@ namespace dralelor
     private ResultCode _result;
     private bool _is_win;
     private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResAbyssDungeonResult")]
-  public class ResAbyssDungeonResult : global::ProtoBuf.IExtensible
+  public class ResAbyssDungeonResult : pb::IExtensible
   {
     
     [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
@@ -446,12 +448,12 @@ namespace dralelor
     private int _post_summon_stone_count;
     private int _able_count;
     private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResAbyssDungeonBattleStatus")]
-  public class ResAbyssDungeonBattleStatus : global::ProtoBuf.IExtensible
+  public class ResAbyssDungeonBattleStatus : pb::IExtensible
   {
     
     [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
@@ -481,7 +483,7 @@ namespace dralelor
     private ResultCode _result;
     private bool _is_hack_user;
     private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
@@ -490,7 +492,7 @@ namespace dralelor
   /// kept here as well.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResReflashCoupon")]
-  public class ResReflashCoupon : global::ProtoBuf.IExtensible
+  public class ResReflashCoupon : pb::IExtensible
   {
     
     [global::ProtoBuf.ProtoContract(Name=@"ResultCode")]
@@ -513,7 +515,7 @@ namespace dralelor
     
     private ResultCode _result;
     private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
